@@ -1,0 +1,115 @@
+using System;
+
+using Selvetix.Tally.Business;
+using Selvetix.Tally.DataInfo;
+
+namespace Selvetix.Tally.WinUI.Acc
+{
+    public sealed class AccHelper
+    {
+        /// <summary>
+        /// Begins with CR LF so the text starts on its own line when appended to an existing
+        /// remark.
+        /// </summary>
+        internal const string PLAN_ACC_REMARK = "\r\n账户自动创建的固定计划";
+
+        /// <summary>
+        /// 返回账户是否可以进行转账操作
+        /// </summary>
+        /// <param name="t"></param>
+        /// <returns></returns>
+        public static bool IsCanTran(emAccType t)
+        {
+            // Only Bank (current deposit) accounts may transfer; every other type, FixedDeposit
+            // included, returns false.
+            return (t == emAccType.Bank);
+        }
+
+        /// <summary>
+        /// Inverse of GetInvName, so both tables must list the same pairs for a name to round-trip.
+        /// Matching is exact; any other string, null included, throws.
+        /// </summary>
+        public static emAccInvType GetInvType(string name){
+            switch(name)
+            {
+                case "A股": return emAccInvType.AShare;
+                case "深B股": return emAccInvType.SZBShare;
+                case "沪B股": return emAccInvType.SHBShare;
+                case "H股": return emAccInvType.HK;
+                case "NASDAQ": return emAccInvType.US;
+                case "其它股票": return emAccInvType.Stock;
+                case "开放基金": return emAccInvType.OpenFound;
+                case "外汇": return emAccInvType.Forex;
+                case "期货": return emAccInvType.Future;
+                case "贵金属": return emAccInvType.Gold;
+                case "银行理财": return emAccInvType.BankFinancing;
+                case "债券": return emAccInvType.Bond;
+                case "房地产": return emAccInvType.House;
+                case "其他投资": return emAccInvType.OtherInv;
+                default: throw new Exception("not exist the stock type.");
+            }
+        }
+
+        /// <summary>
+        /// Any value missing from this table throws, so a new emAccInvType needs a case here and in
+        /// GetInvType.
+        /// </summary>
+        public static string GetInvName(emAccInvType t){
+            switch (t)
+                {
+                    case emAccInvType.AShare:
+                        return "A股";
+                    case emAccInvType.SZBShare:
+                        return "深B股";
+                    case emAccInvType.SHBShare:
+                        return "沪B股";
+                    case emAccInvType.HK:
+                        return "H股";
+                    case emAccInvType.US:
+                        return "NASDAQ";
+                    case emAccInvType.Stock:
+                        return "其它股票";
+                    case emAccInvType.OpenFound:
+                        return "开放基金";
+                    case emAccInvType.Forex:
+                        return "外汇";
+                    case emAccInvType.Future:
+                        return "期货";
+                    case emAccInvType.Gold:
+                        return "贵金属";
+                    case emAccInvType.BankFinancing:
+                        return "银行理财";
+                    case emAccInvType.Bond:
+                        return "债券";
+                    case emAccInvType.House:
+                        return "房地产";
+                    case emAccInvType.OtherInv:
+                        return "其他投资";
+                    default:
+                        throw new Exception("not exist the stock type.");
+                }
+        }
+
+        /// <summary>
+        /// A negative insertIndex replaces every occurrence of oldStr with newStr. Otherwise newStr
+        /// is inserted at that index and oldStr is ignored, e.g. "Card" with index 0 and "My "
+        /// gives "My Card". An index past the name's length throws, and so does an empty oldStr in
+        /// replace mode.
+        /// </summary>
+        public string GetAccName(string oldName, string oldStr, string newStr, int insertIndex)
+        {
+            string name = "";
+            if(insertIndex < 0)
+            {
+                name = oldName.Replace(oldStr, newStr);
+            }
+            else
+            {
+                name = oldName.Insert(insertIndex, newStr);
+            }
+
+            // Both branches end here, so every new name goes through AccSys.GetValidName.
+            return (new AccSys()).GetValidName(name);
+        }
+    }
+}

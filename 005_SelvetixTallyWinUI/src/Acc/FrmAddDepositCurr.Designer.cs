@@ -1,0 +1,533 @@
+namespace Selvetix.Tally.WinUI.Acc
+{
+    partial class FrmAddDepositCurr
+    {
+        private System.ComponentModel.IContainer components;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.Label label10;
+            System.Windows.Forms.Label label11;
+            System.Windows.Forms.Label label9;
+            System.Windows.Forms.Label label8;
+            System.Windows.Forms.Label label7;
+            System.Windows.Forms.Label label6;
+            System.Windows.Forms.Label label5;
+            System.Windows.Forms.Label label4;
+            System.Windows.Forms.Label label3;
+            System.Windows.Forms.Label label2;
+            System.Windows.Forms.Label label1;
+            System.Windows.Forms.Panel panel1;
+            System.Windows.Forms.PictureBox pictureBox1;
+            System.Windows.Forms.Label label16;
+            System.Windows.Forms.Label label17;
+            System.Windows.Forms.Label label12;
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmAddDepositCurr));
+            this.lblMsg = new Selvetix.Comm.WinControlComm.LabelMsg();
+            this.lblRemark = new System.Windows.Forms.Label();
+            this.dtpStartDate = new System.Windows.Forms.DateTimePicker();
+            this.gbxPlan = new System.Windows.Forms.GroupBox();
+            this.txtLess = new Selvetix.Comm.WinControlComm.TextBoxNum();
+            this.txtThan = new Selvetix.Comm.WinControlComm.TextBoxNum();
+            this.txtRemark = new System.Windows.Forms.TextBox();
+            this.txtName = new System.Windows.Forms.TextBox();
+            this.panelBorder1 = new Selvetix.Comm.WinControlComm.PanelBorder();
+            this.txtNO = new System.Windows.Forms.TextBox();
+            this.cbxAccTran = new ComboBoxAcc();
+            this.cbxMoreAccCard = new ComboBoxMoreAccCard();
+            this.cbxOrg = new Selvetix.Tally.WinUI.Admin.PerOrg.ComboBoxPerOrg();
+            this.cbxFinance = new Selvetix.Tally.WinUI.Admin.PerOrg.ComboBoxPerOrg();
+            this.cbxMoney = new Selvetix.Tally.WinUI.Admin.Money.ComboBoxMoney();
+            this.ctxtMoney = new Selvetix.Comm.WinControlComm.CalcEdit();
+            this.btnSave = new Selvetix.Comm.WinControlComm.ButtonIcon();
+            this.btnCancel = new Selvetix.Comm.WinControlComm.ButtonIcon();
+            this.btnHelp = new Selvetix.Comm.WinControlComm.ButtonIcon();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            label10 = new System.Windows.Forms.Label();
+            label11 = new System.Windows.Forms.Label();
+            label9 = new System.Windows.Forms.Label();
+            label8 = new System.Windows.Forms.Label();
+            label7 = new System.Windows.Forms.Label();
+            label6 = new System.Windows.Forms.Label();
+            label5 = new System.Windows.Forms.Label();
+            label4 = new System.Windows.Forms.Label();
+            label3 = new System.Windows.Forms.Label();
+            label2 = new System.Windows.Forms.Label();
+            label1 = new System.Windows.Forms.Label();
+            panel1 = new System.Windows.Forms.Panel();
+            pictureBox1 = new System.Windows.Forms.PictureBox();
+            label16 = new System.Windows.Forms.Label();
+            label17 = new System.Windows.Forms.Label();
+            label12 = new System.Windows.Forms.Label();
+            panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox1)).BeginInit();
+            this.gbxPlan.SuspendLayout();
+            this.panelBorder1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // label10
+            // 
+            label10.AutoSize = true;
+            label10.ForeColor = System.Drawing.Color.Red;
+            label10.Location = new System.Drawing.Point(327, 14);
+            label10.Name = "label10";
+            label10.Size = new System.Drawing.Size(11, 12);
+            label10.TabIndex = 13;
+            label10.Text = "*";
+            // 
+            // label11
+            // 
+            label11.AutoSize = true;
+            label11.ForeColor = System.Drawing.Color.DimGray;
+            label11.Location = new System.Drawing.Point(245, 31);
+            label11.Name = "label11";
+            label11.Size = new System.Drawing.Size(113, 12);
+            label11.TabIndex = 15;
+            label11.Text = "元提醒。空则不提醒";
+            // 
+            // label9
+            // 
+            label9.AutoSize = true;
+            label9.Location = new System.Drawing.Point(81, 45);
+            label9.Name = "label9";
+            label9.Size = new System.Drawing.Size(53, 12);
+            label9.TabIndex = 12;
+            label9.Text = "余额低于";
+            // 
+            // label8
+            // 
+            label8.AutoSize = true;
+            label8.Location = new System.Drawing.Point(82, 20);
+            label8.Name = "label8";
+            label8.Size = new System.Drawing.Size(53, 12);
+            label8.TabIndex = 11;
+            label8.Text = "余额高于";
+            // 
+            // label7
+            // 
+            label7.AutoSize = true;
+            label7.Location = new System.Drawing.Point(7, 162);
+            label7.Name = "label7";
+            label7.Size = new System.Drawing.Size(77, 12);
+            label7.TabIndex = 7;
+            label7.Text = "开户资金来源";
+            // 
+            // label6
+            // 
+            label6.AutoSize = true;
+            label6.Location = new System.Drawing.Point(13, 125);
+            label6.Name = "label6";
+            label6.Size = new System.Drawing.Size(41, 12);
+            label6.TabIndex = 6;
+            label6.Text = "所有者";
+            // 
+            // label5
+            // 
+            label5.AutoSize = true;
+            label5.Location = new System.Drawing.Point(231, 125);
+            label5.Name = "label5";
+            label5.Size = new System.Drawing.Size(53, 12);
+            label5.TabIndex = 5;
+            label5.Text = "开户日期";
+            // 
+            // label4
+            // 
+            label4.AutoSize = true;
+            label4.Location = new System.Drawing.Point(13, 100);
+            label4.Name = "label4";
+            label4.Size = new System.Drawing.Size(29, 12);
+            label4.TabIndex = 4;
+            label4.Text = "币种";
+            // 
+            // label3
+            // 
+            label3.AutoSize = true;
+            label3.Location = new System.Drawing.Point(231, 100);
+            label3.Name = "label3";
+            label3.Size = new System.Drawing.Size(53, 12);
+            label3.TabIndex = 3;
+            label3.Text = "开户金额";
+            // 
+            // label2
+            // 
+            label2.AutoSize = true;
+            label2.Location = new System.Drawing.Point(13, 65);
+            label2.Name = "label2";
+            label2.Size = new System.Drawing.Size(29, 12);
+            label2.TabIndex = 2;
+            label2.Text = "说明";
+            // 
+            // label1
+            // 
+            label1.AutoSize = true;
+            label1.Location = new System.Drawing.Point(13, 13);
+            label1.Name = "label1";
+            label1.Size = new System.Drawing.Size(53, 12);
+            label1.TabIndex = 1;
+            label1.Text = "账户名称";
+            // 
+            // panel1
+            // 
+            panel1.BackgroundImage = global::Selvetix.Tally.WinUI.Properties.Resources.headBack;
+            panel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            panel1.Controls.Add(this.lblMsg);
+            panel1.Controls.Add(this.lblRemark);
+            panel1.Controls.Add(pictureBox1);
+            panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            panel1.Location = new System.Drawing.Point(0, 0);
+            panel1.Name = "panel1";
+            panel1.Size = new System.Drawing.Size(559, 30);
+            panel1.TabIndex = 9;
+            // 
+            // lblMsg
+            // 
+            this.lblMsg.AutoSize = true;
+            this.lblMsg.BackColor = System.Drawing.Color.Yellow;
+            this.lblMsg.BackColorMsg = System.Drawing.Color.Yellow;
+            this.lblMsg.DisSec = 5;
+            this.lblMsg.Location = new System.Drawing.Point(55, 5);
+            this.lblMsg.Name = "lblMsg";
+            this.lblMsg.Padding = new System.Windows.Forms.Padding(2);
+            this.lblMsg.Size = new System.Drawing.Size(63, 16);
+            this.lblMsg.TabIndex = 2;
+            this.lblMsg.Text = "labelMsg1";
+            this.lblMsg.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.lblMsg.Visible = false;
+            // 
+            // lblRemark
+            // 
+            this.lblRemark.AutoSize = true;
+            this.lblRemark.BackColor = System.Drawing.Color.Transparent;
+            this.lblRemark.Location = new System.Drawing.Point(55, 11);
+            this.lblRemark.Name = "lblRemark";
+            this.lblRemark.Size = new System.Drawing.Size(41, 12);
+            this.lblRemark.TabIndex = 1;
+            this.lblRemark.Text = "label1";
+            // 
+            // pictureBox1
+            // 
+            pictureBox1.BackColor = System.Drawing.Color.Transparent;
+            pictureBox1.BackgroundImage = global::Selvetix.Tally.WinUI.Properties.Resources.m2;
+            pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            pictureBox1.Location = new System.Drawing.Point(10, 2);
+            pictureBox1.Name = "pictureBox1";
+            pictureBox1.Size = new System.Drawing.Size(35, 26);
+            pictureBox1.TabIndex = 0;
+            pictureBox1.TabStop = false;
+            // 
+            // label16
+            // 
+            label16.AutoSize = true;
+            label16.Location = new System.Drawing.Point(13, 38);
+            label16.Name = "label16";
+            label16.Size = new System.Drawing.Size(53, 12);
+            label16.TabIndex = 19;
+            label16.Text = "开户机构";
+            // 
+            // label17
+            // 
+            label17.AutoSize = true;
+            label17.Location = new System.Drawing.Point(13, 187);
+            label17.Name = "label17";
+            label17.Size = new System.Drawing.Size(65, 12);
+            label17.TabIndex = 21;
+            label17.Text = "加入账户组";
+            // 
+            // label12
+            // 
+            label12.AutoSize = true;
+            label12.Location = new System.Drawing.Point(231, 39);
+            label12.Name = "label12";
+            label12.Size = new System.Drawing.Size(29, 12);
+            label12.TabIndex = 22;
+            label12.Text = "帐号";
+            // 
+            // dtpStartDate
+            // 
+            this.dtpStartDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpStartDate.Location = new System.Drawing.Point(287, 121);
+            this.dtpStartDate.Name = "dtpStartDate";
+            this.dtpStartDate.Size = new System.Drawing.Size(132, 21);
+            this.dtpStartDate.TabIndex = 7;
+            // 
+            // gbxPlan
+            // 
+            this.gbxPlan.BackColor = System.Drawing.Color.Transparent;
+            this.gbxPlan.Controls.Add(label11);
+            this.gbxPlan.Controls.Add(this.txtLess);
+            this.gbxPlan.Controls.Add(this.txtThan);
+            this.gbxPlan.Controls.Add(label9);
+            this.gbxPlan.Controls.Add(label8);
+            this.gbxPlan.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gbxPlan.ForeColor = System.Drawing.Color.DimGray;
+            this.gbxPlan.Location = new System.Drawing.Point(3, 218);
+            this.gbxPlan.Name = "gbxPlan";
+            this.gbxPlan.Size = new System.Drawing.Size(438, 66);
+            this.gbxPlan.TabIndex = 10;
+            this.gbxPlan.TabStop = false;
+            this.gbxPlan.Text = "余额提醒";
+            // 
+            // txtLess
+            // 
+            this.txtLess.Location = new System.Drawing.Point(139, 41);
+            this.txtLess.Name = "txtLess";
+            this.txtLess.NullSet0 = false;
+            this.txtLess.Size = new System.Drawing.Size(100, 21);
+            this.txtLess.TabIndex = 1;
+            this.txtLess.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // txtThan
+            // 
+            this.txtThan.Location = new System.Drawing.Point(139, 16);
+            this.txtThan.Name = "txtThan";
+            this.txtThan.NullSet0 = false;
+            this.txtThan.Size = new System.Drawing.Size(100, 21);
+            this.txtThan.TabIndex = 0;
+            this.txtThan.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // txtRemark
+            // 
+            this.txtRemark.Location = new System.Drawing.Point(88, 61);
+            this.txtRemark.Name = "txtRemark";
+            this.txtRemark.Size = new System.Drawing.Size(331, 21);
+            this.txtRemark.TabIndex = 3;
+            // 
+            // txtName
+            // 
+            this.txtName.Location = new System.Drawing.Point(88, 9);
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(234, 21);
+            this.txtName.TabIndex = 0;
+            this.txtName.Leave += new System.EventHandler(this.txtName_Leave);
+            // 
+            // panelBorder1
+            // 
+            this.panelBorder1.BackColor = System.Drawing.Color.White;
+            this.panelBorder1.BorderColor = System.Drawing.Color.Silver;
+            this.panelBorder1.Controls.Add(this.txtNO);
+            this.panelBorder1.Controls.Add(label12);
+            this.panelBorder1.Controls.Add(this.cbxAccTran);
+            this.panelBorder1.Controls.Add(this.cbxMoreAccCard);
+            this.panelBorder1.Controls.Add(label17);
+            this.panelBorder1.Controls.Add(this.cbxOrg);
+            this.panelBorder1.Controls.Add(label16);
+            this.panelBorder1.Controls.Add(this.cbxFinance);
+            this.panelBorder1.Controls.Add(label10);
+            this.panelBorder1.Controls.Add(this.dtpStartDate);
+            this.panelBorder1.Controls.Add(this.cbxMoney);
+            this.panelBorder1.Controls.Add(this.gbxPlan);
+            this.panelBorder1.Controls.Add(this.txtRemark);
+            this.panelBorder1.Controls.Add(this.txtName);
+            this.panelBorder1.Controls.Add(label7);
+            this.panelBorder1.Controls.Add(label6);
+            this.panelBorder1.Controls.Add(label5);
+            this.panelBorder1.Controls.Add(label4);
+            this.panelBorder1.Controls.Add(label3);
+            this.panelBorder1.Controls.Add(label2);
+            this.panelBorder1.Controls.Add(label1);
+            this.panelBorder1.Controls.Add(this.ctxtMoney);
+            this.panelBorder1.Location = new System.Drawing.Point(7, 39);
+            this.panelBorder1.Name = "panelBorder1";
+            this.panelBorder1.Padding = new System.Windows.Forms.Padding(3);
+            this.panelBorder1.Size = new System.Drawing.Size(444, 287);
+            this.panelBorder1.TabIndex = 5;
+            // 
+            // txtNO
+            // 
+            this.txtNO.Location = new System.Drawing.Point(287, 35);
+            this.txtNO.Name = "txtNO";
+            this.txtNO.Size = new System.Drawing.Size(132, 21);
+            this.txtNO.TabIndex = 2;
+            // 
+            // cbxAccTran
+            // 
+            this.cbxAccTran.DropDownHeight = 1;
+            this.cbxAccTran.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxAccTran.FormattingEnabled = true;
+            this.cbxAccTran.IntegralHeight = false;
+            this.cbxAccTran.ItemHeight = 12;
+            this.cbxAccTran.Location = new System.Drawing.Point(88, 158);
+            this.cbxAccTran.MaxDropDownItems = 1;
+            this.cbxAccTran.Name = "cbxAccTran";
+            this.cbxAccTran.SelectedAcc = null;
+            this.cbxAccTran.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.资金账户);
+            this.cbxAccTran.Size = new System.Drawing.Size(234, 20);
+            this.cbxAccTran.TabIndex = 8;
+            this.toolTip1.SetToolTip(this.cbxAccTran, "从此账户转出开户金额，登记以前的存款时可不选择");
+            this.cbxAccTran.SelectedChange += new System.EventHandler(this.cbxAccTran_SelectedChange);
+            // 
+            // cbxMoreAccCard
+            // 
+            this.cbxMoreAccCard.DropDownHeight = 350;
+            this.cbxMoreAccCard.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxMoreAccCard.FormattingEnabled = true;
+            this.cbxMoreAccCard.IntegralHeight = false;
+            this.cbxMoreAccCard.Location = new System.Drawing.Point(88, 184);
+            this.cbxMoreAccCard.MaxDropDownItems = 20;
+            this.cbxMoreAccCard.Name = "cbxMoreAccCard";
+            this.cbxMoreAccCard.SelectedAcc = null;
+            this.cbxMoreAccCard.Size = new System.Drawing.Size(233, 20);
+            this.cbxMoreAccCard.TabIndex = 9;
+            // 
+            // cbxOrg
+            // 
+            this.cbxOrg.DropDownHeight = 350;
+            this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxOrg.FormattingEnabled = true;
+            this.cbxOrg.IntegralHeight = false;
+            this.cbxOrg.Location = new System.Drawing.Point(88, 35);
+            this.cbxOrg.MaxDropDownItems = 20;
+            this.cbxOrg.Name = "cbxOrg";
+            this.cbxOrg.SelectType = Selvetix.Tally.WinUI.Admin.PerOrg.emPerOrgSelectType.Org;
+            this.cbxOrg.Size = new System.Drawing.Size(135, 20);
+            this.cbxOrg.TabIndex = 1;
+            this.cbxOrg.SelectedChange += new System.EventHandler(this.cbxOrg_SelectedChange);
+            // 
+            // cbxFinance
+            // 
+            this.cbxFinance.DropDownHeight = 350;
+            this.cbxFinance.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxFinance.FormattingEnabled = true;
+            this.cbxFinance.IntegralHeight = false;
+            this.cbxFinance.Location = new System.Drawing.Point(88, 121);
+            this.cbxFinance.MaxDropDownItems = 20;
+            this.cbxFinance.Name = "cbxFinance";
+            this.cbxFinance.SelectType = Selvetix.Tally.WinUI.Admin.PerOrg.emPerOrgSelectType.Finance;
+            this.cbxFinance.Size = new System.Drawing.Size(134, 20);
+            this.cbxFinance.TabIndex = 6;
+            this.cbxFinance.SelectedChange += new System.EventHandler(this.cbxFinance_SelectedChange);
+            // 
+            // cbxMoney
+            // 
+            this.cbxMoney.DropDownHeight = 250;
+            this.cbxMoney.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxMoney.FormattingEnabled = true;
+            this.cbxMoney.IntegralHeight = false;
+            this.cbxMoney.Location = new System.Drawing.Point(88, 96);
+            this.cbxMoney.MaxDropDownItems = 10;
+            this.cbxMoney.Name = "cbxMoney";
+            this.cbxMoney.Size = new System.Drawing.Size(133, 20);
+            this.cbxMoney.TabIndex = 4;
+            this.cbxMoney.SelectedChange += new System.EventHandler(this.cbxMoney_SelectedChange);
+            // 
+            // ctxtMoney
+            // 
+            this.ctxtMoney.Location = new System.Drawing.Point(287, 96);
+            this.ctxtMoney.Margin = new System.Windows.Forms.Padding(0);
+            this.ctxtMoney.Name = "ctxtMoney";
+            this.ctxtMoney.NullSet0 = false;
+            this.ctxtMoney.NumText = "";
+            this.ctxtMoney.Size = new System.Drawing.Size(132, 21);
+            this.ctxtMoney.TabIndex = 5;
+            // 
+            // btnSave
+            // 
+            this.btnSave.BackColor = System.Drawing.SystemColors.Control;
+            this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Save;
+            this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
+            this.btnSave.Location = new System.Drawing.Point(470, 39);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(72, 23);
+            this.btnSave.TabIndex = 0;
+            this.btnSave.Text = " 保 存";
+            this.btnSave.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnSave.UseVisualStyleBackColor = false;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.BackColor = System.Drawing.SystemColors.Control;
+            this.btnCancel.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Cancel;
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
+            this.btnCancel.Location = new System.Drawing.Point(470, 78);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(72, 23);
+            this.btnCancel.TabIndex = 1;
+            this.btnCancel.Text = " 取 消";
+            this.btnCancel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnCancel.UseVisualStyleBackColor = false;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // btnHelp
+            // 
+            this.btnHelp.BackColor = System.Drawing.SystemColors.Control;
+            this.btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
+            this.btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
+            this.btnHelp.Location = new System.Drawing.Point(470, 117);
+            this.btnHelp.Name = "btnHelp";
+            this.btnHelp.Size = new System.Drawing.Size(72, 23);
+            this.btnHelp.TabIndex = 2;
+            this.btnHelp.Text = " 帮 助";
+            this.btnHelp.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnHelp.UseVisualStyleBackColor = false;
+            this.btnHelp.Visible = false;
+            // 
+            // FrmAddDepositCurr
+            // 
+            this.AcceptButton = this.btnSave;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.White;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(559, 335);
+            this.Controls.Add(this.panelBorder1);
+            this.Controls.Add(panel1);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnHelp);
+            this.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FrmAddDepositCurr";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = " 添加活期存款";
+            this.Load += new System.EventHandler(this.FrmAddDepositCurr_Load);
+            panel1.ResumeLayout(false);
+            panel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox1)).EndInit();
+            this.gbxPlan.ResumeLayout(false);
+            this.gbxPlan.PerformLayout();
+            this.panelBorder1.ResumeLayout(false);
+            this.panelBorder1.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private Selvetix.Tally.WinUI.Admin.PerOrg.ComboBoxPerOrg cbxFinance;
+        private System.Windows.Forms.DateTimePicker dtpStartDate;
+        private Selvetix.Tally.WinUI.Admin.Money.ComboBoxMoney cbxMoney;
+        private System.Windows.Forms.GroupBox gbxPlan;
+        private Selvetix.Comm.WinControlComm.TextBoxNum txtLess;
+        private Selvetix.Comm.WinControlComm.TextBoxNum txtThan;
+        private System.Windows.Forms.TextBox txtRemark;
+        private System.Windows.Forms.TextBox txtName;
+        private Selvetix.Comm.WinControlComm.PanelBorder panelBorder1;
+        private Selvetix.Comm.WinControlComm.CalcEdit ctxtMoney;
+        private Selvetix.Comm.WinControlComm.LabelMsg lblMsg;
+        private System.Windows.Forms.Label lblRemark;
+        private Selvetix.Comm.WinControlComm.ButtonIcon btnSave;
+        private Selvetix.Comm.WinControlComm.ButtonIcon btnCancel;
+        private Selvetix.Comm.WinControlComm.ButtonIcon btnHelp;
+        private Selvetix.Tally.WinUI.Admin.PerOrg.ComboBoxPerOrg cbxOrg;
+        private ComboBoxMoreAccCard cbxMoreAccCard;
+        private ComboBoxAcc cbxAccTran;
+        private System.Windows.Forms.TextBox txtNO;
+        private System.Windows.Forms.ToolTip toolTip1;
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Windows.Forms;
+
+using Selvetix.Tally.DataInfo;
+using Selvetix.Tally.Business;
+using Selvetix.Tally.BusinessInterface;
+using Selvetix.Tally.WinUI.Interface;
+
+namespace Selvetix.Tally.WinUI.Admin.Finance
+{
+    /// <summary>
+    /// Converts between period types and their display names; the two methods must stay exact
+    /// inverses, so a name changed in one switch must change in the other.
+    /// </summary>
+    public sealed class FinanceHelper
+    {
+        /// <summary>
+        /// 得到周期类型的名称
+        /// </summary>
+        public static string GetPeriodTypeName(emPeriodType c)
+        {
+            switch (c)
+            {
+                // The quarter type displays as "季度", not its enum name "季", so the enum name
+                // cannot be used directly as the label.
+                case emPeriodType.季:
+                    return "季度";
+                case emPeriodType.日:
+                    return "日";
+                case emPeriodType.月:
+                    return "月";
+                // The undefined type displays as "不定", not "未定义".
+                case emPeriodType.未定义:
+                    return "不定";
+                case emPeriodType.年:
+                    return "年";
+                default:
+                    throw new Exception("not exist the type");
+            }
+        }
+        /// <summary>
+        /// 根据类型的名称得到类型
+        /// </summary>
+        public static emPeriodType GetPeriodType(string name)
+        {
+            // Matching is exact and case-sensitive; a null name falls to the default and throws.
+            switch (name)
+            {
+                case "日":
+                    return emPeriodType.日;
+                case "月":
+                    return emPeriodType.月;
+                case "季度":
+                    return emPeriodType.季;
+                case "不定":
+                    return emPeriodType.未定义;
+                case "年":
+                    return emPeriodType.年;
+                default:
+                    // Any unlisted name, including an empty string, throws instead of returning a
+                    // fallback type.
+                    throw new Exception("not exist the type");
+            }
+        }
+
+    }
+}

@@ -1,0 +1,580 @@
+#pragma warning disable 1591
+
+namespace Selvetix.Tally.WinUI.Tally
+{
+    partial class FrmRecListAccForCurr
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose( bool disposing )
+        {
+            if( disposing && ( components != null ) )
+            {
+                components.Dispose ();
+            }
+            base.Dispose( disposing );
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.Panel panel1;
+            Selvetix.Comm.WinControlComm.PanelSkin panelSkin1;
+            Selvetix.Comm.WinControlComm.PanelSkin panelSkin2;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.ToolStripMenuItem 显示全部流水帐ToolStripMenuItem;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.Panel panel2;
+            System.Windows.Forms.LinkLabel lnkAll;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle22 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.lblOut = new System.Windows.Forms.Label();
+            this.lblIn = new System.Windows.Forms.Label();
+            this.lblMoney = new System.Windows.Forms.Label();
+            this.spcMain = new System.Windows.Forms.SplitContainer();
+            this.dvUser = new Selvetix.Tally.WinUI.Module.DataGridViewMy();
+            this.cmsPro = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.dvPro = new Selvetix.Tally.WinUI.Module.DataGridViewMy();
+            this.colMoney = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colBalance = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colProRate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colDefMoney = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.picBot = new System.Windows.Forms.PictureBox();
+            this.rbtnHeld = new System.Windows.Forms.RadioButton();
+            this.rbtnAll = new System.Windows.Forms.RadioButton();
+            this.colFlag = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPer = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colOutMoney = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colOut = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colInMoney = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colIn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colRate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            panel1 = new System.Windows.Forms.Panel();
+            panelSkin1 = new Selvetix.Comm.WinControlComm.PanelSkin();
+            panelSkin2 = new Selvetix.Comm.WinControlComm.PanelSkin();
+            显示全部流水帐ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            panel2 = new System.Windows.Forms.Panel();
+            lnkAll = new System.Windows.Forms.LinkLabel();
+            panel1.SuspendLayout();
+            panelSkin1.SuspendLayout();
+            panelSkin2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcMain)).BeginInit();
+            this.spcMain.Panel1.SuspendLayout();
+            this.spcMain.Panel2.SuspendLayout();
+            this.spcMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dvUser)).BeginInit();
+            this.cmsPro.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dvPro)).BeginInit();
+            panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBot)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            panel1.BackColor = System.Drawing.Color.White;
+            panel1.Controls.Add(this.lblOut);
+            panel1.Controls.Add(this.lblIn);
+            panel1.Controls.Add(this.lblMoney);
+            panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            panel1.Location = new System.Drawing.Point(0, 1);
+            panel1.Name = "panel1";
+            panel1.Size = new System.Drawing.Size(721, 21);
+            panel1.TabIndex = 0;
+            // 
+            // lblOut
+            // 
+            this.lblOut.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblOut.AutoSize = true;
+            this.lblOut.ForeColor = System.Drawing.Color.DimGray;
+            this.lblOut.Location = new System.Drawing.Point(574, 5);
+            this.lblOut.Name = "lblOut";
+            this.lblOut.Size = new System.Drawing.Size(65, 12);
+            this.lblOut.TabIndex = 2;
+            this.lblOut.Text = "流出合计：";
+            // 
+            // lblIn
+            // 
+            this.lblIn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblIn.AutoSize = true;
+            this.lblIn.ForeColor = System.Drawing.Color.DimGray;
+            this.lblIn.Location = new System.Drawing.Point(428, 5);
+            this.lblIn.Name = "lblIn";
+            this.lblIn.Size = new System.Drawing.Size(65, 12);
+            this.lblIn.TabIndex = 1;
+            this.lblIn.Text = "流入合计：";
+            // 
+            // lblMoney
+            // 
+            this.lblMoney.AutoSize = true;
+            this.lblMoney.Location = new System.Drawing.Point(6, 5);
+            this.lblMoney.Name = "lblMoney";
+            this.lblMoney.Size = new System.Drawing.Size(77, 12);
+            this.lblMoney.TabIndex = 0;
+            this.lblMoney.Text = "币种换算为：";
+            // 
+            // panelSkin1
+            // 
+            panelSkin1.Controls.Add(panel1);
+            panelSkin1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            panelSkin1.Location = new System.Drawing.Point(0, 228);
+            panelSkin1.Name = "panelSkin1";
+            panelSkin1.Padding = new System.Windows.Forms.Padding(0, 1, 0, 0);
+            panelSkin1.Size = new System.Drawing.Size(721, 22);
+            panelSkin1.TabIndex = 3;
+            // 
+            // panelSkin2
+            // 
+            panelSkin2.Controls.Add(this.spcMain);
+            panelSkin2.Dock = System.Windows.Forms.DockStyle.Fill;
+            panelSkin2.Location = new System.Drawing.Point(0, 0);
+            panelSkin2.Name = "panelSkin2";
+            panelSkin2.Size = new System.Drawing.Size(721, 364);
+            panelSkin2.TabIndex = 4;
+            // 
+            // spcMain
+            // 
+            this.spcMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.spcMain.Location = new System.Drawing.Point(0, 0);
+            this.spcMain.Margin = new System.Windows.Forms.Padding(0);
+            this.spcMain.Name = "spcMain";
+            this.spcMain.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // spcMain.Panel1
+            // 
+            this.spcMain.Panel1.Controls.Add(this.dvUser);
+            this.spcMain.Panel1.Controls.Add(panelSkin1);
+            this.spcMain.Panel1MinSize = 100;
+            // 
+            // spcMain.Panel2
+            // 
+            this.spcMain.Panel2.ContextMenuStrip = this.cmsPro;
+            this.spcMain.Panel2.Controls.Add(this.dvPro);
+            this.spcMain.Panel2.Controls.Add(panel2);
+            this.spcMain.Panel2MinSize = 0;
+            this.spcMain.Size = new System.Drawing.Size(721, 364);
+            this.spcMain.SplitterDistance = 250;
+            this.spcMain.SplitterWidth = 2;
+            this.spcMain.TabIndex = 0;
+            // 
+            // dvUser
+            // 
+            this.dvUser.AllowUserToAddRows = false;
+            this.dvUser.AllowUserToDeleteRows = false;
+            this.dvUser.AllowUserToOrderColumns = true;
+            this.dvUser.AllowUserToResizeRows = false;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
+            this.dvUser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle2;
+            this.dvUser.BackgroundColor = System.Drawing.Color.White;
+            this.dvUser.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dvUser.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(228)))), ((int)(((byte)(228)))));
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle3.Padding = new System.Windows.Forms.Padding(2, 3, 2, 2);
+            this.dvUser.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.dvUser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dvUser.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colFlag,
+            this.colDate,
+            this.colPer,
+            this.colCate,
+            this.colOutMoney,
+            this.colOut,
+            this.colInMoney,
+            this.colIn,
+            this.colRate,
+            this.colRemark,
+            this.colId});
+            this.dvUser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dvUser.GridColor = System.Drawing.Color.Gainsboro;
+            this.dvUser.Location = new System.Drawing.Point(0, 0);
+            this.dvUser.Margin = new System.Windows.Forms.Padding(0);
+            this.dvUser.MultiSelect = false;
+            this.dvUser.Name = "dvUser";
+            this.dvUser.ReadOnly = true;
+            this.dvUser.RowHeadersVisible = false;
+            this.dvUser.RowTemplate.Height = 18;
+            this.dvUser.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dvUser.Size = new System.Drawing.Size(721, 228);
+            this.dvUser.TabIndex = 2;
+            // 
+            // cmsPro
+            // 
+            this.cmsPro.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            显示全部流水帐ToolStripMenuItem});
+            this.cmsPro.Name = "cmsPro";
+            this.cmsPro.Size = new System.Drawing.Size(155, 26);
+            // 
+            // 显示全部流水帐ToolStripMenuItem
+            // 
+            显示全部流水帐ToolStripMenuItem.Name = "显示全部流水帐ToolStripMenuItem";
+            显示全部流水帐ToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
+            显示全部流水帐ToolStripMenuItem.Text = "显示全部流水帐";
+            显示全部流水帐ToolStripMenuItem.Click += new System.EventHandler(this.显示全部流水帐ToolStripMenuItem_Click);
+            // 
+            // dvPro
+            // 
+            this.dvPro.AllowUserToAddRows = false;
+            this.dvPro.AllowUserToDeleteRows = false;
+            this.dvPro.AllowUserToOrderColumns = true;
+            this.dvPro.AllowUserToResizeRows = false;
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
+            this.dvPro.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle6;
+            this.dvPro.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dvPro.BackgroundColor = System.Drawing.Color.White;
+            this.dvPro.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dvPro.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(228)))), ((int)(((byte)(228)))));
+            dataGridViewCellStyle7.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle7.Padding = new System.Windows.Forms.Padding(2, 3, 2, 2);
+            this.dvPro.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle7;
+            this.dvPro.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dvPro.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colMoney,
+            this.colBalance,
+            this.colProRate,
+            this.colDefMoney,
+            this.colPRemark});
+            this.dvPro.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dvPro.GridColor = System.Drawing.Color.Gainsboro;
+            this.dvPro.Location = new System.Drawing.Point(0, 18);
+            this.dvPro.MultiSelect = false;
+            this.dvPro.Name = "dvPro";
+            this.dvPro.ReadOnly = true;
+            this.dvPro.RowHeadersVisible = false;
+            this.dvPro.RowTemplate.Height = 18;
+            this.dvPro.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dvPro.Size = new System.Drawing.Size(721, 94);
+            this.dvPro.TabIndex = 7;
+            this.dvPro.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dvPro_CellClick);
+            // 
+            // colMoney
+            // 
+            this.colMoney.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            this.colMoney.FillWeight = 60F;
+            this.colMoney.HeaderText = "币种";
+            this.colMoney.MinimumWidth = 60;
+            this.colMoney.Name = "colMoney";
+            this.colMoney.ReadOnly = true;
+            this.colMoney.Width = 60;
+            // 
+            // colBalance
+            // 
+            this.colBalance.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle8.Format = "N2";
+            dataGridViewCellStyle8.NullValue = null;
+            this.colBalance.DefaultCellStyle = dataGridViewCellStyle8;
+            this.colBalance.FillWeight = 60F;
+            this.colBalance.HeaderText = "余额";
+            this.colBalance.MinimumWidth = 60;
+            this.colBalance.Name = "colBalance";
+            this.colBalance.ReadOnly = true;
+            this.colBalance.Width = 60;
+            // 
+            // colProRate
+            // 
+            this.colProRate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle9.Format = "N4";
+            dataGridViewCellStyle9.NullValue = null;
+            this.colProRate.DefaultCellStyle = dataGridViewCellStyle9;
+            this.colProRate.FillWeight = 60F;
+            this.colProRate.HeaderText = "折算汇率";
+            this.colProRate.MinimumWidth = 60;
+            this.colProRate.Name = "colProRate";
+            this.colProRate.ReadOnly = true;
+            this.colProRate.Width = 81;
+            // 
+            // colDefMoney
+            // 
+            this.colDefMoney.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle10.Format = "N2";
+            dataGridViewCellStyle10.NullValue = null;
+            this.colDefMoney.DefaultCellStyle = dataGridViewCellStyle10;
+            this.colDefMoney.HeaderText = "折算金额";
+            this.colDefMoney.MinimumWidth = 60;
+            this.colDefMoney.Name = "colDefMoney";
+            this.colDefMoney.ReadOnly = true;
+            this.colDefMoney.Width = 81;
+            // 
+            // colPRemark
+            // 
+            this.colPRemark.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle11.NullValue = null;
+            this.colPRemark.DefaultCellStyle = dataGridViewCellStyle11;
+            this.colPRemark.HeaderText = "备注";
+            this.colPRemark.MinimumWidth = 40;
+            this.colPRemark.Name = "colPRemark";
+            this.colPRemark.ReadOnly = true;
+            // 
+            // panel2
+            // 
+            panel2.BackColor = System.Drawing.Color.DarkGray;
+            panel2.Controls.Add(lnkAll);
+            panel2.Controls.Add(this.picBot);
+            panel2.Controls.Add(this.rbtnHeld);
+            panel2.Controls.Add(this.rbtnAll);
+            panel2.Dock = System.Windows.Forms.DockStyle.Top;
+            panel2.Location = new System.Drawing.Point(0, 0);
+            panel2.Name = "panel2";
+            panel2.Size = new System.Drawing.Size(721, 18);
+            panel2.TabIndex = 0;
+            // 
+            // lnkAll
+            // 
+            lnkAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            lnkAll.AutoSize = true;
+            lnkAll.Cursor = System.Windows.Forms.Cursors.Hand;
+            lnkAll.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            lnkAll.LinkColor = System.Drawing.Color.White;
+            lnkAll.Location = new System.Drawing.Point(591, 3);
+            lnkAll.Name = "lnkAll";
+            lnkAll.Size = new System.Drawing.Size(89, 12);
+            lnkAll.TabIndex = 3;
+            lnkAll.TabStop = true;
+            lnkAll.Text = "显示全部流水帐";
+            lnkAll.Click += new System.EventHandler(this.显示全部流水帐ToolStripMenuItem_Click);
+            // 
+            // picBot
+            // 
+            this.picBot.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.picBot.BackgroundImage = global::Selvetix.Tally.WinUI.Properties.Resources.down95;
+            this.picBot.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.picBot.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picBot.Location = new System.Drawing.Point(695, 3);
+            this.picBot.Name = "picBot";
+            this.picBot.Size = new System.Drawing.Size(23, 15);
+            this.picBot.TabIndex = 2;
+            this.picBot.TabStop = false;
+            this.picBot.Click += new System.EventHandler(this.picBot_Click);
+            // 
+            // rbtnHeld
+            // 
+            this.rbtnHeld.AutoSize = true;
+            this.rbtnHeld.Checked = true;
+            this.rbtnHeld.ForeColor = System.Drawing.Color.White;
+            this.rbtnHeld.Location = new System.Drawing.Point(12, 1);
+            this.rbtnHeld.Name = "rbtnHeld";
+            this.rbtnHeld.Size = new System.Drawing.Size(59, 16);
+            this.rbtnHeld.TabIndex = 1;
+            this.rbtnHeld.TabStop = true;
+            this.rbtnHeld.Text = "现持有";
+            this.rbtnHeld.UseVisualStyleBackColor = true;
+            this.rbtnHeld.CheckedChanged += new System.EventHandler(this.rbtnHeld_CheckedChanged);
+            // 
+            // rbtnAll
+            // 
+            this.rbtnAll.AutoSize = true;
+            this.rbtnAll.ForeColor = System.Drawing.Color.White;
+            this.rbtnAll.Location = new System.Drawing.Point(78, 1);
+            this.rbtnAll.Name = "rbtnAll";
+            this.rbtnAll.Size = new System.Drawing.Size(47, 16);
+            this.rbtnAll.TabIndex = 0;
+            this.rbtnAll.Text = "全部";
+            this.rbtnAll.UseVisualStyleBackColor = true;
+            // 
+            // colFlag
+            // 
+            this.colFlag.HeaderText = "";
+            this.colFlag.MinimumWidth = 18;
+            this.colFlag.Name = "colFlag";
+            this.colFlag.ReadOnly = true;
+            this.colFlag.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.colFlag.ToolTipText = "单击设置记录标记";
+            this.colFlag.Width = 18;
+            // 
+            // colDate
+            // 
+            this.colDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle14.Format = "d";
+            dataGridViewCellStyle14.NullValue = null;
+            this.colDate.DefaultCellStyle = dataGridViewCellStyle14;
+            this.colDate.HeaderText = "日期";
+            this.colDate.MinimumWidth = 70;
+            this.colDate.Name = "colDate";
+            this.colDate.ReadOnly = true;
+            this.colDate.Width = 70;
+            // 
+            // colPer
+            // 
+            this.colPer.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.colPer.DefaultCellStyle = dataGridViewCellStyle15;
+            this.colPer.HeaderText = "人员";
+            this.colPer.Name = "colPer";
+            this.colPer.ReadOnly = true;
+            this.colPer.Width = 57;
+            // 
+            // colCate
+            // 
+            this.colCate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            this.colCate.HeaderText = "收支分类";
+            this.colCate.Name = "colCate";
+            this.colCate.ReadOnly = true;
+            this.colCate.Width = 81;
+            // 
+            // colOutMoney
+            // 
+            this.colOutMoney.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.colOutMoney.DefaultCellStyle = dataGridViewCellStyle16;
+            this.colOutMoney.HeaderText = "卖出币种";
+            this.colOutMoney.Name = "colOutMoney";
+            this.colOutMoney.ReadOnly = true;
+            this.colOutMoney.Width = 81;
+            // 
+            // colOut
+            // 
+            this.colOut.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle17.Format = "N2";
+            dataGridViewCellStyle17.NullValue = null;
+            this.colOut.DefaultCellStyle = dataGridViewCellStyle17;
+            this.colOut.HeaderText = "卖出金额";
+            this.colOut.Name = "colOut";
+            this.colOut.ReadOnly = true;
+            this.colOut.Width = 81;
+            // 
+            // colInMoney
+            // 
+            this.colInMoney.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.colInMoney.DefaultCellStyle = dataGridViewCellStyle18;
+            this.colInMoney.HeaderText = "买入币种";
+            this.colInMoney.Name = "colInMoney";
+            this.colInMoney.ReadOnly = true;
+            this.colInMoney.Width = 81;
+            // 
+            // colIn
+            // 
+            this.colIn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle19.Format = "N2";
+            dataGridViewCellStyle19.NullValue = null;
+            this.colIn.DefaultCellStyle = dataGridViewCellStyle19;
+            this.colIn.HeaderText = "买入金额";
+            this.colIn.Name = "colIn";
+            this.colIn.ReadOnly = true;
+            this.colIn.Width = 81;
+            // 
+            // colRate
+            // 
+            this.colRate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle20.NullValue = null;
+            this.colRate.DefaultCellStyle = dataGridViewCellStyle20;
+            this.colRate.HeaderText = "成交汇率";
+            this.colRate.Name = "colRate";
+            this.colRate.ReadOnly = true;
+            this.colRate.Width = 81;
+            // 
+            // colRemark
+            // 
+            this.colRemark.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            dataGridViewCellStyle22.Padding = new System.Windows.Forms.Padding(2, 0, 0, 0);
+            this.colRemark.DefaultCellStyle = dataGridViewCellStyle22;
+            this.colRemark.HeaderText = "摘要";
+            this.colRemark.Name = "colRemark";
+            this.colRemark.ReadOnly = true;
+            this.colRemark.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // colId
+            // 
+            this.colId.HeaderText = "colId";
+            this.colId.Name = "colId";
+            this.colId.ReadOnly = true;
+            this.colId.Visible = false;
+            // 
+            // FrmRecListAccForCurr
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(721, 364);
+            this.Controls.Add(panelSkin2);
+            this.Name = "FrmRecListAccForCurr";
+            this.Text = "FrmRecListAcc";
+            this.Shown += new System.EventHandler(this.FrmRecListAccStock_Shown);
+            panel1.ResumeLayout(false);
+            panel1.PerformLayout();
+            panelSkin1.ResumeLayout(false);
+            panelSkin2.ResumeLayout(false);
+            this.spcMain.Panel1.ResumeLayout(false);
+            this.spcMain.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcMain)).EndInit();
+            this.spcMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dvUser)).EndInit();
+            this.cmsPro.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dvPro)).EndInit();
+            panel2.ResumeLayout(false);
+            panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBot)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lblOut;
+        private System.Windows.Forms.Label lblIn;
+        private System.Windows.Forms.Label lblMoney;
+        private Module.DataGridViewMy dvUser;
+        private System.Windows.Forms.SplitContainer spcMain;
+        private System.Windows.Forms.PictureBox picBot;
+        private System.Windows.Forms.RadioButton rbtnHeld;
+        private System.Windows.Forms.RadioButton rbtnAll;
+        private Module.DataGridViewMy dvPro;
+        private System.Windows.Forms.ContextMenuStrip cmsPro;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colMoney;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colBalance;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colProRate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colDefMoney;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPRemark;
+        private System.Windows.Forms.DataGridViewImageColumn colFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPer;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colCate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colOutMoney;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colOut;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colInMoney;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colIn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colRate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colRemark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colId;
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,943 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Selvetix.Tally.Business;
+using Selvetix.Tally.DataInfo;
+using Selvetix.Tally.WinUI.Comm;
+using System.Windows.Forms;
+using Selvetix.Tally.WinUI.Module;
+using Selvetix.Tally.WinUI.Admin.Finance;
+
+namespace Selvetix.Tally.WinUI.Tally
+{
+    /// <summary>
+    /// Lists one bond account's ledger in the upper grid and its products in the lower grid.
+    /// Clicking a product filters the ledger.
+    /// </summary>
+    public sealed class FrmRecListAccInvBonds : FrmRecListBase
+    {
+        private string _accId;
+        private string _proId = "all";
+        private IList<FinanceBondsInfo> proLs;
+        private IList<RecInvInfoExt> recLs;
+
+        #region===========init=======
+        public FrmRecListAccInvBonds()
+        {
+            InitializeComponent();
+
+            DvMain = dvUser;
+            for (int i = 0; i < 4; i++)
+            {
+                dvUser.Columns[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            }
+            dvUser.Columns[10].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+        }
+        private void FrmRecListAccStock_Shown(object sender, EventArgs e)
+        {
+            // LoadPro reads _accId, which only BindList assigns.
+            LoadPro();
+        }
+        public override void BindList()
+        {
+            base.BindList();
+            // The account id is the part of Tag before the first '*'. With no '*' it is the whole
+            // Tag.
+            _accId = Tag.ToString().Split('*')[0];
+            WinUIComm.SetStatus("正在读取数据....");
+            recLs = new InvSys().GetFlowRecInvByAcc(SelectDate, DisPerId, _accId, RecType);
+
+            BindRec();
+            AccInfo ai = new AccSys().GetOne(_accId);
+            lblMoney.Text = "此账户余额：" + ai.Balance.ToString("N2") + "  币种：" + ai.MoneyName;
+            WinUIComm.SetStatus("就绪");
+        }
+        protected override string GetBottomStatMsg()
+        {
+            return lblMoney.Text + " " + lblIn.Text + " " + lblOut.Text;
+        }
+        #endregion
+        #region=========Operate=========
+        private void BindRec()
+        {
+            dvUser.SuspendLayout();
+            dvUser.Rows.Clear();
+            decimal inm = 0, outm = 0;
+            decimal inq = 0, outq = 0;//数量总和
+            // _proId has three states: "all" shows every record, string.Empty (set by the
+            // cash-ledger action) keeps only records with no product, and any other value keeps
+            // one product's records.
+            IEnumerable<RecInvInfoExt> ps1 = _proId == "all" ? recLs : _proId == string.Empty ? recLs.Where(a2 => a2.ProId == null) : recLs.Where(a1 => a1.ProId == _proId);
+            foreach (var o in ps1)
+            {
+                if ((o.In).HasValue)
+                {
+                    inm += (o.In).Value;
+                    if (o.Quantity.HasValue)
+                        inq += o.Quantity.Value;
+                }
+                else
+                {
+                    // A record without In is counted as an outflow, so every record must carry In
+                    // or Out; one with neither throws here.
+                    outm += (o.Out).Value;
+                    if (o.Quantity.HasValue)
+                        outq += o.Quantity.Value;
+                }
+
+                int row;
+                row = dvUser.Rows.Add(
+                            GetFlagImg(o.FlagBit),
+                            o.OccuDate,
+                            o.CateName,
+                            o.ProName,
+                            o.In,
+                            o.Out,
+                            o.Quantity == null ? o.Quantity : Math.Round(o.Quantity.Value),
+                            o.Ratio,
+                            o.AccBalance,
+                            o.ProQuantiey,
+                            o.Remark,
+                            o.Id);
+                // Indexes 8 and 9 are colBalance and colHeldQuan in the designer's column order.
+                // Adding or removing a column shifts them. A zero or negative value is painted
+                // red, and an empty one is skipped.
+                if ((o.AccBalance) <= 0 && o.AccBalance != null)
+                {
+                    WinUIComm.SetDvCellFontRed(dvUser, row, 8);
+                }
+                if ((o.ProQuantiey) <= 0 && o.ProQuantiey != null)
+                {
+                    WinUIComm.SetDvCellFontRed(dvUser, row, 9);
+                }
+            }
+            dvUser.CurrentCell = null;
+            dvUser.ResumeLayout();
+
+            lblIn.Text = "流入资金：" + inm.ToString("N2");
+            lblOut.Text = "流出资金：" + outm.ToString("N2");
+
+            lblQuanIn.Text = "流入数量：" + inq.ToString();
+            lblQuanOut.Text = "流出数量：" + outq.ToString();
+        }
+
+
+        private void LoadPro()
+        {
+            proLs = new InvSys().GetBondsByAcc(_accId);
+            BindPro();
+        }
+
+        private void BindPro()
+        {
+            // "Held" means any quantity other than zero.
+            IEnumerable<FinanceBondsInfo> ps2 = rbtnAll.Checked ? proLs : proLs.Where(a => a.Quantity != 0);
+
+            decimal sum = 0;//持股总和
+            foreach (var o in ps2)
+            {
+                sum += o.Quantity;
+            }
+            dvPro.SuspendLayout();
+            dvPro.Rows.Clear();
+            foreach (var o in ps2)
+            {
+                int row=dvPro.Rows.Add(
+                    o.ProName,
+                    o.Quantity,
+                    o.Amount,
+                    o.BeginDate,
+                    o.PeriodType == emPeriodType.不定期 ? "不定期" : o.Period + FinanceHelper.GetPeriodTypeName(o.PeriodType),
+                    o.EndDate,
+                    o.Rates,
+                    sum == 0 ? 0 : o.Quantity / sum * 100,
+                    o.ProId);
+                // Only the date part is compared, so a product is due from the start of its end
+                // date. Column 5 is colEndDate.
+                if (o.EndDate != null && o.EndDate.Value.Date<=DateTime.Now.Date)
+                {
+                    WinUIComm.SetDvCellFontRed(dvPro, row, 5);
+                }
+            }
+            dvPro.ResumeLayout();
+            dvPro.CurrentCell = null;
+        }
+        #endregion
+        #region===========dv==========
+        /// <summary>
+        /// Edits and deletes change holdings, so the product list is reloaded.
+        /// </summary>
+        protected override void SetOtherAfterEditDel()
+        {
+            LoadPro();
+        }
+
+        #endregion
+        #region========event===========
+        private RadioButton rbtnHeld;
+        private void dvPro_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || dvPro.SelectedRows.Count < 1)
+                return;
+
+            // The hidden colProId cell carries the product id that BindRec filters on.
+            _proId = dvPro.SelectedRows[0].Cells["colProId"].Value.ToString();
+
+            SetDvUserCellDis(false, true);
+            BindRec();
+        }
+
+        private Label lblQuanIn;
+        private Label lblQuanOut;
+        /// <summary>
+        /// 设置 dv 的列可见
+        /// </summary>
+        /// <param name="isDisAll"></param>
+        /// <param name="disHeld"></param>
+        private void SetDvUserCellDis(bool isDisAll, bool disHeld)
+        {
+            // Everything is first set to match isDisAll. The branches below then show only what
+            // their view needs. A product view keeps 3, 6, 7 and 9, and the cash view keeps only
+            // 8.
+            dvUser.Columns[3].Visible = dvUser.Columns[6].Visible
+                = dvUser.Columns[7].Visible = dvUser.Columns[9].Visible = dvUser.Columns[8].Visible = isDisAll;
+
+            if (isDisAll) //选择了所有交易的产品
+                return;
+            if (disHeld)//选择了单个产品
+            {
+                dvUser.Columns[3].Visible
+               = dvUser.Columns[9].Visible = dvUser.Columns[7].Visible
+               = dvUser.Columns[6].Visible= true;
+            }
+            else//选择的是资金账户
+            {
+                dvUser.Columns[8].Visible = true;//账户余额
+            }
+
+        }
+        private void picBot_Click(object sender, EventArgs e)
+        {
+            // Collapsed sits 22 pixels from the bottom, so the 18-pixel link strip stays visible.
+            // At height 364 the splitter toggles between 342 and 242.
+            int s = spcMain.Height - 22;
+            if (spcMain.SplitterDistance == s)
+            {
+                picBot.BackgroundImage = Properties.Resources.down95;
+                spcMain.SplitterDistance = spcMain.Height * 2 / 3;
+            }
+            else
+            {
+                picBot.BackgroundImage = Properties.Resources.Up95;
+                spcMain.SplitterDistance = s;
+            }
+        }
+
+        /// <summary>
+        /// Checking rbtnAll unchecks this button and raises this event too, so one handler covers
+        /// both choices.
+        /// </summary>
+        private void rbtnHeld_CheckedChanged(object sender, EventArgs e)
+        {
+            BindPro();
+        }
+        private void 显示全部流水帐ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Clears the product selection so no single product looks chosen while the full ledger
+            // is shown.
+            dvPro.CurrentCell = null;
+            _proId = "all";
+            SetDvUserCellDis(true, true);
+            BindRec();
+        }
+
+        private void 显示资金流水帐ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            dvPro.CurrentCell = null;
+            _proId = string.Empty;
+            SetDvUserCellDis(false, false);
+            BindRec();
+        }
+        #endregion
+        #region========designer===========
+        private System.ComponentModel.IContainer components;
+        private Label lblOut;
+        private Label lblIn;
+        private Label lblMoney;
+        private DataGridViewMy dvUser;
+        private SplitContainer spcMain;
+        private DataGridViewMy dvPro;
+        private RadioButton rbtnAll;
+        private PictureBox picBot;
+        private ContextMenuStrip cmsPro;
+        private DataGridViewTextBoxColumn colProName;
+        private DataGridViewTextBoxColumn colHeldSum;
+        private DataGridViewTextBoxColumn Column3;
+        private DataGridViewTextBoxColumn colBeginDate;
+        private DataGridViewTextBoxColumn Column1;
+        private DataGridViewTextBoxColumn colEndDate;
+        private DataGridViewTextBoxColumn Column2;
+        private DataGridViewTextBoxColumn colCangWei;
+        private DataGridViewTextBoxColumn colProId;
+        private DataGridViewImageColumn colFlag;
+        private DataGridViewTextBoxColumn colDate;
+        private DataGridViewTextBoxColumn colCate;
+        private DataGridViewTextBoxColumn colPrNameU;
+        private DataGridViewTextBoxColumn colIn;
+        private DataGridViewTextBoxColumn colOut;
+        private DataGridViewTextBoxColumn colQuan;
+        private DataGridViewTextBoxColumn Column4;
+        private DataGridViewTextBoxColumn colBalance;
+        private DataGridViewTextBoxColumn colHeldQuan;
+        private DataGridViewTextBoxColumn colRemark;
+        private DataGridViewTextBoxColumn colId;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.ToolStripMenuItem 显示全部流水帐ToolStripMenuItem;
+            System.Windows.Forms.ToolStripMenuItem 显示资金流水帐ToolStripMenuItem;
+            Selvetix.Comm.WinControlComm.PanelSkin panelSkin2;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            Selvetix.Comm.WinControlComm.PanelSkin panelSkin1;
+            System.Windows.Forms.Panel panel1;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.Panel panel2;
+            System.Windows.Forms.LinkLabel lnkMoney;
+            System.Windows.Forms.LinkLabel lnkAll;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.spcMain = new System.Windows.Forms.SplitContainer();
+            this.dvUser = new Selvetix.Tally.WinUI.Module.DataGridViewMy();
+            this.lblQuanOut = new System.Windows.Forms.Label();
+            this.lblQuanIn = new System.Windows.Forms.Label();
+            this.lblOut = new System.Windows.Forms.Label();
+            this.lblIn = new System.Windows.Forms.Label();
+            this.lblMoney = new System.Windows.Forms.Label();
+            this.cmsPro = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.dvPro = new Selvetix.Tally.WinUI.Module.DataGridViewMy();
+            this.colProName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colHeldSum = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colBeginDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colEndDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCangWei = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colProId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.picBot = new System.Windows.Forms.PictureBox();
+            this.rbtnHeld = new System.Windows.Forms.RadioButton();
+            this.rbtnAll = new System.Windows.Forms.RadioButton();
+            this.colFlag = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPrNameU = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colIn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colOut = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colQuan = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colBalance = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colHeldQuan = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            显示全部流水帐ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            显示资金流水帐ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            panelSkin2 = new Selvetix.Comm.WinControlComm.PanelSkin();
+            panelSkin1 = new Selvetix.Comm.WinControlComm.PanelSkin();
+            panel1 = new System.Windows.Forms.Panel();
+            panel2 = new System.Windows.Forms.Panel();
+            lnkMoney = new System.Windows.Forms.LinkLabel();
+            lnkAll = new System.Windows.Forms.LinkLabel();
+            panelSkin2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcMain)).BeginInit();
+            this.spcMain.Panel1.SuspendLayout();
+            this.spcMain.Panel2.SuspendLayout();
+            this.spcMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dvUser)).BeginInit();
+            panelSkin1.SuspendLayout();
+            panel1.SuspendLayout();
+            this.cmsPro.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dvPro)).BeginInit();
+            panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBot)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // 显示全部流水帐ToolStripMenuItem
+            // 
+            显示全部流水帐ToolStripMenuItem.Name = "显示全部流水帐ToolStripMenuItem";
+            显示全部流水帐ToolStripMenuItem.Size = new System.Drawing.Size(239, 22);
+            显示全部流水帐ToolStripMenuItem.Text = "显示全部流水帐";
+            显示全部流水帐ToolStripMenuItem.Click += new System.EventHandler(this.显示全部流水帐ToolStripMenuItem_Click);
+            // 
+            // 显示资金流水帐ToolStripMenuItem
+            // 
+            显示资金流水帐ToolStripMenuItem.Name = "显示资金流水帐ToolStripMenuItem";
+            显示资金流水帐ToolStripMenuItem.Size = new System.Drawing.Size(239, 22);
+            显示资金流水帐ToolStripMenuItem.Text = "显示作为资金账户流水帐";
+            显示资金流水帐ToolStripMenuItem.Click += new System.EventHandler(this.显示资金流水帐ToolStripMenuItem_Click);
+            // 
+            // panelSkin2
+            // 
+            panelSkin2.Controls.Add(this.spcMain);
+            panelSkin2.Dock = System.Windows.Forms.DockStyle.Fill;
+            panelSkin2.Location = new System.Drawing.Point(0, 0);
+            panelSkin2.Name = "panelSkin2";
+            panelSkin2.Size = new System.Drawing.Size(721, 364);
+            panelSkin2.TabIndex = 4;
+            // 
+            // spcMain
+            // 
+            this.spcMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.spcMain.Location = new System.Drawing.Point(0, 0);
+            this.spcMain.Margin = new System.Windows.Forms.Padding(0);
+            this.spcMain.Name = "spcMain";
+            this.spcMain.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // spcMain.Panel1
+            // 
+            this.spcMain.Panel1.Controls.Add(this.dvUser);
+            this.spcMain.Panel1.Controls.Add(panelSkin1);
+            this.spcMain.Panel1MinSize = 100;
+            // 
+            // spcMain.Panel2
+            // 
+            this.spcMain.Panel2.ContextMenuStrip = this.cmsPro;
+            this.spcMain.Panel2.Controls.Add(this.dvPro);
+            this.spcMain.Panel2.Controls.Add(panel2);
+            this.spcMain.Panel2MinSize = 0;
+            this.spcMain.Size = new System.Drawing.Size(721, 364);
+            this.spcMain.SplitterDistance = 250;
+            this.spcMain.SplitterWidth = 2;
+            this.spcMain.TabIndex = 0;
+            // 
+            // dvUser
+            // 
+            this.dvUser.AllowUserToAddRows = false;
+            this.dvUser.AllowUserToDeleteRows = false;
+            this.dvUser.AllowUserToOrderColumns = true;
+            this.dvUser.AllowUserToResizeRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            this.dvUser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dvUser.BackgroundColor = System.Drawing.Color.White;
+            this.dvUser.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dvUser.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(228, 228, 228);
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle2.Padding = new System.Windows.Forms.Padding(2, 3, 2, 2);
+            this.dvUser.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dvUser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dvUser.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colFlag,
+            this.colDate,
+            this.colCate,
+            this.colPrNameU,
+            this.colIn,
+            this.colOut,
+            this.colQuan,
+            this.Column4,
+            this.colBalance,
+            this.colHeldQuan,
+            this.colRemark,
+            this.colId});
+            this.dvUser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dvUser.GridColor = System.Drawing.Color.Gainsboro;
+            this.dvUser.Location = new System.Drawing.Point(0, 0);
+            this.dvUser.Margin = new System.Windows.Forms.Padding(0);
+            this.dvUser.MultiSelect = false;
+            this.dvUser.Name = "dvUser";
+            this.dvUser.ReadOnly = true;
+            this.dvUser.RowHeadersVisible = false;
+            this.dvUser.RowTemplate.Height = 18;
+            this.dvUser.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dvUser.Size = new System.Drawing.Size(721, 228);
+            this.dvUser.TabIndex = 2;
+            // 
+            // panelSkin1
+            // 
+            panelSkin1.Controls.Add(panel1);
+            panelSkin1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            panelSkin1.Location = new System.Drawing.Point(0, 228);
+            panelSkin1.Name = "panelSkin1";
+            panelSkin1.Padding = new System.Windows.Forms.Padding(0, 1, 0, 0);
+            panelSkin1.Size = new System.Drawing.Size(721, 22);
+            panelSkin1.TabIndex = 3;
+            // 
+            // panel1
+            // 
+            panel1.BackColor = System.Drawing.Color.White;
+            panel1.Controls.Add(this.lblQuanOut);
+            panel1.Controls.Add(this.lblQuanIn);
+            panel1.Controls.Add(this.lblOut);
+            panel1.Controls.Add(this.lblIn);
+            panel1.Controls.Add(this.lblMoney);
+            panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            panel1.Location = new System.Drawing.Point(0, 1);
+            panel1.Name = "panel1";
+            panel1.Size = new System.Drawing.Size(721, 21);
+            panel1.TabIndex = 0;
+            // 
+            // lblQuanOut
+            // 
+            this.lblQuanOut.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblQuanOut.AutoSize = true;
+            this.lblQuanOut.ForeColor = System.Drawing.Color.DimGray;
+            this.lblQuanOut.Location = new System.Drawing.Point(304, 5);
+            this.lblQuanOut.Name = "lblQuanOut";
+            this.lblQuanOut.Size = new System.Drawing.Size(65, 12);
+            this.lblQuanOut.TabIndex = 4;
+            this.lblQuanOut.Text = "流出数量：";
+            // 
+            // lblQuanIn
+            // 
+            this.lblQuanIn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblQuanIn.AutoSize = true;
+            this.lblQuanIn.ForeColor = System.Drawing.Color.DimGray;
+            this.lblQuanIn.Location = new System.Drawing.Point(186, 5);
+            this.lblQuanIn.Name = "lblQuanIn";
+            this.lblQuanIn.Size = new System.Drawing.Size(65, 12);
+            this.lblQuanIn.TabIndex = 3;
+            this.lblQuanIn.Text = "流入数量：";
+            // 
+            // lblOut
+            // 
+            this.lblOut.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblOut.AutoSize = true;
+            this.lblOut.ForeColor = System.Drawing.Color.DimGray;
+            this.lblOut.Location = new System.Drawing.Point(574, 5);
+            this.lblOut.Name = "lblOut";
+            this.lblOut.Size = new System.Drawing.Size(65, 12);
+            this.lblOut.TabIndex = 2;
+            this.lblOut.Text = "流出合计：";
+            // 
+            // lblIn
+            // 
+            this.lblIn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblIn.AutoSize = true;
+            this.lblIn.ForeColor = System.Drawing.Color.DimGray;
+            this.lblIn.Location = new System.Drawing.Point(428, 5);
+            this.lblIn.Name = "lblIn";
+            this.lblIn.Size = new System.Drawing.Size(65, 12);
+            this.lblIn.TabIndex = 1;
+            this.lblIn.Text = "流入合计：";
+            // 
+            // lblMoney
+            // 
+            this.lblMoney.AutoSize = true;
+            this.lblMoney.Location = new System.Drawing.Point(6, 5);
+            this.lblMoney.Name = "lblMoney";
+            this.lblMoney.Size = new System.Drawing.Size(77, 12);
+            this.lblMoney.TabIndex = 0;
+            this.lblMoney.Text = "币种换算为：";
+            // 
+            // cmsPro
+            // 
+            this.cmsPro.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            显示全部流水帐ToolStripMenuItem,
+            显示资金流水帐ToolStripMenuItem});
+            this.cmsPro.Name = "cmsPro";
+            this.cmsPro.Size = new System.Drawing.Size(240, 48);
+            // 
+            // dvPro
+            // 
+            this.dvPro.AllowUserToAddRows = false;
+            this.dvPro.AllowUserToDeleteRows = false;
+            this.dvPro.AllowUserToOrderColumns = true;
+            this.dvPro.AllowUserToResizeRows = false;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            this.dvPro.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dvPro.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dvPro.BackgroundColor = System.Drawing.Color.White;
+            this.dvPro.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dvPro.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.FromArgb(228, 228, 228);
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle4.Padding = new System.Windows.Forms.Padding(2, 3, 2, 2);
+            this.dvPro.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.dvPro.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dvPro.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colProName,
+            this.colHeldSum,
+            this.Column3,
+            this.colBeginDate,
+            this.Column1,
+            this.colEndDate,
+            this.Column2,
+            this.colCangWei,
+            this.colProId});
+            this.dvPro.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dvPro.GridColor = System.Drawing.Color.Gainsboro;
+            this.dvPro.Location = new System.Drawing.Point(0, 18);
+            this.dvPro.MultiSelect = false;
+            this.dvPro.Name = "dvPro";
+            this.dvPro.ReadOnly = true;
+            this.dvPro.RowHeadersVisible = false;
+            this.dvPro.RowTemplate.Height = 18;
+            this.dvPro.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dvPro.Size = new System.Drawing.Size(721, 94);
+            this.dvPro.TabIndex = 1;
+            this.dvPro.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dvPro_CellClick);
+            // 
+            // colProName
+            // 
+            this.colProName.FillWeight = 60F;
+            this.colProName.HeaderText = "产品";
+            this.colProName.Name = "colProName";
+            this.colProName.ReadOnly = true;
+            // 
+            // colHeldSum
+            // 
+            this.colHeldSum.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle5.Format = "N2";
+            dataGridViewCellStyle5.NullValue = null;
+            this.colHeldSum.DefaultCellStyle = dataGridViewCellStyle5;
+            this.colHeldSum.FillWeight = 60F;
+            this.colHeldSum.HeaderText = "持仓数量";
+            this.colHeldSum.Name = "colHeldSum";
+            this.colHeldSum.ReadOnly = true;
+            this.colHeldSum.Width = 81;
+            // 
+            // Column3
+            // 
+            this.Column3.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopRight;
+            dataGridViewCellStyle6.Format = "N2";
+            dataGridViewCellStyle6.NullValue = null;
+            this.Column3.DefaultCellStyle = dataGridViewCellStyle6;
+            this.Column3.HeaderText = "总成本";
+            this.Column3.Name = "Column3";
+            this.Column3.ReadOnly = true;
+            this.Column3.ToolTipText = "买入花费 - 卖出所得";
+            this.Column3.Width = 69;
+            // 
+            // colBeginDate
+            // 
+            this.colBeginDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle7.Format = "d";
+            dataGridViewCellStyle7.NullValue = null;
+            this.colBeginDate.DefaultCellStyle = dataGridViewCellStyle7;
+            this.colBeginDate.HeaderText = "起始日期";
+            this.colBeginDate.Name = "colBeginDate";
+            this.colBeginDate.ReadOnly = true;
+            this.colBeginDate.Width = 80;
+            // 
+            // Column1
+            // 
+            this.Column1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.Column1.DefaultCellStyle = dataGridViewCellStyle8;
+            this.Column1.HeaderText = "委托期";
+            this.Column1.Name = "Column1";
+            this.Column1.ReadOnly = true;
+            this.Column1.Width = 60;
+            // 
+            // colEndDate
+            // 
+            this.colEndDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopCenter;
+            dataGridViewCellStyle9.Format = "d";
+            dataGridViewCellStyle9.NullValue = null;
+            this.colEndDate.DefaultCellStyle = dataGridViewCellStyle9;
+            this.colEndDate.HeaderText = "到期日";
+            this.colEndDate.Name = "colEndDate";
+            this.colEndDate.ReadOnly = true;
+            this.colEndDate.Width = 80;
+            // 
+            // Column2
+            // 
+            this.Column2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Column2.DefaultCellStyle = dataGridViewCellStyle10;
+            this.Column2.HeaderText = "预计年收益率%";
+            this.Column2.Name = "Column2";
+            this.Column2.ReadOnly = true;
+            this.Column2.Width = 111;
+            // 
+            // colCangWei
+            // 
+            this.colCangWei.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle11.Format = "N0";
+            dataGridViewCellStyle11.NullValue = null;
+            this.colCangWei.DefaultCellStyle = dataGridViewCellStyle11;
+            this.colCangWei.HeaderText = "占比%";
+            this.colCangWei.Name = "colCangWei";
+            this.colCangWei.ReadOnly = true;
+            this.colCangWei.Width = 55;
+            // 
+            // colProId
+            // 
+            this.colProId.HeaderText = "proId";
+            this.colProId.Name = "colProId";
+            this.colProId.ReadOnly = true;
+            this.colProId.Visible = false;
+            // 
+            // panel2
+            // 
+            panel2.BackColor = System.Drawing.Color.DarkGray;
+            panel2.Controls.Add(lnkMoney);
+            panel2.Controls.Add(lnkAll);
+            panel2.Controls.Add(this.picBot);
+            panel2.Controls.Add(this.rbtnHeld);
+            panel2.Controls.Add(this.rbtnAll);
+            panel2.Dock = System.Windows.Forms.DockStyle.Top;
+            panel2.Location = new System.Drawing.Point(0, 0);
+            panel2.Name = "panel2";
+            panel2.Size = new System.Drawing.Size(721, 18);
+            panel2.TabIndex = 0;
+            // 
+            // lnkMoney
+            // 
+            lnkMoney.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            lnkMoney.AutoSize = true;
+            lnkMoney.Cursor = System.Windows.Forms.Cursors.Hand;
+            lnkMoney.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            lnkMoney.LinkColor = System.Drawing.Color.White;
+            lnkMoney.Location = new System.Drawing.Point(442, 3);
+            lnkMoney.Name = "lnkMoney";
+            lnkMoney.Size = new System.Drawing.Size(137, 12);
+            lnkMoney.TabIndex = 4;
+            lnkMoney.TabStop = true;
+            lnkMoney.Text = "显示作为资金账户流水帐";
+            lnkMoney.Click += new System.EventHandler(this.显示资金流水帐ToolStripMenuItem_Click);
+            // 
+            // lnkAll
+            // 
+            lnkAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            lnkAll.AutoSize = true;
+            lnkAll.Cursor = System.Windows.Forms.Cursors.Hand;
+            lnkAll.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            lnkAll.LinkColor = System.Drawing.Color.White;
+            lnkAll.Location = new System.Drawing.Point(591, 3);
+            lnkAll.Name = "lnkAll";
+            lnkAll.Size = new System.Drawing.Size(89, 12);
+            lnkAll.TabIndex = 3;
+            lnkAll.TabStop = true;
+            lnkAll.Text = "显示全部流水帐";
+            lnkAll.Click += new System.EventHandler(this.显示全部流水帐ToolStripMenuItem_Click);
+            // 
+            // picBot
+            // 
+            this.picBot.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.picBot.BackgroundImage = Properties.Resources.down95;
+            this.picBot.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.picBot.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picBot.Location = new System.Drawing.Point(695, 3);
+            this.picBot.Name = "picBot";
+            this.picBot.Size = new System.Drawing.Size(23, 15);
+            this.picBot.TabIndex = 2;
+            this.picBot.TabStop = false;
+            this.picBot.Click += new System.EventHandler(this.picBot_Click);
+            // 
+            // rbtnHeld
+            // 
+            this.rbtnHeld.AutoSize = true;
+            this.rbtnHeld.Checked = true;
+            this.rbtnHeld.ForeColor = System.Drawing.Color.White;
+            this.rbtnHeld.Location = new System.Drawing.Point(12, 1);
+            this.rbtnHeld.Name = "rbtnHeld";
+            this.rbtnHeld.Size = new System.Drawing.Size(71, 16);
+            this.rbtnHeld.TabIndex = 1;
+            this.rbtnHeld.TabStop = true;
+            this.rbtnHeld.Text = "持仓产品";
+            this.rbtnHeld.UseVisualStyleBackColor = true;
+            this.rbtnHeld.CheckedChanged += new System.EventHandler(this.rbtnHeld_CheckedChanged);
+            // 
+            // rbtnAll
+            // 
+            this.rbtnAll.AutoSize = true;
+            this.rbtnAll.ForeColor = System.Drawing.Color.White;
+            this.rbtnAll.Location = new System.Drawing.Point(96, 1);
+            this.rbtnAll.Name = "rbtnAll";
+            this.rbtnAll.Size = new System.Drawing.Size(119, 16);
+            this.rbtnAll.TabIndex = 0;
+            this.rbtnAll.Text = "所有交易过的产品";
+            this.rbtnAll.UseVisualStyleBackColor = true;
+            // 
+            // colFlag
+            // 
+            this.colFlag.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.colFlag.FillWeight = 18F;
+            this.colFlag.HeaderText = "";
+            this.colFlag.MinimumWidth = 18;
+            this.colFlag.Name = "colFlag";
+            this.colFlag.ReadOnly = true;
+            this.colFlag.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.colFlag.ToolTipText = "点击设置记录标志，如对账点";
+            this.colFlag.Width = 18;
+            // 
+            // colDate
+            // 
+            this.colDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle12.Format = "d";
+            dataGridViewCellStyle12.NullValue = null;
+            this.colDate.DefaultCellStyle = dataGridViewCellStyle12;
+            this.colDate.HeaderText = "日期";
+            this.colDate.MinimumWidth = 50;
+            this.colDate.Name = "colDate";
+            this.colDate.ReadOnly = true;
+            this.colDate.Width = 57;
+            // 
+            // colCate
+            // 
+            this.colCate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            this.colCate.HeaderText = "交易";
+            this.colCate.Name = "colCate";
+            this.colCate.ReadOnly = true;
+            this.colCate.Width = 57;
+            // 
+            // colPrNameU
+            // 
+            this.colPrNameU.FillWeight = 80F;
+            this.colPrNameU.HeaderText = "产品";
+            this.colPrNameU.Name = "colPrNameU";
+            this.colPrNameU.ReadOnly = true;
+            // 
+            // colIn
+            // 
+            this.colIn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle13.Format = "N2";
+            dataGridViewCellStyle13.NullValue = null;
+            this.colIn.DefaultCellStyle = dataGridViewCellStyle13;
+            this.colIn.HeaderText = "流入";
+            this.colIn.Name = "colIn";
+            this.colIn.ReadOnly = true;
+            this.colIn.Width = 57;
+            // 
+            // colOut
+            // 
+            this.colOut.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle14.Format = "N2";
+            dataGridViewCellStyle14.NullValue = null;
+            this.colOut.DefaultCellStyle = dataGridViewCellStyle14;
+            this.colOut.HeaderText = "流出";
+            this.colOut.Name = "colOut";
+            this.colOut.ReadOnly = true;
+            this.colOut.Width = 57;
+            // 
+            // colQuan
+            // 
+            this.colQuan.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle15.Format = "N2";
+            dataGridViewCellStyle15.NullValue = null;
+            this.colQuan.DefaultCellStyle = dataGridViewCellStyle15;
+            this.colQuan.HeaderText = "数量";
+            this.colQuan.Name = "colQuan";
+            this.colQuan.ReadOnly = true;
+            this.colQuan.Width = 57;
+            // 
+            // Column4
+            // 
+            this.Column4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle16.Format = "N2";
+            dataGridViewCellStyle16.NullValue = null;
+            this.Column4.DefaultCellStyle = dataGridViewCellStyle16;
+            this.Column4.HeaderText = "收支金额";
+            this.Column4.Name = "Column4";
+            this.Column4.ReadOnly = true;
+            this.Column4.ToolTipText = "买入/卖出实际收支金额";
+            this.Column4.Width = 81;
+            // 
+            // colBalance
+            // 
+            this.colBalance.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle17.Format = "N2";
+            dataGridViewCellStyle17.NullValue = null;
+            this.colBalance.DefaultCellStyle = dataGridViewCellStyle17;
+            this.colBalance.HeaderText = "资金余额";
+            this.colBalance.Name = "colBalance";
+            this.colBalance.ReadOnly = true;
+            this.colBalance.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colBalance.Width = 62;
+            // 
+            // colHeldQuan
+            // 
+            this.colHeldQuan.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle18.Format = "N2";
+            dataGridViewCellStyle18.NullValue = null;
+            this.colHeldQuan.DefaultCellStyle = dataGridViewCellStyle18;
+            this.colHeldQuan.HeaderText = "持仓";
+            this.colHeldQuan.Name = "colHeldQuan";
+            this.colHeldQuan.ReadOnly = true;
+            this.colHeldQuan.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colHeldQuan.Width = 38;
+            // 
+            // colRemark
+            // 
+            this.colRemark.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            dataGridViewCellStyle19.Padding = new System.Windows.Forms.Padding(2, 0, 0, 0);
+            this.colRemark.DefaultCellStyle = dataGridViewCellStyle19;
+            this.colRemark.HeaderText = "摘要";
+            this.colRemark.Name = "colRemark";
+            this.colRemark.ReadOnly = true;
+            this.colRemark.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // colId
+            // 
+            this.colId.HeaderText = "colId";
+            this.colId.Name = "colId";
+            this.colId.ReadOnly = true;
+            this.colId.Visible = false;
+            // 
+            // FrmRecListAccInvBonds
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(721, 364);
+            this.Controls.Add(panelSkin2);
+            this.Name = "FrmRecListAccInvBonds";
+            this.Text = "FrmRecListAcc";
+            this.Shown += new System.EventHandler(this.FrmRecListAccStock_Shown);
+            panelSkin2.ResumeLayout(false);
+            this.spcMain.Panel1.ResumeLayout(false);
+            this.spcMain.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcMain)).EndInit();
+            this.spcMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dvUser)).EndInit();
+            panelSkin1.ResumeLayout(false);
+            panel1.ResumeLayout(false);
+            panel1.PerformLayout();
+            this.cmsPro.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dvPro)).EndInit();
+            panel2.ResumeLayout(false);
+            panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBot)).EndInit();
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,910 @@
+using System;
+using System.Windows.Forms;
+using Selvetix.Tally.WinUI.Comm;
+using Selvetix.Comm.WinControlComm;
+using Selvetix.Tally.WinUI.Module;
+using System.Collections.Generic;
+using System.Linq;
+
+
+namespace Selvetix.Tally.WinUI.Tally
+{
+    /// <summary>
+    /// 指定账户物品列表
+    /// </summary>
+    public sealed class FrmRecListAccTypeGoods : FrmRecListBase
+    {
+        #region 字段
+
+        // 光标当前选中记录的物品ID
+        private string _proId = "all";
+
+        private Selvetix.Tally.DataInfo.emAccType _accType;
+        IList<Selvetix.Tally.DataInfo.GoodsInfo> _proLs;
+        IList<Selvetix.Tally.DataInfo.RecGoodsInfoExt> _recLs;
+        #endregion//字段
+
+        //<-------------------------------------窗体事件-------------------------------------->
+        #region 窗体事件
+        public FrmRecListAccTypeGoods()
+        {
+            InitializeComponent();
+
+            // 设置DGV引用
+            this.DvMain = dvUser;
+
+            // 前7列头标居中对齐
+            for (int i = 0; i < 7; i++)
+            {
+                dvUser.Columns[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            }
+
+            lblMoney.Text = "合计（按" + Business.MoneySys.MoneyDef.Name + ")";
+        }
+        private void FrmRecListAccStock_Shown(object sender, EventArgs e)
+        {
+            LoadPro();
+        }
+
+        /// <summary>
+        /// 绑定以便重绑
+        /// </summary>
+        public override void BindList()
+        {
+            base.BindList();
+            _accType = (Selvetix.Tally.DataInfo.emAccType)byte.Parse(Tag.ToString());
+            WinUIComm.SetStatus("正在读取数据....");
+
+            _recLs = new Business.GoodsSys().GetFlowRecGoodsByAccType(SelectDate, DisPerId, _accType, RecType);
+            BindRec();
+            WinUIComm.SetStatus("就绪");
+        }
+        protected override string GetBottomStatMsg()
+        {
+            return lblMoney.Text + " " + lblIn.Text + " " + lblOut.Text;
+        }
+
+        private void BindRec()
+        {
+            dvUser.SuspendLayout();
+            dvUser.Rows.Clear();
+
+            decimal inSumQuan = 0, outSumQuan = 0;
+            var cc = _proId == "all" ? _recLs : _recLs.Where(a1 => a1.ProId == _proId);
+            foreach (var r in cc)
+            {
+                if (r.InDef != null)
+                {
+                    inSumQuan += r.Quantity;
+                }
+                else
+                {
+                    outSumQuan += r.Quantity;
+                }
+                dvUser.Rows.Add(new object[] {
+                    GetFlagImg(r.FlagBit), r.OccuDate, r.OccuPerName,r.AccName,r.ProName,r.CateName, 
+                    r.Remark,  r.InDef, r.OutDef, 
+                    r.Quantity, r.Cost, r.Id});
+            }
+            dvUser.CurrentCell = null;
+            dvUser.ResumeLayout();
+
+
+            lblIn.Text = "流入数量：" + inSumQuan.ToString();
+            lblOut.Text = "流出数量：" + outSumQuan.ToString();
+        }
+        private void LoadPro()
+        {
+            if (_accType == Selvetix.Tally.DataInfo.emAccType.WP)
+            {
+                dvPro.Columns["colPIncomeL"].Visible = dvPro.Columns["colPIncome"].Visible = false;
+            }
+            else
+            {
+                dvPro.Columns["colPRemark"].Visible = false;
+            }
+            _proLs = new Business.GoodsSys().GetAccTypeProList(_accType);
+            BindPro();
+        }
+        private void BindPro()
+        {
+            var ls = rbtnAll.Checked ? _proLs : _proLs.Where(a => a.Sum != 0);
+            dvPro.SuspendLayout();
+            dvPro.Rows.Clear();
+            decimal earn;
+            int rIdx;
+            foreach (Selvetix.Tally.DataInfo.GoodsInfo g in ls)
+            {
+                earn = g.Valuation + g.Income - g.Fees - g.Cost;
+                rIdx = dvPro.Rows.Add(new object[] { 
+                        g.AccName,g.Name,g.Classify,g.Sum,g.Unit,
+                        g.Cost,  g.Valuation,g.Fees,g.Income,g.State,g.Remark,earn,
+                        g.Cost ==0?"":( earn/g.Cost*100).ToString("N2")+"%", g.ProId});
+
+                if (g.Valuation <= 0)
+                {
+                    WinUIComm.SetDvCellFontRed(dvPro, rIdx, 6);
+                }
+                if (g.Sum <= 0)
+                {
+                    WinUIComm.SetDvCellFontRed(dvPro, rIdx, 3);
+                }
+                if (earn <= 0)
+                {
+                    WinUIComm.SetDvCellFontRed(dvPro, rIdx, 11);
+                    WinUIComm.SetDvCellFontRed(dvPro, rIdx, 12);
+                }
+            }
+            dvPro.ResumeLayout();
+            dvPro.CurrentCell = null;
+        }
+
+        #endregion//窗体事件
+        //--------------------------------------------------------------------------------------->|
+
+        //<-------------------------------------事件-------------------------------------->
+        #region 事件
+        #region 事件-列表选择改变
+        private void dvPro_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || dvPro.SelectedRows.Count < 1)
+            {
+                return;
+            }
+            _proId = dvPro.SelectedRows[0].Cells["colProId"].Value.ToString();
+            BindRec();
+        }
+
+        #endregion//事件-函数
+
+        #region 事件-显示所有物品
+        private void picBot_Click(object sender, EventArgs e)
+        {
+            int botH = spcMain.Height - 22;
+            if (spcMain.SplitterDistance == botH)
+            {
+                picBot.BackgroundImage = Properties.Resources.down95;
+                spcMain.SplitterDistance = spcMain.Height * 2 / 3;
+            }
+            else
+            {
+                picBot.BackgroundImage = Properties.Resources.Up95;
+                spcMain.SplitterDistance = botH;
+            }
+        }
+        #endregion//事件-显示所有物品
+
+        #region 事件-显示现有或全部
+        private void rbtnHeld_CheckedChanged(object sender, EventArgs e)
+        {
+            BindPro();
+        }
+        #endregion//事件-显示现有或全部
+
+        #region 显示全部流水帐
+        private void 显示全部流水帐ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            dvPro.CurrentCell = null;
+            _proId = "all";
+            BindRec();
+        }
+        #endregion
+
+        #endregion//事件
+        //-------------------------------------------------------------------------
+        //<-------------------------------------函数-------------------------------------->
+        #region 函数
+        protected override void SetOtherAfterEditDel()
+        {
+            LoadPro();
+        }
+
+
+        #endregion//函数
+        //--------------------------------------------------------------------------------------->|
+
+        //<-------------------------------------设计器-------------------------------------->
+        #region 设计器
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.Panel panel1;
+            PanelSkin panelSkin1;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            PanelSkin panelSkin2;
+            System.Windows.Forms.ToolStripMenuItem 显示全部流水帐ToolStripMenuItem;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle28 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle29 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle30 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.Panel panel2;
+            System.Windows.Forms.LinkLabel lnkAll;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle36 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle37 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle38 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle39 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle40 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle41 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.lblOut = new System.Windows.Forms.Label();
+            this.lblIn = new System.Windows.Forms.Label();
+            this.lblMoney = new System.Windows.Forms.Label();
+            this.spcMain = new System.Windows.Forms.SplitContainer();
+            this.dvUser = new Selvetix.Tally.WinUI.Module.DataGridViewMy();
+            this.cmsPro = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.dvPro = new Selvetix.Tally.WinUI.Module.DataGridViewMy();
+            this.colPAcc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colProName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colNowPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colHeldSum = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCostPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colHeldCost = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colMarketValue = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colFees = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colIncome = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colFdYk = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPIncome = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPIncomeL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colProId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.picBot = new System.Windows.Forms.PictureBox();
+            this.rbtnHeld = new System.Windows.Forms.RadioButton();
+            this.rbtnAll = new System.Windows.Forms.RadioButton();
+            this.colFlag = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPer = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colAcc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPrName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colIn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colOut = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colQuan = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCost = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            panel1 = new System.Windows.Forms.Panel();
+            panelSkin1 = new Selvetix.Comm.WinControlComm.PanelSkin();
+            panelSkin2 = new Selvetix.Comm.WinControlComm.PanelSkin();
+            显示全部流水帐ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            panel2 = new System.Windows.Forms.Panel();
+            lnkAll = new System.Windows.Forms.LinkLabel();
+            panel1.SuspendLayout();
+            panelSkin1.SuspendLayout();
+            panelSkin2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcMain)).BeginInit();
+            this.spcMain.Panel1.SuspendLayout();
+            this.spcMain.Panel2.SuspendLayout();
+            this.spcMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dvUser)).BeginInit();
+            this.cmsPro.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dvPro)).BeginInit();
+            panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBot)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            panel1.BackColor = System.Drawing.Color.White;
+            panel1.Controls.Add(this.lblOut);
+            panel1.Controls.Add(this.lblIn);
+            panel1.Controls.Add(this.lblMoney);
+            panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            panel1.Location = new System.Drawing.Point(0, 1);
+            panel1.Name = "panel1";
+            panel1.Size = new System.Drawing.Size(721, 21);
+            panel1.TabIndex = 0;
+            // 
+            // lblOut
+            // 
+            this.lblOut.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblOut.AutoSize = true;
+            this.lblOut.ForeColor = System.Drawing.Color.DimGray;
+            this.lblOut.Location = new System.Drawing.Point(574, 5);
+            this.lblOut.Name = "lblOut";
+            this.lblOut.Size = new System.Drawing.Size(65, 12);
+            this.lblOut.TabIndex = 2;
+            this.lblOut.Text = "流出合计：";
+            // 
+            // lblIn
+            // 
+            this.lblIn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblIn.AutoSize = true;
+            this.lblIn.ForeColor = System.Drawing.Color.DimGray;
+            this.lblIn.Location = new System.Drawing.Point(428, 5);
+            this.lblIn.Name = "lblIn";
+            this.lblIn.Size = new System.Drawing.Size(65, 12);
+            this.lblIn.TabIndex = 1;
+            this.lblIn.Text = "流入合计：";
+            // 
+            // lblMoney
+            // 
+            this.lblMoney.AutoSize = true;
+            this.lblMoney.Location = new System.Drawing.Point(6, 5);
+            this.lblMoney.Name = "lblMoney";
+            this.lblMoney.Size = new System.Drawing.Size(77, 12);
+            this.lblMoney.TabIndex = 0;
+            this.lblMoney.Text = "币种换算为：";
+            // 
+            // panelSkin1
+            // 
+            panelSkin1.Controls.Add(panel1);
+            panelSkin1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            panelSkin1.Location = new System.Drawing.Point(0, 228);
+            panelSkin1.Name = "panelSkin1";
+            panelSkin1.Padding = new System.Windows.Forms.Padding(0, 1, 0, 0);
+            panelSkin1.Size = new System.Drawing.Size(721, 22);
+            panelSkin1.TabIndex = 3;
+            // 
+            // panelSkin2
+            // 
+            panelSkin2.Controls.Add(this.spcMain);
+            panelSkin2.Dock = System.Windows.Forms.DockStyle.Fill;
+            panelSkin2.Location = new System.Drawing.Point(0, 0);
+            panelSkin2.Name = "panelSkin2";
+            panelSkin2.Size = new System.Drawing.Size(721, 364);
+            panelSkin2.TabIndex = 4;
+            // 
+            // spcMain
+            // 
+            this.spcMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.spcMain.Location = new System.Drawing.Point(0, 0);
+            this.spcMain.Margin = new System.Windows.Forms.Padding(0);
+            this.spcMain.Name = "spcMain";
+            this.spcMain.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // spcMain.Panel1
+            // 
+            this.spcMain.Panel1.Controls.Add(this.dvUser);
+            this.spcMain.Panel1.Controls.Add(panelSkin1);
+            this.spcMain.Panel1MinSize = 100;
+            // 
+            // spcMain.Panel2
+            // 
+            this.spcMain.Panel2.ContextMenuStrip = this.cmsPro;
+            this.spcMain.Panel2.Controls.Add(this.dvPro);
+            this.spcMain.Panel2.Controls.Add(panel2);
+            this.spcMain.Panel2MinSize = 0;
+            this.spcMain.Size = new System.Drawing.Size(721, 364);
+            this.spcMain.SplitterDistance = 250;
+            this.spcMain.SplitterWidth = 2;
+            this.spcMain.TabIndex = 0;
+            // 
+            // dvUser
+            // 
+            this.dvUser.AllowUserToAddRows = false;
+            this.dvUser.AllowUserToDeleteRows = false;
+            this.dvUser.AllowUserToOrderColumns = true;
+            this.dvUser.AllowUserToResizeRows = false;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
+            this.dvUser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dvUser.BackgroundColor = System.Drawing.Color.White;
+            this.dvUser.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dvUser.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(228)))), ((int)(((byte)(228)))));
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle4.Padding = new System.Windows.Forms.Padding(2, 3, 2, 2);
+            this.dvUser.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.dvUser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dvUser.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colFlag,
+            this.colDate,
+            this.colPer,
+            this.colAcc,
+            this.colPrName,
+            this.colCate,
+            this.colRemark,
+            this.colIn,
+            this.colOut,
+            this.colQuan,
+            this.colCost,
+            this.colId});
+            this.dvUser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dvUser.GridColor = System.Drawing.Color.Gainsboro;
+            this.dvUser.Location = new System.Drawing.Point(0, 0);
+            this.dvUser.Margin = new System.Windows.Forms.Padding(0);
+            this.dvUser.MultiSelect = false;
+            this.dvUser.Name = "dvUser";
+            this.dvUser.ReadOnly = true;
+            this.dvUser.RowHeadersVisible = false;
+            this.dvUser.RowTemplate.Height = 18;
+            this.dvUser.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dvUser.Size = new System.Drawing.Size(721, 228);
+            this.dvUser.TabIndex = 4;
+            // 
+            // cmsPro
+            // 
+            this.cmsPro.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            显示全部流水帐ToolStripMenuItem});
+            this.cmsPro.Name = "cmsPro";
+            this.cmsPro.Size = new System.Drawing.Size(155, 48);
+            // 
+            // 显示全部流水帐ToolStripMenuItem
+            // 
+            显示全部流水帐ToolStripMenuItem.Name = "显示全部流水帐ToolStripMenuItem";
+            显示全部流水帐ToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
+            显示全部流水帐ToolStripMenuItem.Text = "显示全部流水帐";
+            显示全部流水帐ToolStripMenuItem.Click += new System.EventHandler(this.显示全部流水帐ToolStripMenuItem_Click);
+            // 
+            // dvPro
+            // 
+            this.dvPro.AllowUserToAddRows = false;
+            this.dvPro.AllowUserToDeleteRows = false;
+            this.dvPro.AllowUserToOrderColumns = true;
+            this.dvPro.AllowUserToResizeRows = false;
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
+            this.dvPro.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle6;
+            this.dvPro.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dvPro.BackgroundColor = System.Drawing.Color.White;
+            this.dvPro.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dvPro.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(228)))), ((int)(((byte)(228)))));
+            dataGridViewCellStyle7.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle7.Padding = new System.Windows.Forms.Padding(2, 3, 2, 2);
+            this.dvPro.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle7;
+            this.dvPro.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dvPro.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colPAcc,
+            this.colProName,
+            this.colNowPrice,
+            this.colHeldSum,
+            this.colCostPrice,
+            this.colHeldCost,
+            this.colMarketValue,
+            this.colFees,
+            this.colIncome,
+            this.colFdYk,
+            this.colPRemark,
+            this.colPIncome,
+            this.colPIncomeL,
+            this.colProId});
+            this.dvPro.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dvPro.GridColor = System.Drawing.Color.Gainsboro;
+            this.dvPro.Location = new System.Drawing.Point(0, 18);
+            this.dvPro.MultiSelect = false;
+            this.dvPro.Name = "dvPro";
+            this.dvPro.ReadOnly = true;
+            this.dvPro.RowHeadersVisible = false;
+            this.dvPro.RowTemplate.Height = 18;
+            this.dvPro.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dvPro.Size = new System.Drawing.Size(721, 94);
+            this.dvPro.TabIndex = 8;
+            this.dvPro.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dvPro_CellClick);
+            // 
+            // colPAcc
+            // 
+            this.colPAcc.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            this.colPAcc.HeaderText = "账户";
+            this.colPAcc.Name = "colPAcc";
+            this.colPAcc.ReadOnly = true;
+            this.colPAcc.Width = 57;
+            // 
+            // colProName
+            // 
+            this.colProName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.colProName.FillWeight = 60F;
+            this.colProName.HeaderText = "名称";
+            this.colProName.MinimumWidth = 40;
+            this.colProName.Name = "colProName";
+            this.colProName.ReadOnly = true;
+            // 
+            // colNowPrice
+            // 
+            this.colNowPrice.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle8.NullValue = null;
+            this.colNowPrice.DefaultCellStyle = dataGridViewCellStyle8;
+            this.colNowPrice.FillWeight = 60F;
+            this.colNowPrice.HeaderText = "类型";
+            this.colNowPrice.Name = "colNowPrice";
+            this.colNowPrice.ReadOnly = true;
+            this.colNowPrice.Width = 57;
+            // 
+            // colHeldSum
+            // 
+            this.colHeldSum.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.colHeldSum.DefaultCellStyle = dataGridViewCellStyle15;
+            this.colHeldSum.FillWeight = 60F;
+            this.colHeldSum.HeaderText = "数量";
+            this.colHeldSum.Name = "colHeldSum";
+            this.colHeldSum.ReadOnly = true;
+            this.colHeldSum.Width = 57;
+            // 
+            // colCostPrice
+            // 
+            this.colCostPrice.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle9.NullValue = null;
+            this.colCostPrice.DefaultCellStyle = dataGridViewCellStyle9;
+            this.colCostPrice.FillWeight = 60F;
+            this.colCostPrice.HeaderText = "单位";
+            this.colCostPrice.Name = "colCostPrice";
+            this.colCostPrice.ReadOnly = true;
+            this.colCostPrice.Width = 57;
+            // 
+            // colHeldCost
+            // 
+            this.colHeldCost.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle16.Format = "N2";
+            dataGridViewCellStyle16.NullValue = null;
+            this.colHeldCost.DefaultCellStyle = dataGridViewCellStyle16;
+            this.colHeldCost.FillWeight = 60F;
+            this.colHeldCost.HeaderText = "成本";
+            this.colHeldCost.Name = "colHeldCost";
+            this.colHeldCost.ReadOnly = true;
+            this.colHeldCost.Width = 57;
+            // 
+            // colMarketValue
+            // 
+            this.colMarketValue.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle10.Format = "N2";
+            dataGridViewCellStyle10.NullValue = null;
+            this.colMarketValue.DefaultCellStyle = dataGridViewCellStyle10;
+            this.colMarketValue.FillWeight = 60F;
+            this.colMarketValue.HeaderText = "估值";
+            this.colMarketValue.Name = "colMarketValue";
+            this.colMarketValue.ReadOnly = true;
+            this.colMarketValue.Width = 57;
+            // 
+            // colFees
+            // 
+            this.colFees.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle11.Format = "N2";
+            dataGridViewCellStyle11.NullValue = null;
+            this.colFees.DefaultCellStyle = dataGridViewCellStyle11;
+            this.colFees.HeaderText = "费用";
+            this.colFees.Name = "colFees";
+            this.colFees.ReadOnly = true;
+            this.colFees.Width = 57;
+            // 
+            // colIncome
+            // 
+            this.colIncome.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle12.Format = "N2";
+            dataGridViewCellStyle12.NullValue = null;
+            this.colIncome.DefaultCellStyle = dataGridViewCellStyle12;
+            this.colIncome.HeaderText = "收益";
+            this.colIncome.Name = "colIncome";
+            this.colIncome.ReadOnly = true;
+            this.colIncome.Width = 57;
+            // 
+            // colFdYk
+            // 
+            this.colFdYk.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle13.NullValue = null;
+            this.colFdYk.DefaultCellStyle = dataGridViewCellStyle13;
+            this.colFdYk.HeaderText = "状态";
+            this.colFdYk.Name = "colFdYk";
+            this.colFdYk.ReadOnly = true;
+            this.colFdYk.Width = 57;
+            // 
+            // colPRemark
+            // 
+            this.colPRemark.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle17.NullValue = null;
+            this.colPRemark.DefaultCellStyle = dataGridViewCellStyle17;
+            this.colPRemark.HeaderText = "备注";
+            this.colPRemark.MinimumWidth = 40;
+            this.colPRemark.Name = "colPRemark";
+            this.colPRemark.ReadOnly = true;
+            // 
+            // colPIncome
+            // 
+            this.colPIncome.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle18.Format = "N2";
+            dataGridViewCellStyle18.NullValue = null;
+            this.colPIncome.DefaultCellStyle = dataGridViewCellStyle18;
+            this.colPIncome.HeaderText = "浮动收益";
+            this.colPIncome.Name = "colPIncome";
+            this.colPIncome.ReadOnly = true;
+            this.colPIncome.Width = 81;
+            // 
+            // colPIncomeL
+            // 
+            this.colPIncomeL.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle28.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.colPIncomeL.DefaultCellStyle = dataGridViewCellStyle28;
+            this.colPIncomeL.HeaderText = "收益率";
+            this.colPIncomeL.Name = "colPIncomeL";
+            this.colPIncomeL.ReadOnly = true;
+            this.colPIncomeL.Width = 69;
+            // 
+            // colProId
+            // 
+            this.colProId.HeaderText = "proId";
+            this.colProId.Name = "colProId";
+            this.colProId.ReadOnly = true;
+            this.colProId.Visible = false;
+            // 
+            // panel2
+            // 
+            panel2.BackColor = System.Drawing.Color.DarkGray;
+            panel2.Controls.Add(lnkAll);
+            panel2.Controls.Add(this.picBot);
+            panel2.Controls.Add(this.rbtnHeld);
+            panel2.Controls.Add(this.rbtnAll);
+            panel2.Dock = System.Windows.Forms.DockStyle.Top;
+            panel2.Location = new System.Drawing.Point(0, 0);
+            panel2.Name = "panel2";
+            panel2.Size = new System.Drawing.Size(721, 18);
+            panel2.TabIndex = 0;
+            // 
+            // lnkAll
+            // 
+            lnkAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            lnkAll.AutoSize = true;
+            lnkAll.Cursor = System.Windows.Forms.Cursors.Hand;
+            lnkAll.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            lnkAll.LinkColor = System.Drawing.Color.White;
+            lnkAll.Location = new System.Drawing.Point(591, 3);
+            lnkAll.Name = "lnkAll";
+            lnkAll.Size = new System.Drawing.Size(89, 12);
+            lnkAll.TabIndex = 3;
+            lnkAll.TabStop = true;
+            lnkAll.Text = "显示全部流水帐";
+            lnkAll.Click += new System.EventHandler(this.显示全部流水帐ToolStripMenuItem_Click);
+            // 
+            // picBot
+            // 
+            this.picBot.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.picBot.BackgroundImage = global::Selvetix.Tally.WinUI.Properties.Resources.down95;
+            this.picBot.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.picBot.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picBot.Location = new System.Drawing.Point(695, 3);
+            this.picBot.Name = "picBot";
+            this.picBot.Size = new System.Drawing.Size(23, 15);
+            this.picBot.TabIndex = 2;
+            this.picBot.TabStop = false;
+            this.picBot.Click += new System.EventHandler(this.picBot_Click);
+            // 
+            // rbtnHeld
+            // 
+            this.rbtnHeld.AutoSize = true;
+            this.rbtnHeld.Checked = true;
+            this.rbtnHeld.ForeColor = System.Drawing.Color.White;
+            this.rbtnHeld.Location = new System.Drawing.Point(12, 1);
+            this.rbtnHeld.Name = "rbtnHeld";
+            this.rbtnHeld.Size = new System.Drawing.Size(59, 16);
+            this.rbtnHeld.TabIndex = 1;
+            this.rbtnHeld.TabStop = true;
+            this.rbtnHeld.Text = "现持有";
+            this.rbtnHeld.UseVisualStyleBackColor = true;
+            this.rbtnHeld.CheckedChanged += new System.EventHandler(this.rbtnHeld_CheckedChanged);
+            // 
+            // rbtnAll
+            // 
+            this.rbtnAll.AutoSize = true;
+            this.rbtnAll.ForeColor = System.Drawing.Color.White;
+            this.rbtnAll.Location = new System.Drawing.Point(96, 1);
+            this.rbtnAll.Name = "rbtnAll";
+            this.rbtnAll.Size = new System.Drawing.Size(47, 16);
+            this.rbtnAll.TabIndex = 0;
+            this.rbtnAll.Text = "全部";
+            this.rbtnAll.UseVisualStyleBackColor = true;
+            // 
+            // colFlag
+            // 
+            this.colFlag.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.colFlag.FillWeight = 18F;
+            this.colFlag.HeaderText = "";
+            this.colFlag.MinimumWidth = 18;
+            this.colFlag.Name = "colFlag";
+            this.colFlag.ReadOnly = true;
+            this.colFlag.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.colFlag.Width = 18;
+            // 
+            // colDate
+            // 
+            dataGridViewCellStyle36.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle36.Format = "d";
+            dataGridViewCellStyle36.NullValue = null;
+            this.colDate.DefaultCellStyle = dataGridViewCellStyle36;
+            this.colDate.HeaderText = "日期";
+            this.colDate.Name = "colDate";
+            this.colDate.ReadOnly = true;
+            this.colDate.Width = 70;
+            // 
+            // colPer
+            // 
+            dataGridViewCellStyle37.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.colPer.DefaultCellStyle = dataGridViewCellStyle37;
+            this.colPer.HeaderText = "人员";
+            this.colPer.Name = "colPer";
+            this.colPer.ReadOnly = true;
+            this.colPer.Width = 50;
+            // 
+            // colAcc
+            // 
+            this.colAcc.HeaderText = "账户";
+            this.colAcc.Name = "colAcc";
+            this.colAcc.ReadOnly = true;
+            // 
+            // colPrName
+            // 
+            this.colPrName.FillWeight = 80F;
+            this.colPrName.HeaderText = "物品";
+            this.colPrName.Name = "colPrName";
+            this.colPrName.ReadOnly = true;
+            // 
+            // colCate
+            // 
+            this.colCate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            this.colCate.HeaderText = "收支分类";
+            this.colCate.Name = "colCate";
+            this.colCate.ReadOnly = true;
+            this.colCate.Width = 81;
+            // 
+            // colRemark
+            // 
+            this.colRemark.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            dataGridViewCellStyle38.Padding = new System.Windows.Forms.Padding(2, 0, 0, 0);
+            this.colRemark.DefaultCellStyle = dataGridViewCellStyle38;
+            this.colRemark.HeaderText = "摘要";
+            this.colRemark.Name = "colRemark";
+            this.colRemark.ReadOnly = true;
+            this.colRemark.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // colIn
+            // 
+            this.colIn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle39.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle39.Format = "N2";
+            dataGridViewCellStyle39.NullValue = null;
+            this.colIn.DefaultCellStyle = dataGridViewCellStyle39;
+            this.colIn.HeaderText = "增加";
+            this.colIn.Name = "colIn";
+            this.colIn.ReadOnly = true;
+            this.colIn.Width = 57;
+            // 
+            // colOut
+            // 
+            this.colOut.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle40.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle40.Format = "N2";
+            dataGridViewCellStyle40.NullValue = null;
+            this.colOut.DefaultCellStyle = dataGridViewCellStyle40;
+            this.colOut.HeaderText = "减少";
+            this.colOut.Name = "colOut";
+            this.colOut.ReadOnly = true;
+            this.colOut.Width = 57;
+            // 
+            // colQuan
+            // 
+            this.colQuan.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle41.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.colQuan.DefaultCellStyle = dataGridViewCellStyle41;
+            this.colQuan.HeaderText = "数量";
+            this.colQuan.Name = "colQuan";
+            this.colQuan.ReadOnly = true;
+            this.colQuan.Width = 57;
+            // 
+            // colCost
+            // 
+            this.colCost.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+            dataGridViewCellStyle29.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle29.Format = "N2";
+            dataGridViewCellStyle29.NullValue = null;
+            this.colCost.DefaultCellStyle = dataGridViewCellStyle29;
+            this.colCost.HeaderText = "成本变化";
+            this.colCost.Name = "colCost";
+            this.colCost.ReadOnly = true;
+            this.colCost.Width = 81;
+            // 
+            // colId
+            // 
+            this.colId.HeaderText = "colId";
+            this.colId.Name = "colId";
+            this.colId.ReadOnly = true;
+            this.colId.Visible = false;
+            // 
+            // FrmRecListAccTypeGoods
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(721, 364);
+            this.Controls.Add(panelSkin2);
+            this.Name = "FrmRecListAccTypeGoods";
+            this.Text = "FrmRecListAcc";
+            this.Shown += new System.EventHandler(this.FrmRecListAccStock_Shown);
+            panel1.ResumeLayout(false);
+            panel1.PerformLayout();
+            panelSkin1.ResumeLayout(false);
+            panelSkin2.ResumeLayout(false);
+            this.spcMain.Panel1.ResumeLayout(false);
+            this.spcMain.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcMain)).EndInit();
+            this.spcMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dvUser)).EndInit();
+            this.cmsPro.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dvPro)).EndInit();
+            panel2.ResumeLayout(false);
+            panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBot)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private System.Windows.Forms.Label lblOut;
+        private System.Windows.Forms.Label lblIn;
+        private System.Windows.Forms.Label lblMoney;
+        private System.Windows.Forms.SplitContainer spcMain;
+        private System.Windows.Forms.RadioButton rbtnHeld;
+        private System.Windows.Forms.RadioButton rbtnAll;
+        private System.Windows.Forms.PictureBox picBot;
+        private System.Windows.Forms.ContextMenuStrip cmsPro;
+        private DataGridViewMy dvUser;
+        private DataGridViewMy dvPro;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPAcc;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colProName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colNowPrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colHeldSum;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colCostPrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colHeldCost;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colMarketValue;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colFees;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colIncome;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colFdYk;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPRemark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPIncome;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPIncomeL;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colProId;
+        private System.Windows.Forms.DataGridViewImageColumn colFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPer;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colAcc;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPrName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colCate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colRemark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colIn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colOut;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colQuan;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colCost;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colId;
+        #endregion
+    }
+}

@@ -1,0 +1,370 @@
+using Selvetix.Comm.SysComm;
+using Selvetix.Comm.WinControlComm;
+namespace Selvetix.Tally.WinUI.Tally
+{
+    partial class UcAccRecList
+    {
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.Panel panel1;
+            Selvetix.Comm.WinControlComm.PanelSkin panel2;
+            System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemDate;
+            System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemEdit;
+            System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemDel;
+            System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemRe;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.lnkDate = new System.Windows.Forms.LinkLabel();
+            this.lblDate = new System.Windows.Forms.Label();
+            this.lblOut = new System.Windows.Forms.Label();
+            this.lblIn = new System.Windows.Forms.Label();
+            this.lblMoney = new System.Windows.Forms.Label();
+            this.cmsDate = new Selvetix.Comm.WinControlComm.ContextMenuStripDate();
+            this.lblMsg = new Selvetix.Comm.WinControlComm.LabelMsg();
+            this.cmsMain = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.dvUser = new Selvetix.Tally.WinUI.Module.DataGridViewMy();
+            this.colDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPer = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colIn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colOut = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colBalan = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            panel1 = new System.Windows.Forms.Panel();
+            panel2 = new Selvetix.Comm.WinControlComm.PanelSkin();
+            ToolStripMenuItemDate = new System.Windows.Forms.ToolStripMenuItem();
+            ToolStripMenuItemEdit = new System.Windows.Forms.ToolStripMenuItem();
+            ToolStripMenuItemDel = new System.Windows.Forms.ToolStripMenuItem();
+            ToolStripMenuItemRe = new System.Windows.Forms.ToolStripMenuItem();
+            panel1.SuspendLayout();
+            panel2.SuspendLayout();
+            this.cmsMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dvUser)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            panel1.BackColor = System.Drawing.Color.White;
+            panel1.Controls.Add(this.lnkDate);
+            panel1.Controls.Add(this.lblDate);
+            panel1.Controls.Add(this.lblOut);
+            panel1.Controls.Add(this.lblIn);
+            panel1.Controls.Add(this.lblMoney);
+            panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            panel1.Location = new System.Drawing.Point(0, 1);
+            panel1.Margin = new System.Windows.Forms.Padding(0);
+            panel1.Name = "panel1";
+            panel1.Size = new System.Drawing.Size(682, 21);
+            panel1.TabIndex = 0;
+            // 
+            // lnkDate
+            // 
+            this.lnkDate.AutoSize = true;
+            this.lnkDate.Location = new System.Drawing.Point(4, 7);
+            this.lnkDate.Name = "lnkDate";
+            this.lnkDate.Size = new System.Drawing.Size(53, 12);
+            this.lnkDate.TabIndex = 4;
+            this.lnkDate.TabStop = true;
+            this.lnkDate.Text = "选择时段";
+            this.lnkDate.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkDate_LinkClicked);
+            // 
+            // lblDate
+            // 
+            this.lblDate.AutoSize = true;
+            this.lblDate.Location = new System.Drawing.Point(61, 6);
+            this.lblDate.Name = "lblDate";
+            this.lblDate.Size = new System.Drawing.Size(29, 12);
+            this.lblDate.TabIndex = 3;
+            this.lblDate.Text = "时段";
+            // 
+            // lblOut
+            // 
+            this.lblOut.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblOut.AutoSize = true;
+            this.lblOut.Location = new System.Drawing.Point(536, 6);
+            this.lblOut.Name = "lblOut";
+            this.lblOut.Size = new System.Drawing.Size(65, 12);
+            this.lblOut.TabIndex = 2;
+            this.lblOut.Text = "流出合计：";
+            // 
+            // lblIn
+            // 
+            this.lblIn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblIn.AutoSize = true;
+            this.lblIn.Location = new System.Drawing.Point(390, 6);
+            this.lblIn.Name = "lblIn";
+            this.lblIn.Size = new System.Drawing.Size(65, 12);
+            this.lblIn.TabIndex = 1;
+            this.lblIn.Text = "流入合计：";
+            // 
+            // lblMoney
+            // 
+            this.lblMoney.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblMoney.AutoSize = true;
+            this.lblMoney.Location = new System.Drawing.Point(278, 6);
+            this.lblMoney.Name = "lblMoney";
+            this.lblMoney.Size = new System.Drawing.Size(41, 12);
+            this.lblMoney.TabIndex = 0;
+            this.lblMoney.Text = "币种：";
+            // 
+            // panel2
+            // 
+            panel2.Controls.Add(panel1);
+            panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            panel2.Location = new System.Drawing.Point(0, 152);
+            panel2.Margin = new System.Windows.Forms.Padding(0);
+            panel2.Name = "panelSkin1";
+            panel2.Padding = new System.Windows.Forms.Padding(0, 1, 0, 0);
+            panel2.Size = new System.Drawing.Size(682, 22);
+            panel2.TabIndex = 5;
+            // 
+            // ToolStripMenuItemDate
+            // 
+            ToolStripMenuItemDate.DropDown = this.cmsDate;
+            ToolStripMenuItemDate.Name = "选择时段ToolStripMenuItem";
+            ToolStripMenuItemDate.Size = new System.Drawing.Size(118, 22);
+            ToolStripMenuItemDate.Text = "选择时段";
+            // 
+            // cmsDate
+            // 
+            this.cmsDate.DateRange = ((Selvetix.Comm.SysComm.emDateRange)((((Selvetix.Comm.SysComm.emDateRange.Day | Selvetix.Comm.SysComm.emDateRange.Week) 
+            | Selvetix.Comm.SysComm.emDateRange.Month) 
+            | Selvetix.Comm.SysComm.emDateRange.Year)));
+            this.cmsDate.Name = "cmsDate";
+            this.cmsDate.OwnerItem = ToolStripMenuItemDate;
+            this.cmsDate.ShowImageMargin = false;
+            this.cmsDate.Size = new System.Drawing.Size(106, 452);
+            this.cmsDate.SelectedChange += new System.EventHandler(this.cmsDate_SelectedChange);
+            // 
+            // ToolStripMenuItemEdit
+            // 
+            ToolStripMenuItemEdit.Name = "编辑ToolStripMenuItem";
+            ToolStripMenuItemEdit.Size = new System.Drawing.Size(118, 22);
+            ToolStripMenuItemEdit.Text = "编辑";
+            ToolStripMenuItemEdit.Click += new System.EventHandler(this.编辑ToolStripMenuItem_Click);
+            // 
+            // ToolStripMenuItemDel
+            // 
+            ToolStripMenuItemDel.Name = "删除ToolStripMenuItem";
+            ToolStripMenuItemDel.Size = new System.Drawing.Size(118, 22);
+            ToolStripMenuItemDel.Text = "删除";
+            ToolStripMenuItemDel.Click += new System.EventHandler(this.删除ToolStripMenuItem_Click);
+            // 
+            // ToolStripMenuItemRe
+            // 
+            ToolStripMenuItemRe.Name = "刷新ToolStripMenuItem";
+            ToolStripMenuItemRe.Size = new System.Drawing.Size(118, 22);
+            ToolStripMenuItemRe.Text = "刷新";
+            ToolStripMenuItemRe.Click += new System.EventHandler(this.刷新ToolStripMenuItem_Click);
+            // 
+            // lblMsg
+            // 
+            this.lblMsg.AutoSize = true;
+            this.lblMsg.BackColor = System.Drawing.Color.Yellow;
+            this.lblMsg.BackColorMsg = System.Drawing.Color.Yellow;
+            this.lblMsg.DisSec = 3;
+            this.lblMsg.Location = new System.Drawing.Point(3, 1);
+            this.lblMsg.Name = "lblMsg";
+            this.lblMsg.Padding = new System.Windows.Forms.Padding(2);
+            this.lblMsg.Size = new System.Drawing.Size(63, 16);
+            this.lblMsg.TabIndex = 6;
+            this.lblMsg.Text = "labelMsg1";
+            this.lblMsg.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.lblMsg.Visible = false;
+            // 
+            // cmsMain
+            // 
+            this.cmsMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            ToolStripMenuItemDate,
+            ToolStripMenuItemEdit,
+            ToolStripMenuItemDel,
+            ToolStripMenuItemRe});
+            this.cmsMain.Name = "cmsMain";
+            this.cmsMain.Size = new System.Drawing.Size(119, 92);
+            // 
+            // dvUser
+            // 
+            this.dvUser.AllowUserToAddRows = false;
+            this.dvUser.AllowUserToDeleteRows = false;
+            this.dvUser.AllowUserToOrderColumns = true;
+            this.dvUser.AllowUserToResizeRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
+            this.dvUser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dvUser.BackgroundColor = System.Drawing.Color.White;
+            this.dvUser.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dvUser.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(228)))), ((int)(((byte)(228)))));
+            dataGridViewCellStyle2.Padding = new System.Windows.Forms.Padding(2, 3, 2, 2);
+            this.dvUser.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dvUser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dvUser.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colDate,
+            this.colPer,
+            this.colCate,
+            this.colRemark,
+            this.colIn,
+            this.colOut,
+            this.colBalan,
+            this.colId});
+            this.dvUser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dvUser.GridColor = System.Drawing.Color.Gainsboro;
+            this.dvUser.Location = new System.Drawing.Point(0, 0);
+            this.dvUser.Margin = new System.Windows.Forms.Padding(0);
+            this.dvUser.MultiSelect = false;
+            this.dvUser.Name = "dvUser";
+            this.dvUser.ReadOnly = true;
+            this.dvUser.RowHeadersVisible = false;
+            this.dvUser.RowTemplate.Height = 18;
+            this.dvUser.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dvUser.Size = new System.Drawing.Size(682, 152);
+            this.dvUser.TabIndex = 4;
+            // 
+            // colDate
+            // 
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.Format = "d";
+            dataGridViewCellStyle3.NullValue = null;
+            this.colDate.DefaultCellStyle = dataGridViewCellStyle3;
+            this.colDate.HeaderText = "日期";
+            this.colDate.Name = "colDate";
+            this.colDate.ReadOnly = true;
+            this.colDate.Width = 80;
+            // 
+            // colPer
+            // 
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.colPer.DefaultCellStyle = dataGridViewCellStyle4;
+            this.colPer.HeaderText = "人员";
+            this.colPer.Name = "colPer";
+            this.colPer.ReadOnly = true;
+            this.colPer.Width = 60;
+            // 
+            // colCate
+            // 
+            this.colCate.HeaderText = "收支分类";
+            this.colCate.Name = "colCate";
+            this.colCate.ReadOnly = true;
+            this.colCate.Width = 90;
+            // 
+            // colRemark
+            // 
+            this.colRemark.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.colRemark.HeaderText = "摘要";
+            this.colRemark.Name = "colRemark";
+            this.colRemark.ReadOnly = true;
+            // 
+            // colIn
+            // 
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle5.Format = "N2";
+            dataGridViewCellStyle5.NullValue = null;
+            dataGridViewCellStyle5.Padding = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.colIn.DefaultCellStyle = dataGridViewCellStyle5;
+            this.colIn.HeaderText = "流入";
+            this.colIn.Name = "colIn";
+            this.colIn.ReadOnly = true;
+            this.colIn.Width = 80;
+            // 
+            // colOut
+            // 
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle6.Format = "N2";
+            dataGridViewCellStyle6.NullValue = null;
+            dataGridViewCellStyle6.Padding = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.colOut.DefaultCellStyle = dataGridViewCellStyle6;
+            this.colOut.HeaderText = "流出";
+            this.colOut.Name = "colOut";
+            this.colOut.ReadOnly = true;
+            this.colOut.Width = 80;
+            // 
+            // colBalan
+            // 
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle7.Format = "N2";
+            dataGridViewCellStyle7.Padding = new System.Windows.Forms.Padding(0, 0, 5, 0);
+            this.colBalan.DefaultCellStyle = dataGridViewCellStyle7;
+            this.colBalan.HeaderText = "账户余额";
+            this.colBalan.Name = "colBalan";
+            this.colBalan.ReadOnly = true;
+            // 
+            // colId
+            // 
+            this.colId.HeaderText = "colId";
+            this.colId.Name = "colId";
+            this.colId.ReadOnly = true;
+            this.colId.Visible = false;
+            // 
+            // UcAccRecList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ContextMenuStrip = this.cmsMain;
+            this.Controls.Add(this.lblMsg);
+            this.Controls.Add(this.dvUser);
+            this.Controls.Add(panel2);
+            this.Margin = new System.Windows.Forms.Padding(0);
+            this.Name = "UcAccRecList";
+            this.Size = new System.Drawing.Size(682, 174);
+            panel1.ResumeLayout(false);
+            panel1.PerformLayout();
+            panel2.ResumeLayout(false);
+            this.cmsMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dvUser)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lblOut;
+        private System.Windows.Forms.Label lblIn;
+        private System.Windows.Forms.Label lblMoney;
+        private Module.DataGridViewMy dvUser;
+        private System.Windows.Forms.Label lblDate;
+        private Selvetix.Comm.WinControlComm.ContextMenuStripDate cmsDate;
+        private System.Windows.Forms.LinkLabel lnkDate;
+        private LabelMsg lblMsg;
+        private System.Windows.Forms.ContextMenuStrip cmsMain;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPer;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colCate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colRemark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colIn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colOut;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colBalan;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colId;
+    }
+}
