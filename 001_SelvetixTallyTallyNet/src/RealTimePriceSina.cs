@@ -8,7 +8,7 @@ namespace Selvetix.Tally.TallyNet {
     /// 实时信息
     /// </summary>
     sealed class RealTimePriceSina {
-        const string sina_url = "http://hq.sinajs.cn/list=";
+        static readonly string sina_url = System.Configuration.ConfigurationManager.AppSettings["RealTimePriceUrl"] ?? "http://hq.sinajs.cn/list=";
 
         /// <summary>
         /// Keys are security codes, values their type names; the same collection is filled with

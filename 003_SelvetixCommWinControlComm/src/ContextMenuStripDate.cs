@@ -51,34 +51,34 @@ namespace Selvetix.Comm.WinControlComm
         {
             this.SuspendLayout();
             base.Items.Clear();
-            AddItem("今天", emDateRange.TODAY);
-            AddItem("昨天", emDateRange.YESTERDAY);
-            AddItem("前天", emDateRange.BYESTERDAY);
+            AddItem("今天", emDateRange.ThisDay);
+            AddItem("昨天", emDateRange.Yesterday);
+            AddItem("前天", emDateRange.BeforYesterday);
             base.Items.Add(new ToolStripSeparator());
 
-            AddItem("本周", emDateRange.THIS_WEEK);
-            AddItem("上周", emDateRange.LAST_WEEK);
-            AddItem("一周", emDateRange.ONE_WEEK);
+            AddItem("本周", emDateRange.ThisWeek);
+            AddItem("上周", emDateRange.LastWeek);
+            AddItem("一周", emDateRange.OneWeek);
             base.Items.Add(new ToolStripSeparator());
-            AddItem("本财月", emDateRange.THIS_MONTH);
-            AddItem("上财月", emDateRange.LAST_MONTH);
-            AddItem("一个月", emDateRange.ONE_MONTH);
+            AddItem("本财月", emDateRange.ThisFnMonth);
+            AddItem("上财月", emDateRange.LastFnMonth);
+            AddItem("一个月", emDateRange.OneMonth);
             base.Items.Add(new ToolStripSeparator());
-            AddItem("本财务季度", emDateRange.THIS_QUARTER);
-            AddItem("上财务季度", emDateRange.LAST_QUARTER);
-            AddItem("三个月", emDateRange.THREE_MONTHS);
+            AddItem("本财务季度", emDateRange.ThisFnQuarter);
+            AddItem("上财务季度", emDateRange.LastFnQuarter);
+            AddItem("三个月", emDateRange.ThreeMonths);
             base.Items.Add(new ToolStripSeparator());
-            AddItem("本财年", emDateRange.THIS_YEAR);
-            AddItem("去财年", emDateRange.LAST_YEAR);
-            AddItem("半财年", emDateRange.HALF_FYEAR);
-            AddItem("六个月", emDateRange.SIX_MONTHS);
-            AddItem("一年", emDateRange.ONE_YEAR);
+            AddItem("本财年", emDateRange.ThisFnYear);
+            AddItem("去财年", emDateRange.LastFnYear);
+            AddItem("半财年", emDateRange.SemiFnYear);
+            AddItem("六个月", emDateRange.SixMonths);
+            AddItem("一年", emDateRange.OneYear);
 
             base.Items.Add(new ToolStripSeparator());
-            AddItem("所有", emDateRange.ALL);
+            AddItem("所有", emDateRange.All);
             // New items go to the end, so this item stays last.
             if (_allowCustomize)
-                AddItem("自定义日期", emDateRange.CUSTOM);
+                AddItem("自定义日期", emDateRange.Customize);
             this.ResumeLayout(false);
         }
         private bool _allowCustomize = true;
@@ -100,7 +100,7 @@ namespace Selvetix.Comm.WinControlComm
         #region 属性和事件
         [Description("选中时段变换事件")]
         public event EventHandler SelectedChange;
-        private emDateRange _dateRange = emDateRange.THIS_MONTH;
+        private emDateRange _dateRange = emDateRange.ThisFnMonth;
         [Description("选中的时段")]
         public emDateRange DateRange
         {
@@ -116,7 +116,7 @@ namespace Selvetix.Comm.WinControlComm
         /// <summary>
         /// Matches the default _dateRange and is computed when the instance is created.
         /// </summary>
-        private DateTime[] _selectDate = DateTimeExt.GetStart_End(emDateRange.THIS_MONTH, DateTime.Now);
+        private DateTime[] _selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Now);
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Browsable(false)]
         public DateTime[] SelectDate
@@ -144,14 +144,14 @@ namespace Selvetix.Comm.WinControlComm
                 {
                     this.SuspendLayout();
                     base.Items.Clear();
-                    AddItem("本财月", emDateRange.THIS_MONTH);
-                    AddItem("上财月", emDateRange.LAST_MONTH);
-                    AddItem("本财务季度", emDateRange.THIS_QUARTER);
-                    AddItem("上财务季度", emDateRange.LAST_QUARTER);
-                    AddItem("本财年", emDateRange.THIS_YEAR);
-                    AddItem("去财年", emDateRange.LAST_YEAR);
-                    AddItem("半财年", emDateRange.HALF_FYEAR);
-                    AddItem("自定义日期", emDateRange.CUSTOM);
+                    AddItem("本财月", emDateRange.ThisFnMonth);
+                    AddItem("上财月", emDateRange.LastFnMonth);
+                    AddItem("本财务季度", emDateRange.ThisFnQuarter);
+                    AddItem("上财务季度", emDateRange.LastFnQuarter);
+                    AddItem("本财年", emDateRange.ThisFnYear);
+                    AddItem("去财年", emDateRange.LastFnYear);
+                    AddItem("半财年", emDateRange.SemiFnYear);
+                    AddItem("自定义日期", emDateRange.Customize);
                     this.ResumeLayout(false);
                 }
             }
@@ -190,12 +190,12 @@ namespace Selvetix.Comm.WinControlComm
         #region 当外界选择了自定义日期时
         /// <summary>
         /// Stores t as given and raises SelectedChange on every call, even when the range is
-        /// already CUSTOM.
+        /// already Customize.
         /// </summary>
         public void SelectDateCallBack(DateTime[] t)
         {
             Text = "自定义";
-            _dateRange = emDateRange.CUSTOM;
+            _dateRange = emDateRange.Customize;
             _selectDate = t;
             if (SelectedChange != null) SelectedChange(this, new EventArgs());
         } 
@@ -242,7 +242,7 @@ namespace Selvetix.Comm.WinControlComm
             ToolStripMenuItemDate t = (ToolStripMenuItemDate)sender;
             // This check comes before the same-range test, so choosing custom again still opens
             // the dialog. Range, Text and SelectDate are not changed here.
-            if (t.DateRange == emDateRange.CUSTOM)
+            if (t.DateRange == emDateRange.Customize)
             {
                 if (IsOnlyFnMonths)
                 {

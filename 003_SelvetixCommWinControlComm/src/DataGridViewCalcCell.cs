@@ -16,12 +16,13 @@ namespace Selvetix.Comm.WinControlComm
             initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             // Set the value of the editing control to the current cell value.
-            base.InitializeEditingControl(rowIndex, initialFormattedValue,
-                dataGridViewCellStyle);
+            // The text-box cell's own setup is not called: under Mono it puts its own text box in
+            // the grid's EditingControl in place of the calc box.
             // Relies on EditType below so that the grid's editing control is a
             // DataGridViewCalcEditingControl.
             DataGridViewCalcEditingControl ctl = DataGridView.EditingControl
                 as DataGridViewCalcEditingControl;
+            ctl.ApplyCellStyleToEditingControl(dataGridViewCellStyle);
             // Requires a non-null Value; new rows get 0 from DefaultNewRowValue.
             ctl.NumText = Value.ToString();
         }

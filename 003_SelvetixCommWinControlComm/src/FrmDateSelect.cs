@@ -37,7 +37,7 @@ namespace Selvetix.Comm.WinControlComm
             this.InitYear();
             // Must be set before the pickers below, because assigning their Value can raise
             // ValueChanged, which writes into this array.
-            selectDate = DateTimeExt.GetStart_End(emDateRange.dr_MONTH, DateTime.Now);
+            selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Now);
             dtpStart.Value = selectDate[0];
             dtpEnd.Value = selectDate[1];
 
@@ -113,19 +113,19 @@ namespace Selvetix.Comm.WinControlComm
             if (rbtnYear.Checked)
             {
                 // 年度
-                selectDate = DateTimeExt.GetStart_End(emDateRange.dr_YEAR, DateTime.Parse(y + "-1" + d));
+                selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnYear, DateTime.Parse(y + "-1" + d));
                 this.SetLblDate();
             }
             else if (rbtnGd.Checked)
             {
                 // 季度
-                selectDate = DateTimeExt.GetStart_End(emDateRange.dr_QUARTER, DateTime.Parse(cbxYear.Text.Substring(0, 4) + "-" + DateTime.Now.Month.ToString() + d));
+                selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnQuarter, DateTime.Parse(cbxYear.Text.Substring(0, 4) + "-" + DateTime.Now.Month.ToString() + d));
                 this.SetLblDate();
             }
             else if (rbtnMonth.Checked)
             {
                 // 月度
-                selectDate = DateTimeExt.GetStart_End(emDateRange.dr_MONTH, DateTime.Parse(cbxYear.Text.Substring(0, 4) + "-" + DateTime.Now.Month.ToString() + d));
+                selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Parse(cbxYear.Text.Substring(0, 4) + "-" + DateTime.Now.Month.ToString() + d));
                 this.SetLblDate();
             }
             else if (rbtnMy.Checked)
@@ -146,17 +146,17 @@ namespace Selvetix.Comm.WinControlComm
             {
                 // 季度
                 m = int.Parse(cbxMonth.Text.Substring(0, 1)) * 3;
-                selectDate = DateTimeExt.GetStart_End(emDateRange.dr_QUARTER, DateTime.Parse(y + "-" + m.ToString() + d));
+                selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnQuarter, DateTime.Parse(y + "-" + m.ToString() + d));
             }
             else if (rbtnMonth.Checked)
             {
                 // 月度
-                selectDate = DateTimeExt.GetStart_End(emDateRange.dr_MONTH, DateTime.Parse(y + "-" + cbxMonth.Text.Substring(0, cbxMonth.Text.Length - 2) + d));
+                selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Parse(y + "-" + cbxMonth.Text.Substring(0, cbxMonth.Text.Length - 2) + d));
             }
             else
             {
                 // 年度
-                selectDate = DateTimeExt.GetStart_End(emDateRange.dr_YEAR, DateTime.Parse(cbxYear.Text.Substring(0, 4) + "-1-" + DateTimeExt.FirstDayMonth.ToString()));
+                selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnYear, DateTime.Parse(cbxYear.Text.Substring(0, 4) + "-1-" + DateTimeExt.FirstDayMonth.ToString()));
             }
             this.SetLblDate();
         }
@@ -171,12 +171,12 @@ namespace Selvetix.Comm.WinControlComm
             {
                 // 季度
                 m = int.Parse(cbxMonth.Text.Substring(0, 1)) * 3;
-                selectDate = DateTimeExt.GetStart_End(emDateRange.dr_QUARTER, DateTime.Parse(y + "-" + m.ToString() + d));
+                selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnQuarter, DateTime.Parse(y + "-" + m.ToString() + d));
             }
             else
             {
                 // 月度
-                selectDate = DateTimeExt.GetStart_End(emDateRange.dr_MONTH, DateTime.Parse(y + "-" + cbxMonth.Text.Substring(0, cbxMonth.Text.Length - 2) + d));
+                selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Parse(y + "-" + cbxMonth.Text.Substring(0, cbxMonth.Text.Length - 2) + d));
             }
 
             this.SetLblDate();

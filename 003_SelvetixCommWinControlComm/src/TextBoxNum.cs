@@ -15,7 +15,7 @@ namespace Selvetix.Comm.WinControlComm {
     ///     只读 ReadOnly属性设为true
     ///     禁用 Enable属性设为false
     /// </remarks>
-    public class TextBoxNum : TextBox {
+    public class TextBoxNum : System.Windows.Forms.TextBox {
         private bool _nullSet0;
 
         public TextBoxNum() {

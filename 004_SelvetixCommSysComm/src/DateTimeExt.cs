@@ -91,13 +91,13 @@ namespace Selvetix.Comm.SysComm
                     date[1] = now.AddDays(-2).ToDayEnd();
                     break;
                 case emDateRange.ThisWeek:
-                    // DayOfWeek counts Sunday as 0, so on a Sunday this start lands on the
-                    // following Monday; other days give the Monday of the current week.
-                    date[0] = now.AddDays(-Convert.ToInt32(now.DayOfWeek.ToString("d")) + 1).Date;
+                    // DayOfWeek counts Sunday as 0; the week runs Monday to Sunday, so a Sunday
+                    // goes back six days to its Monday.
+                    date[0] = now.AddDays(-(Convert.ToInt32(now.DayOfWeek.ToString("d")) + 6) % 7).Date;
                     date[1] = date[0].AddDays(6).ToDayEnd();
                     break;
                 case emDateRange.LastWeek:
-                    date[0] = now.AddDays(-Convert.ToInt32(now.DayOfWeek.ToString("d")) + 1).AddDays(-7).Date;
+                    date[0] = now.AddDays(-(Convert.ToInt32(now.DayOfWeek.ToString("d")) + 6) % 7).AddDays(-7).Date;
                     date[1] = date[0].AddDays(6).ToDayEnd();
                     break;
                 case emDateRange.OneWeek:
@@ -130,14 +130,13 @@ namespace Selvetix.Comm.SysComm
                     break;
                 case emDateRange.ThisFnQuarter:
                     DateTime start = GetFnDataFastDay(now);
-                    // The quarter offset is taken from the calendar month of now, while the start
-                    // comes from the financial month.
-                    date[0] = start.AddMonths(-((now.Month - 1) % 3));
+                    // The quarter offset is taken from the financial month, like the start.
+                    date[0] = start.AddMonths(-((start.Month - 1) % 3));
                     date[1] = date[0].AddMonths(3).AddDays(-1).ToDayEnd();
                     break;
                 case emDateRange.LastFnQuarter:
                     DateTime start2 = GetFnDataFastDay(now);
-                    date[0] = start2.AddMonths(-3 - (now.Month - 1) % 3);
+                    date[0] = start2.AddMonths(-3 - (start2.Month - 1) % 3);
                     date[1] = date[0].AddMonths(3).AddDays(-1).ToDayEnd();
                     break;
                 case emDateRange.ThisFnYear:

@@ -327,7 +327,7 @@ namespace Selvetix.Comm.SysComm
             dt2 = dt2.AddDays(int.Parse(items[1]) - 1);
 
             if (dt2 < beginDay)
-                dt2 = dt2.AddMonths(1);
+                dt2 = dt2.AddMonths(num2);
 
             int ii = 1;
             while (dt2 <= endDay)
@@ -413,8 +413,8 @@ namespace Selvetix.Comm.SysComm
             // Month and day are added as offsets from 1 January.
             dt2 = dt2.AddMonths(int.Parse(items[1]) - 1).AddDays(int.Parse(items[2]) - 1);//重新给值
 
-            if (dt2 < beginDay)//最初的年不再适用,后移一年
-                dt2 = dt2.AddYears(1);
+            if (dt2 < beginDay)//最初的年不再适用,后移一个周期
+                dt2 = dt2.AddYears(num2);
 
             while (dt2 <= endDay)
             {

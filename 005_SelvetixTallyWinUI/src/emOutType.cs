@@ -1,11 +1,6 @@
 #region using引用
 
-using Selvetix.Tally.Business.SysParam;
-using Selvetix.Tally.Business.User;
-using Selvetix.Utility;
 using Microsoft.Win32;
-using Selvetix.Tally.Business.System;
-using Selvetix.Tally.Business.Db;
 
 #endregion
 

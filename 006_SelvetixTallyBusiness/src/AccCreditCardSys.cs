@@ -35,7 +35,7 @@ namespace Selvetix.Tally.Business
             r.OccuPerName = PerOrgSys.GetFinanceName(acc.OwnerId);
             r.RecType = emRecType.存入;
             r.IsMain = true;
-            r.DoType = emTallyType.创建账户;
+            r.DoType = emTallyType.CreateAcc;
             r.CateId = "-11";//账户分类为初始化支出
             int i = new AccCreditCardDAL().Add(ref acc, r, planLs, out msg);
             if (i == TallyConst.Effect1)

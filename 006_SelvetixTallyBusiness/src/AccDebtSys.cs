@@ -62,7 +62,7 @@ namespace Selvetix.Tally.Business
             debtInRec.OccuPerName = PerOrgSys.GetFinanceName(acc.OwnerId);
             debtInRec.RecType = emRecType.存入;
             debtInRec.IsMain = true;
-            debtInRec.DoType = emTallyType.债务账户在手;
+            debtInRec.DoType = emTallyType.DebtAdd;
             bool hastran = tranAcc != null;
             // With a transfer account the debt is booked as spending moved elsewhere (-22);
             // without one it is booked as income (-11).
@@ -84,7 +84,7 @@ namespace Selvetix.Tally.Business
             otherInRec.Remark = tranAcc.Name + " --> " + acc.Name;
             otherInRec.RecType = emRecType.存入;
             otherInRec.IsMain = false;
-            otherInRec.DoType = emTallyType.债务账户在手;
+            otherInRec.DoType = emTallyType.DebtAdd;
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace Selvetix.Tally.Business
             //增加债权特殊属性
             RecDebtInfo rd = new RecDebtInfo(debtInRec);
             rd.CateId = "-155";//账户分类为债权初始化
-            rd.DoType = emTallyType.债权账户在手;
+            rd.DoType = emTallyType.ClaimsAdd;
             // The type is set on both records, because rd was built from debtInRec before this
             // point.
             debtInRec.RecType = rd.RecType = emRecType.债权; //借出为债权
@@ -122,7 +122,7 @@ namespace Selvetix.Tally.Business
             if (otherInRec != null)
             {
                 otherInRec.CateId = "-151";//账户分类为账户转账
-                otherInRec.DoType = emTallyType.债权账户在手;
+                otherInRec.DoType = emTallyType.ClaimsAdd;
                 otherInRec.RecType = emRecType.债权;
             }
 

@@ -46,7 +46,7 @@ namespace Selvetix.Tally.Business
                 payrec.Remark = nowPayAcc.Name + " --> " + acc.Name;
                 payrec.RecType = emRecType.存入;
                 payrec.IsMain = false;
-                payrec.DoType = emTallyType.保险账户存入;
+                payrec.DoType = emTallyType.InsurePay;
             }
             else
                 payrec = null;
@@ -147,7 +147,7 @@ namespace Selvetix.Tally.Business
                     plan.IsSys = true;
                     plan.AutoDo = true;
                     plan.OccuPerId = child.IsePerId;
-                    plan.PlanType = emPlanType.保险缴费;
+                    plan.PlanType = emPlanType.InsurePay;
                     plan.RecType = emRecType.存入;
                 }
             }
@@ -159,7 +159,7 @@ namespace Selvetix.Tally.Business
                 awakePlan.AwakeDay = 3;
                 awakePlan.FreqCode = "M1." + awakePlan.BeginDate.Day;
                 awakePlan.IsSys = true;
-                awakePlan.PlanType = emPlanType.保险缴费1周期提醒;
+                awakePlan.PlanType = emPlanType.Awake;
             }
 
             int k = new AccInsureDAL().AddSocial(ref acc, childLs, recLs, planPayLs, awakePlan, out msg);
@@ -224,7 +224,7 @@ namespace Selvetix.Tally.Business
                     plan.FreqCode = "M1." + plan.BeginDate.Day;
                     plan.IsSys = true;
                     plan.OccuPerId = child.IsePerId;
-                    plan.PlanType = emPlanType.保险缴费;
+                    plan.PlanType = emPlanType.InsurePay;
                     plan.RecType = emRecType.存入;
                     plan.AutoDo = true;
                 }
@@ -235,7 +235,7 @@ namespace Selvetix.Tally.Business
                 awakePlan.AwakeDay = 3;
                 awakePlan.FreqCode = "M1." + awakePlan.BeginDate.Day;
                 awakePlan.IsSys = true;
-                awakePlan.PlanType = emPlanType.保险缴费1周期提醒;
+                awakePlan.PlanType = emPlanType.Awake;
             }
 
             int k = new AccInsureDAL().EditSocialMain(acc, oldName, childLs, recLs, planPayLs, awakePlan, out msg);
@@ -254,7 +254,7 @@ namespace Selvetix.Tally.Business
             // and personal parts.
             r.AccBalance = a.Balance;
             r.CateId = "-161";//账户分类为初始化
-            r.DoType = emTallyType.保险账户存入;
+            r.DoType = emTallyType.InsurePay;
             r.In = a.PaidMoney;
             // InDef is In converted from the account's currency into the default currency, so r.In
             // must be set before this line.

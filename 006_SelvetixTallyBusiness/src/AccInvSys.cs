@@ -139,7 +139,7 @@ namespace Selvetix.Tally.Business
             buyRgs.Remark = moneyOutRec.Remark;
             // Both halves of the booking share type, date, owner and owner name, so they are set
             // together through chained assignment.
-            buyRgs.DoType = moneyOutRec.DoType = emTallyType.Other;
+            buyRgs.DoType = moneyOutRec.DoType = emTallyType.HousePay;
             buyRgs.RecType = moneyOutRec.RecType = emRecType.Multi;
             buyRgs.OccuDate = moneyOutRec.OccuDate = acc.BeginDate;
             buyRgs.OccuPerId = moneyOutRec.OccuPerId = acc.OwnerId;

@@ -295,7 +295,7 @@ namespace Selvetix.Tally.Business
             }
             rec.IsMain = true;
             rec.AccId = acc.Id;
-            rec.DoType = emTallyType.TAccount;
+            rec.DoType = emTallyType.EditFalance;
             rec.OccuDate = System.DateTime.Now;
             rec.OccuPerId = acc.OwnerId;
             rec.OccuPerName = PerOrgSys.GetFinanceName(acc.OwnerId);
@@ -499,7 +499,7 @@ namespace Selvetix.Tally.Business
             inRec.OccuPerName = PerOrgSys.GetFinanceName(acc.OwnerId);
             inRec.RecType = emRecType.InOut;
             inRec.IsMain = true;
-            inRec.DoType = emTallyType.TNew;
+            inRec.DoType = emTallyType.CreateAcc;
             // With no transfer account the opening balance is booked as plain income under the
             // account-added category, and no expense side is created.
             if (tranAcc == null)//无交易账户
@@ -533,7 +533,7 @@ namespace Selvetix.Tally.Business
                 outRec.RecType = emRecType.InOut;
                 // Only the income side is marked as the main record of the pair.
                 outRec.IsMain = false;
-                outRec.DoType = emTallyType.TNew;
+                outRec.DoType = emTallyType.CreateAcc;
             }
         }
 

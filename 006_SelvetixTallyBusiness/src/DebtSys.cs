@@ -89,14 +89,14 @@ namespace Selvetix.Tally.Business
                     return rateYear / 360;
                 case emPeriodType.Year:
                     return rateYear;
-                case emPeriodType.NoLimit:
+                case emPeriodType.NoCycle:
                     // No period unit means no interest accrues.
                     return 0;
-                case emPeriodType.Mouth:
+                case emPeriodType.Month:
                     return rateYear / 12;
                 case emPeriodType.Quarter:
                     // A quarter is three monthly rates: 12%/yr gives 3.
-                    return RatesConver(rateYear, emPeriodType.Mouth) * 3;
+                    return RatesConver(rateYear, emPeriodType.Month) * 3;
                 default:
                     throw new Exception("not exist the emPeriodType mode!");
             }
@@ -176,7 +176,7 @@ namespace Selvetix.Tally.Business
         /// <returns>返回最小还款期，如果不属于期范围则返回0</returns>
         public static int PeriodTypeConver(int period, emPeriodType typeFrom, emPeriodType typeTo)
         {
-            if (typeFrom == emPeriodType.NoLimit || typeTo == emPeriodType.NoLimit)
+            if (typeFrom == emPeriodType.NoCycle || typeTo == emPeriodType.NoCycle)
                 return 0;
             // Only conversion to the same or a finer unit is supported, which relies on the enum
             // order. Coarser targets return 0.
@@ -190,7 +190,7 @@ namespace Selvetix.Tally.Business
                     {
                         case emPeriodType.Day:
                             return period;
-                        case emPeriodType.Mouth:
+                        case emPeriodType.Month:
                             // Months count as 30 days and quarters as 90, but years as 365, so 4
                             // quarters != 1 year in days.
                             return period * 30;
@@ -200,10 +200,10 @@ namespace Selvetix.Tally.Business
                             return 365 * period;
                     }
                     break;
-                case emPeriodType.Mouth:
+                case emPeriodType.Month:
                     switch (typeFrom)
                     {
-                        case emPeriodType.Mouth:
+                        case emPeriodType.Month:
                             return period;
                         case emPeriodType.Quarter:
                             return 3 * period;
@@ -616,7 +616,7 @@ namespace Selvetix.Tally.Business
                 case emPeriodType.Day:
 
                     return fistDate.AddDays(period);
-                case emPeriodType.Mouth:
+                case emPeriodType.Month:
                     return fistDate.AddMonths(period);
                 case emPeriodType.Quarter:
                     return fistDate.AddMonths(period * 3);
@@ -685,7 +685,7 @@ namespace Selvetix.Tally.Business
             lendRec.OccuPerName = PerOrgSys.GetFinanceName(lendRec.OccuPerId);
             lendRec.IsMain = true;
             lendRec.AccId = acc.Id;
-            lendRec.DoType = emTallyType.Claim_Add;
+            lendRec.DoType = emTallyType.ClaimsAdd;
             if (outAcc != null)
             {
                 outRec.AccId = outAcc.Id;
@@ -700,7 +700,7 @@ namespace Selvetix.Tally.Business
                 outRec.OccuDate = lendRec.OccuDate;
                 outRec.RecType = lendRec.RecType;
                 outRec.Remark = lendRec.Remark;
-                outRec.DoType = emTallyType.Claim_Add;
+                outRec.DoType = emTallyType.ClaimsAdd;
             }
             else
                 outRec = null;
@@ -754,7 +754,7 @@ namespace Selvetix.Tally.Business
             claimsRec.OccuPerName = PerOrgSys.GetFinanceName(claimsRec.OccuPerId);
             claimsRec.IsMain = true;
             claimsRec.AccId = acc.Id;
-            claimsRec.DoType = emTallyType.Claim_In;
+            claimsRec.DoType = emTallyType.ClaimsIn;
             if (inAcc != null)
             {
                 inRec.AccId = inAcc.Id;
@@ -769,7 +769,7 @@ namespace Selvetix.Tally.Business
                 inRec.OccuDate = claimsRec.OccuDate;
                 inRec.RecType = claimsRec.RecType;
                 inRec.Remark = claimsRec.Remark;
-                inRec.DoType = emTallyType.Claim_In;
+                inRec.DoType = emTallyType.ClaimsIn;
             }
             else
                 inRec = null;
@@ -835,7 +835,7 @@ namespace Selvetix.Tally.Business
             rec.OccuPerName = PerOrgSys.GetFinanceName(rec.OccuPerId);
             rec.IsMain = true;
             rec.AccId = acc.Id;
-            rec.DoType = emTallyType.Claim_Bad;
+            rec.DoType = emTallyType.DebtBad;
             #endregion
 
             bool ret = new DebtDAL().Bad(acc, rec, out msg);
@@ -888,7 +888,7 @@ namespace Selvetix.Tally.Business
             debtRec.OccuPerName = PerOrgSys.GetFinanceName(debtRec.OccuPerId);
             debtRec.IsMain = true;
             debtRec.AccId = acc.Id;
-            debtRec.DoType = emTallyType.Lend_Add;
+            debtRec.DoType = emTallyType.DebtAdd;
             if (inAcc != null)
             {
                 inRec.AccId = inAcc.Id;
@@ -902,7 +902,7 @@ namespace Selvetix.Tally.Business
                 inRec.OccuDate = debtRec.OccuDate;
                 inRec.RecType = debtRec.RecType;
                 inRec.Remark = debtRec.Remark;
-                inRec.DoType = emTallyType.Lend_Add;
+                inRec.DoType = emTallyType.DebtAdd;
             }
             else
                 inRec = null;
@@ -957,7 +957,7 @@ namespace Selvetix.Tally.Business
             debtRec.OccuPerName = PerOrgSys.GetFinanceName(debtRec.OccuPerId);
             debtRec.IsMain = true;
             debtRec.AccId = acc.Id;
-            debtRec.DoType = emTallyType.Lend_Repay;
+            debtRec.DoType = emTallyType.DebtRepay;
             if (outAcc != null)
             {
                 outRec.AccId = outAcc.Id;
@@ -971,7 +971,7 @@ namespace Selvetix.Tally.Business
                 outRec.OccuDate = debtRec.OccuDate;
                 outRec.RecType = debtRec.RecType;
                 outRec.Remark = debtRec.Remark;
-                outRec.DoType = emTallyType.Lend_Repay;
+                outRec.DoType = emTallyType.DebtRepay;
             }
             else
                 outRec = null;

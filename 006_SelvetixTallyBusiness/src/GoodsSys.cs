@@ -64,7 +64,7 @@ namespace Selvetix.Tally.Business
             goodsRec.InDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, goodsRec.In.Value);
             goodsRec.IsMain = true;
             goodsRec.Remark = g.Remark;
-            goodsRec.DoType = emTallyType.钱物收入_进货增;
+            goodsRec.DoType = emTallyType.GoodsAdd;
 
             // The cash record is secondary (IsMain false) and copies date, person, record type and
             // remark from the goods record so that both stay in step.
@@ -80,7 +80,7 @@ namespace Selvetix.Tally.Business
                 moneyOutRec.OutDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, moneyOutRec.Out.Value);
                 moneyOutRec.RecType = goodsRec.RecType;
                 moneyOutRec.Remark = goodsRec.Remark;
-                moneyOutRec.DoType = emTallyType.钱物收入_进货增;
+                moneyOutRec.DoType = emTallyType.GoodsAdd;
             }
 
             return new GoodsDAL().Add(
@@ -136,7 +136,7 @@ namespace Selvetix.Tally.Business
             goodsRec.OutDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, goodsRec.Out.Value);
             goodsRec.IsMain = true;
             goodsRec.Remark = g.Remark;
-            goodsRec.DoType = emTallyType.钱物支出_销售减;
+            goodsRec.DoType = emTallyType.GoodsCut;
 
             if (moneyInRec != null)
             {
@@ -149,7 +149,7 @@ namespace Selvetix.Tally.Business
                 moneyInRec.InDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, moneyInRec.In.Value);
                 moneyInRec.RecType = goodsRec.RecType;
                 moneyInRec.Remark = goodsRec.Remark;
-                moneyInRec.DoType = emTallyType.钱物支出_销售减;
+                moneyInRec.DoType = emTallyType.GoodsCut;
             }
 
             return new GoodsDAL().Cut(
@@ -194,7 +194,7 @@ namespace Selvetix.Tally.Business
             goodsRec.CateId = isRmbFinanceAcc ? "-209" : "-177";
             goodsRec.RecType = emRecType.钱财;
             goodsRec.IsMain = true;
-            goodsRec.DoType = isRmbFinanceAcc ? emTallyType.理财账户_净值估值 : emTallyType.商品产品_估值;
+            goodsRec.DoType = isRmbFinanceAcc ? emTallyType.HouseValuation : emTallyType.GoodsValuation;
             // The occurrence date is always the current time, and the person is always the account
             // owner, whatever the caller set.
             goodsRec.OccuDate = DateTime.Now;
@@ -239,7 +239,7 @@ namespace Selvetix.Tally.Business
             goodsRec.CateId = isRmbFinanceAcc ? "-208" : "-176";
             goodsRec.RecType = emRecType.钱财;
             goodsRec.IsMain = true;
-            goodsRec.DoType = isRmbFinanceAcc ? emTallyType.理财账户_本金调整 : emTallyType.商品产品_原值调整;
+            goodsRec.DoType = isRmbFinanceAcc ? emTallyType.HouseCost : emTallyType.GoodsCost;
             goodsRec.OccuDate = DateTime.Now;
             goodsRec.OccuPerId = accBrief.OwnerPerId;
             goodsRec.OccuPerName = PerOrgSys.GetFinanceName(accBrief.OwnerPerId);
@@ -293,7 +293,7 @@ namespace Selvetix.Tally.Business
             // computed here.
             goodsRec.InDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, goodsRec.In.Value);
             goodsRec.IsMain = true;
-            goodsRec.DoType = isRmbFinanceAcc ? emTallyType.理财账户_赎回 : emTallyType.商品产品_出售;
+            goodsRec.DoType = isRmbFinanceAcc ? emTallyType.HouseRent : emTallyType.GoodsIncome;
 
             if (moneyInRec != null)
             {
@@ -307,7 +307,7 @@ namespace Selvetix.Tally.Business
                 moneyInRec.InDef = goodsRec.InDef;
                 moneyInRec.RecType = goodsRec.RecType;
                 moneyInRec.Remark = goodsRec.Remark;
-                moneyInRec.DoType = isRmbFinanceAcc ? emTallyType.理财账户_赎回 : emTallyType.商品产品_出售;
+                moneyInRec.DoType = isRmbFinanceAcc ? emTallyType.HouseRent : emTallyType.GoodsIncome;
             }
 
             return new GoodsDAL().Income(goodsRec, moneyInRec, out msg);
@@ -357,7 +357,7 @@ namespace Selvetix.Tally.Business
             // here.
             goodsRec.OutDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, goodsRec.Out.Value);
             goodsRec.IsMain = true;
-            goodsRec.DoType = isRmbFinanceAcc ? emTallyType.理财账户_申购 : emTallyType.商品产品_带出费用;
+            goodsRec.DoType = isRmbFinanceAcc ? emTallyType.HouseFees : emTallyType.GoodsFees;
 
             if (moneyOutRec != null)
             {
@@ -371,7 +371,7 @@ namespace Selvetix.Tally.Business
                 moneyOutRec.OutDef = goodsRec.OutDef;
                 moneyOutRec.RecType = goodsRec.RecType;
                 moneyOutRec.Remark = goodsRec.Remark;
-                moneyOutRec.DoType = isRmbFinanceAcc ? emTallyType.理财账户_申购 : emTallyType.商品产品_带出费用;
+                moneyOutRec.DoType = isRmbFinanceAcc ? emTallyType.HouseFees : emTallyType.GoodsFees;
             }
 
             return new GoodsDAL().Fees(goodsRec, moneyOutRec, out msg);

@@ -113,7 +113,7 @@ namespace Selvetix.Tally.Business
             goodsRec.OutDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, goodsRec.Out.Value);
             goodsRec.IsMain = true;
             goodsRec.RecType = emRecType.GoodsRec;
-            goodsRec.DoType = emTallyType.HouseSale;
+            goodsRec.DoType = emTallyType.HouseOut;
           
 
             if (moneyInRec != null)     //现金入账
@@ -128,7 +128,7 @@ namespace Selvetix.Tally.Business
                 moneyInRec.InDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, moneyInRec.In.Value);
                 moneyInRec.RecType = emRecType.GoodsRec;
                 moneyInRec.Remark = goodsRec.Remark;
-                moneyInRec.DoType = emTallyType.HouseSale;
+                moneyInRec.DoType = emTallyType.HouseOut;
             }
 
             GoodsDAL goodsDal = new GoodsDAL();

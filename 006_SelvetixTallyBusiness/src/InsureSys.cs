@@ -70,7 +70,7 @@ namespace Selvetix.Tally.Business
             acc.Balance += inMoney;
             acc.PaidMoneyOrg +=iseRec.OrgIn;
             acc.PaidMoneyPer +=iseRec.PerIn;
-            iseRec.DoType = outRec.DoType = emTallyType.InsPay;
+            iseRec.DoType = outRec.DoType = emTallyType.InsurePay;
             iseRec.RecType = outRec.RecType = emRecType.InsurRec;
 
             iseRec.AccId = acc.Id;
@@ -152,7 +152,7 @@ namespace Selvetix.Tally.Business
             // minus returned tracks the remaining balance.
             acc.Balance -= outMoney;
             acc.ReturnMoney += outMoney;
-            iseRec.DoType = inRec.DoType = emTallyType.InsReturn;
+            iseRec.DoType = inRec.DoType = emTallyType.InsureReturn;
             iseRec.RecType = inRec.RecType = emRecType.InsurRec;
             iseRec.AccId = acc.Id;
             iseRec.CateId = "-163";

@@ -43,7 +43,7 @@ namespace Selvetix.Tally.Business
             }
             // Both records of a pair share the same operation type, which ties them together as
             // one transaction.
-            inRec.DoType = otherRec.DoType = emTallyType.InvIn;
+            inRec.DoType = otherRec.DoType = emTallyType.StockIn;
             inRec.RecType = otherRec.RecType = emRecType.InvRec;
             inRec.CateId = "-102";
             // The holding side carries no cash amount; the money moves only on the cash-account
@@ -110,7 +110,7 @@ namespace Selvetix.Tally.Business
                 return false;
             }
 
-            outRec.DoType = otherRec.DoType = emTallyType.InvOut;
+            outRec.DoType = otherRec.DoType = emTallyType.StockOut;
             outRec.RecType = otherRec.RecType = emRecType.InvRec;
             outRec.CateId = "-104";
             outRec.Out = outRec.OutDef = 0;
@@ -221,7 +221,7 @@ namespace Selvetix.Tally.Business
                 otherRec.UtcCreateTime = oldRecLs[ind == 1 ? 2 : 1].UtcCreateTime;
                 otherRec.FlagBit = oldRecLs[ind == 1 ? 2 : 1].FlagBit;
             }
-            rightRec.DoType = otherRec.DoType = stockRec.DoType = emTallyType.InvRightDo;
+            rightRec.DoType = otherRec.DoType = stockRec.DoType = emTallyType.RightDo;
             rightRec.RecType = otherRec.RecType = stockRec.RecType = emRecType.InvRec;
             // Both records take the person name of the rights record's OccuPerId, not the stock
             // record's own.
@@ -290,7 +290,7 @@ namespace Selvetix.Tally.Business
                 rightRec.UtcCreateTime = oldRec.UtcCreateTime;
                 rightRec.FlagBit = oldRec.FlagBit;
             }
-            rightRec.DoType = emTallyType.InvRightAbonden;
+            rightRec.DoType = emTallyType.RightAbandon;
             rightRec.RecType = emRecType.InvRec;
             rightRec.OccuPerName = PerOrgSys.GetFinanceName(rightRec.OccuPerId);
             rightRec.CateId = "-106";
@@ -327,7 +327,7 @@ namespace Selvetix.Tally.Business
                 otherRec.UtcCreateTime = oldRecLs[1].UtcCreateTime;
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
-            otherRec.DoType = stockInRec.DoType = emTallyType.InvStockAllot;
+            otherRec.DoType = stockInRec.DoType = emTallyType.StockAllot;
             otherRec.RecType = stockInRec.RecType = emRecType.InvRec;
             stockInRec.OccuPerName = PerOrgSys.GetFinanceName(stockInRec.OccuPerId);
             stockInRec.InDef = stockInRec.In = 0;
@@ -368,7 +368,7 @@ namespace Selvetix.Tally.Business
                 stockInRec.UtcCreateTime = oldRec.UtcCreateTime;
                 stockInRec.FlagBit = oldRec.FlagBit;
             }
-            stockInRec.DoType = emTallyType.InvStockGift;
+            stockInRec.DoType = emTallyType.StockGift;
             stockInRec.RecType = emRecType.InvRec;
             stockInRec.OccuPerName = PerOrgSys.GetFinanceName(stockInRec.OccuPerId);
             stockInRec.CateId = "-108";
@@ -611,7 +611,7 @@ namespace Selvetix.Tally.Business
                 return false;
             }
 
-            outRec.DoType = otherRec.DoType = emTallyType.InvFundToCash;
+            outRec.DoType = otherRec.DoType = emTallyType.FundRedeem;
             outRec.RecType = otherRec.RecType = emRecType.InvRec;
             outRec.CateId = "-124";
             outRec.Out = outRec.OutDef = 0;
@@ -798,7 +798,7 @@ namespace Selvetix.Tally.Business
                 otherRec.UtcCreateTime = oldRecLs[1].UtcCreateTime;
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
-            inRec.DoType = otherRec.DoType = emTallyType.BankFnIn;
+            inRec.DoType = otherRec.DoType = emTallyType.BankFinancIn;
             inRec.RecType = otherRec.RecType = emRecType.InvRec;
             inRec.CateId = "-132";
             inRec.In = inRec.InDef = 0;
@@ -848,7 +848,7 @@ namespace Selvetix.Tally.Business
                 otherRec.UtcCreateTime = oldRecLs[1].UtcCreateTime;
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
-            outRec.DoType = otherRec.DoType = emTallyType.BankFnOut;
+            outRec.DoType = otherRec.DoType = emTallyType.BankFinancOut;
             outRec.RecType = otherRec.RecType = emRecType.InvRec;
             outRec.CateId = "-134";
             outRec.Out = outRec.OutDef = 0;

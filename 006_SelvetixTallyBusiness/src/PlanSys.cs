@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using Selvetix.Comm.DbA;               // DBA
+using Selvetix.Comm.DBAccessComm;      // DBA
 using Selvetix.Comm.SysComm;
 using Selvetix.Tally.Business;
 
@@ -30,7 +30,7 @@ namespace Selvetix.Tally.Business
                 // Plan types ordered below 时间类计划 are condition or account driven and have no
                 // frequency, so this test depends on the enum order. Inserting a new type in the
                 // wrong place moves it to the other branch.
-                if (p.PlanType < emPlanType.时间类计划)
+                if (p.PlanType < emPlanType.Awake)
                 {
                     //无时间类计划
                     BuildNoTimePlanItem(p, dal);
@@ -53,7 +53,7 @@ namespace Selvetix.Tally.Business
                     case -1:
                         // An expired plan is marked 已过计划. It then no longer counts as ongoing, so
                         // it drops out of later builds.
-                        dal.SetState(p, emPlanState.已过计划);
+                        dal.SetState(p, emPlanState.End);
                         dal.SetLastBuildTime(p.Id, System.DateTime.Now);
                         break;
                     default:
@@ -81,26 +81,26 @@ namespace Selvetix.Tally.Business
 
             switch (p.PlanType)
             {
-                case emPlanType.账户金额小于:
-                case emPlanType.账户金额大于:                    
+                case emPlanType.AccMinBalaAwake:
+                case emPlanType.AccMaxBalaAwake:                    
                     BuildAccBalanPlan(p, dal);
                     break;
-                case emPlanType.信用卡还账:
+                case emPlanType.CreditCardPay:
                     //还账时间，因为账单时间1月1日，还款时间是1月12，则还款时间计划事项时间应该为1月1日，否则会生成1月1日和1月12日两笔计划，导致还款两次
                     //而账单时间不会受1月1日和1月12日的影响，所以只需看1月1日
                     BuildCreditCardPay(p,dal);
                     break;
-                case emPlanType.信用卡还账时间:
+                case emPlanType.CreditPaymentDate:
                     BuildCreditPaymentDate(p,dal);
                     break;
-                case emPlanType.债务唤醒:
+                case emPlanType.DebtAwake:
                     BuildDebtAwake(p, dal);
                     break;
-                case emPlanType.债务还款或收款:
+                case emPlanType.DebtTally:
                     BuildDebtTally(p, dal);
                     break;
-                case emPlanType.账户金额大于物品现价:
-                case emPlanType.账户金额小于物品现价:
+                case emPlanType.StockAwake:
+                case emPlanType.FundAwake:
                     BuildInvPriceAwake(p, dal);
                     break;
                 default:
@@ -311,13 +311,13 @@ namespace Selvetix.Tally.Business
             decimal sum = new AccSys().GetOne(p.AccMainId).Balance;
             switch (p.PlanType)
             {
-                case emPlanType.账户金额小于:
+                case emPlanType.AccMinBalaAwake:
                     if (sum <= p.Amount)
                     {
                         dal.AddPlanItem(System.DateTime.Now, p);
                     }
                     break;
-                case emPlanType.账户金额大于:
+                case emPlanType.AccMaxBalaAwake:
                     if (sum >= p.Amount)
                     {
                         dal.AddPlanItem(System.DateTime.Now, p);
@@ -395,52 +395,52 @@ namespace Selvetix.Tally.Business
             {                   
                 // Reminder-only types post nothing. They fall through with isOk still true, so the
                 // item is simply marked done.
-                case  emPlanType.账户金额小于:
-                    case  emPlanType.账户金额大于:
+                case  emPlanType.AccMinBalaAwake:
+                    case  emPlanType.AccMaxBalaAwake:
                         break;
-                case emPlanType.信用卡还账:
+                case emPlanType.CreditCardPay:
                     isOk = DoCreditCardPay(p, i);
                     break;
-                case   emPlanType.转入:
+                case   emPlanType.InPlan:
                     isOk = DoInOrOut(p, i, true);
                     break;
-                case emPlanType.转出:
+                case emPlanType.OutPlan:
                     isOk= DoInOrOut(p, i,false);
                     break;
-                case emPlanType.转入转出:
+                case emPlanType.TranPlan:
                         isOk= DoTran(p, i);
                         break;
-                case  emPlanType.一般资转现金:
+                case  emPlanType.DepositFixedZcZqRe:
                         isOk= DoZcZqXc(p, i);
                         break;
-                    case   emPlanType.债务还款或收款:
+                    case   emPlanType.DebtTally:
                     isOk = DoDebtIOTally(p, i);
                         break;
-                    case  emPlanType.保险支付:
+                    case  emPlanType.InsurePay:
                     isOk = DoInsurePay(p, i);
                      break;
-                case emPlanType.物品价值计提:
+                case emPlanType.GoodsSetDeprec:
                     isOk = DoGoodsDeprec(p, i);
                     break;
-                case emPlanType.分享收入:
+                case emPlanType.ShareIn:
                     isOk = DoShareIn(p, i);
                     break;
-                case emPlanType.分享支出:
+                case emPlanType.ShareOut:
                     isOk = DoShareOut(p, i);
                     break;
-                case emPlanType.租房收款:
+                case emPlanType.HouseRent:
                     isOk = DoHouseRent(p, i);
                     break;
-                    case  emPlanType.物品价格变动:
+                    case  emPlanType.FundRegularIn:
                         // This type returns before the done-marking below, so its items stay
                         // unprocessed.
                         return false;
-                    case  emPlanType.账户金额大于物品现价:
-                    case  emPlanType.账户金额小于物品现价:
-                    case  emPlanType.信用卡还账时间:
-                    case  emPlanType.债务唤醒:
-                    case  emPlanType.提醒一般计划:
-                    case  emPlanType.提前唤醒生日:
+                    case  emPlanType.StockAwake:
+                    case  emPlanType.FundAwake:
+                    case  emPlanType.CreditPaymentDate:
+                    case  emPlanType.DebtAwake:
+                    case  emPlanType.Awake:
+                    case  emPlanType.AwakeBirth:
                         break;
                     default:
                     throw new Exception("not exists the time plan type!");
@@ -605,7 +605,7 @@ namespace Selvetix.Tally.Business
             recGoods.RecType = p.RecType;
 
             recGoods.IsMain = true;
-            recGoods.DoType = isIn ? emTallyType.投资修正 : emTallyType.物品升值或折旧; //升值或折旧
+            recGoods.DoType = isIn ? emTallyType.HouseValuation : emTallyType.GoodsValuation; //升值或折旧
 
             recGoods.OccuDate = i.DoDate;
             recGoods.OccuPerId = p.OccuPerId;
@@ -856,7 +856,7 @@ namespace Selvetix.Tally.Business
             SetInfoByDateCode(timeRangeCode, ref row);
             row.Remark = remark;
             row.IsSys = isAcc;
-            row.PlanType = emPlanType.提醒一般计划;
+            row.PlanType = emPlanType.Awake;
             return row;
         }
 
@@ -889,7 +889,7 @@ namespace Selvetix.Tally.Business
             row.IsSys = isAcc;
             row.RecType = recType;
             row.AutoDo = autoDo;
-            row.PlanType = emPlanType.转入转出;
+            row.PlanType = emPlanType.TranPlan;
             return row;
         }
 
@@ -915,7 +915,7 @@ namespace Selvetix.Tally.Business
             SetInfoByDateCode(DateTime.Now.ToString("yyyy-MM-dd") + "|N|", ref row);
             row.RecType = emRecType.正常交易;
             row.AutoDo = true;
-            row.PlanType = emPlanType.信用卡还账;
+            row.PlanType = emPlanType.CreditCardPay;
             return row;
         }
 
@@ -937,7 +937,7 @@ namespace Selvetix.Tally.Business
             row.AwakeDay = 3;
             row.FreqCode = "M1.1";
             SetInfoByDateCode(DateTime.Now.ToString("yyyy-MM-dd") + "|N|", ref row);
-            row.PlanType = emPlanType.信用卡还账时间;
+            row.PlanType = emPlanType.CreditPaymentDate;
             return row;
         }
 
@@ -961,7 +961,7 @@ namespace Selvetix.Tally.Business
             // no end date.
             SetInfoByDateCode(acc.BeginDate.AddMonths(acc.Period).ToString("yyyy-MM-dd") + "|N|", ref row);
             row.Remark = remark;
-            row.PlanType = emPlanType.一般资转现金;
+            row.PlanType = emPlanType.DepositFixedZcZqRe;
             row.IsSys = true;
             row.AutoDo = true;
             return row;
@@ -977,7 +977,7 @@ namespace Selvetix.Tally.Business
             if (p == null)
                 return false;
             p.IsSys = true;
-            p.PlanType = emPlanType.提前唤醒生日;
+            p.PlanType = emPlanType.AwakeBirth;
 
             PlanInfo p1 = new PlanDAL().GetAwakeBirth(p.AccMainId);
             // There is at most one birthday reminder per AccMainId. An existing reminder is edited
@@ -1051,7 +1051,7 @@ namespace Selvetix.Tally.Business
                 p.LastBuildTime = DateTime.Parse("1000-01-01");
                 p.LastDoDate = null;
                 p.BuildSum = 0;
-                p.State = emPlanState.无;
+                p.State = emPlanState.Ongoing;
             }
             string errInfo;
             return new PlanDAL().Edit(p,isReDo,out errInfo);

@@ -48,7 +48,7 @@ namespace Selvetix.Tally.Business
             }
             else
             {
-                outRec.DoType = emTallyType.trans;
+                outRec.DoType = emTallyType.CreateAcc;
                 outRec.IsMain = false;
                 outRec.AccId = outAcc.Id;
                 // "-22" is the category id given to the paying side of the transfer.

@@ -117,7 +117,7 @@ namespace Selvetix.Tally.Business
             inRecInfo.AccId = accIn.Id;
             outRecInfo.AccId = accOut.Id;
             inRecInfo.CateId = outRecInfo.CateId = "-22";
-            inRecInfo.DoType = outRecInfo.DoType = emTallyType.Trans;
+            inRecInfo.DoType = outRecInfo.DoType = emTallyType.Tranfser;
             inRecInfo.IsMain = true;
             outRecInfo.IsMain = false;
             inRecInfo.OccuDate = outRecInfo.OccuDate = occuDate;
@@ -309,7 +309,7 @@ namespace Selvetix.Tally.Business
         public bool ZcZqXc(AccDepositFixedInfo acc, DateTime occuDate, string remark)
         {
             RecInfo info = this.BuildInterestInInfo(acc.Id, acc.RateTotal, occuDate, acc.OwnerId, emRecType.Expenses, remark);
-            info.DoType = emTallyType.ZcZqXc;
+            info.DoType = emTallyType.DepositRe;
             // Periods that are whole years are looked up in years ("年"), others in months ("月");
             // e.g. 24 becomes 2 years, 18 stays 18 months.
             var rateInfo = new AccDepositFixedSys().GetRate(acc.AccFixType.ToString(), acc.MoneyName, acc.Period % 12 == 0 ? acc.Period / 12 : acc.Period, acc.Period % 12 == 0 ? "年" : "月");

@@ -120,14 +120,15 @@ namespace Selvetix.Tally.DataInfo
 
 
         /// <summary>
-        /// Has no counterpart in RecInvInfo, so it exists only on this display type.
+        /// Hides RecInfo.AccBalance with a nullable field in the same way as Quantity above, so
+        /// null can mark a row with no balance.
         /// </summary>
         private decimal? _accBalance;
 
         /// <summary>
         /// 账户余额
         /// </summary>
-        public decimal? AccBalance
+        public new decimal? AccBalance
         {
             get { return _accBalance; }
             set { _accBalance = value; }

@@ -11,6 +11,8 @@ namespace Selvetix.Tally.DataInfo
         Ongoing = 0,
         Pause = 101,
         End = 201,
-        Stop = 251
+        Stop = 251,
+        /// <summary>账户关闭暂停（账户打开时恢复；大于Stop，计划列表不列出）</summary>
+        UpClosedUsing = 255
     }
 }

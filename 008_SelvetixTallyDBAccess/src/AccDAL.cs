@@ -422,7 +422,7 @@ namespace Selvetix.Tally.DBAccess
         {
             Id = DAHelper.FilterStr(Id);
             List<string> sqlList = new List<string>();
-            sqlList.Add("update tbPlan set State=" + ((byte)emPlanState.Using).ToString("D") + " where State=" + ((byte)emPlanState.UpClosedUsing).ToString("D") + " and (AccMainID='" + Id + "' or AccOutID='" + Id + "');");
+            sqlList.Add("update tbPlan set State=" + ((byte)emPlanState.Ongoing).ToString("D") + " where State=" + ((byte)emPlanState.UpClosedUsing).ToString("D") + " and (AccMainID='" + Id + "' or AccOutID='" + Id + "');");
             sqlList.Add("update TBAccount set State=" + ((byte)emAccState.Using).ToString("D") + ",UpdateTime=Now() where AccID='" + Id + "';");
             string msg;
             return DAHelper.ExecTranBySql(sqlList, out msg) == 1;
@@ -437,7 +437,7 @@ namespace Selvetix.Tally.DBAccess
         {
             Id = DAHelper.FilterStr(Id);
             List<string> sqlList = new List<string>();
-            sqlList.Add("update tbPlan set State=" + ((byte)emPlanState.UpClosedUsing).ToString("D") + " where State=" + ((byte)emPlanState.Using).ToString("D") + " and (AccMainID='" + Id + "' or AccOutID='" + Id + "');");
+            sqlList.Add("update tbPlan set State=" + ((byte)emPlanState.UpClosedUsing).ToString("D") + " where State=" + ((byte)emPlanState.Ongoing).ToString("D") + " and (AccMainID='" + Id + "' or AccOutID='" + Id + "');");
             sqlList.Add("update TBAccount set State=" + ((byte)emAccState.Logout).ToString("D") + ",UpdateTime=Now() where AccID='" + Id + "';");
             return DAHelper.ExecTranBySql(sqlList, out msg) == 1;
         }

@@ -133,7 +133,7 @@ namespace Selvetix.Tally.DBAccess
             }
             foreach (PlanInfo p in ls)
             {
-                if (p.PlanType == emPlanType.KC_LX)
+                if (p.PlanType == emPlanType.TranPlan)
                 {
                     p.AccOutId = depFixAccId;
                 }

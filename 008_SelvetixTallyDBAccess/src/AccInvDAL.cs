@@ -174,8 +174,8 @@ namespace Selvetix.Tally.DBAccess
         /// <returns></returns>
         public AccInvInfo GetOne(string accId)
         {
-            string sqlStr = "select a.*,e.* from " + DALHelper.ACC_BASE_TB + " a inner join "
-                + AccInvDAL.ACC_INV_TB + " e on a." + ACC_ID_FD + "=e." + ACC_ID_FD + " where a." + ACC_ID_FD
+            string sqlStr = "select a.*,e.* from " + ACC_TB + " a inner join "
+                + AccInvDAL.ACC_INV_TB + " e on a." + ID_FD + "=e." + ID_FD + " where a." + ID_FD
                 + "='" + DAHelper.FilterStr(accId) + "';";
             DataRowView dr = DAHelper.GetRowBySql(sqlStr);
             AccInfo tmpInfo = SetAccInfo(dr, accId);
@@ -196,10 +196,10 @@ namespace Selvetix.Tally.DBAccess
         public IList<AccInvInfo> GetList(string ownerId, string stateStr, emAccType t)
         {
             string whereStr = GetWhereStr(ownerId, stateStr);
-            string sqlStr = "select " + ACC_ID_FD + "," + NAME_FD + "," + MONEY_FD + "," + BALANCE_FD + ","
+            string sqlStr = "select " + ID_FD + "," + NAME_FD + "," + MONEY_FD + "," + BALANCE_FD + ","
             + STATE_FD + "," + SORT_NO_FD + "," + ACC_MONEY_ACCID_FD + "," + ACC_INV_TYPE_FD + " from "
-            + DALHelper.ACC_BASE_TB + " a inner join " + AccInvDAL.ACC_INV_TB
-                   + " i on a." + ACC_ID_FD + "=i." + ACC_ID_FD + " "
+            + ACC_TB + " a inner join " + AccInvDAL.ACC_INV_TB
+                   + " i on a." + ID_FD + "=i." + ID_FD + " "
             + (t == emAccType.ALL ? whereStr : (whereStr == String.Empty ? " where " : (whereStr + " and ")) + "a."
             + TYPE_FD + "=" + ((int)t).ToString("D")) + " order by " + SORT_NO_FD + " desc;";
             List<AccInvInfo> list = new List<AccInvInfo>();
@@ -207,7 +207,7 @@ namespace Selvetix.Tally.DBAccess
             while (dr.Read())
             {
                 AccInvInfo info = new AccInvInfo();
-                info.Id = dr[ACC_ID_FD].ToString();
+                info.Id = dr[ID_FD].ToString();
                 info.Name = dr[NAME_FD].ToString();
                 info.MoneyName = dr[MONEY_FD].ToString();
                 info.Balance = (decimal)dr[BALANCE_FD];
@@ -227,8 +227,8 @@ namespace Selvetix.Tally.DBAccess
         {
             string whereStr = GetWhereStr(ownerId, stateStr);
             string sqlStr = "select * from "
-            + DALHelper.ACC_BASE_TB + " a inner join " + AccInvDAL.ACC_INV_TB
-                   + " i on a." + ACC_ID_FD + "=i." + ACC_ID_FD + ""
+            + ACC_TB + " a inner join " + AccInvDAL.ACC_INV_TB
+                   + " i on a." + ID_FD + "=i." + ID_FD + ""
             + (whereStr == String.Empty ? " where " : (whereStr + " and "))
             + "a.AccType>"
             + ((byte)emAccType.FUND).ToString("")
@@ -241,7 +241,7 @@ namespace Selvetix.Tally.DBAccess
             while (dr.Read())
             {
                 AccInvInfo info = new AccInvInfo();
-                info.Id = dr[ACC_ID_FD].ToString();
+                info.Id = dr[ID_FD].ToString();
                 info.AccType = (emAccType)((byte)dr[TYPE_FD]);
                 info.Name = dr[NAME_FD].ToString();
                 info.MoneyName = dr[MONEY_FD].ToString();
@@ -275,7 +275,7 @@ namespace Selvetix.Tally.DBAccess
 
             tmp.Add(ACC_MONEY_ACCID_FD, "'" + DAHelper.FilterStr(a.MoneyAccId.ToString()) + "'");
             sqlList.Add(
-             DALHelper.GetUpdateSql(ACC_INV_TB, tmp, " where " + ACC_ID_FD + "='" + DAHelper.FilterStr(a.Id) + "'"));
+             DALHelper.GetUpdateSql(ACC_INV_TB, tmp, " where " + ID_FD + "='" + DAHelper.FilterStr(a.Id) + "'"));
             string msg;
             return DAHelper.ExecTranBySql(sqlList, out msg);
         }
@@ -322,7 +322,7 @@ namespace Selvetix.Tally.DBAccess
             NameValueCollection tmp = new NameValueCollection();
             tmp.Add(ACC_MONEY_ACCID_FD, "'" + DAHelper.FilterStr(a.MoneyAccId.ToString()) + "'");
             sqlList.Add(
-             DALHelper.GetUpdateSql(ACC_INV_TB, tmp, " where " + ACC_ID_FD + "='" + DAHelper.FilterStr(a.Id) + "'"));
+             DALHelper.GetUpdateSql(ACC_INV_TB, tmp, " where " + ID_FD + "='" + DAHelper.FilterStr(a.Id) + "'"));
 
             sqlList.Add("update TBGoods set ProName='" + a.Name
 + "',Remark='" + DAHelper.FilterStr(a.Remark) + "',State='" + oldState + "'"

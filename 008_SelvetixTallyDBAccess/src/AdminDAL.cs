@@ -116,7 +116,7 @@ namespace Selvetix.Tally.DBAccess
             DAHelper.ExecNonQuery("alter table tbRecord alter column OccuPerName varchar(50);");
 
             DataView dv = DAHelper.GetDvBySql("select RecordID from tbRecord where DoType="
-                + ((byte)emTallyType.投资转账).ToString("D") + " and doId='';");
+                + ((byte)emTallyType.StockInOut).ToString("D") + " and doId='';");
 
             List<string> ls = new List<string>();
             foreach (DataRowView row in dv)

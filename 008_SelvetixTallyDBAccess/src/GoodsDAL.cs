@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Data.Common;
 using System.Collections.Specialized;
-using SelvetixDBAccessComm;
 using Selvetix.Comm.DBAccessComm;
 using Selvetix.Tally.DataInfo;
 

@@ -157,8 +157,8 @@ namespace Selvetix.Tally.DBAccess
             List<string> sqls = new List<string>();
             // Plan items go before their plans because the item delete selects PlanIDs from
             // tbPlan; reversing the order would leave the items behind.
-            sqls.Add("delete from tbPlanItem where PlanID in(select PlanID from tbPlan where PlanType="+((int)emPlanType.单位往来).ToString("D")+" and AccMainID='"+id+"');" );
-            sqls.Add("delete from tbPlan where PlanType=" + ((int)emPlanType.单位往来).ToString("D") + " and AccMainID='" + id + "';" );
+            sqls.Add("delete from tbPlanItem where PlanID in(select PlanID from tbPlan where PlanType="+((int)emPlanType.AwakeBirth).ToString("D")+" and AccMainID='"+id+"');" );
+            sqls.Add("delete from tbPlan where PlanType=" + ((int)emPlanType.AwakeBirth).ToString("D") + " and AccMainID='" + id + "';" );
             sqls.Add("delete from tbPerOrg where PerOrgID='" + id + "';");
             // The user row linked to this person is removed in the same transaction.
             sqls.Add("delete from tbUser where PerID='" + id + "';");

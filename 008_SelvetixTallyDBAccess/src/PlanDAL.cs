@@ -206,7 +206,7 @@ namespace Selvetix.Tally.DBAccess
             if (state == emPlanState.End)//结束
             {
                 //贷款,存款计划（同时关闭账户）
-                if (p.PlanType == emPlanType.DeKu || p.PlanType == emPlanType.CunKu)
+                if (p.PlanType == emPlanType.DebtTally || p.PlanType == emPlanType.DepositFixedZcZqRe)
                 {
                     // The account is closed before the state is written. If closing fails, the
                     // plan keeps its old state.
@@ -253,7 +253,7 @@ namespace Selvetix.Tally.DBAccess
             // Type None adds "1=1" so that the " and State" that always follows still forms a
             // valid clause.
             sql.Append("select PlanID,PlanName,BeginDate,EndDate,State,IsSys,PlanType,CreateTime from tbPlan where "
-                + (t == emPlanType.None ? "1=1" : "PlanType=" + t.ToString("D")));
+                + (t == emPlanType.All ? "1=1" : "PlanType=" + t.ToString("D")));
             sql.Append(" and State");
             switch (stateStr)//对应Web中配置
             {
@@ -277,7 +277,7 @@ namespace Selvetix.Tally.DBAccess
                     break;
                 //已执行
                 case "ongoing":
-                    sql.Append("=" + emPlanState.OnGoing.ToString("D"));
+                    sql.Append("=" + emPlanState.Ongoing.ToString("D"));
                     break;
                 //全部
                 default:
@@ -485,7 +485,7 @@ namespace Selvetix.Tally.DBAccess
         {
             // Only plans in the OnGoing state are returned for execution. Paused, stopped and
             // ended plans never appear.
-            string sql = "select * from tbPlan where State=" + emPlanState.OnGoing.ToString("D") + ";";
+            string sql = "select * from tbPlan where State=" + emPlanState.Ongoing.ToString("D") + ";";
             List<PlanInfo> l = new List<PlanInfo>();
             DbDataReader r = DAHelper.GetDataReader(sql);
             while (r.Read())

@@ -157,10 +157,10 @@ namespace Selvetix.Tally.WinUI.Acc
                 chkAwake.Checked = false;
                 _oldPlanLs = new PlanSys().GetAccPlan(_accId,true);
                 foreach (PlanInfo info in _oldPlanLs){
-                    if (info.IsSys && info.PlanType == emPlanType.rmAccAwake){
+                    if (info.IsSys && info.PlanType == emPlanType.DebtAwake){
                         chkAwake.Checked = true;
                     }
-                    if (info.IsSys && info.PlanType == emPlanType.rmAccAuto){
+                    if (info.IsSys && info.PlanType == emPlanType.DebtTally){
                         chkTally.Checked = true;
                         cbxAccIO.SelectedAcc = 
                             AccSys.AccBriefCache[info.AccOutId];
@@ -520,7 +520,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // Three days matches the reminder checkbox text.
                 info.AwakeDay = 3;
                 info.Remark = "收款日期到期提前3天提醒\r\n账户自动创建的固定计划";
-                info.PlanType = emPlanType.rmAccAwake;
+                info.PlanType = emPlanType.DebtAwake;
 
                 ls.Add(info);
             }
@@ -529,7 +529,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 PlanInfo info = new PlanInfo();
                 info.Name = txtName.Text.Trim() + "到期收款自动记账";
                 info.AccOutId = cbxAccIO.SelectedAcc.Id;
-                info.PlanType = emPlanType.rmAccAuto;
+                info.PlanType = emPlanType.DebtTally;
                 info.AutoDo = true;
                 info.Remark = "到收款日期自动收款记账\r\n账户自动创建的固定计划";
                 ls.Add(info);

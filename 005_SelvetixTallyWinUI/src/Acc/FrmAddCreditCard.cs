@@ -425,7 +425,7 @@ namespace Selvetix.Tally.WinUI.Acc
             PlanSys pSys = new PlanSys();
             // The limit is passed negated because a card balance is unpaid spending, usually 0 or
             // negative. A 5,000.00 limit gives a threshold of -5,000.00.
-            res.Add(pSys.BuildAccBalanInfo(acc.Name + " 透支限额提醒", acc.Id, -acc.LimitMoney, emPlanType.账户余额预算, "透支限额：" + acc.LimitMoney.ToString("N2") + "\r\n账户自动创建的固定计划", true));
+            res.Add(pSys.BuildAccBalanInfo(acc.Name + " 透支限额提醒", acc.Id, -acc.LimitMoney, emPlanType.AccMinBalaAwake, "透支限额：" + acc.LimitMoney.ToString("N2") + "\r\n账户自动创建的固定计划", true));
             res.Add(pSys.BuildCreditPaymentDate(acc.Name + " 还款日提醒", acc.Id, "\r\n账户自动创建的固定计划"));
             // The auto-repayment plan is added only when auto repayment is checked. The limit and
             // reminder plans are always created.

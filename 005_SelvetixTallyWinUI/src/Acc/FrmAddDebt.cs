@@ -162,10 +162,10 @@ namespace Selvetix.Tally.WinUI.Acc
                 _oldPlanLs = new PlanSys().GetAccPlan(_accId, true);
                 foreach (PlanInfo pInfo in _oldPlanLs)
                 {
-                    if (pInfo.IsSys && pInfo.PlanType == emPlanType.AccDebtPrn)
+                    if (pInfo.IsSys && pInfo.PlanType == emPlanType.DebtAwake)
                         chkAwake.Checked = true;
 
-                    if (pInfo.IsSys && pInfo.PlanType == emPlanType.AccCollectMoney)    //收款记账
+                    if (pInfo.IsSys && pInfo.PlanType == emPlanType.DebtTally)    //收款记账
                     {
                         chkTally.Checked = true;
                         cbxAccIO.SelectedAcc = AccSys.AccBriefCache[pInfo.AccOutId];     //原收款账户
@@ -548,7 +548,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // Three days ahead, matching the "提前3天" text on chkAwake.
                 planAwake.AwakeDay = 3;
                 planAwake.Remark = "还款日期到期提前3天提醒\r\n账户自动创建的固定计划";
-                planAwake.PlanType = emPlanType.AccDebtPrn;
+                planAwake.PlanType = emPlanType.DebtAwake;
                 ls.Add(planAwake);
             }
 
@@ -559,7 +559,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // Not null here because ValidData rejects a checked chkTally with no repayment
                 // account.
                 planIncome.AccOutId = cbxAccIO.SelectedAcc.Id;      //收款账户
-                planIncome.PlanType = emPlanType.AccCollectMoney;   //计划类别
+                planIncome.PlanType = emPlanType.DebtTally;   //计划类别
                 planIncome.AutoDo = true;           //自动收款
                 planIncome.Remark = "到还款日期自动收款记账\r\n账户自动创建的固定计划";
                 ls.Add(planIncome);

@@ -91,11 +91,11 @@ namespace Selvetix.Tally.WinUI.Acc
             // goes to Edit along with the new one.
             foreach (PlanInfo p in _oldPlanLs)
             {
-                if (p.PlanType == emPlanType.金额自动提醒_高于)
+                if (p.PlanType == emPlanType.AccMaxBalaAwake)
                 {
                     txtThan.Text = p.Amount.ToString();
                 }
-                else if (p.PlanType == emPlanType.金额自动提醒_低于)
+                else if (p.PlanType == emPlanType.AccMinBalaAwake)
                 {
                     txtLess.Text = p.Amount.ToString();
                 }
@@ -141,12 +141,12 @@ namespace Selvetix.Tally.WinUI.Acc
             // An empty box adds no plan, and with both boxes empty the list is empty.
             if (less != string.Empty)
             {
-                ls.Add(b_p.BuildAccBalanInfo(acc.Name + "余额低于：" + less + " 提醒", "", decimal.Parse(less), emPlanType.金额自动提醒_低于, acc.Name + "余额已等于或低于：" + less + "\r\n账户自动创建的固定计划", true));
+                ls.Add(b_p.BuildAccBalanInfo(acc.Name + "余额低于：" + less + " 提醒", "", decimal.Parse(less), emPlanType.AccMinBalaAwake, acc.Name + "余额已等于或低于：" + less + "\r\n账户自动创建的固定计划", true));
             }
             string than = txtThan.Text.Trim();
             if (than != string.Empty)
             {
-                ls.Add(b_p.BuildAccBalanInfo(acc.Name + "余额高于：" + than + " 提醒", "", decimal.Parse(than), emPlanType.金额自动提醒_高于, acc.Name + "余额已等于或高于：" + than + "\r\n账户自动创建的固定计划", true));
+                ls.Add(b_p.BuildAccBalanInfo(acc.Name + "余额高于：" + than + " 提醒", "", decimal.Parse(than), emPlanType.AccMaxBalaAwake, acc.Name + "余额已等于或高于：" + than + "\r\n账户自动创建的固定计划", true));
             }
             return ls;
         }

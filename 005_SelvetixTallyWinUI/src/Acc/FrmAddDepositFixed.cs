@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.Business.TallySys;
 using Selvetix.Tally.DataInfo;
-using Selvetix.Comm.WinControlComm.AboutDataTrans;
 using Selvetix.Comm.WinControlComm;
-using Selvetix.Comm.WinControlComm.LinkCombox;
 using System.Xml.Linq;
 
 namespace Selvetix.Tally.WinUI.Acc
@@ -24,6 +22,15 @@ namespace Selvetix.Tally.WinUI.Acc
         private string _oldMoneyName = MoneySys.MoneyDef.Name;
         private string _oldFinanceName = "";
         private string _oldOrgName = "";
+        private IAccAddOrEdit _fromFrm;
+        private emAccDepositFixedType _DepoType;
+        private XElement _xmlRate;
+        private decimal _tax;
+        private string _accId;
+        private AccDepositFixedInfo _oldAcc;
+        private bool _isEdit;
+        private bool _isTran;
+        private AccBrief _tranAcc;
 
 
         #endregion

@@ -114,9 +114,9 @@ namespace Selvetix.Tally.WinUI.Acc
 
             _oldPlanLs = new PlanSys().GetAccPlan(_acc.Id, true);
             foreach (PlanInfo p in _oldPlanLs) {
-                if (p.PlanType == emPlanType.交费) {
+                if (p.PlanType == emPlanType.InsurePay) {
                     chkPlanTally.Checked = true;
-                } else if (p.PlanType == emPlanType.账户) {
+                } else if (p.PlanType == emPlanType.Awake) {
                     chkAwake.Checked = true;
                 }
             }
@@ -223,7 +223,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 }
                 p.FreqCode = a.PayMode;
                 p.IsSys = true;
-                p.PlanType = emPlanType.账户;
+                p.PlanType = emPlanType.Awake;
                 p.Remark = p.Name + " " + a.PayDateStart.Day.ToString() + "日到缴费期\r\n账户自动创建的固定计划";
                 ls.Add(p);
             }
@@ -240,7 +240,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 }
                 p.FreqCode = a.PayMode;
                 p.IsSys = true;
-                p.PlanType = emPlanType.交费;
+                p.PlanType = emPlanType.InsurePay;
                 p.OccuPerId = a.OwnerId;
                 p.AccOutId = a.PayAccId;
                 p.AutoDo = true;

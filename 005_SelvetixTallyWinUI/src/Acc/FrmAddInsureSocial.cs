@@ -106,7 +106,7 @@ namespace Selvetix.Tally.WinUI.Acc
             if (_oldPlanLs == null || _oldPlanLs.Count < 1) return;
             bool havePlan = false;
             foreach (PlanInfo p in _oldPlanLs)
-                if (p.PlanType == emPlanType.SysRemind)
+                if (p.PlanType == emPlanType.Awake)
                     chkPlanAwake.Checked = true;
                 else
                 {

@@ -109,11 +109,11 @@ namespace Selvetix.Tally.WinUI.Acc
             _oldPlanLs = new PlanSys().GetAccPlan( _acc.Id,true);
             foreach (PlanInfo pInfo in _oldPlanLs)
             {
-                if (pInfo.PlanType == emPlanType.BalaThan)
+                if (pInfo.PlanType == emPlanType.AccMaxBalaAwake)
                 {
                     txtThan.Text = pInfo.Amount.ToString();
                 }
-                else if (pInfo.PlanType == emPlanType.BalaLess)
+                else if (pInfo.PlanType == emPlanType.AccMinBalaAwake)
                 {
                     txtLess.Text = pInfo.Amount.ToString();
                 }
@@ -238,14 +238,14 @@ namespace Selvetix.Tally.WinUI.Acc
             if (less != string.Empty)
             {
                 ls.Add(planSys.BuildAccBalanInfo(acc.Name + "余额低于：" + less + " 提醒",
-                    "", decimal.Parse(less), emPlanType.BalaLess,
+                    "", decimal.Parse(less), emPlanType.AccMinBalaAwake,
                     acc.Name + "余额已等于或低于：" + less + "\r\n账户自动创建的固定计划", true));
             }
             string than = txtThan.Text.Trim();
             if (than != string.Empty)
             {
                 ls.Add(planSys.BuildAccBalanInfo(acc.Name + "余额高于：" + than + " 提醒",
-                    "", decimal.Parse(than), emPlanType.BalaThan,
+                    "", decimal.Parse(than), emPlanType.AccMaxBalaAwake,
                     acc.Name + "余额已等于或高于：" + than + "\r\n账户自动创建的固定计划", true));
             }
             return ls;

@@ -584,7 +584,7 @@ namespace Selvetix.Tally.WinUI.Acc
                         AccMainId = this._acc.Id,
                         AutoDo = true,
                         Name = this._acc.Name + " 缴费记账计划",
-                        PlanType = emPlanType.账务计划,
+                        PlanType = emPlanType.InsurePay,
                         RecType = emRecType.支出,
                         BeginDate = this.dtpPlanStart.Value,
                         EndDate = new DateTime?(this.dtpPlanEnd.Value),

@@ -169,7 +169,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 p = null;
                 if (Mode == "goods")
                 {
-                    p = _planLs.FirstOrDefault(a => a.CateId == h.ProId && a.PlanType == emPlanType.物品折旧);
+                    p = _planLs.FirstOrDefault(a => a.CateId == h.ProId && a.PlanType == emPlanType.GoodsSetDeprec);
                 }
                 // Values are positional and must follow the designer's column order: 10 is the
                 // gain, 11 the yield, 12 the depreciation link and 13 the hidden proId. Zero cost
@@ -284,7 +284,7 @@ namespace Selvetix.Tally.WinUI.Acc
             DataGridViewRow row = dvPro.Rows[e.RowIndex];
             new FrmAddGoodsSetDeprec
                 (Acc.Id,row.Cells["colProId"].Value.ToString(),row.Cells[0].Value.ToString())
-                { AdminFrm = this, PlanType = emPlanType.物品折旧 }.ShowDialog();
+                { AdminFrm = this, PlanType = emPlanType.GoodsSetDeprec }.ShowDialog();
         }
         /// <summary>
         /// 接口方法

@@ -94,7 +94,7 @@ namespace Selvetix.Tally.WinUI.Acc
                                             ,p.Quantity
                                             ,p.Amount
                                             ,p.BeginDate
-                                            ,p.PeriodType==emPeriodType.Undefined? "不定期" : p.Period + FinanceHelper.GetPeriodTypeName(p.PeriodType)
+                                            ,p.PeriodType==emPeriodType.NoCycle? "不定期" : p.Period + FinanceHelper.GetPeriodTypeName(p.PeriodType)
                                             ,p.EndDate
                                             ,p.Rates
                                             , qt == 0 ? 0 : p.Quantity / qt * 100

@@ -237,7 +237,7 @@ namespace Selvetix.Tally.WinUI.Admin
         private System.Windows.Forms.Button btnFile;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.Label lblTMsg;
-        private Comm.WinControlComm.ButtonIcon btnHelp;
+        private Selvetix.Comm.WinControlComm.ButtonIcon btnHelp;
         private System.Windows.Forms.Label lblRegStr;
     }
 }

@@ -1,13 +1,9 @@
 #region using引用
 
 using System.Windows.Forms;
-using Selvetix.Framework.ComComponent.SelvetixAuthen;
-using Selvetix.Tally.Business.NewStat;
-using Selvetix.Tally.Business.Rate;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Admin.Money;
 using Selvetix.Tally.WinUI.SysWebVerify;
-using Selvetix.Utility;
 
 #endregion
 

@@ -11,7 +11,7 @@ namespace Selvetix.Tally.WinUI.Module
     /// </summary>
     sealed class ComboBoxPeriodType : ComboBox
     {
-        private emPeriodType _selectPerType = emPeriodType.月;
+        private emPeriodType _selectPerType = emPeriodType.Month;
 
         public ComboBoxPeriodType()
         {

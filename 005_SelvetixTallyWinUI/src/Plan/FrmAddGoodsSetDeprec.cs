@@ -577,7 +577,7 @@ namespace Selvetix.Tally.WinUI.Plan
             plan.AccMainId = cbxAcc.SelectedAcc.Id;
             plan.OccuPerId = cbxAcc.SelectedAcc.OwnerPerId;
             plan.CateId = cbxGoods.SelectGoods.ProId;
-            plan.PlanType = emPlanType.折旧;
+            plan.PlanType = emPlanType.GoodsSetDeprec;
             // The amount is parsed back from the label text. The saved value is therefore the
             // two-decimal figure shown, not the unrounded quotient.
             plan.Amount = decimal.Parse(lblEveryOne.Text);  // 每期金额

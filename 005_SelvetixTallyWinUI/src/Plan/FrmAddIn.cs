@@ -23,7 +23,7 @@ namespace Selvetix.Tally.WinUI.Plan
 
         private void FrmAddIn_Load(object sender, EventArgs e)
         {
-            bool isPayType = PlanType == emPlanType.AccPayPlan;
+            bool isPayType = PlanType == emPlanType.OutPlan;
             Text = lblTitle.Text = (_isAdd ? "添加" : "修改") + (isPayType ? "支出" : "收入") + "计划";
             lblInName.Text = (isPayType ? "支出" : "收入") + "账户";
             txtName.Text = (isPayType ? "支出" : "收入") + "计划";
@@ -124,7 +124,7 @@ namespace Selvetix.Tally.WinUI.Plan
                 lblMsg.DisMsg("添加失败！");
                 return;
             }
-            string logMsg = "添加" + (PlanType == emPlanType.AccPayPlan ? "支出" : "收入") + "计划：" + planInfo.Name;
+            string logMsg = "添加" + (PlanType == emPlanType.OutPlan ? "支出" : "收入") + "计划：" + planInfo.Name;
             LogSys.Add(logMsg, WinUIConfig.UserName);
             AdminFrm.ReBindPlan(planInfo);
             WinUIComm.SetStatus(logMsg);
@@ -150,7 +150,7 @@ namespace Selvetix.Tally.WinUI.Plan
                 lblMsg.DisMsg("保存失败！");
                 return;
             }
-            var logMsg = "修改" + (PlanType == emPlanType.AccPayPlan ? "支出" : "收入") + "计划：" + _planInfoEdit.Name;
+            var logMsg = "修改" + (PlanType == emPlanType.OutPlan ? "支出" : "收入") + "计划：" + _planInfoEdit.Name;
             LogSys.Add(logMsg,WinUIConfig.UserName);
             AdminFrm.ReBindPlan(_planInfoEdit);
             WinUIComm.SetStatus(logMsg);

@@ -98,7 +98,7 @@ namespace Selvetix.Tally.WinUI.Plan
             plan.AccOutId = cbxAccOut.SelectedAcc.Id;
             // Add and Edit write the same category value; keep them in step.
             plan.CateId = "-22"; 
-            plan.PlanType = emPlanType.Transfer;
+            plan.PlanType = emPlanType.TranPlan;
             plan.Amount= ctxtMoney.Value;
 
             plan.FreqCode = ucPlanFreq.FreqCode;

@@ -140,7 +140,7 @@ namespace Selvetix.Tally.WinUI.Plan {
             switch (state) {
                 case emPlanState.Pause:
                     return Resources.pause;
-                case emPlanState.Sucess:
+                case emPlanState.End:
                     return Resources.down95;
                 case emPlanState.Stop:
                     return Resources.stop;
@@ -299,7 +299,7 @@ namespace Selvetix.Tally.WinUI.Plan {
             else {
                 bool stateTmp = state == "暂停";
                 // A paused plan goes back to InQueue; any other state is paused.
-                bool sucess = new PlanSys().SetState(p, stateTmp ? emPlanState.InQueue : emPlanState.Pause);
+                bool sucess = new PlanSys().SetState(p, stateTmp ? emPlanState.Ongoing : emPlanState.Pause);
                 if (sucess) {
                     LogSys.Add((stateTmp ? "启动" : "暂停") + " 计划:" + p.Name, WinUIConfig.UserName);
                     ReBindPlan(p);

@@ -340,7 +340,7 @@ namespace Selvetix.Tally.WinUI.Plan
             this.btnDel.Enabled = this.btnStop.Enabled = _canStop;
             // Only _planItem is checked above, so _plan must be non-null whenever an item is
             // passed in. Pause is offered only while the plan is running.
-            btnStop.Visible = _plan.State == emPlanState.Run;
+            btnStop.Visible = _plan.State == emPlanState.Ongoing;
             BindPlan();
         }
         private void BindPlan()
@@ -356,49 +356,49 @@ namespace Selvetix.Tally.WinUI.Plan
             // card repayment, renewal, share and depreciation plans keep the execute label.
             switch (_plan.PlanType)
             {
-                case emPlanType.Acc_Balance_Low:
-                case emPlanType.Acc_Balance_Hight:
+                case emPlanType.AccMinBalaAwake:
+                case emPlanType.AccMaxBalaAwake:
                     btnDo.Text = "知道了";
                     sb.AppendLine(GetAccBalanMsg());
                     break;
-                case emPlanType.Pay_Month:
-                case emPlanType.Pay_Yearly:
+                case emPlanType.Awake:
+                case emPlanType.AwakeBirth:
                     btnDo.Text = "知道了";
                     sb.AppendLine(GetDateMsg());
                     break;
-                case emPlanType.Pay_Debt:
+                case emPlanType.DebtAwake:
                     btnDo.Text = "知道了";
                     sb.AppendLine(GetDebtMsg());
                     break;
-                case emPlanType.Income:
-                case emPlanType.Outgo:
+                case emPlanType.InPlan:
+                case emPlanType.OutPlan:
                     sb.AppendLine(InOrOutMsg());
                     sb.AppendLine(GetDateMsg());
                     break;
-                case emPlanType.CreditCard_Amount_Pay:
+                case emPlanType.CreditCardPay:
                     sb.AppendLine(GetCreditCardPay());
                     break;
-                case emPlanType.CreditCard_Pay_Date:
+                case emPlanType.CreditPaymentDate:
                     btnDo.Text = "知道了";
                     sb.AppendLine(GetCreditPaymentDate());
                     break;
-                case emPlanType.DepositFixed_ZCZQ_re:
+                case emPlanType.DepositFixedZcZqRe:
                     sb.AppendLine(GetDepositFixedZcZqRe());
                     sb.AppendLine(GetDateMsg());
                     break;
-                case emPlanType.InvPrice_Low://投资价格提醒
-                case emPlanType.InvPrice_Hight:
+                case emPlanType.FundAwake://投资价格提醒
+                case emPlanType.StockAwake:
                     btnDo.Text = "知道了";
                     // Append rather than AppendLine, because the price text already ends with two
                     // line breaks. It is empty when no price record exists.
                     sb.Append(GetInvPriceAwakeMsg());
                     break;
-                case emPlanType.Share:
-                case emPlanType.Gain:
+                case emPlanType.ShareOut:
+                case emPlanType.ShareIn:
                     sb.AppendLine(GetShareMsg());
                     sb.AppendLine(GetDateMsg());
                     break;
-                case emPlanType.GoodsDEprec:
+                case emPlanType.GoodsSetDeprec:
                     sb.AppendLine(GetGoodsDEprecMsg());
                     sb.AppendLine(GetDateMsg());
                     break;
@@ -462,13 +462,13 @@ namespace Selvetix.Tally.WinUI.Plan
             AccBrief acc = AccSys.AccBriefCache[_plan.AccMainId];
             // The threshold is formatted with two decimals. Whether it is "below" or "above"
             // follows the plan type.
-            return acc.Name + " 余额： 已等于、" + (_plan.PlanType == emPlanType.Acc_Balance_Low ? "低于 " : "超过 ")
+            return acc.Name + " 余额： 已等于、" + (_plan.PlanType == emPlanType.AccMinBalaAwake ? "低于 " : "超过 ")
                 + _plan.Amount.ToString("N2") + " " + acc.MoneyName +"\r\n";
         }
         private string InOrOutMsg()
         {
             AccBrief acc = AccSys.AccBriefCache[_plan.AccMainId];
-            string io = _plan.PlanType == emPlanType.Income ? "收入" : "支出";
+            string io = _plan.PlanType == emPlanType.InPlan ? "收入" : "支出";
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(io + "账户：" + acc.Name);
             sb.AppendLine(io + "分类："
@@ -480,7 +480,7 @@ namespace Selvetix.Tally.WinUI.Plan
         private string GetShareMsg()
         {
             AccBrief acc = AccSys.AccBriefCache[_plan.AccMainId];
-            string io = _plan.PlanType == emPlanType.Gain ? "收入" : "支出";
+            string io = _plan.PlanType == emPlanType.ShareIn ? "收入" : "支出";
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(io + "账户：" + acc.Name);
             sb.AppendLine(io + "分类：" + CateSys.GetCateCache(CateSys.Cate, _plan.CateId));
@@ -495,7 +495,7 @@ namespace Selvetix.Tally.WinUI.Plan
             StringBuilder sb = new StringBuilder();
             // Only account transfers list both accounts. Other types here still look up the
             // outgoing account for its currency.
-            if (_plan.PlanType == emPlanType.Transfer_Acc)
+            if (_plan.PlanType == emPlanType.TranPlan)
             {
                 sb.AppendLine("转入账户：" + accMain.Name);
                 sb.AppendLine("转出账户：" + accOut.Name);

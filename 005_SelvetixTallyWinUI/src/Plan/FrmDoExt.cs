@@ -35,7 +35,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // Pause and delete share the caller's canStop flag. Pause is shown only while the plan
             // is in the 正常 state, since pausing applies only to a running plan.
             btnDel.Enabled = btnStop.Enabled = canStop;
-            btnStop.Visible = _plan.State == emPlanState.正常;
+            btnStop.Visible = _plan.State == emPlanState.Ongoing;
         }
 
         private void FrmDo_Load(object sender, EventArgs e)
@@ -52,7 +52,7 @@ namespace Selvetix.Tally.WinUI.Plan
             switch (_plan.PlanType)
             {
                
-                case emPlanType.基金申购:
+                case emPlanType.FundRegularIn:
                     frmBase = new FrmTallyFundPurchase(_plan, _item);
                     break;
                
@@ -66,7 +66,7 @@ namespace Selvetix.Tally.WinUI.Plan
             //设置参数
             frmBase.FrmAdmin = null;
             frmBase.FormTally = null;
-            frmBase.TallyType = emTallyType.计划任务;
+            frmBase.TallyType = emTallyType.FundPurchase;
 
             frmBase.Size = panMain.Size;
             // TopLevel must be false before Parent is set, because Windows Forms refuses to put a
@@ -93,7 +93,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // On success the dialog stays open and the embedded task can still be run. Only the
             // plan state changes.
             var sys = new PlanSys();
-            if (sys.SetState(_plan, emPlanState.暂停))
+            if (sys.SetState(_plan, emPlanState.Pause))
             {
                 LogSys.Add("暂停计划：" + _plan.Name, WinUIConfig.UserName);
                 MessageBoxMy.WinMsg(this, "计划暂停成功！", MessageBoxIcon.Asterisk);

@@ -20,28 +20,28 @@ namespace Selvetix.Tally.WinUI.Plan
             Dictionary<emPlanType, string> d = new Dictionary<emPlanType,string>();
             d.Add(emPlanType.Awake, "定期提醒");
             if (isAll)
-                d.Add(emPlanType.BirthdayAwake, "生日提醒");
-            d.Add(emPlanType.AccBalanceHigherAwake, "账户余额高于提醒");
-            d.Add(emPlanType.AccBalanceLowerAwake, "账户余额低于提醒");
-            d.Add(emPlanType.InvestPriceAwake, "股票证券市价提醒");
-            d.Add(emPlanType.FundPriceAwake, "开放基金市价提醒");
-            d.Add(emPlanType.In, "收入计划");
-            d.Add(emPlanType.Cost, "支出计划");
-            d.Add(emPlanType.Trans, "转账计划");
+                d.Add(emPlanType.AwakeBirth, "生日提醒");
+            d.Add(emPlanType.AccMaxBalaAwake, "账户余额高于提醒");
+            d.Add(emPlanType.AccMinBalaAwake, "账户余额低于提醒");
+            d.Add(emPlanType.StockAwake, "股票证券市价提醒");
+            d.Add(emPlanType.FundAwake, "开放基金市价提醒");
+            d.Add(emPlanType.InPlan, "收入计划");
+            d.Add(emPlanType.OutPlan, "支出计划");
+            d.Add(emPlanType.TranPlan, "转账计划");
             d.Add(emPlanType.FundRegularIn, "基金定投计划");
-            d.Add(emPlanType.GoodsDeprec, "物品房产折旧计划");
+            d.Add(emPlanType.GoodsSetDeprec, "物品房产折旧计划");
             d.Add(emPlanType.HouseRent, "房地产出租计划");
             // Entries added after this point appear only in the full list.
             if (!isAll)
                 return d;
-            d.Add(emPlanType.InAP, "收入分摊计划");
-            d.Add(emPlanType.CostAP, "支出分摊计划");
-            d.Add(emPlanType.DepositAutoSave, "整存整取自动续存");
-            d.Add(emPlanType.CreditCardDuedateAwake, "信用卡还款日提醒");
-            d.Add(emPlanType.CreditCardAutoCost, "信用卡自动还款记账");
-            d.Add(emPlanType.CreditDebtDuedateAwake, "债权债务到期提醒");
-            d.Add(emPlanType.CreditDebtAutoRec, "债权债务到期记账");
-            d.Add(emPlanType.InsuranceDuedateCost, "保险缴费到期记账");
+            d.Add(emPlanType.ShareIn, "收入分摊计划");
+            d.Add(emPlanType.ShareOut, "支出分摊计划");
+            d.Add(emPlanType.DepositFixedZcZqRe, "整存整取自动续存");
+            d.Add(emPlanType.CreditPaymentDate, "信用卡还款日提醒");
+            d.Add(emPlanType.CreditCardPay, "信用卡自动还款记账");
+            d.Add(emPlanType.DebtAwake, "债权债务到期提醒");
+            d.Add(emPlanType.DebtTally, "债权债务到期记账");
+            d.Add(emPlanType.InsurePay, "保险缴费到期记账");
             return d;
         }
 
@@ -53,43 +53,43 @@ namespace Selvetix.Tally.WinUI.Plan
         {
             switch (t)
             {
-                case emPlanType.AccBalanceHigherAwake:
+                case emPlanType.AccMaxBalaAwake:
                     return "账户余额高于提醒";
-                case emPlanType.AccBalanceLowerAwake:
+                case emPlanType.AccMinBalaAwake:
                     return "账户余额低于提醒";
-                case emPlanType.FundPriceAwake:
+                case emPlanType.FundAwake:
                     return "开放基金市价提醒";
-                case emPlanType.InvestPriceAwake:
+                case emPlanType.StockAwake:
                     return "股票证券市价提醒";
                 case emPlanType.Awake:
                     return "定期提醒";
-                case emPlanType.BirthdayAwake:
+                case emPlanType.AwakeBirth:
                     return "生日提醒";
-                case emPlanType.In:
+                case emPlanType.InPlan:
                     return "收入计划";
-                case emPlanType.Cost:
+                case emPlanType.OutPlan:
                     return "支出计划";
-                case emPlanType.Trans:
+                case emPlanType.TranPlan:
                     return "转账计划";
-                case emPlanType.DepositAutoSave:
+                case emPlanType.DepositFixedZcZqRe:
                     return "整存整取自动续存";
-                case emPlanType.CreditCardDuedateAwake:
+                case emPlanType.CreditPaymentDate:
                     return "信用卡还款日提醒";
-                case emPlanType.CreditCardAutoCost:
+                case emPlanType.CreditCardPay:
                     return "信用卡自动还款记账";
-                case emPlanType.CreditDebtDuedateAwake:
+                case emPlanType.DebtAwake:
                     return "债权债务到期提醒";
-                case emPlanType.CreditDebtAutoRec:
+                case emPlanType.DebtTally:
                     return "债权债务到期记账";
                 case emPlanType.FundRegularIn:
                     return "基金定投计划";
-                case emPlanType.InsuranceDuedateCost:
+                case emPlanType.InsurePay:
                     return "保险缴费到期记账";
-                case emPlanType.GoodsDeprec:
+                case emPlanType.GoodsSetDeprec:
                     return "物品房产折旧计划";
-                case emPlanType.CostAP:
+                case emPlanType.ShareOut:
                     return "支出分摊计划";
-                case emPlanType.InAP:
+                case emPlanType.ShareIn:
                     return "收入分摊计划";
                 case emPlanType.HouseRent:
                     return "房地产出租计划";
@@ -101,8 +101,8 @@ namespace Selvetix.Tally.WinUI.Plan
         {
             switch (s)
             {
-                case emPlanState.Active: return "已结束";
-                case emPlanState.Exec: return "执行中";
+                case emPlanState.End: return "已结束";
+                case emPlanState.Ongoing: return "执行中";
                 case emPlanState.Pause: return "暂停";
                 case emPlanState.Stop: return "停止";
             }
@@ -169,25 +169,25 @@ namespace Selvetix.Tally.WinUI.Plan
             string strMiddle = "Awake";
             switch (t)
             {
-                case emPlanType.AccBalanceLowerAwake:
-                case emPlanType.AccBalanceHigherAwake:
+                case emPlanType.AccMinBalaAwake:
+                case emPlanType.AccMaxBalaAwake:
                     strMiddle = "AccBalance";
                     break;
-                case emPlanType.InvestPriceAwake:
-                case emPlanType.FundPriceAwake:
+                case emPlanType.StockAwake:
+                case emPlanType.FundAwake:
                     strMiddle = "InvPriceAwake";
                     break;
-                case emPlanType.In:
-                case emPlanType.Cost:
+                case emPlanType.InPlan:
+                case emPlanType.OutPlan:
                     strMiddle = "In";
                     break;
-                case emPlanType.Trans:
+                case emPlanType.TranPlan:
                     strMiddle = "Tran";
                     break;
                 case emPlanType.FundRegularIn:
                     strMiddle = "FundRegularIn";
                     break;
-                case emPlanType.GoodsDeprec:
+                case emPlanType.GoodsSetDeprec:
                     strMiddle = "GoodsSetDeprec";
                     break;
                 case emPlanType.HouseRent:

@@ -101,9 +101,9 @@ namespace Selvetix.Tally.WinUI.Plan
             // Any state not listed here shows the running icon.
             switch (state)
             {
-                case emPlanState.间隔暂停: return Resources.pause;
-                case emPlanState.已结束: return Resources.down95;
-                case emPlanState.停止: return Resources.stop;
+                case emPlanState.Pause: return Resources.pause;
+                case emPlanState.End: return Resources.down95;
+                case emPlanState.Stop: return Resources.stop;
                 default: return Resources.run;
             }
         }
@@ -178,7 +178,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // Only a paused plan is restarted; any other state that got past the checks is paused.
             bool isStart = stat == "暂停";
 
-            bool b = new PlanSys().SetState(p,isStart?emPlanState.正常 : emPlanState.间隔暂停);
+            bool b = new PlanSys().SetState(p,isStart?emPlanState.Ongoing : emPlanState.Pause);
             if (b)
             {
                 // The log entry and reload happen only on success; the message reports either

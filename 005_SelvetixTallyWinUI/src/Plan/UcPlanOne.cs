@@ -78,7 +78,7 @@ namespace Selvetix.Tally.WinUI.Plan
             _plan = planSys.GetOne(_planId);
 
             //禁止执行
-            if (_plan.PlanType == emPlanType.LandExt) { tmiDo.Enabled = false; }
+            if (_plan.PlanType == emPlanType.FundRegularIn) { tmiDo.Enabled = false; }
 
             BindDescription(_plan);
             BindPlanItem(planSys.GetItem(_planId));//绑定任务条目
@@ -95,28 +95,28 @@ namespace Selvetix.Tally.WinUI.Plan
             #region 转换类型，动态创建
             switch (p.PlanType)
             {
-                case emPlanType.Credit:
-                case emPlanType.Budget:
+                case emPlanType.AccMaxBalaAwake:
+                case emPlanType.AccMinBalaAwake:
                     planName = "Balance"; break;
-                case emPlanType.IncomeC:
-                case emPlanType.ExpenseC:
+                case emPlanType.InPlan:
+                case emPlanType.OutPlan:
                     planName = "In"; break;
-                case emPlanType.TransferC:
+                case emPlanType.TranPlan:
                     planName = "Tran"; break;
-                case emPlanType.Recharge:
+                case emPlanType.DebtTally:
                 case emPlanType.CreditCardPay:
-                case emPlanType.FundBuy:
+                case emPlanType.FundRegularIn:
                     planName = "CreditCardPay"; break;
-                case emPlanType.Borrow:
+                case emPlanType.DebtAwake:
                     planName = "Debt"; break;
-                case emPlanType.Insure:
+                case emPlanType.InsurePay:
                     planName = "Insure"; break;
-                case emPlanType.GoodsDeprec:
+                case emPlanType.GoodsSetDeprec:
                     planName = "GoodsDeprec"; break;
                 case emPlanType.HouseRent:
                     planName = "HouseRent"; break;
-                case emPlanType.Share:
-                case emPlanType.StockAdjust:
+                case emPlanType.ShareOut:
+                case emPlanType.ShareIn:
                     planName = "Share"; break;
             }
             // The type is found by name in this assembly as "UcDesc" plus the suffix picked above,
@@ -237,7 +237,7 @@ namespace Selvetix.Tally.WinUI.Plan
             Form frm;
             switch (_plan.PlanType)
             {
-                case emPlanType.LandExt:
+                case emPlanType.FundRegularIn:
                     frm = new FrmDoExt(_plan, item, false);
                     break;
                 

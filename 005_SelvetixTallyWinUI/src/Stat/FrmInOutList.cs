@@ -9,8 +9,6 @@ using System.Text;
 using System.Windows.Forms;
 using Selvetix.Comm.SysComm;
 using Selvetix.Comm.WinControlComm;
-using Selvetix.Comm.WinControlComm.CalendarCommon;
-using Selvetix.Comm.WinControlComm.IReleaseInfoForms;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.Business;

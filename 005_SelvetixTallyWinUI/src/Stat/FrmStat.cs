@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Selvetix.Tally.WinUI.Comm;
 using System.IO;
 using System.Diagnostics;
-using Selvetix.Utility;
 using System.Drawing;
 namespace Selvetix.Tally.WinUI.Stat {
     /// <summary>

@@ -147,7 +147,7 @@ namespace Selvetix.Tally.WinUI.Tally
                     o.Quantity,
                     o.Amount,
                     o.BeginDate,
-                    o.PeriodType == emPeriodType.不定期 ? "不定期" : o.Period + FinanceHelper.GetPeriodTypeName(o.PeriodType),
+                    o.PeriodType == emPeriodType.NoCycle ? "不定期" : o.Period + FinanceHelper.GetPeriodTypeName(o.PeriodType),
                     o.EndDate,
                     o.Rates,
                     sum == 0 ? 0 : o.Quantity / sum * 100,

@@ -147,7 +147,7 @@ namespace Selvetix.Tally.WinUI.Tally
             int dvIndex;
             foreach (FinanceBondsInfo item in lstShow)
             {
-                period = item.PeriodType == emPeriodType.No
+                period = item.PeriodType == emPeriodType.NoCycle
                     ? "不定期"
                     : item.Period + Admin.Finance.FinanceHelper.GetPeriodTypeName(item.PeriodType);
                 dvIndex = dvPro.Rows.Add(

@@ -1334,11 +1334,11 @@ namespace Selvetix.Tally.WinUI.Tally
             switch (tagStr)
             {
                 case "In": tallyType = emTallyType.In; break;
-                case "Tran": tallyType = emTallyType.Tran; name = "Tran"; break;
+                case "Tran": tallyType = emTallyType.Tranfser; name = "Tran"; break;
                 case "CreditCardGetMoney": tallyType = emTallyType.CreditCardGetMoney; name = "CreditCardRepay"; break;
                 case "StockOut": tallyType = emTallyType.StockOut; name = "StockIn"; break;
-                case "MoneyBonus": tallyType = emTallyType.MoneyBonus; name = "MoneyBonus"; break;
-                case "HeldAdjust": tallyType = emTallyType.HeldAdjust; name = "HeldAdjust"; break;
+                case "MoneyBonus": tallyType = emTallyType.StockMoneyBonus; name = "MoneyBonus"; break;
+                case "HeldAdjust": tallyType = emTallyType.StockHeldAdjust; name = "HeldAdjust"; break;
                 case "FundSubscription": tallyType = emTallyType.FundSubscription; name = "FundPurchase"; break;
                 case "ShareIn": tallyType = emTallyType.ShareIn; name = "ShareOut"; break;
                 case "GoldBuyOut": tallyType = emTallyType.GoldBuyOut; name = "GoldBuyIn"; break;

@@ -25,7 +25,7 @@ namespace Selvetix.Tally.WinUI.Tally
         /// <summary>
         /// 账单类型
         /// </summary>
-        private emTallyType _tallyType = emTallyType.emDay;
+        private emTallyType _tallyType = emTallyType.Out;
 
         #endregion
 

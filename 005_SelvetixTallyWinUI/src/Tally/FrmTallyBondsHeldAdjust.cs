@@ -3,12 +3,10 @@ using System.Windows.Forms;
 
 using Selvetix.Comm.SysComm;
 using Selvetix.Comm.WinControlComm;
-using Selvetix.Comm.WinControlComm.WinSys;
 
 using Selvetix.Tally.DataInfo;
 
 using Selvetix.Tally.Business;
-using Selvetix.Tally.DataInfo.DataTables;
 using Selvetix.Tally.WinUI.Comm;
 
 using Selvetix.Tally.WinUI.ReportViewer;

@@ -436,9 +436,9 @@ namespace Selvetix.Tally.WinUI.Tally
         }
 
         #endregion
-        private Comm.WinControlComm.ButtonIcon btnOk;
+        private Selvetix.Comm.WinControlComm.ButtonIcon btnOk;
         private UcTxtRemark txtRemark;
-        private Comm.WinControlComm.CalcEdit ctxtMoney;
+        private Selvetix.Comm.WinControlComm.CalcEdit ctxtMoney;
         private Acc.ComboBoxAcc cbxAccClaims;
         private System.Windows.Forms.DateTimePicker dtpDateCurr;
         private System.Windows.Forms.RadioButton rbtnRecType11;

@@ -5,7 +5,6 @@ using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Comm;
-using Selvetix.Tally.DataInfo.emViewInfo;
 using Selvetix.Tally.WinUI.Acc;
 using Selvetix.Tally.WinUI.Tally.Stock;
 using Selvetix.Tally.WinUI.Stat;

@@ -37,7 +37,7 @@ namespace Selvetix.Tally.WinUI.Tally
         private void FrmTallyOut_Load(object sender, EventArgs e)
         {
             // Any tally type other than InCome is treated as an expense.
-            _isOut = TallyType != emTallyType.InCome;
+            _isOut = TallyType != emTallyType.In;
             lblMainAcc.Text = (_isOut ? "支出" : "收入") + "账户";
             SetDate();
             ceMoney.Focus();
@@ -216,7 +216,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // The link sits in panBudget, which is visible only when a category is selected.
             string cid = cbxCate.SelectedCate.Id;
             string year = _financeYearMonthStr.Split('-')[0];
-            FrmBudgetAdmin f = new FrmBudgetAdmin(cid, year, TallyType == emTallyType.InCome ? emCateType.非常规收入 : emCateType.非常规支出);
+            FrmBudgetAdmin f = new FrmBudgetAdmin(cid, year, TallyType == emTallyType.In ? emCateType.非常规收入 : emCateType.非常规支出);
             f.Size = WinUIConfig.MainForm.panMain.Size;
             f.TopLevel = false;
             f.Parent = WinUIConfig.MainForm.panMain;

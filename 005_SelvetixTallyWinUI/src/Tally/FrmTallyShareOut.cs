@@ -29,7 +29,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             // The designer defaults to expense (r3 arrow, Out categories), so only income needs
             // the changes below.
-            _isOut = TallyType == emTallyType.Out;
+            _isOut = TallyType == emTallyType.ShareOut;
             lblMainAcc.Text = (_isOut ? "支出" : "收入") + "账户";
             SetDate();
             ceMoney.Focus();
@@ -185,7 +185,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             var id = cbxCate.SelectedCate.Id;
             var str = _financeYearMonthStr.Split('-')[0];
-            var frmBudgetAdmin = new FrmBudgetAdmin(id, str, TallyType == emTallyType.In ? emCateType.In : emCateType.Normal);
+            var frmBudgetAdmin = new FrmBudgetAdmin(id, str, TallyType == emTallyType.ShareIn ? emCateType.In : emCateType.Normal);
             frmBudgetAdmin.Size = WinUIConfig.MainForm.panMain.Size;
             frmBudgetAdmin.TopLevel = false;
             frmBudgetAdmin.Parent = WinUIConfig.MainForm.panMain;

@@ -53,7 +53,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             // Buy or sell is decided here rather than in the constructor, and _isIn stays true
             // until then. Everything below this point applies to sales only.
-            this._isIn = this.TallyType == emTallyType.股票证券买入;
+            this._isIn = this.TallyType == emTallyType.StockIn;
             //默认光标/编辑
             if (!_isEdit)
             {

@@ -51,30 +51,30 @@ namespace Selvetix.Tally.WinUI.Tally
             
             switch (i.DoType)
             {
-                case emTallyType.存款续存:
+                case emTallyType.DepositRe:
                     MessageBoxMy.WinMsg(frm, "存款续存记录不能修改。", MessageBoxIcon.Information);
                     break;
-                case emTallyType.账户创建:
+                case emTallyType.CreateAcc:
                     //账户创建
                     new FrmEditCreateAcc(iControl, i).ShowDialog();
                     break;
                 // None of these adjustment types can be edited, so each one falls through to the
                 // same refusal and no dialog opens.
-                case emTallyType.调整余额:
-                case emTallyType.调整成本:
-                case emTallyType.调整持有:
-                case emTallyType.调整估值:
-                case emTallyType.调整估值_总:
-                case emTallyType.调整成本_总:
-                case emTallyType.调整余额_总:
-                case emTallyType.调整持有_总:
-                case emTallyType.调整收益:
-                case emTallyType.账户暂存调整:
+                case emTallyType.EditFalance:
+                case emTallyType.GoodsCost:
+                case emTallyType.StockHeldAdjust:
+                case emTallyType.GoodsValuation:
+                case emTallyType.HouseValuation:
+                case emTallyType.HouseCost:
+                case emTallyType.BankFinancHeldAdjust:
+                case emTallyType.FundHeldAdjust:
+                case emTallyType.BondsHeldAdjust:
+                case emTallyType.GoldHeldAdjust:
                     //特殊情形
                     MessageBoxMy.WinMsg(frm, "直接修改调整记录容易错误，所以调整余额/持仓/成本/估值记录不能修改！" + Environment.NewLine + "\n"
                                         + "可以删除此调整记录，重新调整。", MessageBoxIcon.Information);
                     break;
-                case emTallyType.基金拆分:
+                case emTallyType.FundSplit:
                     MessageBoxMy.WinMsg(frm, "基金拆分记录不能修改！" + Environment.NewLine + "\n"
                                         + "可以删除此记录，在设置中调整净值后，重新分拆。", MessageBoxIcon.Information);
                     break;

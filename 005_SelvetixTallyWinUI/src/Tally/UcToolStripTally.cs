@@ -86,124 +86,124 @@ namespace Selvetix.Tally.WinUI.Tally
             //tallyType
             switch ((FindForm() as FrmTallyBase).TallyType)
             {
-                case emTallyType.Outgo: break;
+                case emTallyType.Out: break;
 
-                case emTallyType.Income: 
+                case emTallyType.In: 
                     img = Resources.in_16;
                     txt = "收 入";
                     break;
                 
-                case emTallyType.MoreTally:
+                case emTallyType.InOutMore:
                     img = Resources.tally;
                     txt = "多笔收支";
                     break;
 
-                case emTallyType.OutgoTap:
+                case emTallyType.ShareIn:
                     img = Resources.in_16; 
                     txt = "分摊收入";
                     break;
 
                 // Only the text is set here, so this case keeps the default out1 image.
-                case emTallyType.IncomeTap:
+                case emTallyType.ShareOut:
                     txt = "分摊支出"; 
                     break;
 
-                case emTallyType.Can2Wall:
+                case emTallyType.Tranfser:
                     img = Resources.zhuan ;
                     txt = "转账/存取";
                     break;
 
-                case emTallyType.CardTake:
+                case emTallyType.CreditCardGetMoney:
                     img = Resources.c_card; 
                     txt = "信用卡取现";
                     break;
 
-                case emTallyType.PayCard:
+                case emTallyType.CreditCardRepay:
                     img = Resources.c_card;
                     txt = "信用卡还款";
                     break;
 
-                case emTallyType.StockOutgo:
+                case emTallyType.StockIn:
                     img = Resources.stock_16;
                     txt = "股票证券买入";
                     break;
 
-                case emTallyType.StockIncome:
+                case emTallyType.StockOut:
                     img = Resources.stock_16;
                     txt = "股票证券卖出";
                     break;
 
-                case emTallyType.StockBuy:
+                case emTallyType.StockNewBuy:
                     img = Resources.stock_16;
                     txt = "认购新股";
                     break;
 
-                case emTallyType.StockDiscard:
+                case emTallyType.RightAbandon:
                     img = Resources.stock_16;
                     txt = "放弃行权";
                     break;
 
-                case emTallyType.StockExer:
+                case emTallyType.RightDo:
                     img = Resources.stock_16;
                     txt = "权证行权";
                     break;
 
-                case emTallyType.StockRelief:
+                case emTallyType.StockAllot:
                     img = Resources.stock_16;
                     txt = "配股配债";
                     break;
 
-                case emTallyType.StockMoney:
+                case emTallyType.StockMoneyBonus:
                     img = Resources.stock_16;
                     txt = "现金红利";
                     break;
 
-                case emTallyType.StockFree:
+                case emTallyType.StockGift:
                     img = Resources.stock_16;
                     txt = "送股";
                     break;
 
-                case emTallyType.StockStorageOut:
+                case emTallyType.StockInOut:
                     img = Resources.stock_16;
                     txt = "证券划入划出";
                     break;
 
-                case emTallyType.StockAdjust:
+                case emTallyType.StockHeldAdjust:
                     img = Resources.stock_16;
                     txt = "证券持仓调整";
                     break;
 
-                case emTallyType.FundMoney:
+                case emTallyType.FundBonusInv:
                     img = Resources.fund;
                     txt = "分红再投资";
                     break;
 
-                case emTallyType.FundChange:
+                case emTallyType.FundConver:
                     img = Resources.fund;
                     txt = "基金转换";
                     break;
 
-                case emTallyType.FundAdjust:
+                case emTallyType.FundHeldAdjust:
                     img = Resources.fund;
                     txt = "基金调整持仓";
                     break;
 
-                case emTallyType.FundStorageOut:
+                case emTallyType.FundInOut:
                     img = Resources.fund;
                     txt = "基金划入划出";
                     break;
 
-                case emTallyType.FundMoneyPrice:
+                case emTallyType.FundMoneyBonus:
                     img = Resources.fund;
                     txt = "现金红利";
                     break;
 
-                case emTallyType.FundBuy:
+                case emTallyType.FundPurchase:
                     img = Resources.fund;
                     txt = "基金申购";
                     break;
 
-                case emTallyType.FundOut:
+                case emTallyType.FundRedeem:
                     img = Resources.fund;
                     txt = "基金赎回";
                     break;
@@ -213,160 +213,160 @@ namespace Selvetix.Tally.WinUI.Tally
                     txt = "基金拆分";
                     break;
 
-                case emTallyType.FundSellPrice:
+                case emTallyType.FundSubscription:
                     img = Resources.fund;
                     txt = "基金认购";
                     break;
 
-                case emTallyType.FinanceFenhong:
+                case emTallyType.BankFinancBonus:
                     img = Resources.bank_16;
                     txt = "理财产品红利";
                     break;
 
-                case emTallyType.FinanceChicang:
+                case emTallyType.BankFinancHeldAdjust:
                     img = Resources.bank_16;
                     txt = "理财调整持仓";
                     break;
 
-                case emTallyType.FinanceBuy:
+                case emTallyType.BankFinancIn:
                     img = Resources.bank_16;
                     txt = "理财产品购入";
                     break;
 
-                case emTallyType.FianceSell:
+                case emTallyType.BankFinancOut:
                     img = Resources.bank_16;
                     txt = "理财产品赎回";
                     break;
 
-                case emTallyType.BondMoney:
+                case emTallyType.BondsBonus:
                     img = Resources.bonds;
                     txt = "债券利息";
                     break;
 
-                case emTallyType.BondChicang:
+                case emTallyType.BondsHeldAdjust:
                     img = Resources.bonds;
                     txt = "债券调整持仓";
                     break;
 
-                case emTallyType.BondBuy:
+                case emTallyType.BondsIn:
                     img = Resources.bonds;
                     txt = "债券买入";
                     break;
 
-                case emTallyType.BondSell:
+                case emTallyType.BondsOut:
                     img = Resources.bonds;
                     txt = "债券卖出";
                     break;
 
-                case emTallyType.LendAdd:
+                case emTallyType.ClaimsAdd:
                     img = Resources.lend;
                     txt = "债权追加";
                     break;
 
-                case emTallyType.LendGetback:
+                case emTallyType.ClaimsIn:
                     img = Resources.lend ;
                     txt = "债权收款";
                     break;
 
-                case emTallyType.LendRateAdjust:
+                case emTallyType.DebtRateAdj:
                     img = Resources.lend ;
                     txt = "调整利率";
                     break;
 
-                case emTallyType.BorrowAdd:
+                case emTallyType.DebtAdd:
                     img = Resources.borrow ;
                     txt = "债务追加";
                     break;
 
-                case emTallyType.LendCanDebtCode:
+                case emTallyType.DebtBad:
                     img = Resources.borrow ;
                     txt = "债权债务坏账";
                     break;
 
-                case emTallyType.BorrowGetback:
+                case emTallyType.DebtRepay:
                     img = Resources.borrow ;
                     txt = "债务偿还";
                     break;
                 
-                case emTallyType.InsureBackSure:
+                case emTallyType.InsureBack:
                     img = Resources.insure_16;
                     txt = "保险退保";
                     break;
 
-                case emTallyType.InsureOutgo:
+                case emTallyType.InsurePay:
                     img = Resources.insure_16 ;
                     txt = "保险缴费";
                     break;
 
-                case emTallyType.InsureIncome:
+                case emTallyType.InsureReturn:
                     img = Resources.insure_16 ;
                     txt = "理赔/返还/分红";
                     break;
 
                 // Example: with Tag "goods" this gives house2 and "固定资产增加". With any other Tag it
                 // gives loan and "其他投资增加".
-                case emTallyType.OtherInvestAdd:
+                case emTallyType.GoodsAdd:
                     img = isGoods ? Resources.house2 : Resources.loan ;
                     txt = (isGoods ? "固定资产" : "其他投资") + "增加";
                     break;
 
-                case emTallyType.OtherInvestAdjust:
+                case emTallyType.GoodsCost:
                     img = isGoods ? Resources.house2 : Resources.loan;
                     txt = (isGoods ? "固定资产" : "其他投资") + "调整成本";
                     break;
 
-                case emTallyType.OtherInvestDis:
+                case emTallyType.GoodsCut:
                     img = isGoods ? Resources.house2 : Resources.loan ;
                     txt = (isGoods ? "固定资产" : "其他投资") + "减少";
                     break;
 
                 //直接修改，
-                case emTallyType.OtherInvestUpdate:
+                case emTallyType.GoodsDel:
                     img = isGoods ? Resources.house2 : Resources.loan ;
                     txt = (isGoods ? "固定资产" : "其他投资") + "编辑删除";
                     break;
 
-                case emTallyType.OtherInvestCost:
+                case emTallyType.GoodsFees:
                     img = isGoods ? Resources.house2 : Resources.loan ;
                     txt = (isGoods ? "固定资产" : "其他投资") + "费用";
                     break;
 
-                case emTallyType.OtherInvestPrice:
+                case emTallyType.GoodsIncome:
                     img = isGoods ? Resources.house2 : Resources.loan ;
                     txt = (isGoods ? "固定资产" : "其他投资") + "收益";
                     break;
 
-                case emTallyType.OtherInvestValue:
+                case emTallyType.GoodsValuation:
                     img = isGoods ? Resources.house2 : Resources.loan ;
                     txt = (isGoods ? "固定资产" : "其他投资") + "调整估值";
                     break;
 
-                case emTallyType.MoneyAdd: //外币增加
+                case emTallyType.ForCurrIn: //外币增加
                     img = Resources.m_16;
                     txt = "外汇转入";
                     break;
 
-                case emTallyType.MoneyPrice: //外币收益
+                case emTallyType.ForCurrInterest: //外币收益
                     img = Resources.m_16 ;
                     txt = "外汇利息";
                     break;
 
-                case emTallyType.MoneySub: //外币减少
+                case emTallyType.ForCurrOut: //外币减少
                     img = Resources.m_16 ;
                     txt = "外汇转出";
                     break;
 
-                case emTallyType.MoneyChange: //外币卖汇
+                case emTallyType.ForCurrSale: //外币卖汇
                     img = Resources.m_16 ;
                     txt = "外汇买卖";
                     break;
 
-                case emTallyType.GoldIn: //贵金属买入
+                case emTallyType.GoldBuyIn: //贵金属买入
                     img = Resources.gold  ;
                     txt = "贵金属买入";
                     break;
 
-                case emTallyType.GoldOut: //贵金属卖出
+                case emTallyType.GoldBuyOut: //贵金属卖出
                     img = Resources.gold ;
                     txt = "贵金属卖出";
                     break;
@@ -376,38 +376,38 @@ namespace Selvetix.Tally.WinUI.Tally
                     txt = "贵金属转入转出";
                     break;
 
-                case emTallyType.GoldAdjust:
+                case emTallyType.GoldHeldAdjust:
                     img = Resources.gold ;
                     txt = "贵金属调整持仓";
                     break;
 
 //房地产
-                case emTallyType.FangAdjustCost:
+                case emTallyType.HouseCost:
                     img = Resources.room;
                     txt = "房地产调整成本";
                     break;
                     
-                case emTallyType.FangCost:
+                case emTallyType.HouseFees:
                     img = Resources.room ;
                     txt = "房地产费用";
                     break;
 
-                case emTallyType.FangPrice:
+                case emTallyType.HouseOut:
                     img = Resources.room ;
                     txt = "房地产转让";
                     break;
 
-                case emTallyType.FangRefund:
+                case emTallyType.HousePay:
                     img = Resources.room ;
                     txt = "房地产付款";
                     break;
 
-                case emTallyType.FangToRent:
+                case emTallyType.HouseRent:
                     img = Resources.room ;
                     txt = "房地产收租收益";
                     break;
 
-                case emTallyType.FangAdjust:
+                case emTallyType.HouseValuation:
                     img = Resources.room ;
                     txt = "房地产调整估值";
                     break;

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.Business;
-using Selvetix.Tally.BusinessInterface;
-using Selvetix.Tally.WinUI.Interface;
 
 namespace Selvetix.Tally.WinUI.Admin.Finance
 {
@@ -23,16 +21,16 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             {
                 // The quarter type displays as "季度", not its enum name "季", so the enum name
                 // cannot be used directly as the label.
-                case emPeriodType.季:
+                case emPeriodType.Quarter:
                     return "季度";
-                case emPeriodType.日:
+                case emPeriodType.Day:
                     return "日";
-                case emPeriodType.月:
+                case emPeriodType.Month:
                     return "月";
                 // The undefined type displays as "不定", not "未定义".
-                case emPeriodType.未定义:
+                case emPeriodType.NoCycle:
                     return "不定";
-                case emPeriodType.年:
+                case emPeriodType.Year:
                     return "年";
                 default:
                     throw new Exception("not exist the type");
@@ -47,15 +45,15 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             switch (name)
             {
                 case "日":
-                    return emPeriodType.日;
+                    return emPeriodType.Day;
                 case "月":
-                    return emPeriodType.月;
+                    return emPeriodType.Month;
                 case "季度":
-                    return emPeriodType.季;
+                    return emPeriodType.Quarter;
                 case "不定":
-                    return emPeriodType.未定义;
+                    return emPeriodType.NoCycle;
                 case "年":
-                    return emPeriodType.年;
+                    return emPeriodType.Year;
                 default:
                     // Any unlisted name, including an empty string, throws instead of returning a
                     // fallback type.

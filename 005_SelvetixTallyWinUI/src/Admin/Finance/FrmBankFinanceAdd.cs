@@ -122,7 +122,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             tempInfo.BeginDate = dtpBegin.Value;
             // With no period type the product keeps no maturity date, although the picker still
             // shows one.
-            if (tempInfo.PeriodType != emPeriodType.None)
+            if (tempInfo.PeriodType != emPeriodType.NoCycle)
             {
                 tempInfo.EndDate = dtpEnd.Value;
             }

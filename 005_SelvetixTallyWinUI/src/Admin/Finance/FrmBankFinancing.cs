@@ -381,7 +381,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
                 // period, end, rate, then the hidden ProId. A fixed period of 3 shows as "3"
                 // followed by its type name. An indefinite period shows only "不定期".
                 dvUser.Rows.Add(info.ProName, info.OrgName, info.MoneyName, info.BeginDate,
-                    info.PeriodType == emPeriodType.不定期 ? "不定期" : info.Period + FinanceHelper.GetPeriodTypeName(info.PeriodType),
+                    info.PeriodType == emPeriodType.NoCycle ? "不定期" : info.Period + FinanceHelper.GetPeriodTypeName(info.PeriodType),
                     info.EndDate, info.Rates, info.ProId);
             }
 

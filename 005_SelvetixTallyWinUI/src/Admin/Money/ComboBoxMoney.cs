@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Selvetix.Tally.Business.MoneySys;
+using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Comm;
 

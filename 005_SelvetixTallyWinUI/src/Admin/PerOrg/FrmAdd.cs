@@ -290,7 +290,7 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
             plan.FreqCode = "Y1." + bi.AddDays(-3).Month.ToString() + "." + bi.AddDays(-3).Day.ToString();
             (new PlanSys()).SetInfoByDateCode(DateTime.Now.ToString("yyyy-MM-dd") + "|N|", ref plan);
 
-            plan.PlanType = emPlanType.PerBir;
+            plan.PlanType = emPlanType.AwakeBirth;
             plan.Remark = "生日提醒。生日：" + bi.ToString("yyyy-MM-dd");
 
             return plan;

@@ -1,0 +1,66 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Selvetix.Comm.WinControlComm
+{
+    /// <summary>
+    /// 前面带圆点的链接文字，鼠标移上时加下划线
+    /// </summary>
+    [DefaultEvent("Click")]
+    public class LinkPoint : Label
+    {
+        private const int PointWidth = 10;
+        private Color _pointColor = Color.Red;
+        private Color _txtColor = Color.Blue;
+
+        public LinkPoint()
+        {
+            Cursor = Cursors.Hand;
+            Padding = new Padding(PointWidth, 0, 0, 0);
+            ForeColor = _txtColor;
+        }
+
+        [Description("链接文字")]
+        public string LinkText
+        {
+            get { return Text; }
+            set { Text = value; }
+        }
+
+        [Description("圆点颜色")]
+        public Color PointColor
+        {
+            get { return _pointColor; }
+            set { _pointColor = value; Invalidate(); }
+        }
+
+        [Description("文字颜色")]
+        public Color TxtColor
+        {
+            get { return _txtColor; }
+            set { _txtColor = value; ForeColor = value; }
+        }
+
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            base.OnMouseEnter(e);
+            Font = new Font(Font, Font.Style | FontStyle.Underline);
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            Font = new Font(Font, Font.Style & ~FontStyle.Underline);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            int y = (Height - 5) / 2;
+            using (SolidBrush b = new SolidBrush(_pointColor))
+                e.Graphics.FillEllipse(b, 2, y, 5, 5);
+        }
+    }
+}
