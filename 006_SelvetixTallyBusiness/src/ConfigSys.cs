@@ -3,6 +3,7 @@ using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.DBAccess;
 using System.Configuration;
 using Selvetix.Comm.SysComm;
+using DateTimeExt = Selvetix.Comm.SysComm.DateTimeExt;
 using System.Collections.Specialized;
 
 namespace Selvetix.Tally.Business

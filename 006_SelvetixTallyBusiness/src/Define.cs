@@ -19,4 +19,18 @@ namespace Selvetix.Tally.Business
     {
         void AddMsg(string msg);
     }
+
+    /// <summary>
+    /// Results the data layer returns; Effect1 is one row written, the success of an add or edit.
+    /// </summary>
+    public static class TallyConst
+    {
+        public const int Effect1 = 1;
+    }
+
+    /// <summary>Keyword for every category in a category filter.</summary>
+    public enum emCateCommon { all }
+
+    /// <summary>Keywords for all income ("in") or all expense ("out") categories in a category filter.</summary>
+    public enum emCateRowsType { @in, @out }
 }

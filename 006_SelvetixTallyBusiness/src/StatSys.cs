@@ -4,6 +4,7 @@ using System.Linq;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.DBAccess;
 using Selvetix.Comm.SysComm;
+using DateTimeExt = Selvetix.Comm.SysComm.DateTimeExt;
 using System.Collections;
 
 namespace Selvetix.Tally.Business

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.DBAccess;
 using Selvetix.Comm.SysComm;
+using Security = Selvetix.Comm.SysComm.Security;
 
 namespace Selvetix.Tally.Business
 {

@@ -41,6 +41,8 @@ namespace Selvetix.Stubs.JetOleDb
                 throw new FileNotFoundException("Could not find file '" + path + "'.", path);
             SqliteConnection c = new SqliteConnection("Data Source=" + path);
             c.Open();
+            // WAL: a reader open on one connection does not keep another from writing, as in Jet.
+            using (DbCommand cmd = new SqliteCommand("pragma journal_mode=wal", c)) cmd.ExecuteNonQuery();
             if (isNew)
             {
                 try { Create(c, File.ReadAllText(script, Encoding.UTF8)); }
@@ -66,8 +68,6 @@ namespace Selvetix.Stubs.JetOleDb
 
         static void Create(SqliteConnection c, string script)
         {
-            // WAL: a reader open on one connection does not keep another from writing, as in Jet.
-            using (DbCommand cmd = new SqliteCommand("pragma journal_mode=wal", c)) cmd.ExecuteNonQuery();
             using (DbTransaction t = c.BeginTransaction())
             {
                 foreach (string st in Regex.Split(Regex.Replace(script, @"^\s*--.*$", "", RegexOptions.Multiline), @";\s*\r?\n"))

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Selvetix.Framework.WinControl;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.CommonInfo;
 using Selvetix.Tally.DataInfo;

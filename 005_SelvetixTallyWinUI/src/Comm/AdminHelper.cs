@@ -294,7 +294,7 @@ namespace Selvetix.Tally.WinUI.Comm
 
             PerOrgInfo per = new PerOrgInfo(); 
             per.Name = u.PerName;
-            per.TheType = emPerOrgType.person;
+            per.TheType = emPerOrgType.OtherPer;
             per.Remark = "初始设置人员";
             if (new PerOrgSys().Add(ref per, null) != 1)
             {
@@ -325,7 +325,7 @@ namespace Selvetix.Tally.WinUI.Comm
             acc.BeginDate =DateTime.Now;
             acc.Name = u.PerName+" 现金账户";
             
-            if (new AccMoneySys().Add(ref acc, null, "初始设置账户", null,emAccType.cash_account, out msg) != 1)
+            if (new AccMoneySys().Add(ref acc, null, "初始设置账户", null,emAccType.Money, out msg) != 1)
             {
                 msg = "保存初始现金账户失败！";
                 return false;

@@ -197,8 +197,8 @@ namespace Selvetix.Tally.WinUI.Comm
                 // User additions are put back first, then each stock class cache is rebuilt so
                 // lookups see both the new codes and the user's entries.
                 new FinanceInfoSys().ReAddUserAdd();//重新添加用户的新证券
-                FinanceInfoSys.ReSetStockCache(emFinanceProClass.股);
-                FinanceInfoSys.ReSetStockCache(emFinanceProClass.基);
+                FinanceInfoSys.ReSetStockCache(emFinanceProClass.Stock);
+                FinanceInfoSys.ReSetStockCache(emFinanceProClass.Fund);
                 FinanceInfoSys.ReSetStockCache(emFinanceProClass.三板);
             }
             WinUIComm.SetStatus("更新" + GetUpdateTypeName(t) + "完毕");

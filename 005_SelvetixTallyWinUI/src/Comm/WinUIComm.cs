@@ -126,7 +126,7 @@ namespace Selvetix.Tally.WinUI.Comm
 				PerOrgInfo info = new PerOrgInfo();
 				info.Name = name;
 				info.Remark = "系统自动添加的注册用户";
-				info.TheType = emPerOrgType.Investor;
+				info.TheType = emPerOrgType.OtherPer;
 				info.BirRemind = false;
 				// Adds the registered name as an Investor record on each successful check.
 				new PerOrgSys().Add(ref info, null);
@@ -150,7 +150,7 @@ namespace Selvetix.Tally.WinUI.Comm
 			if (IsOk != 11) return false;
 			// Only accounts in the Ok state count against the limit; with exactly 5 open, it is
 			// already reached.
-			return AccSys.AccBriefCache.Values.Where(a => a.State == emAccState.Ok).Count() >= allowAccCount;
+			return AccSys.AccBriefCache.Values.Where(a => a.State == emAccState.Normol).Count() >= allowAccCount;
 		}
 		/// <summary>
 		/// Returns 2 while in date, -2 once past 31 days, -4 when the stored dates are out of

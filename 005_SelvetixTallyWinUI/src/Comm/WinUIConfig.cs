@@ -228,10 +228,11 @@ namespace Selvetix.Tally.WinUI.Comm
                 modelSet = bf.Remove(bf.Length - 1, 1).ToString();
             }
             
-            // The file is written first. RefreshSection in SaveTallyStatModelSet drops the cached
-            // section, so this GetSection call reads the new value back into memory.
+            // The file is written first. Mono's RefreshSection keeps the cached section, so GetSection
+            // would give the old value back: the new value goes into a copy held in memory instead.
             SaveTallyStatModelSet(moduleTypeName, modelSet);
-            _tallyStatModuleConfig = (NameValueCollection)ConfigurationManager.GetSection("tallyStatModule");
+            _tallyStatModuleConfig = new NameValueCollection(_tallyStatModuleConfig);
+            _tallyStatModuleConfig[moduleTypeName] = modelSet;
         }
 
         /// <summary>
@@ -267,7 +268,7 @@ namespace Selvetix.Tally.WinUI.Comm
         }
 
         //记账页统计收支类型
-        private static emRecType _tallyBotStatRecType = emRecType.Other;
+        private static emRecType _tallyBotStatRecType = emRecType.All;
 
         /// <summary>
         /// 记账页统计收支类型变化事件
@@ -545,7 +546,7 @@ namespace Selvetix.Tally.WinUI.Comm
         {
             get { return WinUIConfig._isWinMax; }
         }        
-        private static Selvetix.Tally.DataInfo.emRecType _budgetRecType = emRecType.Income;
+        private static Selvetix.Tally.DataInfo.emRecType _budgetRecType = emRecType.NoInv;
         /// <summary>
         /// 预算统计类型
         /// </summary>

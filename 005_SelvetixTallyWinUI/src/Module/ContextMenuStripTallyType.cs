@@ -81,11 +81,11 @@ namespace Selvetix.Tally.WinUI.Module
 
 			Text = "全部";
 			AddItem("全部", emRecType.All);
-			AddItem("非投资", emRecType.NoInvest);
+			AddItem("非投资", emRecType.NoInv);
 
 			Items.Add(new ToolStripSeparator());
-			AddItem("常规", emRecType.Expend);
-			AddItem("偶然", emRecType.Add);
+			AddItem("常规", emRecType.General);
+			AddItem("偶然", emRecType.Chance);
 			AddItem("投资", emRecType.Invest);
 
 			ResumeLayout(false);
@@ -96,9 +96,9 @@ namespace Selvetix.Tally.WinUI.Module
 			ToolStripMenuItem i = new ToolStripMenuItem(name);
 			i.Tag = t;
 			i.Click += new System.EventHandler(Item_Click);
-			// NoInvest gets a tooltip spelling out that it covers regular and occasional records;
+			// NoInv gets a tooltip spelling out that it covers regular and occasional records;
 			// other items reuse their caption.
-			i.ToolTipText = t == emRecType.NoInvest ? "包括常规、偶然收支" : name;
+			i.ToolTipText = t == emRecType.NoInv ? "包括常规、偶然收支" : name;
 			Items.Add(i);
 		}
 

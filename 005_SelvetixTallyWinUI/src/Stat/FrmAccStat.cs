@@ -11,7 +11,6 @@ using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.WinUI.ExportData;
 using Selvetix.Tally.WinUI.Module;
-using Selvetix.Utility;
 
 namespace Selvetix.Tally.WinUI.Stat
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Module;
-using Selvetix.Utility;
 
 namespace Selvetix.Tally.WinUI.Tally
 {

@@ -1,0 +1,75 @@
+using System;
+using System.Windows.Forms;
+using Selvetix.Tally.WinUI.Comm;
+
+namespace Selvetix.Tally.WinUI
+{
+    /// <summary>
+    /// 主窗体：工具栏打开各功能窗体，放在 panMain 里（WinUIComm.SetInnerForm）；状态栏显示消息和进度
+    /// </summary>
+    public partial class FrmMain : Form
+    {
+        public FrmMain()
+        {
+            InitializeComponent();
+            // 窗口大小、位置、最大化按上次退出时保存的
+            Size = WinUIConfig.WinSize;
+            Location = WinUIConfig.WinLocation;
+            if (WinUIConfig.IsWinMax) WindowState = FormWindowState.Maximized;
+        }
+
+        /// <summary>
+        /// 检查注册（注册后重新检查），结果显示在标题上
+        /// </summary>
+        public void Chk()
+        {
+            string msg;
+            WinUIComm.Chk(out msg);
+            Text = ProductName + " - " + WinUIConfig.UserName + "  "
+                + (WinUIComm.IsOk == 1 ? "注册用户：" + msg : WinUIComm.IsOk == -3 ? "未注册" : msg);
+        }
+
+        private ToolStripButton Btn(string text, string form)
+        {
+            ToolStripButton b = new ToolStripButton(text);
+            b.Tag = form;
+            b.Click += new EventHandler(this.tsbtn_Click);
+            return b;
+        }
+
+        private void tsbtn_Click(object sender, EventArgs e)
+        {
+            string f = "Selvetix.Tally.WinUI." + ((ToolStripItem)sender).Tag.ToString();
+            // 注册、推荐是对话框，其余放进主窗体
+            if (f.EndsWith(".FrmReg") || f.EndsWith(".FrmShare"))
+                WinUIComm.CreatForm(f).ShowDialog(this);
+            else
+                WinUIComm.SetInnerForm(f);
+        }
+
+        private void FrmMain_Load(object sender, EventArgs e)
+        {
+            new UpdateSys().UpdateOnOpen();
+        }
+
+        private void FrmMain_Shown(object sender, EventArgs e)
+        {
+            WinUIComm.SetInnerForm("Selvetix.Tally.WinUI.Tally.FrmTally");
+        }
+
+        private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing && new FrmExit().ShowDialog(this) != DialogResult.OK)
+            {
+                e.Cancel = true;
+                return;
+            }
+            // 最小化时不保存
+            if (WindowState == FormWindowState.Maximized)
+                new WinUIConfig().SaveWinMax(true);
+            else if (WindowState == FormWindowState.Normal)
+                new WinUIConfig().SaveSizeLocation(Size, Location, WinUIConfig.IsDisMenu);
+            new AdminHelper().DoAtExit();
+        }
+    }
+}
