@@ -13,10 +13,7 @@ namespace Selvetix.Comm.WinControlComm
         /// </summary>
         public enum emMsgIcon
         {
-            Info, Warning, Error, Question,
-            // 调用处用到的别名
-            WARN = Warning, Warn = Warning, warning = Warning,
-            Ask = Question, Icon_Q = Question, MsgIconQuestion = Question, YN = Question
+            Info, Warning, Error, Question
         }
         /// <summary>
         /// Standard system box with a fixed caption and only an OK button.

@@ -21,11 +21,11 @@ namespace Selvetix.Comm.WinControlComm
             int x = 2;
             foreach (string k in new[] { "B", "I", "U", "A" })
             {
-                Button b = new Button { Text = k, Location = new Point(x, 1), Size = new Size(22, 21), FlatStyle = FlatStyle.Flat, TabStop = false };
+                Button b = new Button { Text = k, Location = new Point(x, 0), Size = new Size(28, 23), FlatStyle = FlatStyle.Flat, TabStop = false };
                 b.FlatAppearance.BorderSize = 0;
                 b.Click += Tool_Click;
                 panTitle.Controls.Add(b);
-                x += 24;
+                x += 28;
             }
             rtxtMain.KeyDown += rtxtMain_KeyDown;
             rtxtMain.Enter += delegate { SetIme(); };

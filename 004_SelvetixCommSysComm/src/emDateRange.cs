@@ -3,6 +3,10 @@ namespace Selvetix.Comm.SysComm
     public enum emDateRange : byte
     {
         /// <summary>
+        /// 未设置
+        /// </summary>
+        UnSet = 0,
+        /// <summary>
         /// 不限制日期
         /// </summary>
         All =250,

@@ -21,9 +21,9 @@ namespace Selvetix.Tally.Business
         /// <returns></returns>
         public int Add(ref AccCreditCardInfo acc, string inRemark, List<PlanInfo> planLs, out string msg)
         {
-            acc.AccType = emAccType.信用卡;
+            acc.AccType = emAccType.CreditCard;
             // A new card always starts in the normal state, whatever the caller set.
-            acc.State = emAccState.正常;
+            acc.State = emAccState.Normol;
 
             RecInfo r = new RecInfo();
             r.Remark = inRemark;
@@ -33,7 +33,7 @@ namespace Selvetix.Tally.Business
             r.OccuDate = acc.BeginDate;
             r.OccuPerId = acc.OwnerId;
             r.OccuPerName = PerOrgSys.GetFinanceName(acc.OwnerId);
-            r.RecType = emRecType.存入;
+            r.RecType = emRecType.General;
             r.IsMain = true;
             r.DoType = emTallyType.CreateAcc;
             r.CateId = "-11";//账户分类为初始化支出

@@ -25,7 +25,7 @@ namespace Selvetix.Tally.Business
             // Debt balances are stored as negatives, so a debt of 1000 is kept as -1000.
             // Everything below reads this negated value.
             acc.Balance = -acc.Balance;//充当债务账户时，将余额值变成负的
-            acc.AccType = emAccType.债务账户;
+            acc.AccType = emAccType.Debt;
 
             //债务账户的收支记录
             IList<DebtInOutInfo> debtBookLs = new DebtSys().BuildDebtInOutNew(acc);
@@ -60,7 +60,7 @@ namespace Selvetix.Tally.Business
             debtInRec.OccuDate = acc.BeginDate;
             debtInRec.OccuPerId = acc.OwnerId;
             debtInRec.OccuPerName = PerOrgSys.GetFinanceName(acc.OwnerId);
-            debtInRec.RecType = emRecType.存入;
+            debtInRec.RecType = emRecType.General;
             debtInRec.IsMain = true;
             debtInRec.DoType = emTallyType.DebtAdd;
             bool hastran = tranAcc != null;
@@ -82,7 +82,7 @@ namespace Selvetix.Tally.Business
             otherInRec.OccuPerName = PerOrgSys.GetFinanceName(tranAcc.OwnerPerId);
             otherInRec.OccuDate = acc.BeginDate;
             otherInRec.Remark = tranAcc.Name + " --> " + acc.Name;
-            otherInRec.RecType = emRecType.存入;
+            otherInRec.RecType = emRecType.General;
             otherInRec.IsMain = false;
             otherInRec.DoType = emTallyType.DebtAdd;
         }
@@ -99,7 +99,7 @@ namespace Selvetix.Tally.Business
         public int AddLend(ref AccDebtInfo acc, AccBrief tranAcc, string recRemark, List<PlanInfo> planLs, out string msg)
         {
             // A lend account keeps its balance positive; only debt accounts are negated.
-            acc.AccType = emAccType.债权账户;
+            acc.AccType = emAccType.Claims;
 
             //债权账户的收支记录
             IList<DebtInOutInfo> debtBookLs = new DebtSys().BuildDebtInOutNew(acc);
@@ -116,14 +116,14 @@ namespace Selvetix.Tally.Business
             rd.DoType = emTallyType.ClaimsAdd;
             // The type is set on both records, because rd was built from debtInRec before this
             // point.
-            debtInRec.RecType = rd.RecType = emRecType.债权; //借出为债权
+            debtInRec.RecType = rd.RecType = emRecType.Invest; //借出为债权
 
             //转账账户的记录
             if (otherInRec != null)
             {
                 otherInRec.CateId = "-151";//账户分类为账户转账
                 otherInRec.DoType = emTallyType.ClaimsAdd;
-                otherInRec.RecType = emRecType.债权;
+                otherInRec.RecType = emRecType.Invest;
             }
 
             int i = new AccDebtDAL().Add(ref acc, rd, otherInRec, planLs, debtBookLs, out msg);

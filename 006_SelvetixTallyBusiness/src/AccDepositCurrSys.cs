@@ -24,8 +24,8 @@ namespace Selvetix.Tally.Business
         public int Add(ref AccInfo acc, AccBrief tranAcc, string inRemark, List<PlanInfo> planList, out string msg)
         {
             //账户类型
-            acc.AccType = emAccType.活期存款;
-            acc.State = emAccState.在用;
+            acc.AccType = emAccType.DepositCurr;
+            acc.State = emAccState.Normol;
             RecInfo recIn = new RecInfo();
             recIn.Remark = inRemark;
             RecInfo recOut = null;

@@ -28,9 +28,9 @@ namespace Selvetix.Tally.Business
         public int AddZcZq(ref AccDepositFixedInfo acc, AccBrief tranAcc, string inRemark, List<PlanInfo> planLs, out string msg)
         {
             //账户类型
-            acc.AccType = emAccType.定期存款;
+            acc.AccType = emAccType.DepositFixed;
             // A new account always starts in use, whatever state the caller set.
-            acc.State = emAccState.在用;
+            acc.State = emAccState.Normol;
             acc.AccFixType = emAccDepositFixedType.整存整取;
             RecInfo recIn = new RecInfo();
             recIn.Remark = inRemark;
@@ -59,8 +59,8 @@ namespace Selvetix.Tally.Business
         public int AddLcZq(ref AccDepositFixedInfo acc, AccBrief tranAcc, string inRemark, out string msg, List<PlanInfo> planLs, emAccDepositFixedType fixType)
         {
             //账户类型
-            acc.AccType = emAccType.定期存款;
-            acc.State = emAccState.在用;
+            acc.AccType = emAccType.DepositFixed;
+            acc.State = emAccState.Normol;
             // The scheme comes from the caller, so one method can serve the plain and the
             // education variants.
             acc.AccFixType = fixType;
@@ -87,8 +87,8 @@ namespace Selvetix.Tally.Business
         public int AddZcLq(ref AccDepositFixedInfo acc, AccBrief tranAcc, string inRemark, out string msg, List<PlanInfo> planLs, emAccDepositFixedType fixType)
         {
             //账户类型
-            acc.AccType = emAccType.定期存款;
-            acc.State = emAccState.在用;
+            acc.AccType = emAccType.DepositFixed;
+            acc.State = emAccState.Normol;
             acc.AccFixType = fixType;
             RecInfo recIn = new RecInfo();
             recIn.Remark = inRemark;
@@ -113,8 +113,8 @@ namespace Selvetix.Tally.Business
         public int AddDhLb(ref AccDepositFixedInfo acc, AccBrief tranAcc, string inRemark, out string msg, emAccDepositFixedType fixType)
         {
             //账户类型
-            acc.AccType = emAccType.定期存款;
-            acc.State = emAccState.在用;
+            acc.AccType = emAccType.DepositFixed;
+            acc.State = emAccState.Normol;
             acc.AccFixType = fixType;
             RecInfo recIn = new RecInfo();
             recIn.Remark = inRemark;
@@ -166,11 +166,11 @@ namespace Selvetix.Tally.Business
                     result = new AccDepositFixedDAL().EditZcZq(a, planList, out msg);
                     break;
                 case emAccDepositFixedType.零存整取:
-                case emAccDepositFixedType.教育零存整取:
+                case emAccDepositFixedType.教育储蓄:
                     result = new AccDepositFixedDAL().EditLcZq(a, planList, out msg);
                     break;
                 case emAccDepositFixedType.存本取息:
-                case emAccDepositFixedType.教育存本取息:
+                case emAccDepositFixedType.整存零取:
                     result = new AccDepositFixedDAL().EditCbQx(a, planList, out msg);
                     break;
                 case emAccDepositFixedType.定活两便:
@@ -295,7 +295,7 @@ namespace Selvetix.Tally.Business
             switch (a.AccFixType)
             {
                 case emAccDepositFixedType.整存整取:
-                case emAccDepositFixedType.教育零存整取:
+                case emAccDepositFixedType.教育储蓄:
                     return a.Balance + a.RateTotal;
                 case emAccDepositFixedType.存本取息:
                     return a.AccMoney + a.RateTotal;
@@ -306,7 +306,7 @@ namespace Selvetix.Tally.Business
                     // Here the principal is the full planned deposits, monthly amount times term
                     // months, not the balance so far.
                     return a.MoneyMonth * a.Period + a.RateTotal;
-                case emAccDepositFixedType.教育存本取息:
+                case emAccDepositFixedType.整存零取:
                     return a.Balance + a.RateTotal;
                 default:
                     throw new Exception("not exist the fixed deposit type!");

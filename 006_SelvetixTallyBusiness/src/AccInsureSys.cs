@@ -22,7 +22,7 @@ namespace Selvetix.Tally.Business
         {
             // Insurance accounts always open with a balance equal to the amount already paid, so
             // the opening deposit record built below carries that same figure.
-            acc.AccType = emAccType.保险;
+            acc.AccType = emAccType.Insure;
             acc.Balance = acc.PaidMoney;
             // SetRecInfoForAddAcc reads acc.Balance and acc.PaidMoney, so it must run after the
             // two assignments above.
@@ -44,7 +44,7 @@ namespace Selvetix.Tally.Business
                 // The remark names the source account and then the insurance account, for example
                 // "Cash --> Life policy".
                 payrec.Remark = nowPayAcc.Name + " --> " + acc.Name;
-                payrec.RecType = emRecType.存入;
+                payrec.RecType = emRecType.General;
                 payrec.IsMain = false;
                 payrec.DoType = emTallyType.InsurePay;
             }
@@ -94,7 +94,7 @@ namespace Selvetix.Tally.Business
         /// <returns></returns>
         public int AddSocial(ref AccInsureInfo acc, List<AccInsureInfo> childLs, List<PlanInfo> planPayLs, IList<RecInsureInfo> recLs, PlanInfo awakePlan, out string msg)
         {
-            acc.AccType = emAccType.保险;
+            acc.AccType = emAccType.Insure;
             acc.IseType = emInsureType.社保;
             // A social-insurance account is a directory, and its real money sits in the child
             // accounts built below.
@@ -117,7 +117,7 @@ namespace Selvetix.Tally.Business
             {
                 AccInsureInfo child = childLs[i];
                 //分户账户
-                child.AccType = emAccType.保险;
+                child.AccType = emAccType.Insure;
                 child.BeginDate = acc.BeginDate;
                 child.IsePerId = acc.IsePerId;
                 child.IsePerName = acc.IsePerName;
@@ -148,7 +148,7 @@ namespace Selvetix.Tally.Business
                     plan.AutoDo = true;
                     plan.OccuPerId = child.IsePerId;
                     plan.PlanType = emPlanType.InsurePay;
-                    plan.RecType = emRecType.存入;
+                    plan.RecType = emRecType.General;
                 }
             }
 
@@ -196,7 +196,7 @@ namespace Selvetix.Tally.Business
                 if (string.IsNullOrEmpty(child.Id))
                 {
                     //新增的分户账户
-                    child.AccType = emAccType.保险;
+                    child.AccType = emAccType.Insure;
                     child.BeginDate = acc.BeginDate;
                     child.IsePerId = acc.IsePerId;
                     child.IsePerName = acc.IsePerName;
@@ -225,7 +225,7 @@ namespace Selvetix.Tally.Business
                     plan.IsSys = true;
                     plan.OccuPerId = child.IsePerId;
                     plan.PlanType = emPlanType.InsurePay;
-                    plan.RecType = emRecType.存入;
+                    plan.RecType = emRecType.General;
                     plan.AutoDo = true;
                 }
             }
@@ -265,7 +265,7 @@ namespace Selvetix.Tally.Business
             r.OccuPerName = a.IsePerName;
             r.OrgIn = a.PaidMoneyOrg;
             r.PerIn = a.PaidMoneyPer;
-            r.RecType = emRecType.存入;
+            r.RecType = emRecType.General;
         }
 
         /// <summary>

@@ -15,13 +15,13 @@ namespace Selvetix.Tally.Business
         public int Add(ref AccInvInfo acc,AccBrief tranAcc, string inRemark, List<PlanInfo> planLs,out string msg)
         {
             //初始化科目状态为未确保 add之前
-            acc.State = emAccState.UnAuthendticated;
+            acc.State = emAccState.Normol;
             // rec1 and rec2 start null; only non-center, non-stock types get a record for the
             // incoming remark, and SetRecInOutOfAdd may fill or replace either one.
             RecInfo rec1 =null;
             RecInfo rec2 = null;
-            if (acc.AccType != emAccType.InvCenter
-                && acc.AccType != emAccType.InvStock)
+            if (acc.AccType != emAccType.OtherInvest
+                && acc.AccType != emAccType.ForeignCurrency)
             {
                 rec1 = new RecInfo();
                 rec1.Remark = inRemark;
@@ -57,9 +57,9 @@ namespace Selvetix.Tally.Business
         {
             // A money-bearing account with no money account of its own is pointed at itself;
             // center, stock and household-goods accounts keep an empty MoneyAccId.
-            if (a.AccType != emAccType.InvCenter
-                && a.AccType != emAccType.InvStock
-                && a.AccType!= emAccType.InvHouse
+            if (a.AccType != emAccType.OtherInvest
+                && a.AccType != emAccType.ForeignCurrency
+                && a.AccType!= emAccType.House
                 && a.MoneyAccId == string.Empty)
             {
                 a.MoneyAccId = a.Id;
@@ -92,9 +92,9 @@ namespace Selvetix.Tally.Business
         {
             #region 科目处理
             //初始化科目状态为未确保
-            acc.State = emAccState.UnAuthendticated;
-            acc.AccType = emAccType.InvHouse;
-            acc.InvType = emAccInvType.InvHouse;
+            acc.State = emAccState.Normol;
+            acc.AccType = emAccType.House;
+            acc.InvType = emAccInvType.House;
             #endregion
 
             #region 往来物品
@@ -140,7 +140,7 @@ namespace Selvetix.Tally.Business
             // Both halves of the booking share type, date, owner and owner name, so they are set
             // together through chained assignment.
             buyRgs.DoType = moneyOutRec.DoType = emTallyType.HousePay;
-            buyRgs.RecType = moneyOutRec.RecType = emRecType.Multi;
+            buyRgs.RecType = moneyOutRec.RecType = emRecType.Invest;
             buyRgs.OccuDate = moneyOutRec.OccuDate = acc.BeginDate;
             buyRgs.OccuPerId = moneyOutRec.OccuPerId = acc.OwnerId;
             buyRgs.OccuPerName = moneyOutRec.OccuPerName = PerOrgSys.GetFinanceName(acc.OwnerId);

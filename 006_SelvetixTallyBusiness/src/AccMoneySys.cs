@@ -13,12 +13,12 @@ namespace Selvetix.Tally.Business
             // Cash and deposit accounts get no opening income record; every other type gets one
             // carrying inRemark.
             acc.AccType = accType;
-            acc.State = emAccState.normal;
+            acc.State = emAccState.Normol;
             RecInfo inRec = null;
             switch (accType)
             {
-                case emAccType.cash:
-                case emAccType.deposits:
+                case emAccType.Money:
+                case emAccType.DepositCurr:
                     break;
                 default: inRec = new RecInfo(); inRec.Remark = inRemark; break;
             }

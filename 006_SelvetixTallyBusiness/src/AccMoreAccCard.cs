@@ -13,8 +13,8 @@ namespace Selvetix.Tally.Business
         {
             // A multi-card account is always a directory owned by "all" in the default currency;
             // its balance starts at 0 and comes from its child accounts.
-            acc.AccType = emAccType.multiAccCard;
-            acc.State = emAccState.normal;
+            acc.AccType = emAccType.MoreAccCard;
+            acc.State = emAccState.Normol;
             acc.MoneyName = MoneySys.MoneyDef.Name;
             acc.OwnerId = "all";
             acc.Balance = 0;//账户余额，建立账户后，认为初始余额都是0

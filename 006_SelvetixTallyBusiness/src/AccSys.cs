@@ -24,15 +24,15 @@ namespace Selvetix.Tally.Business
             {
                 // A new list is built on every access, so callers may change it without affecting
                 // other callers.
-                return new List<emAccType> { emAccType.None, 
-                    emAccType.Cash,
+                return new List<emAccType> { emAccType.DepositFixed, 
+                    emAccType.Money,
                     emAccType.CreditCard,                    
-                    emAccType.TranAcc,
-                    emAccType.CreditCardTranAcc,
-                    emAccType.InvestmentBrand,
-                    emAccType.C2BInvestment,
-                    emAccType.OtherInvestment,
-                    emAccType.Stockholder };
+                    emAccType.DepositCurr,
+                    emAccType.OtherFunds,
+                    emAccType.Bonds,
+                    emAccType.Fund,
+                    emAccType.BankFinancing,
+                    emAccType.Stock };
             }
         }
         /// <summary>
@@ -45,12 +45,12 @@ namespace Selvetix.Tally.Business
                 // This is the same as the income and expense range minus None and Cash.
                 return new List<emAccType> { 
                     emAccType.CreditCard,                    
-                    emAccType.TranAcc,
-                    emAccType.CreditCardTranAcc,
-                    emAccType.InvestmentBrand,
-                    emAccType.C2BInvestment,
-                    emAccType.OtherInvestment,
-                    emAccType.Stockholder };
+                    emAccType.DepositCurr,
+                    emAccType.OtherFunds,
+                    emAccType.Bonds,
+                    emAccType.Fund,
+                    emAccType.BankFinancing,
+                    emAccType.Stock };
             }
         }
         /// <summary>
@@ -87,7 +87,7 @@ namespace Selvetix.Tally.Business
         {
             List<AccBrief> ls = new List<AccBrief>();
             foreach (AccBrief a in AccBriefCache.Values)          
-                if (a.AccType == emAccType.CardOwner) ls.Add(a);          
+                if (a.AccType == emAccType.MoreAccCard) ls.Add(a);          
             return ls;
         }
 
@@ -105,7 +105,7 @@ namespace Selvetix.Tally.Business
             {
                 // Only accounts in the Normal state count here, and each type is listed once
                 // however many accounts share it.
-                if (!_hasAccTypeCache.Contains(item.AccType) && item.State == emAccState.Normal)
+                if (!_hasAccTypeCache.Contains(item.AccType) && item.State == emAccState.Normol)
                     _hasAccTypeCache.Add(item.AccType);
             }
         }
@@ -170,7 +170,7 @@ namespace Selvetix.Tally.Business
                 // including "all", checks every account.
                 if (stateRange == "using" && item.State == emAccState.Logout)
                     continue;
-                if (stateRange == "logout" && item.State == emAccState.Normal)
+                if (stateRange == "logout" && item.State == emAccState.Normol)
                     continue;
                 if (item.AccType == t) return true;
             }
@@ -299,7 +299,7 @@ namespace Selvetix.Tally.Business
             rec.OccuDate = System.DateTime.Now;
             rec.OccuPerId = acc.OwnerId;
             rec.OccuPerName = PerOrgSys.GetFinanceName(acc.OwnerId);
-            rec.RecType = emRecType.InOut;
+            rec.RecType = emRecType.General;
             rec.Remark = remark;
             string msg;
             return new AccDAL().EditBalance(acc.Id, rec, nowBalance, out msg);              
@@ -309,7 +309,7 @@ namespace Selvetix.Tally.Business
         {
             msg = "";
             //保险账户 不能合并
-            if (from.AccType ==emAccType.SelfInsure)
+            if (from.AccType ==emAccType.Insure)
             {
                 msg = "insure acc not can unite";
                 return false; 
@@ -329,7 +329,7 @@ namespace Selvetix.Tally.Business
                 // merged source account.
                 BuildAccBriefCache();
                 //精算
-                if (from.AccType == emAccType.BorrowDebt || from.AccType == emAccType.LendDebt)
+                if (from.AccType == emAccType.Debt || from.AccType == emAccType.Claims)
                 {
                     // For borrow and lend debts the totals are recomputed on the target account,
                     // which now holds the merged entries.
@@ -475,8 +475,8 @@ namespace Selvetix.Tally.Business
 
         public static bool IsGoods(emAccType t)
         {
-            return t == emAccType.Inventory || t == emAccType.Consume ||
-               t == emAccType.Manage;
+            return t == emAccType.GoodsAssets || t == emAccType.House ||
+               t == emAccType.OtherInvest;
         }
 
         /// <summary>
@@ -497,7 +497,7 @@ namespace Selvetix.Tally.Business
             inRec.OccuDate = acc.BeginDate;
             inRec.OccuPerId = acc.OwnerId;
             inRec.OccuPerName = PerOrgSys.GetFinanceName(acc.OwnerId);
-            inRec.RecType = emRecType.InOut;
+            inRec.RecType = emRecType.General;
             inRec.IsMain = true;
             inRec.DoType = emTallyType.CreateAcc;
             // With no transfer account the opening balance is booked as plain income under the
@@ -530,7 +530,7 @@ namespace Selvetix.Tally.Business
                 outRec.OccuPerName = PerOrgSys.GetFinanceName(tranAcc.OwnerPerId);
                 outRec.OccuDate = acc.BeginDate;
                 outRec.Remark = tranAcc.Name + " --> " + acc.Name;
-                outRec.RecType = emRecType.InOut;
+                outRec.RecType = emRecType.General;
                 // Only the income side is marked as the main record of the pair.
                 outRec.IsMain = false;
                 outRec.DoType = emTallyType.CreateAcc;

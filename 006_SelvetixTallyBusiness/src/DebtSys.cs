@@ -24,8 +24,8 @@ namespace Selvetix.Tally.Business
         {
             switch (ioMode)
             {
-                case emDebtIOMode.NoLimit:
-                case emDebtIOMode.RecAndPay:
+                case emDebtIOMode.不定:
+                case emDebtIOMode.一次性:
                     // For open-ended modes the interest is one year's worth on the principal,
                     // whatever the period. Example: 10000 at 5% gives 500.00.
                     return Math.Round((prnp * rateYear / 100), 2);
@@ -49,16 +49,16 @@ namespace Selvetix.Tally.Business
             date = DateTime.Now;
             switch (acc.IoMode)
             {
-                case emDebtIOMode.NoLimit:
-                case emDebtIOMode.RecAndPay:
+                case emDebtIOMode.不定:
+                case emDebtIOMode.一次性:
                     // DebtCredit accounts carry a negative balance, so it is negated to give a
                     // positive principal due.
-                    dcs[0] = (acc.AccType == emAccType.DebtCredit ? -acc.Balance : acc.Balance);
+                    dcs[0] = (acc.AccType == emAccType.Debt ? -acc.Balance : acc.Balance);
                     // The interest shown is one full year's interest on the balance.
                     dcs[1] = Math.Round(dcs[0] * acc.Rates / 100, 2);
                     break;
-                case emDebtIOMode.PriandInte:
-                case emDebtIOMode.Average:
+                case emDebtIOMode.等额本息:
+                case emDebtIOMode.等额本金:
                     // The next due row is the first unpaid one in the order the DAL returns. The
                     // date is left at now if every row is paid.
                     DebtInOutInfo io = GetDebtInOut(acc.Id).FirstOrDefault(a => !a.AlreadyInOut);
@@ -291,7 +291,7 @@ namespace Selvetix.Tally.Business
         {
             adjDate = adjDate.Date;
             DebtRateInfo rec = new DebtRateInfo();
-            bool isNoNlm = acc.IoMode == emDebtIOMode.PriandInte || acc.IoMode == emDebtIOMode.Average;
+            bool isNoNlm = acc.IoMode == emDebtIOMode.等额本息 || acc.IoMode == emDebtIOMode.等额本金;
             bool isAnyDay = false;
             if (isNoNlm)
             {
@@ -402,7 +402,7 @@ namespace Selvetix.Tally.Business
         public bool ReSetDebtInOut(AccDebtInfo acc)
         {
             if (acc == null) return true;
-            if (acc.IoMode == emDebtIOMode.NoLimit || acc.IoMode == emDebtIOMode.RecAndPay)
+            if (acc.IoMode == emDebtIOMode.不定 || acc.IoMode == emDebtIOMode.一次性)
                 return true;
 
             /*
@@ -439,9 +439,9 @@ namespace Selvetix.Tally.Business
             decimal mPrd = RatesConver(acc.Rates, acc.IoCycleType) / 100;
             // DebtCredit balances are stored negative, so the sign is flipped to get a positive
             // outstanding principal.
-            decimal prnBalance = acc.AccType == emAccType.DebtCredit ? -acc.Balance : acc.Balance;
+            decimal prnBalance = acc.AccType == emAccType.Debt ? -acc.Balance : acc.Balance;
             //计算还款期数的还款额（等额本金、等额本息）
-            decimal thePeriodCapitalRepaymntMyself = acc.IoMode == emDebtIOMode.Average
+            decimal thePeriodCapitalRepaymntMyself = acc.IoMode == emDebtIOMode.等额本金
                 ? (remainPeriod != 0 ? prnBalance / remainPeriod : prnBalance)
                 : CompDebxEveryPi(prnBalance, acc.Rates, remainPeriod, acc.IoCycleType);
             // Keeps the month of the last paid instalment but moves its day to FirstDate's day.
@@ -469,7 +469,7 @@ namespace Selvetix.Tally.Business
                 // Interest for the period is on the opening principal at the current account rate.
                 // Unlike the rate-adjust rebuild, no dated rate history is consulted here.
                 io.Interest = prnp * mPrd;
-                decimal ca = acc.IoMode == emDebtIOMode.PriandInte
+                decimal ca = acc.IoMode == emDebtIOMode.等额本息
                     ? thePeriodCapitalRepaymntMyself - io.Interest
                     : thePeriodCapitalRepaymntMyself;
                 // Caps the final principal at what remains, so the balance never goes below zero.
@@ -491,7 +491,7 @@ namespace Selvetix.Tally.Business
         public bool ReSetDebtInOutForRateAdj(AccDebtInfo acc)
         {
             if (acc == null) return true;
-            if (acc.IoMode == emDebtIOMode.NoLimit || acc.IoMode == emDebtIOMode.RecAndPay)
+            if (acc.IoMode == emDebtIOMode.不定 || acc.IoMode == emDebtIOMode.一次性)
                 return true;
             IList<DebtRateInfo> rt = GetAccRate(acc.Id);
             List<DebtInOutInfo> ls = new List<DebtInOutInfo>();
@@ -510,7 +510,7 @@ namespace Selvetix.Tally.Business
             // This lets historic adjustments before that date apply from period 1.
             decimal rateCurr = GetRateForData(rt, acc.FirstDate, acc);
             //计算等额本金每期还款额
-            decimal thePeriodCapitalRepaymntMyself = acc.IoMode == emDebtIOMode.Average
+            decimal thePeriodCapitalRepaymntMyself = acc.IoMode == emDebtIOMode.等额本金
                 ? acc.PrnpCount / acc.PeriodTotle
                 : CompDebxEveryPi(acc.PrnpCount, rateCurr, acc.PeriodTotle, acc.IoCycleType);
             for (int i = 1; i <= acc.PeriodTotle; i++)
@@ -528,7 +528,7 @@ namespace Selvetix.Tally.Business
                 // Annuity payment is recomputed only when the rate in force changes. It is
                 // re-amortised over the periods still left, counting this one: PeriodTotle - i +
                 // 1. Equal-principal keeps a fixed principal share.
-                if (acc.IoMode == emDebtIOMode.PriandInte && rateCurr != rateDt)
+                if (acc.IoMode == emDebtIOMode.等额本息 && rateCurr != rateDt)
                 {
                     rateCurr = rateDt;
                     // Example: 12 periods with a change detected at i = 5. The balance at the
@@ -538,7 +538,7 @@ namespace Selvetix.Tally.Business
                 // Interest uses the rate in force on this row's repayment date, even for
                 // equal-principal.
                 io.Interest = prnBalance * RatesConver(rateDt, acc.IoCycleType) / 100;
-                decimal ca = acc.IoMode == emDebtIOMode.PriandInte
+                decimal ca = acc.IoMode == emDebtIOMode.等额本息
                     ? thePeriodCapitalRepaymntMyself - io.Interest
                     : thePeriodCapitalRepaymntMyself;
                 io.Principal = prnBalance - ca >= 0 ? ca : prnBalance;
@@ -557,7 +557,7 @@ namespace Selvetix.Tally.Business
         /// <returns>还贷计划表</returns>
         public IList<DebtInOutInfo> BuildDebtInOutNew(AccDebtInfo acc)
         {
-            if (acc.IoMode == emDebtIOMode.NoLimit || acc.IoMode == emDebtIOMode.RecAndPay)
+            if (acc.IoMode == emDebtIOMode.不定 || acc.IoMode == emDebtIOMode.一次性)
                 return null;
             // Fewer than one period would divide by zero in the equal-principal amount.
             if (acc.PeriodTotle < 1)
@@ -575,7 +575,7 @@ namespace Selvetix.Tally.Business
             ls.Add(begin);
 
             decimal mPrd = RatesConver(acc.Rates, acc.IoCycleType) / 100;
-            decimal m = acc.IoMode == emDebtIOMode.Average
+            decimal m = acc.IoMode == emDebtIOMode.等额本金
                 ? acc.PrnpCount / acc.PeriodTotle
                 : CompDebxEveryPi(acc.PrnpCount, acc.Rates, acc.PeriodTotle, acc.IoCycleType);
             for (int i = 1; i <= acc.PeriodTotle; i++)
@@ -588,7 +588,7 @@ namespace Selvetix.Tally.Business
                 // Interest and principal are not rounded and not capped, so the last balance may
                 // be a small nonzero residue.
                 io.Interest = ls[i - 1].Balance * mPrd;
-                io.Principal = acc.IoMode == emDebtIOMode.PriandInte
+                io.Principal = acc.IoMode == emDebtIOMode.等额本息
                     ? m - io.Interest
                     : m;
                 io.Balance = ls[i - 1].Balance - io.Principal;
@@ -708,7 +708,7 @@ namespace Selvetix.Tally.Business
 
             bool ret = new DebtDAL().ClaimsAdd(acc, lendRec, outRec, out msg);
             if (!ret) return ret;
-            if (acc.IoMode == emDebtIOMode.Average || acc.IoMode == emDebtIOMode.PriandInte)
+            if (acc.IoMode == emDebtIOMode.等额本金 || acc.IoMode == emDebtIOMode.等额本息)
                 ReSetDebtInOut(acc);
             return ret;
         }
@@ -776,8 +776,8 @@ namespace Selvetix.Tally.Business
             #endregion
 
             #region 债务还款流水
-            bool isInOut = acc.IoMode == emDebtIOMode.Average ||
-                           acc.IoMode == emDebtIOMode.PriandInte;
+            bool isInOut = acc.IoMode == emDebtIOMode.等额本金 ||
+                           acc.IoMode == emDebtIOMode.等额本息;
             DebtInOutInfo io=new DebtInOutInfo();
             if (isInOut)
             {
@@ -824,7 +824,7 @@ namespace Selvetix.Tally.Business
                 rec.FlagBit = oldRec.FlagBit;
                 acc = new AccDebtSys().GetOne(acc.Id);
             }
-            if (acc.AccType == emAccType.DebtCredit) //如果是借入
+            if (acc.AccType == emAccType.Debt) //如果是借入
                 rec.Out = -rec.Out.Value;
 
             acc.Balance -= rec.Out.Value;
@@ -840,7 +840,7 @@ namespace Selvetix.Tally.Business
 
             bool ret = new DebtDAL().Bad(acc, rec, out msg);
             if (!ret) return ret;
-            if (acc.IoMode == emDebtIOMode.Average || acc.IoMode == emDebtIOMode.PriandInte)
+            if (acc.IoMode == emDebtIOMode.等额本金 || acc.IoMode == emDebtIOMode.等额本息)
                 ReSetDebtInOut(acc);
             return ret;
         }
@@ -910,7 +910,7 @@ namespace Selvetix.Tally.Business
 
             bool ret = new DebtDAL().DebtAdd(acc, debtRec, inRec, out msg);
             if (!ret) return ret;
-            if (acc.IoMode == emDebtIOMode.Average || acc.IoMode == emDebtIOMode.PriandInte)
+            if (acc.IoMode == emDebtIOMode.等额本金 || acc.IoMode == emDebtIOMode.等额本息)
                 ReSetDebtInOut(acc);
             return ret;
         }
@@ -978,8 +978,8 @@ namespace Selvetix.Tally.Business
             #endregion
 
             #region 债务还款流水
-            bool isInOut = acc.IoMode == emDebtIOMode.Average ||
-                           acc.IoMode == emDebtIOMode.PriandInte;
+            bool isInOut = acc.IoMode == emDebtIOMode.等额本金 ||
+                           acc.IoMode == emDebtIOMode.等额本息;
             DebtInOutInfo io=new DebtInOutInfo();
             if (isInOut)
             {

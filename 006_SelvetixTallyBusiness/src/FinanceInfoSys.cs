@@ -58,13 +58,13 @@ namespace Selvetix.Tally.Business
                 switch (proClass)
                 {
                     case emFinanceProClass.Fund:
-                        _fundCache = Get(emFinanceProType.ALL, proClass, "");
+                        _fundCache = Get(emFinanceProType.All, proClass, "");
                         break;
                     case emFinanceProClass.Stock:
-                        _stockCache = Get(emFinanceProType.ALL, proClass, "");
+                        _stockCache = Get(emFinanceProType.All, proClass, "");
                         break;
                     case emFinanceProClass.Gold:
-                        _goldCache = Get(emFinanceProType.Gold, proClass, "");
+                        _goldCache = Get(emFinanceProType.贵金属, proClass, "");
                         break;
                     default: throw new Exception("not exists the class.");
                 }

@@ -30,7 +30,7 @@ namespace Selvetix.Tally.Business
         {
             // Only accounts already in the shared brief cache are recomputed, so an account
             // missing from the cache keeps its stored balance.
-            IEnumerable<AccBrief> accLs = AccSys.AccBriefCache.Values.Where(a => a.AccType == emAccType.ForCurr);
+            IEnumerable<AccBrief> accLs = AccSys.AccBriefCache.Values.Where(a => a.AccType == emAccType.ForeignCurrency);
             foreach (AccBrief acc in accLs)
             {
                 this.SetCurrAccBalance(acc.Id);
@@ -92,7 +92,7 @@ namespace Selvetix.Tally.Business
             forRec.InDef = MoneySys.GetDefConvert(forRec.InMoney, forRec.In.Value);
             forRec.OutDef = MoneySys.GetDefConvert(forRec.OutMoney, forRec.Out.Value);
             forRec.IsMain = true;
-            forRec.RecType = emRecType.ForCurrRec;
+            forRec.RecType = emRecType.Invest;
 
             ForCurrDAL forCurrDal = new ForCurrDAL();
             bool ret = forCurrDal.ForCurrSale(forRec, out msg);
@@ -129,7 +129,7 @@ namespace Selvetix.Tally.Business
             forRec.InDef = MoneySys.GetDefConvert(forRec.InMoney, forRec.In.Value);
             forRec.IsMain = true;
             forRec.Rate = 0;
-            forRec.RecType = emRecType.ForCurrRec;
+            forRec.RecType = emRecType.Invest;
 
             ForCurrDAL forCurrDal = new ForCurrDAL();
             bool ret = forCurrDal.ForCurrInterest(forRec, out msg);
@@ -180,7 +180,7 @@ namespace Selvetix.Tally.Business
             forRec.InDef = MoneySys.GetDefConvert(forRec.InMoney, forRec.In.Value);
             forRec.IsMain = true;
             forRec.Rate = 0;
-            forRec.RecType = outRec.RecType = emRecType.ForCurrRec;
+            forRec.RecType = outRec.RecType = emRecType.Invest;
 
             if (outAcc == null)
                 outRec = null;
@@ -242,7 +242,7 @@ namespace Selvetix.Tally.Business
             forRec.OutDef = MoneySys.GetDefConvert(forRec.OutMoney, forRec.Out.Value);
             forRec.IsMain = true;
             forRec.Rate = 0;
-            forRec.RecType = inRec.RecType = emRecType.ForCurrRec;
+            forRec.RecType = inRec.RecType = emRecType.Invest;
 
             if (inAcc == null)
                 inRec = null;

@@ -190,9 +190,9 @@ namespace Selvetix.Tally.Business
 
             // RMB wealth-management accounts get their own category and tally type; all other
             // accounts are treated as goods or products.
-            bool isRmbFinanceAcc = AccSys.AccBriefCache[goodsRec.AccId].AccType == emAccType.人民币理财账户;
+            bool isRmbFinanceAcc = AccSys.AccBriefCache[goodsRec.AccId].AccType == emAccType.House;
             goodsRec.CateId = isRmbFinanceAcc ? "-209" : "-177";
-            goodsRec.RecType = emRecType.钱财;
+            goodsRec.RecType = emRecType.General;
             goodsRec.IsMain = true;
             goodsRec.DoType = isRmbFinanceAcc ? emTallyType.HouseValuation : emTallyType.GoodsValuation;
             // The occurrence date is always the current time, and the person is always the account
@@ -235,9 +235,9 @@ namespace Selvetix.Tally.Business
             // zeroed.
             goodsRec.Cost = Math.Abs(sub);
 
-            bool isRmbFinanceAcc = AccSys.AccBriefCache[goodsRec.AccId].AccType == emAccType.人民币理财账户;
+            bool isRmbFinanceAcc = AccSys.AccBriefCache[goodsRec.AccId].AccType == emAccType.House;
             goodsRec.CateId = isRmbFinanceAcc ? "-208" : "-176";
-            goodsRec.RecType = emRecType.钱财;
+            goodsRec.RecType = emRecType.General;
             goodsRec.IsMain = true;
             goodsRec.DoType = isRmbFinanceAcc ? emTallyType.HouseCost : emTallyType.GoodsCost;
             goodsRec.OccuDate = DateTime.Now;
@@ -287,7 +287,7 @@ namespace Selvetix.Tally.Business
                 }
             }
 
-            bool isRmbFinanceAcc = AccSys.AccBriefCache[goodsRec.AccId].AccType == emAccType.人民币理财账户;
+            bool isRmbFinanceAcc = AccSys.AccBriefCache[goodsRec.AccId].AccType == emAccType.House;
             goodsRec.CateId = isRmbFinanceAcc ? "-203" : "-178";
             // The caller must set In before calling. Only the converted default-currency amount is
             // computed here.
@@ -351,7 +351,7 @@ namespace Selvetix.Tally.Business
                 }
             }
 
-            bool isRmbFinanceAcc = AccSys.AccBriefCache[goodsRec.AccId].AccType == emAccType.人民币理财账户;
+            bool isRmbFinanceAcc = AccSys.AccBriefCache[goodsRec.AccId].AccType == emAccType.House;
             goodsRec.CateId = isRmbFinanceAcc ? "-205" : "-179";
             // The caller must set Out before calling; only its default-currency value is derived
             // here.

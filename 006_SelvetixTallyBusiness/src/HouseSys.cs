@@ -49,13 +49,13 @@ namespace Selvetix.Tally.Business
             goodsRec.InDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, goodsRec.In.Value);
             goodsRec.IsMain = true;
             goodsRec.DoType = emTallyType.HousePay;
-            goodsRec.RecType = emRecType.GoodsRec;
+            goodsRec.RecType = emRecType.Invest;
 
             if (outRec != null)
             {
                 outRec.IsMain = false;
                 outRec.DoType = emTallyType.HousePay;
-                outRec.RecType = emRecType.GoodsRec;
+                outRec.RecType = emRecType.Invest;
                 outRec.OccuDate = goodsRec.OccuDate;
                 outRec.OccuPerId = goodsRec.OccuPerId;
                 outRec.OccuPerName = goodsRec.OccuPerName;
@@ -112,7 +112,7 @@ namespace Selvetix.Tally.Business
             goodsRec.Out = g.Valuation;
             goodsRec.OutDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, goodsRec.Out.Value);
             goodsRec.IsMain = true;
-            goodsRec.RecType = emRecType.GoodsRec;
+            goodsRec.RecType = emRecType.Invest;
             goodsRec.DoType = emTallyType.HouseOut;
           
 
@@ -126,7 +126,7 @@ namespace Selvetix.Tally.Business
                 // rather than the receiving account's.
                 moneyInRec.In = goodsRec.Cost;
                 moneyInRec.InDef = MoneySys.GetDefConvert(AccSys.AccBriefCache[goodsRec.AccId].MoneyName, moneyInRec.In.Value);
-                moneyInRec.RecType = emRecType.GoodsRec;
+                moneyInRec.RecType = emRecType.Invest;
                 moneyInRec.Remark = goodsRec.Remark;
                 moneyInRec.DoType = emTallyType.HouseOut;
             }

@@ -53,13 +53,13 @@ namespace Selvetix.Tally.Business
                 acc.MoneyValue += inMoney;
             switch(acc.IseType)
             {
-                case emInsureType.YangLao:      //如果个人账户的员工养老，那么缴纳的也是现状值
-                case emInsureType.ShengYu:
+                case emInsureType.养老:      //如果个人账户的员工养老，那么缴纳的也是现状值
+                case emInsureType.医疗:
                     // For these two types, only the personal share adds to the current value, not
                     // the whole payment.
                     acc.MoneyValue += iseRec.PerIn;
                     break;
-                case emInsureType.GongShang:    //如果个人账户的公伤，那么缴纳的也是现状值
+                case emInsureType.住房公积金:    //如果个人账户的公伤，那么缴纳的也是现状值
                     acc.MoneyValue += inMoney;
                     break;
             }
@@ -71,7 +71,7 @@ namespace Selvetix.Tally.Business
             acc.PaidMoneyOrg +=iseRec.OrgIn;
             acc.PaidMoneyPer +=iseRec.PerIn;
             iseRec.DoType = outRec.DoType = emTallyType.InsurePay;
-            iseRec.RecType = outRec.RecType = emRecType.InsurRec;
+            iseRec.RecType = outRec.RecType = emRecType.General;
 
             iseRec.AccId = acc.Id;
             iseRec.CateId = "-161";
@@ -89,7 +89,7 @@ namespace Selvetix.Tally.Business
                 outRec.OccuPerName = PerOrgSys.GetFinanceName(outRec.OccuPerId);
                 // This relies on the enum order: types below Final deduct only the personal share
                 // from the cash account, and all others deduct the whole premium.
-                if ((int)acc.IseType < (int)emInsureType.Final)
+                if ((int)acc.IseType < (int)emInsureType.人身保险)
                     outRec.Out = iseRec.PerIn;           //一般指是外部扣缴个人部分交保险
                 else
                     outRec.Out = iseRec.In;              //个人保险交商业保险，社会统筹等（收入求出现金）
@@ -142,8 +142,8 @@ namespace Selvetix.Tally.Business
                 acc.MoneyValue -= outMoney;
             switch (acc.IseType)
             {
-                case emInsureType.ShengYu:
-                case emInsureType.GongShang:
+                case emInsureType.医疗:
+                case emInsureType.住房公积金:
                     acc.MoneyValue -= outMoney;
                     break;
             }
@@ -153,7 +153,7 @@ namespace Selvetix.Tally.Business
             acc.Balance -= outMoney;
             acc.ReturnMoney += outMoney;
             iseRec.DoType = inRec.DoType = emTallyType.InsureReturn;
-            iseRec.RecType = inRec.RecType = emRecType.InsurRec;
+            iseRec.RecType = inRec.RecType = emRecType.General;
             iseRec.AccId = acc.Id;
             iseRec.CateId = "-163";
             iseRec.OutDef = MoneySys.GetDefConvert(acc.MoneyName, outMoney);

@@ -44,7 +44,7 @@ namespace Selvetix.Tally.Business
             // Both records of a pair share the same operation type, which ties them together as
             // one transaction.
             inRec.DoType = otherRec.DoType = emTallyType.StockIn;
-            inRec.RecType = otherRec.RecType = emRecType.InvRec;
+            inRec.RecType = otherRec.RecType = emRecType.Invest;
             inRec.CateId = "-102";
             // The holding side carries no cash amount; the money moves only on the cash-account
             // record.
@@ -111,7 +111,7 @@ namespace Selvetix.Tally.Business
             }
 
             outRec.DoType = otherRec.DoType = emTallyType.StockOut;
-            outRec.RecType = otherRec.RecType = emRecType.InvRec;
+            outRec.RecType = otherRec.RecType = emRecType.Invest;
             outRec.CateId = "-104";
             outRec.Out = outRec.OutDef = 0;
             outRec.OccuPerName = PerOrgSys.GetFinanceName(outRec.OccuPerId);
@@ -161,7 +161,7 @@ namespace Selvetix.Tally.Business
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
             inRec.DoType = otherRec.DoType = emTallyType.StockNewBuy;
-            inRec.RecType = otherRec.RecType = emRecType.InvRec;
+            inRec.RecType = otherRec.RecType = emRecType.Invest;
             inRec.CateId = "-102";
             inRec.In = inRec.InDef = 0;
             inRec.OccuPerName = PerOrgSys.GetFinanceName(inRec.OccuPerId);
@@ -222,7 +222,7 @@ namespace Selvetix.Tally.Business
                 otherRec.FlagBit = oldRecLs[ind == 1 ? 2 : 1].FlagBit;
             }
             rightRec.DoType = otherRec.DoType = stockRec.DoType = emTallyType.RightDo;
-            rightRec.RecType = otherRec.RecType = stockRec.RecType = emRecType.InvRec;
+            rightRec.RecType = otherRec.RecType = stockRec.RecType = emRecType.Invest;
             // Both records take the person name of the rights record's OccuPerId, not the stock
             // record's own.
             rightRec.OccuPerName = stockRec.OccuPerName = PerOrgSys.GetFinanceName(rightRec.OccuPerId);
@@ -291,7 +291,7 @@ namespace Selvetix.Tally.Business
                 rightRec.FlagBit = oldRec.FlagBit;
             }
             rightRec.DoType = emTallyType.RightAbandon;
-            rightRec.RecType = emRecType.InvRec;
+            rightRec.RecType = emRecType.Invest;
             rightRec.OccuPerName = PerOrgSys.GetFinanceName(rightRec.OccuPerId);
             rightRec.CateId = "-106";
             // Giving up a right moves no money, so both amounts are forced to zero.
@@ -328,7 +328,7 @@ namespace Selvetix.Tally.Business
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
             otherRec.DoType = stockInRec.DoType = emTallyType.StockAllot;
-            otherRec.RecType = stockInRec.RecType = emRecType.InvRec;
+            otherRec.RecType = stockInRec.RecType = emRecType.Invest;
             stockInRec.OccuPerName = PerOrgSys.GetFinanceName(stockInRec.OccuPerId);
             stockInRec.InDef = stockInRec.In = 0;
             stockInRec.CateId = "-102";
@@ -369,7 +369,7 @@ namespace Selvetix.Tally.Business
                 stockInRec.FlagBit = oldRec.FlagBit;
             }
             stockInRec.DoType = emTallyType.StockGift;
-            stockInRec.RecType = emRecType.InvRec;
+            stockInRec.RecType = emRecType.Invest;
             stockInRec.OccuPerName = PerOrgSys.GetFinanceName(stockInRec.OccuPerId);
             stockInRec.CateId = "-108";
             // A gift has no cash side, so this is the only record written and it carries no
@@ -414,7 +414,7 @@ namespace Selvetix.Tally.Business
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
             otherRec.DoType = invInRec.DoType = doType;
-            otherRec.RecType = invInRec.RecType = emRecType.InvRec;
+            otherRec.RecType = invInRec.RecType = emRecType.Invest;
             invInRec.OccuPerName = PerOrgSys.GetFinanceName(invInRec.OccuPerId);
             // Here the holding record keeps its cash amount; the dividend value on both records is
             // the same In, converted once and copied.
@@ -460,7 +460,7 @@ namespace Selvetix.Tally.Business
             recInfo.OccuDate = DateTime.Now;
             recInfo.OccuPerId = stockAcc.OwnerPerId;
             recInfo.OccuPerName = PerOrgSys.GetFinanceName(recInfo.OccuPerId);
-            recInfo.RecType = emRecType.InvRec;
+            recInfo.RecType = emRecType.Invest;
             recInfo.Remark = remark;
 
             // Compares the target quantity with the holding's current statistics. A product with
@@ -515,7 +515,7 @@ namespace Selvetix.Tally.Business
             stockRec.DoType = doType;
             stockRec.IsMain = true;
             stockRec.OccuPerName = PerOrgSys.GetFinanceName(stockRec.OccuPerId);
-            stockRec.RecType = emRecType.InvRec;
+            stockRec.RecType = emRecType.Invest;
             // The direction is taken from which amount the caller set; only the matching
             // default-currency amount is zeroed.
             if (stockRec.In != null)
@@ -553,7 +553,7 @@ namespace Selvetix.Tally.Business
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
             inRec.DoType = otherRec.DoType = doType;
-            inRec.RecType = otherRec.RecType = emRecType.InvRec;
+            inRec.RecType = otherRec.RecType = emRecType.Invest;
             otherRec.AccId = moneyAcc.Id;
             otherRec.CateId = "-121";
             // The cash side is taken from inRec.In before that field is cleared below; moving
@@ -612,7 +612,7 @@ namespace Selvetix.Tally.Business
             }
 
             outRec.DoType = otherRec.DoType = emTallyType.FundRedeem;
-            outRec.RecType = otherRec.RecType = emRecType.InvRec;
+            outRec.RecType = otherRec.RecType = emRecType.Invest;
             outRec.CateId = "-124";
             outRec.Out = outRec.OutDef = 0;
             outRec.OccuPerName = PerOrgSys.GetFinanceName(outRec.OccuPerId);
@@ -658,7 +658,7 @@ namespace Selvetix.Tally.Business
                 fundInRec.FlagBit = oldRec.FlagBit;
             }
             fundInRec.DoType = emTallyType.FundBonusInv;
-            fundInRec.RecType = emRecType.InvRec;
+            fundInRec.RecType = emRecType.Invest;
             fundInRec.OccuPerName = PerOrgSys.GetFinanceName(fundInRec.OccuPerId);
             fundInRec.CateId = "-125";
             fundInRec.In = fundInRec.InDef = 0;
@@ -678,7 +678,7 @@ namespace Selvetix.Tally.Business
         {
             // This always creates a new record; there is no edit path or old-record deletion.
             fundInRec.DoType = emTallyType.FundSplit;
-            fundInRec.RecType = emRecType.InvRec;
+            fundInRec.RecType = emRecType.Invest;
             fundInRec.OccuPerName = PerOrgSys.GetFinanceName(fundInRec.OccuPerId);
             fundInRec.CateId = "-126";
             fundInRec.In = fundInRec.InDef = 0;
@@ -695,7 +695,7 @@ namespace Selvetix.Tally.Business
             ret = dal.InvSetPrice(fundInRec.ProId, newPrice);
             if (ret)
             {
-                FinanceInfoSys.ReSetStockCache(emFinanceProClass.F002);
+                FinanceInfoSys.ReSetStockCache(emFinanceProClass.Fund);
                 UpdateInvProStat(fundInRec.AccId, fundInRec.ProId);
             }
             return ret;
@@ -743,7 +743,7 @@ namespace Selvetix.Tally.Business
             }
 
             inRec.DoType = outRec.DoType = otherRec.DoType = emTallyType.FundConver;
-            inRec.RecType = outRec.RecType = otherRec.RecType = emRecType.InvRec;
+            inRec.RecType = outRec.RecType = otherRec.RecType = emRecType.Invest;
             // Both sides of the conversion use the same category and are told apart by IsMain.
             inRec.CateId = outRec.CateId = "-127";
             inRec.OccuPerName = outRec.OccuPerName = PerOrgSys.GetFinanceName(inRec.OccuPerId);
@@ -799,7 +799,7 @@ namespace Selvetix.Tally.Business
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
             inRec.DoType = otherRec.DoType = emTallyType.BankFinancIn;
-            inRec.RecType = otherRec.RecType = emRecType.InvRec;
+            inRec.RecType = otherRec.RecType = emRecType.Invest;
             inRec.CateId = "-132";
             inRec.In = inRec.InDef = 0;
             // Repos are held at a unit price of 1, so quantity equals amount.
@@ -849,7 +849,7 @@ namespace Selvetix.Tally.Business
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
             outRec.DoType = otherRec.DoType = emTallyType.BankFinancOut;
-            outRec.RecType = otherRec.RecType = emRecType.InvRec;
+            outRec.RecType = otherRec.RecType = emRecType.Invest;
             outRec.CateId = "-134";
             outRec.Out = outRec.OutDef = 0;
             outRec.Price = 1;
@@ -889,7 +889,7 @@ namespace Selvetix.Tally.Business
             recInfo.OccuDate = DateTime.Now;
             recInfo.OccuPerId = invAcc.OwnerPerId;
             recInfo.OccuPerName = PerOrgSys.GetFinanceName(recInfo.OccuPerId);
-            recInfo.RecType = emRecType.InvRec;
+            recInfo.RecType = emRecType.Invest;
             recInfo.Remark = remark;
 
             // Compared against the quantity held on the bond object passed in, not against the
@@ -935,7 +935,7 @@ namespace Selvetix.Tally.Business
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
             inRec.DoType = otherRec.DoType = emTallyType.BondsIn;
-            inRec.RecType = otherRec.RecType = emRecType.InvRec;
+            inRec.RecType = otherRec.RecType = emRecType.Invest;
             inRec.CateId = "-142";
             inRec.In = inRec.InDef = 0;
             inRec.Price = 1;
@@ -982,7 +982,7 @@ namespace Selvetix.Tally.Business
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
             outRec.DoType = otherRec.DoType = emTallyType.BondsOut;
-            outRec.RecType = otherRec.RecType = emRecType.InvRec;
+            outRec.RecType = otherRec.RecType = emRecType.Invest;
             outRec.CateId = "-144";
             outRec.Out = outRec.OutDef = 0;
             outRec.Price = 1;
@@ -1031,7 +1031,7 @@ namespace Selvetix.Tally.Business
                 otherRec.FlagBit = oldRecLs[1].FlagBit;
             }
             inRec.DoType = otherRec.DoType = emTallyType.GoldBuyIn;
-            inRec.RecType = otherRec.RecType = emRecType.InvRec;
+            inRec.RecType = otherRec.RecType = emRecType.Invest;
             inRec.CateId = "-192";
             inRec.In = inRec.InDef = 0;
             inRec.OccuPerName = PerOrgSys.GetFinanceName(inRec.OccuPerId);
@@ -1081,7 +1081,7 @@ namespace Selvetix.Tally.Business
             InvProInfo prevInvInfo = new InvSys().GetTransPro(outRec.AccId, outRec.ProId);
 
             outRec.DoType = otherRec.DoType = emTallyType.GoldBuyOut;
-            outRec.RecType = otherRec.RecType = emRecType.InvRec;
+            outRec.RecType = otherRec.RecType = emRecType.Invest;
             outRec.CateId = "-194";
             outRec.Out = outRec.OutDef = 0;
             outRec.OccuPerName = PerOrgSys.GetFinanceName(outRec.OccuPerId);

@@ -99,7 +99,7 @@ namespace Selvetix.Tally.Business
         /// </summary>
         private NaviInfo GetInfoNaviSysXml(string path)
         {
-            NaviInfo systemInfo = GetInfoNaviInfo("0", "all", "", "-1", true, true,"",emNaviType.OwnerNavi);
+            NaviInfo systemInfo = GetInfoNaviInfo("0", "all", "", "-1", true, true,"",emNaviType.Info);
             XmlDocument textXml = new XmlDocument();
             // Setting XmlResolver to null stops the loader from fetching external resources named
             // in the outline file.
@@ -125,7 +125,7 @@ namespace Selvetix.Tally.Business
             string url = n.Attributes["xmlUrl"] == null ? (n.Attributes["url"] == null ? "" : n.Attributes["url"].InnerText) : n.Attributes["xmlUrl"].InnerText;
             bool isRss = n.Attributes["type"] != null && n.Attributes["type"].InnerText.ToLower() == "rss";
             // id and text attributes are required; a node lacking either throws on InnerText.
-            NaviInfo info = GetInfoNaviInfo(n.Attributes["id"].InnerText, n.Attributes["text"].InnerText,url, parentInfo.Id, isRss, (url==string.Empty),n.Attributes["title"]==null?"":n.Attributes["title"].InnerText,emNaviType.OwnerNavi);
+            NaviInfo info = GetInfoNaviInfo(n.Attributes["id"].InnerText, n.Attributes["text"].InnerText,url, parentInfo.Id, isRss, (url==string.Empty),n.Attributes["title"]==null?"":n.Attributes["title"].InnerText,emNaviType.Info);
             parentInfo.Items.Add(info);
             foreach (XmlNode item in n.ChildNodes)
             {
@@ -137,13 +137,13 @@ namespace Selvetix.Tally.Business
         /// </summary>
         public NaviInfo GetNaviUserDB()
         {
-            NaviInfo info = GetInfoNaviInfo("user", "user", "", "0", false, true, "", emNaviType.OwnerNavi);
+            NaviInfo info = GetInfoNaviInfo("user", "user", "", "0", false, true, "", emNaviType.Info);
            IList<NaviInfo> ls=new NetDAL().GetUser();
            if (ls == null || ls.Count < 1)
                return info;
 
            //第一层
-           IEnumerable<NaviInfo> q = ls.Where(a => a.ParentId.Length < 5 && a.NaviType==emNaviType.OwnerNavi);
+           IEnumerable<NaviInfo> q = ls.Where(a => a.ParentId.Length < 5 && a.NaviType==emNaviType.Info);
            foreach (NaviInfo i in q)
            {
                info.Items.Add(GetNaviChild(ls, i));

@@ -21,11 +21,11 @@ namespace Selvetix.Tally.Business
             //成功后更新人员缓存
             int i = new PerOrgDAL().Add(ref p);
             //实际持有人更改，需要更新缓存
-            if (p.TheType == emPerOrgType.实际持有人 && i == TallyConst.Effect1)
+            if (p.TheType == emPerOrgType.Finance && i == TallyConst.Effect1)
                 BuildFinanceCache();
 
             //生日提醒
-            if (p.TheType != emPerOrgType.经办人 && p.BirRemind)
+            if (p.TheType != emPerOrgType.Org && p.BirRemind)
             {
                 awakeBirthday.AccMainId = p.Id;
                 new PlanSys().SetAwakeBirth(awakeBirthday);
@@ -46,16 +46,16 @@ namespace Selvetix.Tally.Business
             bool upCache = false;
             // The name must be compared before the DAL edit, while the cache still holds the old
             // name.
-            if (p.TheType == emPerOrgType.实际持有人)
+            if (p.TheType == emPerOrgType.Finance)
                 upCache = GetFinanceName(p.Id) != p.Name;
 
             //成功后更新人员缓存
             int i = new PerOrgDAL().Edit(ref p, upCache);
-            if (i == TallyConst.Effect1 && p.TheType == emPerOrgType.实际持有人)
+            if (i == TallyConst.Effect1 && p.TheType == emPerOrgType.Finance)
                 BuildFinanceCache();
 
             //生日提醒
-            if (p.TheType != emPerOrgType.经办人)
+            if (p.TheType != emPerOrgType.Org)
             {
                 if (p.BirRemind)
                     new PlanSys().SetAwakeBirth(awakeBirthday);
@@ -94,7 +94,7 @@ namespace Selvetix.Tally.Business
             //交换失败则返回
             if (!r) return false;
             //操作的是人员，则更新账户拥持有人缓存
-            if (t == emPerOrgType.实际持有人)
+            if (t == emPerOrgType.Finance)
                 BuildFinanceCache();
             return true;
         }
@@ -110,7 +110,7 @@ namespace Selvetix.Tally.Business
         {
             //操作的是人员且成功，则更新账户持有人缓存和账户缓存
             bool r = new PerOrgDAL().Unite(from, to, t);
-            if (r && t == emPerOrgType.实际持有人)
+            if (r && t == emPerOrgType.Finance)
             {
                 // The holder cache is rebuilt before the account cache, because account briefs may
                 // look up holder names.
@@ -156,7 +156,7 @@ namespace Selvetix.Tally.Business
         {
             lock (lockPer)
             {
-                _financeCache = Get(emPerOrgType.实际持有人);
+                _financeCache = Get(emPerOrgType.Finance);
             }
         }
 

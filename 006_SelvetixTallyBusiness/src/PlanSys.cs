@@ -168,10 +168,10 @@ namespace Selvetix.Tally.Business
 
             switch (acc.IoMode)
             {
-                case emDebtIOMode.无:
+                case emDebtIOMode.不定:
                     return;
 
-                case emDebtIOMode.借据:
+                case emDebtIOMode.一次性:
                     DateTime dt1 = acc.FirstDate.AddDays(-p.AwakeDay);
                     // With a single promissory note there is exactly one due date. BuildSum == 0
                     // keeps the reminder from being created twice. The reminder date is AwakeDay
@@ -218,9 +218,9 @@ namespace Selvetix.Tally.Business
 
             switch (acc.IoMode)
             {
-                case emDebtIOMode.无:
+                case emDebtIOMode.不定:
                     return;
-                case emDebtIOMode.借据:
+                case emDebtIOMode.一次性:
                     // A promissory note is settled in one go, so a single item dated FirstDate is
                     // created, and only once. Instalment debts instead get one item per unpaid
                     // instalment that is already due.
@@ -594,7 +594,7 @@ namespace Selvetix.Tally.Business
             }
             // Investment accounts use the investment-correction tally type and category. Other
             // goods use the appreciation/depreciation type and category.
-            bool isIn = AccSys.AccBriefCache[goods.AccId].AccType == emAccType.投资单;
+            bool isIn = AccSys.AccBriefCache[goods.AccId].AccType == emAccType.House;
 
             recGoods.AccId = goods.AccId;
             recGoods.ProId = goods.ProId;
@@ -637,7 +637,7 @@ namespace Selvetix.Tally.Business
             // Insurance types ordered below 社会基本保险 have separate personal and organisation shares.
             // Example: Amount1 200 personal plus Amount 300 organisation gives In 500. Other types
             // pay only Amount.
-            if (acc.IseType < emInsureType.社会基本保险)
+            if (acc.IseType < emInsureType.人身保险)
             {
                 rec.PerIn = p.Amount1;
                 rec.OrgIn = p.Amount;
@@ -670,14 +670,14 @@ namespace Selvetix.Tally.Business
 
             switch (acc.IoMode)
             {
-                case emDebtIOMode.无:
+                case emDebtIOMode.不定:
                     return false;
-                case emDebtIOMode.借据:
+                case emDebtIOMode.一次性:
                     re.Out = acc.Balance;
                     // A promissory note is settled in full at its balance, with interest equal to
                     // balance times Rates percent. Example: balance 1000 at Rates 5 gives 50. The
                     // sign is flipped for 借款单 accounts.
-                    re.Interest = (acc.AccType == emAccType. 借款单? -acc.Balance : acc.Balance) * acc.Rates / 100; 
+                    re.Interest = (acc.AccType == emAccType.Debt ? -acc.Balance : acc.Balance) * acc.Rates / 100; 
                     break;
                 default:
                     IList<DebtInOutInfo> l = DebtSys.GetDebtInOut(acc.Id);
@@ -696,10 +696,10 @@ namespace Selvetix.Tally.Business
             }
             re.OccuDate = i.DoDate;
             re.Remark = "Do：" + p.Name;
-            re.RecType = emRecType.正常交易;
+            re.RecType = emRecType.General;
             // Money lent out is collected as a claim. Anything else is repaid as a debt. Both go
             // through the account in AccOutId.
-            if (acc.AccType == emAccType.借出单)
+            if (acc.AccType == emAccType.Claims)
             {
                 return new DebtSys().ClaimsIn(null, acc, AccSys.AccBriefCache[p.AccOutId], re, false, out errInfo);
             }
@@ -737,7 +737,7 @@ namespace Selvetix.Tally.Business
             string errInfo;
             // The debt is repaid at its full value, which is why the negative balance is negated.
             return tallySys.CreditCardRepay(null, credit,  accCurrent,
-                 -creditDef, 0, i.DoDate, emRecType.正常交易, "Do:" + p.Name, "Do:" + p.Name, out errInfo);
+                 -creditDef, 0, i.DoDate, emRecType.General, "Do:" + p.Name, "Do:" + p.Name, out errInfo);
            
         }
         /// <summary>
@@ -913,7 +913,7 @@ namespace Selvetix.Tally.Business
             // items come from GetCreditPaymentDateList, not from this frequency.
             row.FreqCode = "M1.1";  //每月1号，起始日应该为1号
             SetInfoByDateCode(DateTime.Now.ToString("yyyy-MM-dd") + "|N|", ref row);
-            row.RecType = emRecType.正常交易;
+            row.RecType = emRecType.General;
             row.AutoDo = true;
             row.PlanType = emPlanType.CreditCardPay;
             return row;

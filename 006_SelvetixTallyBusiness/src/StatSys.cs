@@ -59,7 +59,7 @@ namespace Selvetix.Tally.Business
                 {
                     // An account is skipped only when it is marked 账户外 and incAccOut is false;
                     // every other account adds to its type's total.
-                    if ((incAccOut == false && ai.StatBit == emAccStat.账户外) == false)
+                    if ((incAccOut == false && ai.StatBit == emAccStat.StatOut) == false)
                         rtn[ai.AccType] += ai.MoneyName == moneyDef ? ai.Balance :
                             MoneySys.GetDefConvert(ai.MoneyName, ai.Balance);
                 }
@@ -75,9 +75,9 @@ namespace Selvetix.Tally.Business
         {
             var sm = AccTypeBalanceStatDefMn(perId, incAccOut);
             decimal[] rtn = new decimal[2];
-            rtn[0] = sm[emAccType.实体账户];
+            rtn[0] = sm[emAccType.Money];
             // Index 1 sums bank, credit, other and 往来 balances; index 0 is the 实体账户 total alone.
-            rtn[1] += (sm[emAccType.银行账户] + sm[emAccType.信用账户] + sm[emAccType.其他账户] + sm[emAccType.往来账户]);
+            rtn[1] += (sm[emAccType.DepositCurr] + sm[emAccType.DepositFixed] + sm[emAccType.OtherFunds] + sm[emAccType.CreditCard]);
             return rtn;
         }
 
@@ -103,24 +103,24 @@ namespace Selvetix.Tally.Business
             IList<AccInfo> cdList = AccSys.GetList(perId, "using");
             foreach (AccInfo ai in cdList)
             {
-                if ((incAccOut == false && ai.StatBit == emAccStat.账户外))
+                if ((incAccOut == false && ai.StatBit == emAccStat.StatOut))
                     continue;
 
                 decimal bal = MoneySys.GetDefConvert(ai.MoneyName, ai.Balance);
                 switch (ai.AccType)
                 {
-                    case emAccType.实体账户:
+                    case emAccType.Money:
                         rns[0] += bal;
                         break;
-                    case emAccType.银行账户:
-                    case emAccType.信用账户:
-                    case emAccType.其他账户:
+                    case emAccType.DepositCurr:
+                    case emAccType.DepositFixed:
+                    case emAccType.OtherFunds:
                         rns[1] += bal;
                         break;
-                    case emAccType.债权账户:
+                    case emAccType.GoodsAssets:
                         rns[2] += bal;
                         break;
-                    case emAccType.往来账户:
+                    case emAccType.CreditCard:
                         // A positive 往来 balance counts as money lent (index 1); a negative one is
                         // money owed and goes into the borrowed total.
                         if (bal > 0)
@@ -128,34 +128,34 @@ namespace Selvetix.Tally.Business
                         else
                             out161 += bal;
                         break;
-                    case emAccType.投资账户:
+                    case emAccType.Bonds:
                         rns[2] += bal;
                         break;
-                    case emAccType.基金账户:
+                    case emAccType.Fund:
                         rns[2] += bal;
                         break;
-                    case emAccType.股票账户:
-                    case emAccType.其他账户_支出:
+                    case emAccType.Stock:
+                    case emAccType.Gold:
                         rns[2] += bal;
                         break;
-                    case emAccType.保险账户:
+                    case emAccType.BankFinancing:
                         rns[2] += bal;
                         break;
-                    case emAccType.公积金账户:
+                    case emAccType.House:
                         rns[6] += bal;
                         break;
-                    case emAccType.债务账户:
+                    case emAccType.Debt:
                         rns[5] += bal;
                         break;
-                    case emAccType.保险账户_支出:
+                    case emAccType.ForeignCurrency:
                         // This adds the unconverted Balance, not the converted bal, so a
                         // non-default currency is summed in its own units.
                         in161 += ai.Balance;
                         break;
-                    case emAccType.投资账户_支出:
+                    case emAccType.Claims:
                         rns[4] += bal;
                         break;
-                    case emAccType.公积金账户_支出:
+                    case emAccType.OtherInvest:
                         rns[6] += bal;
                         break;
                 }
@@ -185,7 +185,7 @@ namespace Selvetix.Tally.Business
                 // Directory nodes are skipped; only leaf insurance entries carry a value.
                 if (!ai.IsDir)
                 {
-                    if (incAccOut == false && ai.StatBit == emAccStat.账户外)
+                    if (incAccOut == false && ai.StatBit == emAccStat.StatOut)
                         continue;
                     
                     sum += MoneySys.GetDefConvert(ai.MoneyName, ai.MoneyValue);
@@ -204,7 +204,7 @@ namespace Selvetix.Tally.Business
             {
                 // The indexer requires every product's account to be in AccBriefCache.
                 ab = AccSys.AccBriefCache[ip.AccId];
-                if (incAccOut == false && ab.StatBit == emAccStat.账户外)
+                if (incAccOut == false && ab.StatBit == emAccStat.StatOut)
                     continue;
 
                 // Market value is quantity times price, converted from the account's currency.
@@ -273,10 +273,10 @@ namespace Selvetix.Tally.Business
         {
             CateCache cc = CateSys.GetCateCache(CateSys.Cate, cateID);
             // 债务分类 categories are rejected with an exception.
-            if (cc.CateType == emCateType.债务分类)
+            if (cc.CateType == emCateType.System)
                 throw new Exception("System cate not do this stat!");
             // The direction is taken from the category: income for 收入分类, spending otherwise.
-            return StatDAL.CateInOutDayStatDefMn(cc.CPath, dateRange, cc.CateType == emCateType.收入分类);
+            return StatDAL.CateInOutDayStatDefMn(cc.CPath, dateRange, cc.CateType == emCateType.In);
         }
 
         // 带出分类统计
@@ -405,7 +405,7 @@ namespace Selvetix.Tally.Business
             // An empty accId means all accounts, so the account type comes from the first record.
             AccBrief ab = AccSys.AccBriefCache[accId == string.Empty ? recList[0].AccId : accId];
             // For 投资账户 and 保险账户 each record's amount is Ratio, not quantity times price.
-            bool isFloor = ab.AccType == emAccType.投资账户 || ab.AccType == emAccType.保险账户;
+            bool isFloor = ab.AccType == emAccType.Bonds || ab.AccType == emAccType.BankFinancing;
             decimal? temp = new InvSys().GetTransProPrice(proId);
             // Without a trade price the cached market price is used, and 1 when none is cached.
             if (!temp.HasValue)
@@ -550,7 +550,7 @@ namespace Selvetix.Tally.Business
 
             // The account must be in AccBriefCache even when there are no records.
             AccBrief ab = AccSys.AccBriefCache[accId];
-            bool isFloor = ab.AccType == emAccType.投资账户 || ab.AccType == emAccType.保险账户;
+            bool isFloor = ab.AccType == emAccType.Bonds || ab.AccType == emAccType.BankFinancing;
             // 得到所有的RecInvInfo
             IList<RecInvInfo> recList = new InvDAL().GetRecInvByAccPro(statDate, accId, proId);
             if (recList.Count < 1)
@@ -607,7 +607,7 @@ namespace Selvetix.Tally.Business
         public decimal GetForCurrAccCost(string accId)
         {
             // All dates up to now are included.
-            IList<RecForCurrInfoExt> ss = new ForCurrDAL().GetFlowRecByAcc(DateTimeExt.GetStart_End(emDateRange.最近所有日期, DateTime.Now), "all", accId, emRecType.All);
+            IList<RecForCurrInfoExt> ss = new ForCurrDAL().GetFlowRecByAcc(DateTimeExt.GetStart_End(emDateRange.All, DateTime.Now), "all", accId, emRecType.All);
             decimal rns = 0;
             foreach (RecForCurrInfoExt ris in ss)
             {

@@ -43,7 +43,7 @@ namespace Selvetix.Tally.Business
 
             // Stocks and callWarrantStock pay percentage fees, and the transfer fee is capped by
             // TransferFeeMax; other types pay Surcharge and TransferFee as flat amounts.
-            if (i.ProType == emFinanceProType.stock || i.ProType == emFinanceProType.callWarrantStock)
+            if (i.ProType == emFinanceProType.深沪基金 || i.ProType == emFinanceProType.深沪权证)
             {
                 re = i.Surcharge == null ? 0 : (decimal)i.Surcharge / 100 * money;
                 decimal tempF = i.TransferFee == null ? 0 : (decimal)i.TransferFee / 100 * money;

@@ -308,7 +308,7 @@ namespace Selvetix.Tally.Business
         /// </summary>
         public bool ZcZqXc(AccDepositFixedInfo acc, DateTime occuDate, string remark)
         {
-            RecInfo info = this.BuildInterestInInfo(acc.Id, acc.RateTotal, occuDate, acc.OwnerId, emRecType.Expenses, remark);
+            RecInfo info = this.BuildInterestInInfo(acc.Id, acc.RateTotal, occuDate, acc.OwnerId, emRecType.General, remark);
             info.DoType = emTallyType.DepositRe;
             // Periods that are whole years are looked up in years ("年"), others in months ("月");
             // e.g. 24 becomes 2 years, 18 stays 18 months.
@@ -341,8 +341,8 @@ namespace Selvetix.Tally.Business
                 Name = accName,
                 Balance = p.Amount1,
                 BeginDate = p.BeginDate,
-                DebtType = emDebtType.Borrow,
-                IoMode = emDebtIOMode.Average,
+                DebtType = emDebtType.借款,
+                IoMode = emDebtIOMode.等额本金,
                 MoneyName = inAcc.MoneyName,
                 OrganId = p.OccuPerId,
                 OwnerId = p.OccuPerId,
@@ -376,8 +376,8 @@ namespace Selvetix.Tally.Business
                 Name = accName,
                 Balance = p.Amount1,
                 BeginDate = p.BeginDate,
-                DebtType = emDebtType.Lend,
-                IoMode = emDebtIOMode.Average,
+                DebtType = emDebtType.借出款,
+                IoMode = emDebtIOMode.等额本金,
                 MoneyName = outAcc.MoneyName,
                 OrganId = p.OccuPerId,
                 OwnerId = p.OccuPerId,

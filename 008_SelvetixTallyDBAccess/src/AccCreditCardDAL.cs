@@ -94,7 +94,7 @@ namespace Selvetix.Tally.DBAccess
             NameValueCollection nv = new NameValueCollection();
             // This turns an existing account into the credit type while keeping its Id, so the
             // base row is edited rather than inserted.
-            nv.Add(TYPE_FD, emAccType.credit.ToString("D"));//账户类型
+            nv.Add(TYPE_FD, emAccType.CreditCard.ToString("D"));//账户类型
             nv.Add(ACC_NO_FD, @"'" + DAHelper.FilterStr(acc.AccNO) + @"'");
             nv.Add(ORGAN_ID_FD, @"'" + DAHelper.FilterStr(acc.OrganId) + @"'");
             sqlLs.Add(GetEditSql(acc, nv));

@@ -143,7 +143,7 @@ namespace Selvetix.Tally.DBAccess
             switch (stateStr.ToLower())
             {
                 case "using":
-                    WhereStr.Append(" and State=" + ((byte)emAccState.Using).ToString("D"));
+                    WhereStr.Append(" and State=" + ((byte)emAccState.Normol).ToString("D"));
                     break;
                 case "logout":
                     WhereStr.Append(" and State=" + ((byte)emAccState.Logout).ToString("D"));
@@ -423,7 +423,7 @@ namespace Selvetix.Tally.DBAccess
             Id = DAHelper.FilterStr(Id);
             List<string> sqlList = new List<string>();
             sqlList.Add("update tbPlan set State=" + ((byte)emPlanState.Ongoing).ToString("D") + " where State=" + ((byte)emPlanState.UpClosedUsing).ToString("D") + " and (AccMainID='" + Id + "' or AccOutID='" + Id + "');");
-            sqlList.Add("update TBAccount set State=" + ((byte)emAccState.Using).ToString("D") + ",UpdateTime=Now() where AccID='" + Id + "';");
+            sqlList.Add("update TBAccount set State=" + ((byte)emAccState.Normol).ToString("D") + ",UpdateTime=Now() where AccID='" + Id + "';");
             string msg;
             return DAHelper.ExecTranBySql(sqlList, out msg) == 1;
         }
@@ -466,12 +466,12 @@ namespace Selvetix.Tally.DBAccess
                 sqlList.Add("delete from TbDebtRates where AccID='" + acc.Id + "'");
                 sqlList.Add("delete from TBAccDebtExt where AccID='" + acc.Id + "'");
             }
-            if (acc.AccType == emAccType.AccInsurance)
+            if (acc.AccType == emAccType.Insure)
             {
                 sqlList.Add("delete i.* from TBRecInsureExt as i inner join tbRecord as r on r.RecordID=i.RecordID where r.AccID='" + acc.Id + "';");
             }
             sqlList.Add("delete from tbRecord where AccID='" + acc.Id + "'");
-            if (acc.AccType == emAccType.AccDepositFixed)
+            if (acc.AccType == emAccType.DepositFixed)
             {
                 sqlList.Add("delete from TBAccDepositFixedExt where AccID='" + acc.Id + "'");
             }
@@ -484,12 +484,12 @@ namespace Selvetix.Tally.DBAccess
                 sqlList.Add("delete from TBAccStockTaxFees where AccID='" + acc.Id + "'");
                 sqlList.Add("delete from TBAccInvExt where AccID='" + acc.Id + "'");
             }
-            if (acc.AccType == emAccType.AccInsurance)
+            if (acc.AccType == emAccType.Insure)
             {
                 sqlList.Add("delete i.* from TBRecInsureExt as i inner join tbRecord as r on r.RecordID=i.RecordID where r.AccID='" + acc.Id + "';");
                 sqlList.Add("delete from TBAccInsureExt where AccId='" + acc.Id + "'");
             }
-            if (acc.AccType == emAccType.AccForCurr)
+            if (acc.AccType == emAccType.ForeignCurrency)
             {
                 sqlList.Add("delete i.* from TBRecForCurrExt as i inner join tbRecord as r on r.RecordID=i.RecordID where r.AccID='" + acc.Id + "';");
                 sqlList.Add("delete from TBForCurrPro where AccId='" + acc.Id + "'");
@@ -503,7 +503,7 @@ namespace Selvetix.Tally.DBAccess
         /// </summary>
         public bool Unite(AccBrief from, AccBrief to)
         {
-            if (from.AccType == emAccType.AccInsurance)//保险公司账户不支持合并，保险合同账户的情况从简办理
+            if (from.AccType == emAccType.Insure)//保险公司账户不支持合并，保险合同账户的情况从简办理
             {
                 return false;
             }

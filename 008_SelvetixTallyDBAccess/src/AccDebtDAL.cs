@@ -90,7 +90,7 @@ namespace Selvetix.Tally.DBAccess
             // GetDebtAddRecInOutSql.
             inRec.AccId = acc.Id;
             //增加消费记录
-            sqlLs.AddRange(GetDebtAddRecInOutSql(inRec, outRec, acc.AccType != emAccType.debt));
+            sqlLs.AddRange(GetDebtAddRecInOutSql(inRec, outRec, acc.AccType != emAccType.Claims));
             // The cash-flow rows and the initial interest-rate row are written only when a
             // schedule list is given, even if that list is empty.
             if (inOutLs != null)
@@ -137,14 +137,14 @@ namespace Selvetix.Tally.DBAccess
             sqlLs.Add(DALHelper.GetUpdateSql(ACC_TB, nvAcc, " where " + ID_FD + @"='" + DAHelper.FilterStr(acc.Id) + @"'"));
             // For balance modes, the opening cash-flow row (TimeNO=0) must follow the new
             // BeginDate, or the schedule would start from the old date.
-            if (acc.IoMode == emDebtIOMode.nonCycleBalance || acc.IoMode == emDebtIOMode.cycleBalance)
+            if (acc.IoMode == emDebtIOMode.等额本息 || acc.IoMode == emDebtIOMode.等额本金)
             {
                 sqlLs.Add(@"update TBDebtInOut set InOutDate='" + acc.BeginDate.ToStringAccessDB()
                     + @"'  where AccID='" + DAHelper.FilterStr(acc.Id) + @"' and TimeNO=0;");
             }
             // For installment mode, the schedule is anchored on FirstDate instead, so that date is
             // updated in the extension table.
-            if (acc.IoMode == emDebtIOMode.inStalment)
+            if (acc.IoMode == emDebtIOMode.一次性)
             {
                 sqlLs.Add(@"update TBAccDebtExt set FirstDate='" + acc.FirstDate.ToStringAccessDB()
                     + @"'  where AccID='" + DAHelper.FilterStr(acc.Id) + @"';");
@@ -256,8 +256,8 @@ namespace Selvetix.Tally.DBAccess
             string strSql =
                 "select a.*,p.PerOrgName from (select a.*,InOutMode,PeriodAlready from TBAccount a inner join TBAccDebtExt i on a.AccID=i.AccID"
                 + (strWhere == string.Empty ? " where " : (strWhere + " and "))
-                    + @" (a.AccType=" + ((byte)(emAccType.debt)).ToString("D")
-                    + @" or a.AccType=" + ((byte)(emAccType.loan)).ToString("D")
+                    + @" (a.AccType=" + ((byte)(emAccType.Claims)).ToString("D")
+                    + @" or a.AccType=" + ((byte)(emAccType.Debt)).ToString("D")
                     + ") ) as a inner join tbPerOrg as p on a.OrganID=p.PerOrgID order by a.SortNO desc;";
 
             List<AccDebtInfo> lst = new List<AccDebtInfo>();

@@ -60,7 +60,7 @@ namespace Selvetix.Tally.DBAccess
             sqlList.AddRange(GetAddRecInOutSql(inRec, outRec, acc.Id));
             // For these two fixed types the plans are bound to this account in a different way
             // (see GetAddPlanSqlSetOutAcc); every other type uses the plain plan insert.
-            if (acc.AccFixType == emAccDepositFixedType.HuanBenZhiXi || acc.AccFixType == emAccDepositFixedType.HuanBenHuanXi)
+            if (acc.AccFixType == emAccDepositFixedType.存本取息 || acc.AccFixType == emAccDepositFixedType.整存零取)
             {
                 sqlList.AddRange(GetAddPlanSqlSetOutAcc(planList, acc.Id));
             }
@@ -84,7 +84,7 @@ namespace Selvetix.Tally.DBAccess
             NameValueCollection table = new NameValueCollection();
             // The type is written as its integer value, unlike AccFixType, which is stored by
             // name.
-            table.Add(TYPE_FD, ((int)emAccType.FIXDEPOSIT).ToString("D"));
+            table.Add(TYPE_FD, ((int)emAccType.DepositFixed).ToString("D"));
             table.Add(ACC_NO_FD, "'" + DAHelper.FilterStr(acc.AccNO) + "'");
             table.Add(ORGAN_ID_FD, "'" + DAHelper.FilterStr(acc.OrganId) + "'");
             table.Add(PARENT_ID_FD, "'" + DAHelper.FilterStr(acc.ParentId) + "'");
@@ -106,7 +106,7 @@ namespace Selvetix.Tally.DBAccess
             sqlList.Add(DALHelper.GetInsertSql(ACC_FIX_TB, extTable));
 
             //Plan
-            if (acc.AccFixType == emAccDepositFixedType.HuanBenZhiXi || acc.AccFixType == emAccDepositFixedType.HuanBenHuanXi)
+            if (acc.AccFixType == emAccDepositFixedType.存本取息 || acc.AccFixType == emAccDepositFixedType.整存零取)
             {
                 sqlList.AddRange(GetAddPlanSqlSetOutAcc(planList, acc.Id));
             }

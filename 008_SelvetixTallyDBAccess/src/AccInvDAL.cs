@@ -155,12 +155,12 @@ namespace Selvetix.Tally.DBAccess
             tmp.Add(ACC_SZ_HCODE_FD, "'" + DAHelper.FilterStr(acc.SzHolderCode) + "'");
             tmp.Add(ACC_SH_HCODE_FD, "'" + DAHelper.FilterStr(acc.ShHolderCode) + "'");
 
-            tmp.Add(ACC_MONEY_ACCID_FD, "'" + DAHelper.FilterStr(acc.AccType == emAccType.HOUSE
-                || acc.AccType == emAccType.FUND_INV ? "" : acc.MoneyAccId == "" ? acc.Id : acc.MoneyAccId) + "'");
+            tmp.Add(ACC_MONEY_ACCID_FD, "'" + DAHelper.FilterStr(acc.AccType == emAccType.House
+                || acc.AccType == emAccType.OtherInvest ? "" : acc.MoneyAccId == "" ? acc.Id : acc.MoneyAccId) + "'");
             sqlList.Add(DALHelper.GetInsertSql(ACC_INV_TB, tmp));
             sqlList.AddRange(GetAddRecInOutSql(inRec, outRec, acc.Id));
             sqlList.AddRange(GetAddPlanSql(planList, acc.Id));
-            if (acc.AccType == emAccType.STOCK_INV)
+            if (acc.AccType == emAccType.Stock)
             {
                 sqlList.AddRange(GetCreateAccTaxFeesSql(acc.Id));
             }
@@ -200,7 +200,7 @@ namespace Selvetix.Tally.DBAccess
             + STATE_FD + "," + SORT_NO_FD + "," + ACC_MONEY_ACCID_FD + "," + ACC_INV_TYPE_FD + " from "
             + ACC_TB + " a inner join " + AccInvDAL.ACC_INV_TB
                    + " i on a." + ID_FD + "=i." + ID_FD + " "
-            + (t == emAccType.ALL ? whereStr : (whereStr == String.Empty ? " where " : (whereStr + " and ")) + "a."
+            + (t == emAccType.All ? whereStr : (whereStr == String.Empty ? " where " : (whereStr + " and ")) + "a."
             + TYPE_FD + "=" + ((int)t).ToString("D")) + " order by " + SORT_NO_FD + " desc;";
             List<AccInvInfo> list = new List<AccInvInfo>();
             System.Data.Common.DbDataReader dr = DAHelper.GetDataReader(sqlStr);
@@ -231,9 +231,9 @@ namespace Selvetix.Tally.DBAccess
                    + " i on a." + ID_FD + "=i." + ID_FD + ""
             + (whereStr == String.Empty ? " where " : (whereStr + " and "))
             + "a.AccType>"
-            + ((byte)emAccType.FUND).ToString("")
+            + ((byte)emAccType.GoodsAssets).ToString("")
             + " and a.AccType<"
-            + ((byte)emAccType.FUND_MNG).ToString("")
+            + ((byte)emAccType.Insure).ToString("")
             + "  order by AccType asc," + SORT_NO_FD + " desc;";
 
             List<AccInvInfo> list = new List<AccInvInfo>();

@@ -33,7 +33,7 @@ namespace Selvetix.Tally.DBAccess
             // filter and an empty key means no text filter, while the key is matched against name,
             // code and PyCode.
             string sqlStr = "select * from " + FINANCE_INFO_TB + " where ProClass=" + ((int)c).ToString("D")
-                + (t == emFinanceProType.None ? "" : " and ProType='" + t + "'")
+                + (t == emFinanceProType.All ? "" : " and ProType='" + t + "'")
                 + (key == string.Empty ? "" : " and (Nmae like '%" + DALHelper.EscStr(key) + "%' or Code like '%" + DALHelper.EscStr(key) + "%' or PyCode like '%" + DALHelper.EscStr(key) + "%')")
                 + " order by ProType asc,Code asc;";
 

@@ -723,7 +723,7 @@ namespace Selvetix.Tally.DBAccess
         public IList<RecInvInfoExt> GetFlowRecInvByAccPro(DateTime[] dateRange, string accId, string proId)
         {
             List<RecInvInfoExt> ls = new List<RecInvInfoExt>();
-            string left = "(" + RecDAL.GetRecInnerCateSql(dateRange, "all", accId, emRecType.全部) + ") as r ";
+            string left = "(" + RecDAL.GetRecInnerCateSql(dateRange, "all", accId, emRecType.All) + ") as r ";
             string right = "(select p.ProCode,p.ProName,i.* from TBInvProduct as p " +
                 " inner join TBRecInvExt as i on p.ProId=i.ProId where 1=1 "
                 + (accId == "all" ? "" : " and p.AccId='" + accId + "'")

@@ -405,7 +405,7 @@ namespace Selvetix.Tally.DBAccess
             // User rows apply only to people: if the target has no user, the source's user is
             // moved to it, otherwise the source's user is deleted so the target is not left with
             // two.
-            if (t == emPerOrgType.个人)
+            if (t == emPerOrgType.Finance)
             {
                 if (new UserDAL().GetOne(to.Id) == null)
                     sl.Add("update tbUser set PerID='" + toId + "' where PerID='" + fromId + "';");

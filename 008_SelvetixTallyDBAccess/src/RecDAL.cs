@@ -211,10 +211,10 @@ namespace Selvetix.Tally.DBAccess
         {
             switch (t)
             {
-                case emRecType.Init2Acc:
+                case emRecType.All:
                     return "";
-                case emRecType.GeneralRec:
-                    return " and " + REC_TYPE_FD + "<>" + emRecType.RecFromBorrow.ToString("D");
+                case emRecType.NoInv:
+                    return " and " + REC_TYPE_FD + "<>" + emRecType.Invest.ToString("D");
                 default:
                     return " and " + REC_TYPE_FD + "=" + t.ToString("D");
             }
@@ -244,11 +244,11 @@ namespace Selvetix.Tally.DBAccess
                 sb.Append(" and r." + ACC_ID_FD + "='" + EscapeQuote(sea.Acc.Id) + "' ");
             switch (sea.RecType)
             {
-                case emRecType.Init2Acc:
+                case emRecType.All:
                     break;
 
-                case emRecType.GeneralRec:
-                    sb.Append(" and " + REC_TYPE_FD + "<>" + emRecType.RecFromBorrow.ToString("D"));
+                case emRecType.NoInv:
+                    sb.Append(" and " + REC_TYPE_FD + "<>" + emRecType.Invest.ToString("D"));
                     break;
                 default:
                     sb.Append(" and " + REC_TYPE_FD + "=" + sea.RecType.ToString("D"));
@@ -320,11 +320,11 @@ namespace Selvetix.Tally.DBAccess
                     break;
                 case "in":
                     cate=isAccRec ? " and "+ IN_FD+ "<>null "
-                        :(" and CateType="+ ((int)emCateType.Income).ToString("D"));
+                        :(" and CateType="+ ((int)emCateType.In).ToString("D"));
                     break;
                 case "out":
                     cate = isAccRec ? " and " + OUT_FD + "<>null "
-                         : (" and CateType=" + ((int)emCateType.Pay).ToString("D"));
+                         : (" and CateType=" + ((int)emCateType.Out).ToString("D"));
                     break;
                 default:
                     cate=" and c.CateID in("+cateIdStr+")";
@@ -343,7 +343,7 @@ namespace Selvetix.Tally.DBAccess
                + (incAccOut?"":" and a.StatBit>200 ")
                + GetWhereSql(dateRange, perId, recType)
                + " ) as s on c.CateID=s.CateID  where "
-               + (isAccRec ?" 1=1 ":" c.CateType<" + ((int)emCateType.DebtLend).ToString("D"))
+               + (isAccRec ?" 1=1 ":" c.CateType<" + ((int)emCateType.System).ToString("D"))
                + (incDebt ? "" : " and IsDebt= False ") + cate
                + "  order by " + OCCU_DATE_FD + " asc,"+"s." + UTC_TIME_FD + " asc;";
             System.Data.Common.DbDataReader d = DAHelper.GetDataReader(sql);
@@ -382,10 +382,10 @@ namespace Selvetix.Tally.DBAccess
                 case "all":
                     break;
                 case "in":
-                    cate = " and CateType="+((int)emCateType.Income).ToString("D");
+                    cate = " and CateType="+((int)emCateType.In).ToString("D");
                     break;
                 case "out":
-                    cate = " and CateType=" + ((int)emCateType.Pay).ToString("D");
+                    cate = " and CateType=" + ((int)emCateType.Out).ToString("D");
                     break;
             }
             List<RecInfoExt> ls = new List<RecInfoExt>();
@@ -400,7 +400,7 @@ namespace Selvetix.Tally.DBAccess
                " where  " + THING_FD+"='"+EscapeQuote(thing)+"' "
                + (incAccOut ? "" : " and a.StatBit>200 ")
                + GetWhereSql(dateRange, perId, recType)
-               + " ) as s on c.CateID=s.CateID  where  c.CateType<"+((int)emCateType.DebtLend).ToString("D")
+               + " ) as s on c.CateID=s.CateID  where  c.CateType<"+((int)emCateType.System).ToString("D")
                + (incDebt ? "" : " and IsDebt= False ") + cate
                + "  order by " + OCCU_DATE_FD + " asc,"+"s." + UTC_TIME_FD + " asc;";
             System.Data.Common.DbDataReader d = DAHelper.GetDataReader(sql);
@@ -685,7 +685,7 @@ namespace Selvetix.Tally.DBAccess
                + ",c.CateName,"+FLAG_BIT_FD+","+THING_FD
                + " from " + REC_TB + " r inner join tbCateInOut c "
                + " on r.CateID=c.CateID"
-               + " where CateType=" + (isIn ? ((int)emCateType.Income).ToString("D") : ((int)emCateType.Pay).ToString("D"))
+               + " where CateType=" + (isIn ? ((int)emCateType.In).ToString("D") : ((int)emCateType.Out).ToString("D"))
                + " and " + (isIn ? IN_FD : OUT_FD) + "<>null "
                + GetWhereSql(dateRange, perId, recType)
                + (isIncDebt ?"":" and IsDebt= False ")
@@ -1103,15 +1103,15 @@ namespace Selvetix.Tally.DBAccess
                 t.PaidMoneyOrg -= p.OrgIn;
                 t.PaidMoneyPer -= p.PerIn;
 
-                if (t.IsInv || t.IseType == emInsureType.InvDividend)
+                if (t.IsInv || t.IseType == emInsureType.住房公积金)
                     t.MoneyValue -= payMoney;
-                else if (t.IseType == emInsureType.Endowment || t.IseType == emInsureType.Salary)
+                else if (t.IseType == emInsureType.养老 || t.IseType == emInsureType.医疗)
                     t.MoneyValue -= p.PerIn;
             }
             else
             {
                 t.ReturnMoney -= r.Out.Value;
-                if(t.IsInv || t.IseType == emInsureType.InvDividend || t.IseType == emInsureType.Salary)
+                if(t.IsInv || t.IseType == emInsureType.住房公积金 || t.IseType == emInsureType.医疗)
                  t.MoneyValue += r.Out.Value;
             }
             ls.Add(new AccInsureDAL().GetUpdateIseAccSql(t));

@@ -129,7 +129,7 @@ namespace Selvetix.Tally.DBAccess
             string sql = "select sum(RecOut) as outSum,sum(RecIn) as inSum,r.CateID from tbRecord r"
                 + " inner join tbCateInOut c on c.CateID=r.CateID "
                 + " where r.AccID='" + EscapeSqlValue(accId) + "'"
-                + RecDAL.GetWhereSql(statDate, "all", emRecType.全部) + " group by r.CateID;";
+                + RecDAL.GetWhereSql(statDate, "all", emRecType.All) + " group by r.CateID;";
             List<DeciDeciNullStr> list = new List<DeciDeciNullStr>();
             using (DbDataReader myReader = DAHelper.GetDataReader(sql))
             {
@@ -309,7 +309,7 @@ namespace Selvetix.Tally.DBAccess
             // second one. The same pattern is used in the other category and person queries.
             string sql = "select sum(RecOutDef) as outSum,sum(RecInDef) as inSum,r.CateID,r.GroupYM from "
                     + "(tbRecord r inner join tbCateInOut c on c.CateID=r.CateID) " + GetAccStatSql(incAccOut)
-                    + "  where c.CateType<" + ((int)emCateType.其他).ToString("D") + (isIncDebt ? "" : " and c.IsDebt=false")
+                    + "  where c.CateType<" + ((int)emCateType.System).ToString("D") + (isIncDebt ? "" : " and c.IsDebt=false")
                     + RecDAL.GetWhereSql(statDate, perId, recType) + " group by r.GroupYM,r.CateID;";
             List<RecInfo> list = new List<RecInfo>();
             DbDataReader myReader = DAHelper.GetDataReader(sql);
@@ -347,7 +347,7 @@ namespace Selvetix.Tally.DBAccess
         {
             string sql = "select sum(RecOutDef) as outSum,sum(RecInDef) as inSum,r.CateID from "
                     + "(tbRecord r inner join tbCateInOut c on c.CateID=r.CateID) "
-                    + GetAccStatSql(incAccOut) + "  where c.CateType<" + ((int)emCateType.其他).ToString("D")
+                    + GetAccStatSql(incAccOut) + "  where c.CateType<" + ((int)emCateType.System).ToString("D")
                     + (isIncDebt ? "" : " and c.IsDebt=false")
                     + RecDAL.GetWhereSql(statDate, perId, recType) + " group by r.CateID;";
             List<DeciDeciStr> list = new List<DeciDeciStr>();
@@ -379,7 +379,7 @@ namespace Selvetix.Tally.DBAccess
         {
             string sql = "select sum(RecOutDef) as outSum,sum(RecInDef) as inSum,r.Thing from "
                     + "(tbRecord r inner join tbCateInOut c on c.CateID=r.CateID) "
-                    + GetAccStatSql(incAccOut) + "  where c.CateType<" + ((int)emCateType.其他).ToString("D")
+                    + GetAccStatSql(incAccOut) + "  where c.CateType<" + ((int)emCateType.System).ToString("D")
                     + (isIncDebt ? "" : " and c.IsDebt=false")
                     + RecDAL.GetWhereSql(statDate, perId, recType) + " group by r.Thing;";
             List<DeciDeciNullStr> list = new List<DeciDeciNullStr>();
@@ -425,7 +425,7 @@ namespace Selvetix.Tally.DBAccess
             // included, and the category name is returned with each ID.
             string cmdText = "select sum(" + (isIn ? "RecInDef" : "RecOutDef") 
                 + ") as sum1,r.CateID,CateName from (tbRecord r inner join tbCateInOut c on c.CateID=r.CateID)" 
-                + GetAccStatSql(incAccOut) + "  where c.CateType<" + ((int)emCateType.其他).ToString("D") 
+                + GetAccStatSql(incAccOut) + "  where c.CateType<" + ((int)emCateType.System).ToString("D") 
                 + " and c.ParentID='" + EscapeSqlValue(parentCateId) + "' " 
                 + RecDAL.GetWhereSql(statDate, perId, recType)
                 + " group by r.CateID,CateName;";
@@ -509,7 +509,7 @@ namespace Selvetix.Tally.DBAccess
             string cmdTxt = "select sum(" + (isIn ? "RecInDef" : "RecOutDef") + ") as sSum,r.CateID FROM (tbRecord r " +
                 " inner join tbCateInOut c on c.CateID=r.CateID)"
                 + GetAccStatSql(incAccOut) + "  where "
-                + (isIn ? "RecInDef" : "RecOutDef") + "<>null and  c.CateType=" + (isIn ? ((int)emCateType.收入).ToString("D") : ((int)emCateType.支出).ToString("D"))
+                + (isIn ? "RecInDef" : "RecOutDef") + "<>null and  c.CateType=" + (isIn ? ((int)emCateType.In).ToString("D") : ((int)emCateType.Out).ToString("D"))
                 + (incDebt ? "" : " and IsDebt=0 ") + RecDAL.GetWhereSql(dateRange, perId, recType) + " group by r.CateID;";
             List<IdNameDecimal> list = new List<IdNameDecimal>();
             using (DbDataReader myReader = DAHelper.GetDataReader(cmdTxt))
@@ -543,7 +543,7 @@ namespace Selvetix.Tally.DBAccess
             string sql = "select sum(RecOutDef) as outSum,sum(RecInDef) as inSum, OccuDate from " + 
                     " (tbRecord r inner join tbCateInOut c on r.CateID=c.CateID) " +
                     GetAccStatSql(incAccOut) + 
-                    " where  c.CateType<" + ((int)emCateType.其他).ToString("D") + RecDAL.GetWhereSql(dateRange, perId, recType) + 
+                    " where  c.CateType<" + ((int)emCateType.System).ToString("D") + RecDAL.GetWhereSql(dateRange, perId, recType) + 
                     (incDebt ? "" : " and IsDebt=0 ") + " group by OccuDate";
             List<RecInfo> list = new List<RecInfo>();
             using (DbDataReader myReader = DAHelper.GetDataReader(sql))
@@ -581,7 +581,7 @@ namespace Selvetix.Tally.DBAccess
             string cmdTxt = "select sum(RecOutDef) as outSum,sum(RecInDef) as inSum,r.CateID,r.OccuPerID from " +
                     " (tbRecord r inner join tbCateInOut c on r.CateID=c.CateID) " 
                     + GetAccStatSql(incAccOut) + 
-                    " where  c.CateType<" + ((int)emCateType.其他).ToString("D") + RecDAL.GetWhereSql(dateRange, "all", recType)
+                    " where  c.CateType<" + ((int)emCateType.System).ToString("D") + RecDAL.GetWhereSql(dateRange, "all", recType)
                     + (incDebt ? "" : " and IsDebt=0 ") + " group by r.OccuPerID,r.CateID";
             List<RecInfo> list = new List<RecInfo>();
             using (DbDataReader myReader = DAHelper.GetDataReader(cmdTxt))
@@ -618,7 +618,7 @@ namespace Selvetix.Tally.DBAccess
         {
             string strSql = "select sum(RecInDef) as inSum,sum(RecOutDef) as outSum  from " +
                     " (tbRecord r inner join tbCateInOut c on r.CateID=c.CateID) " + GetAccStatSql(incAccOut) +
-                    " where  c.CateType<" + ((int)emCateType.其他).ToString("D") + RecDAL.GetWhereSql(dateRange, perId, recType)
+                    " where  c.CateType<" + ((int)emCateType.System).ToString("D") + RecDAL.GetWhereSql(dateRange, perId, recType)
                     + (incDebt ? "" : " and IsDebt=0 ");
             // Without a group by, the query returns one row of totals over all matching records.
             System.Data.DataRowView rowview = DAHelper.GetRowBySql(strSql);

@@ -45,7 +45,7 @@ namespace Selvetix.Tally.DBAccess
                     PerOrgInfo info = new PerOrgInfo();
                     info.Id = u.PerId;
                     info.Name = u.PerName;
-                    info.TheType = emPerOrgType.person; 
+                    info.TheType = emPerOrgType.Finance; 
                     info.Remark = addPerRemark;
 
                     if (dal.Add(ref info) != 1)

@@ -39,10 +39,9 @@ namespace Selvetix.Stubs.JetOleDb
             bool isNew = !File.Exists(path);
             if (isNew && !File.Exists(script))
                 throw new FileNotFoundException("Could not find file '" + path + "'.", path);
-            SqliteConnection c = new SqliteConnection("Data Source=" + path);
-            c.Open();
             // WAL: a reader open on one connection does not keep another from writing, as in Jet.
-            using (DbCommand cmd = new SqliteCommand("pragma journal_mode=wal", c)) cmd.ExecuteNonQuery();
+            SqliteConnection c = new SqliteConnection("Data Source=" + path + ";Journal Mode=WAL");
+            c.Open();
             if (isNew)
             {
                 try { Create(c, File.ReadAllText(script, Encoding.UTF8)); }

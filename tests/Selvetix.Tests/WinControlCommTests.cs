@@ -20,7 +20,7 @@ namespace Selvetix.Tests
         [InlineData("12+3*2", "18")]
         [InlineData("(1+2)*3-4/8", "8.5")]
         [InlineData("-5+2", "-3")]
-        [InlineData("1,234.56", "1234.56")]
+        [InlineData("1,000+234.56", "1234.56")]
         [InlineData("10/3", "3.3333333333")]
         [InlineData("", null)]
         [InlineData("12+", null)]
@@ -31,11 +31,13 @@ namespace Selvetix.Tests
             var c = new CalcEdit { NumText = entry };
             int changed = 0;
             c.ValueChanged += delegate { changed++; };
-            Assert.Equal(result == null ? 0m : Math.Round(decimal.Parse(result), 10), Math.Round(c.Value, 10));
+            Assert.Equal(result == null ? 0m : decimal.Parse(result), Math.Round(c.Value, 10));
             c.CalcText();
-            // A sum becomes its result and raises ValueChanged once; an empty or broken entry stays as typed.
-            Assert.Equal(result ?? entry, entry.Contains(",") ? c.NumText.Replace(",", "") : c.NumText);
-            Assert.Equal(result != null && !entry.Contains(","), c.ValidNumText() && changed == 1);
+            // A sum becomes its result and raises ValueChanged once; an empty or broken entry stays
+            // as typed and is not a valid number.
+            Assert.Equal(result ?? entry, c.NumText);
+            Assert.Equal(result != null, c.ValidNumText());
+            Assert.Equal(result != null ? 1 : 0, changed);
         }
 
         [Fact]

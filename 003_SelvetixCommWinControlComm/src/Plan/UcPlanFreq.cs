@@ -23,7 +23,7 @@ namespace Selvetix.Comm.WinControlComm.Plan
         private readonly NumericUpDown numDay = new NumericUpDown { Minimum = 1, Maximum = 31, Width = 40 };
         private readonly Label lblDay = new Label { Text = "日", AutoSize = true, Margin = new Padding(0, 6, 0, 0) };
         private readonly CheckBox chkEnd = new CheckBox { AutoSize = true };
-        private readonly CheckBox chkAfter = new CheckBox { Text = "执行后再计", AutoSize = true };
+        private readonly CheckBox chkAfter = new CheckBox { Text = "执行后再计", AutoSize = true, Location = new Point(190, 32) };
         private readonly DateTimePicker dtpStart = new DateTimePicker { Format = DateTimePickerFormat.Short, Location = new Point(67, 30), Width = 110 };
         private readonly ComboBox cbxEnd = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(67, 57), Width = 80 };
         private readonly DateTimePicker dtpEnd = new DateTimePicker { Format = DateTimePickerFormat.Short, Location = new Point(152, 57), Width = 110 };
@@ -39,12 +39,12 @@ namespace Selvetix.Comm.WinControlComm.Plan
             string[] weekNames = { "日", "一", "二", "三", "四", "五", "六" };
             for (int i = 0; i < 7; i++)
             {
-                chkWeeks[i] = new CheckBox { Text = weekNames[i], AutoSize = true, Margin = new Padding(0, 4, 0, 0) };
+                chkWeeks[i] = new CheckBox { Text = weekNames[i], Size = new Size(34, 20), Margin = new Padding(0, 4, 0, 0) };
                 row.Controls.Add(chkWeeks[i]);
             }
-            row.Controls.AddRange(new Control[] { numMonth, lblMonth, numDay, lblDay, chkEnd, chkAfter });
+            row.Controls.AddRange(new Control[] { numMonth, lblMonth, numDay, lblDay, chkEnd });
             Controls.AddRange(new Control[] { new Label { Text = "频    率", AutoSize = true, Location = new Point(5, 8) }, row,
-                new Label { Text = "开始日期", AutoSize = true, Location = new Point(5, 34) }, dtpStart, lblEnd, cbxEnd, dtpEnd, numCount });
+                new Label { Text = "开始日期", AutoSize = true, Location = new Point(5, 34) }, dtpStart, chkAfter, lblEnd, cbxEnd, dtpEnd, numCount });
             cbxFreq.SelectedIndexChanged += delegate { SetVisible(); };
             cbxEnd.SelectedIndexChanged += delegate { SetVisible(); };
             chkEnd.CheckedChanged += delegate { SetVisible(); };

@@ -22,7 +22,7 @@ namespace Selvetix.Tally.WinUI.Acc
         {
             // Only Bank (current deposit) accounts may transfer; every other type, FixedDeposit
             // included, returns false.
-            return (t == emAccType.Bank);
+            return (t == emAccType.DepositCurr);
         }
 
         /// <summary>
@@ -32,20 +32,20 @@ namespace Selvetix.Tally.WinUI.Acc
         public static emAccInvType GetInvType(string name){
             switch(name)
             {
-                case "A股": return emAccInvType.AShare;
-                case "深B股": return emAccInvType.SZBShare;
-                case "沪B股": return emAccInvType.SHBShare;
-                case "H股": return emAccInvType.HK;
-                case "NASDAQ": return emAccInvType.US;
-                case "其它股票": return emAccInvType.Stock;
-                case "开放基金": return emAccInvType.OpenFound;
-                case "外汇": return emAccInvType.Forex;
-                case "期货": return emAccInvType.Future;
+                case "A股": return emAccInvType.Stock_A;
+                case "深B股": return emAccInvType.Stock_S_B;
+                case "沪B股": return emAccInvType.Stock_H_B;
+                case "H股": return emAccInvType.Stock_H;
+                case "NASDAQ": return emAccInvType.Stock_NASDAQ;
+                case "其它股票": return emAccInvType.Stock_Other;
+                case "开放基金": return emAccInvType.Fund;
+                case "外汇": return emAccInvType.ForeignCurrency;
+                case "期货": return emAccInvType.Futures;
                 case "贵金属": return emAccInvType.Gold;
                 case "银行理财": return emAccInvType.BankFinancing;
-                case "债券": return emAccInvType.Bond;
+                case "债券": return emAccInvType.Bonds;
                 case "房地产": return emAccInvType.House;
-                case "其他投资": return emAccInvType.OtherInv;
+                case "其他投资": return emAccInvType.OtherInvest;
                 default: throw new Exception("not exist the stock type.");
             }
         }
@@ -57,33 +57,33 @@ namespace Selvetix.Tally.WinUI.Acc
         public static string GetInvName(emAccInvType t){
             switch (t)
                 {
-                    case emAccInvType.AShare:
+                    case emAccInvType.Stock_A:
                         return "A股";
-                    case emAccInvType.SZBShare:
+                    case emAccInvType.Stock_S_B:
                         return "深B股";
-                    case emAccInvType.SHBShare:
+                    case emAccInvType.Stock_H_B:
                         return "沪B股";
-                    case emAccInvType.HK:
+                    case emAccInvType.Stock_H:
                         return "H股";
-                    case emAccInvType.US:
+                    case emAccInvType.Stock_NASDAQ:
                         return "NASDAQ";
-                    case emAccInvType.Stock:
+                    case emAccInvType.Stock_Other:
                         return "其它股票";
-                    case emAccInvType.OpenFound:
+                    case emAccInvType.Fund:
                         return "开放基金";
-                    case emAccInvType.Forex:
+                    case emAccInvType.ForeignCurrency:
                         return "外汇";
-                    case emAccInvType.Future:
+                    case emAccInvType.Futures:
                         return "期货";
                     case emAccInvType.Gold:
                         return "贵金属";
                     case emAccInvType.BankFinancing:
                         return "银行理财";
-                    case emAccInvType.Bond:
+                    case emAccInvType.Bonds:
                         return "债券";
                     case emAccInvType.House:
                         return "房地产";
-                    case emAccInvType.OtherInv:
+                    case emAccInvType.OtherInvest:
                         return "其他投资";
                     default:
                         throw new Exception("not exist the stock type.");

@@ -96,7 +96,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 }
 
                 // Multiple card accounts are refused here, so no path can select one.
-                if (value != null && value.AccType == emAccType.MultipleCard)
+                if (value != null && value.AccType == emAccType.MoreAccCard)
                 {
                     MessageBoxMy.WinMsg(((Form)FindForm()), "不能选择多户卡/折", MessageBoxIcon.Hand);
                     return;

@@ -85,10 +85,10 @@ namespace Selvetix.Tally.WinUI.Acc
             List<AccBrief> accs = new List<AccBrief>();
             // Order matters. "<无>" must stay at index 0, and "add" must keep the Id that
             // OnSelectedIndexChanged looks for.
-            accs.Add(new AccBrief("", "<无>", "", "", "", emAccState.A, emAccType.a21, true, emAccStat.p255));
+            accs.Add(new AccBrief("", "<无>", "", "", "", emAccState.Normol, emAccType.MoreAccCard, true, emAccStat.Normol));
             accs.AddRange(new AccSys().GetAllMoreUserCard());
-            accs.Add(new AccBrief("", "", "", "", "", emAccState.A, emAccType.a21, true, emAccStat.p255));
-            accs.Add(new AccBrief("add", "添加...", "", "", "", emAccState.A, emAccType.a21, true, emAccStat.p255));
+            accs.Add(new AccBrief("", "", "", "", "", emAccState.Normol, emAccType.MoreAccCard, true, emAccStat.Normol));
+            accs.Add(new AccBrief("add", "添加...", "", "", "", emAccState.Normol, emAccType.MoreAccCard, true, emAccStat.Normol));
             this.DisplayMember = "Name";
             this.ValueMember = "Id";
             this.DataSource = accs;

@@ -21,12 +21,12 @@ namespace Selvetix.Tally.WinUI.Acc
         {
             BindMsg();
 
-            if (Acc.AccType == emAccType.Deposit_Fixed)
+            if (Acc.AccType == emAccType.DepositFixed)
             {
                 //默认定期账户显示当年统计
-                ucRec.SelectDate = DateTimeExt.GetStart_End(emDateRange.当年, DateTime.Now);
+                ucRec.SelectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnYear, DateTime.Now);
                 // Set before BindData below, so the first chart already covers the current year.
-                ucAccMonthFlowColumn.DateRange = emDateRange.当年;
+                ucAccMonthFlowColumn.DateRange = emDateRange.ThisFnYear;
             }
 
             //流水明细，不与资金统计关联
@@ -43,15 +43,15 @@ namespace Selvetix.Tally.WinUI.Acc
             string ucName;
             switch (Acc.AccType)
             {
-                case emAccType.Deposit_Fixed:
+                case emAccType.DepositFixed:
                     ucName = "DepositFixed";
                     break;
-                case emAccType.Credit_Card:
+                case emAccType.CreditCard:
                     ucName = "CreditCard";
                     break;
-                case emAccType.Deposit_Curr:
+                case emAccType.DepositCurr:
                 // Funds share the current-deposit summary panel.
-                case emAccType.Deposit_Fund:
+                case emAccType.OtherFunds:
                     ucName = "DepositCurr";
                     break;
                 default:

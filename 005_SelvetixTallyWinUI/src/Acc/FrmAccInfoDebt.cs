@@ -27,8 +27,8 @@ namespace Selvetix.Tally.WinUI.Acc
             // Returning here leaves the designer placeholder captions showing.
             if (debtAcc == null) return;
 
-            if (debtAcc.IoMode == emDebtIOMode.不计息 ||
-                debtAcc.IoMode == emDebtIOMode.零存整取)
+            if (debtAcc.IoMode == emDebtIOMode.不定 ||
+                debtAcc.IoMode == emDebtIOMode.一次性)
             {
                 // These two modes have no repayment schedule, so the schedule tab is dropped and
                 // its lazy binding never runs.
@@ -38,18 +38,18 @@ namespace Selvetix.Tally.WinUI.Acc
             BindMsg();
 
             ucRec.Acc = Acc;
-            ucRec.SelectDate = DateTimeExt.GetStart_End(emDateRange.最近365天, DateTime.Now);
+            ucRec.SelectDate = DateTimeExt.GetStart_End(emDateRange.OneYear, DateTime.Now);
             ucAccPlan.Acc = Acc;
             ucAccDebtIO.Acc = Acc;
 
-            this.ucAccMonthFlowColumn.DateRange = emDateRange.最近365天;
+            this.ucAccMonthFlowColumn.DateRange = emDateRange.OneYear;
             this.ucAccMonthFlowColumn.Acc = this.Acc;
             this.ucAccMonthFlowColumn.BindData();
         }
 
         private void BindMsg()
         {
-            bool isFinancing = debtAcc.AccType == emDebtType.应还账户;
+            bool isFinancing = debtAcc.AccType == emAccType.Debt;
 
             lblBalance.Text = debtAcc.Balance.ToString("N2");
             lblBeginDate.Text = debtAcc.BeginDate.ToString("yyyy-MM-dd");
@@ -68,14 +68,14 @@ namespace Selvetix.Tally.WinUI.Acc
             lblOrgName.Text = isFinancing ? PerOrgSys.GetFinanceName(debtAcc.OwnerId) : orgName;
 
             lblRemark.Text = debtAcc.Remark;
-            lblState.Text = debtAcc.State == emAccState.已注销 ? "已注销" : "正常";
+            lblState.Text = debtAcc.State == emAccState.Logout ? "已注销" : "正常";
 
             // A zero or negative balance is shown in red.
             if (debtAcc.Balance <= 0)
             {
                 lblBalance.ForeColor = Color.Red;
             }
-            if (debtAcc.State == emAccState.已注销)
+            if (debtAcc.State == emAccState.Logout)
             {
                 lblState.ForeColor = Color.Red;
             }
@@ -84,7 +84,7 @@ namespace Selvetix.Tally.WinUI.Acc
             lblRate.Text = debtAcc.Rates.ToString() + "%";
             lblPrnp.Text = debtAcc.PrnpCount.ToString("N");
 
-            if (debtAcc.IoMode == emDebtIOMode.不计息 || debtAcc.IoMode == emDebtIOMode.零存整取)
+            if (debtAcc.IoMode == emDebtIOMode.不定 || debtAcc.IoMode == emDebtIOMode.一次性)
             {
                 gboxSk.Enabled = false;
                 gboxSk.BackColor = Color.WhiteSmoke;
@@ -94,7 +94,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 lblPer.Text = "";
                 lblAlready.Text = "";
 
-                if (debtAcc.IoMode == emDebtIOMode.零存整取)
+                if (debtAcc.IoMode == emDebtIOMode.一次性)
                 {
                     this.lblNSkDate.Visible = this.lblSkDate.Visible = true;
                     this.lblSkDate.Text = debtAcc.FirstDate.ToString("yyyy-MM-dd");

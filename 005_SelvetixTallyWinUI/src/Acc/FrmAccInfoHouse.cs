@@ -17,7 +17,7 @@ namespace Selvetix.Tally.WinUI.Acc
         private void FrmAccInfoMoney_Load(object sender, EventArgs e)
         {
             BindMsg();
-            ucRec.SelectDate = Comm.SysComm.DateTimeExt.GetStart_End(Comm.SysComm.emDateRange.矩月, System.DateTime.Now);
+            ucRec.SelectDate = Comm.SysComm.DateTimeExt.GetStart_End(Comm.SysComm.emDateRange.ThisFnMonth, System.DateTime.Now);
             ucRec.Acc = Acc;
             ucAccPlan.Acc = Acc;
         }
@@ -41,11 +41,11 @@ namespace Selvetix.Tally.WinUI.Acc
             lblName.Text = aii.Name;
             lblOwnerPer.Text = Admin.PerOrg.PerOrgHelper.GetFinanceName(aii.OwnerId);
             lblRemark.Text = aii.Remark;
-            lblAccStatu.Text = aii.State == DataInfo.EnumType.AccountState.Logout ? "已注销" : "正常";
+            lblAccStatu.Text = aii.State == DataInfo.emAccState.Logout ? "已注销" : "正常";
 
             if (aii.Balance <= 0)
                 lblBalance.ForeColor = System.Drawing.Color.Red;
-            if (aii.State == DataInfo.EnumType.AccountState.Logout)
+            if (aii.State == DataInfo.emAccState.Logout)
                 lblAccStatu.ForeColor = System.Drawing.Color.Red;
 
             lblType.Text = Business.AccSys.GetAccTypeByType(Acc.AccType, AccUIType.All).Name;

@@ -33,13 +33,13 @@ namespace Selvetix.Tally.WinUI.Acc {
 			}
 			this.BindMsg();
 			this.ucRec.Acc = this.ucAccPlan.Acc = this.ucAccMonthFlowColumn.Acc = this.Acc;
-			this.ucAccMonthFlowColumn.DateRange = emDateRange.y;
+			this.ucAccMonthFlowColumn.DateRange = emDateRange.ThisFnYear;
 			// The records list opens on the year containing today, matching the chart's yearly
 			// range.
-			this.ucRec.SelectDate = DateTimeExt.GetStart_End(emDateRange.y, DateTime.Now);
+			this.ucRec.SelectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnYear, DateTime.Now);
 			// A parent account drops the chart and record tabs and never binds the chart. Acc is
 			// still set on all three controls above.
-			if (this.iseAcc.IseType == emInsureType.父帐户) {
+			if (this.iseAcc.IseType == emInsureType.社保) {
 				this.ftbMain.TabPages.Remove(this.tpStat);
 				this.ftbMain.TabPages.Remove(this.tpList);
 				return;
@@ -53,8 +53,8 @@ namespace Selvetix.Tally.WinUI.Acc {
 			this.lblAccNO.Text = this.iseAcc.AccNO;
 			this.lblMoney.Text = this.iseAcc.MoneyName;
 			this.lblType.Text = this.iseAcc.IseType.ToString();
-			this.lblState.Text = this.iseAcc.State == emAccState.注销 ? "已注销" : "正常";
-			if (this.iseAcc.State == emAccState.注销) {
+			this.lblState.Text = this.iseAcc.State == emAccState.Logout ? "已注销" : "正常";
+			if (this.iseAcc.State == emAccState.Logout) {
 				this.lblState.ForeColor = Color.Red;
 			}
 			this.lblIsePer.Text = this.iseAcc.IsePerName;
@@ -95,7 +95,7 @@ namespace Selvetix.Tally.WinUI.Acc {
 			// show paid money split into 单位 and 个人 parts. For a parent account the parent's own
 			// type decides this.
 			bool isBenifit = (int) this.iseAcc.IseType < 51;
-			if (this.iseAcc.IseType != emInsureType.父帐户) {
+			if (this.iseAcc.IseType != emInsureType.社保) {
 				this.lblBalance.Text = this.iseAcc.Balance.ToString("N2");
 				this.lblIseMoney.Text = isBenifit ? "" : this.iseAcc.IseAmount.ToString("N2");
 				this.lblMoneyValue.Text = this.iseAcc.MoneyValue.ToString("N2");

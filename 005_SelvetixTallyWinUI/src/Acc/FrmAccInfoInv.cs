@@ -32,7 +32,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
             // Fee settings exist only for stock accounts; for other types the tab is removed
             // rather than left empty.
-            if ((this.Acc != null) && (this.Acc.AccType == emAccType.InvShare))
+            if ((this.Acc != null) && (this.Acc.AccType == emAccType.Stock))
             {
                 UcStockTaxFreeSet ucSet = new UcStockTaxFreeSet();
                 this.tpFees.Controls.Add(ucSet);
@@ -54,7 +54,7 @@ namespace Selvetix.Tally.WinUI.Acc
             string ucName;
             switch (this.Acc.AccType)
             {
-                case emAccType.InvShare:
+                case emAccType.Stock:
                     ucName = "Stock";
                     break;
       

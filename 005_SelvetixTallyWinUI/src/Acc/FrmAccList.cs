@@ -111,9 +111,9 @@ namespace Selvetix.Tally.WinUI.Acc
         {
             switch (state)
             {
-                case emAccState.NoStat:
+                case emAccState.Normol:
                     return Resources.acc;
-                case emAccState.Cancel:
+                case emAccState.Logout:
                     return Resources.acc_close;
             }
             return Resources.acc;
@@ -211,19 +211,19 @@ namespace Selvetix.Tally.WinUI.Acc
                 case emAccType.ForeignCurrency:
                     new FrmAddForeignCurrency(_frmAdmin, id).ShowDialog();
                     break;
-                case emAccType.InsureSocial:
+                case emAccType.Insure:
                     // Insurance accounts open different editors by insurance subtype. Social
                     // insurance, the car and property risk types, and all others each have their
                     // own form.
                     var insureInfo = new AccInsureSys().GetOne(id);
                     switch (insureInfo.IseType)
                     {
-                        case emInsureType.InsureSocial:
+                        case emInsureType.社保:
                             new FrmAddInsureSocial(_frmAdmin, insureInfo).ShowDialog();
                             break;
-                        case emInsureType.Car:
-                        case emInsureType.CarRisk:
-                        case emInsureType.HouseRisk:
+                        case emInsureType.人身保险:
+                        case emInsureType.投资分红保险:
+                        case emInsureType.财产保险:
                             new FrmAddInsureBus(_frmAdmin, insureInfo).ShowDialog();
                             break;
                         default:
@@ -338,7 +338,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 case emAccType.Debt:
                     _frmAdmin.DisMsg("债权债务账户禁止调整余额，请使用记账中的追加、坏账等功能进行调整！");
                     return;
-                case emAccType.InsureSocial:
+                case emAccType.Insure:
                     // Only a directory-level social insurance account is refused, because its
                     // balance is the sum of its children. A leaf account continues to the editor.
                     if (brief.IsDir)

@@ -38,7 +38,7 @@ namespace Selvetix.Tally.WinUI.Acc
                             info.Name,                                 info.BeginDate,                               info.MoneyName,
                             PerOrgSys.GetFinanceName(info.OwnerId),    info.OrgName,  info.IoMode.ToString(),        info.Balance,
                             info.Id,info.SortNO});
-                if (info.State == emAccState.Destroyed)
+                if (info.State == emAccState.Logout)
                 {
                     this.dvUser.Rows[rowindex].Cells[0].ToolTipText = this.dvUser.Rows[rowindex].Cells[1].ToolTipText = "已销户";
                 }
@@ -64,10 +64,10 @@ namespace Selvetix.Tally.WinUI.Acc
             }
             this.dvUser.ResumeLayout();
 
-            this.lblBalan.Text = (accType == emAccType.Debtor ? "待还" : "待收") + "本金合计：" + balan.ToString("N2");
+            this.lblBalan.Text = (accType == emAccType.Debt ? "待还" : "待收") + "本金合计：" + balan.ToString("N2");
 
             // For borrowings, the creditor and debtor headers swap and receiving becomes repaying.
-            if (accType == emAccType.Debtor)
+            if (accType == emAccType.Debt)
             {
                 this.dvUser.Columns[4].HeaderText = "债务人";
                 this.dvUser.Columns[5].HeaderText = "债权人";

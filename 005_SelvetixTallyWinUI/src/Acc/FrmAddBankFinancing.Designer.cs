@@ -284,7 +284,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccOther.MaxDropDownItems = 1;
             this.cbxAccOther.Name = "cbxAccOther";
             this.cbxAccOther.SelectedAcc = null;
-            this.cbxAccOther.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.现金);
+            this.cbxAccOther.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InvMoneyRange);
             this.cbxAccOther.Size = new System.Drawing.Size(172, 20);
             this.cbxAccOther.TabIndex = 9;
             this.cbxAccOther.Visible = false;

@@ -49,7 +49,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private void FrmAddStock_Load(object sender, EventArgs e)
         {
-            lblRemark.Text = AccUIType.GetRemark(emAccType.银行理财);
+            lblRemark.Text = AccUIType.GetRemark(emAccType.BankFinancing);
             cbxAccOther.SetNullAsText("<无>");
             cbxAccOther.AllowMoney = MoneyDef.Name;
             if (_isEdit)
@@ -238,8 +238,8 @@ namespace Selvetix.Tally.WinUI.Acc
             // An opening balance is only saved when the account funds itself.
             acc.Balance = rbtnOwner.Checked ? decimal.Parse(ctxtMoney.NumText) : 0;
             acc.BeginDate = dtpStartDate.Value;
-            acc.AccType = emAccType.银行理财;
-            acc.InvType = emAccInvType.银行理财;
+            acc.AccType = emAccType.BankFinancing;
+            acc.InvType = emAccInvType.BankFinancing;
             acc.MoneyAccId = rbtnOwner.Checked ? "" : cbxAccOther.SelectedAcc == null ? "" : cbxAccOther.SelectedAcc.Id;
 
             int result;

@@ -197,7 +197,7 @@ namespace Selvetix.Tally.WinUI.Acc
             info.Name = txtName.Text.Trim();
             info.Balance = ctxtBalance.Value;
             info.BeginDate = dtpOccuDate.Value;
-            info.DebtType = emDebtType.Claims;
+            info.DebtType = emDebtType.借出款;
             info.FirstDate = dtpIOFistDate.Value;
             info.IoCycle = (int) numIOCycle.Value;
             info.IoCycleType = cbxIOCycleType.SelectPerType;
@@ -935,7 +935,7 @@ namespace Selvetix.Tally.WinUI.Acc
             cbxAccTran.MaxDropDownItems = 1;
             cbxAccTran.Name = "cbxAccTran";
             cbxAccTran.SelectedAcc = null;
-            cbxAccTran.SelectRange.Add(emAccType.Capital);
+            cbxAccTran.SelectRange.Add(emAccType.InOutRange);
             cbxAccTran.Size = new Size(129, 20);
             cbxAccTran.TabIndex = 5;
             toolTip1.SetToolTip(cbxAccTran, "转出借出金额的账户，登记以前债权时可不选择");
@@ -1109,7 +1109,7 @@ namespace Selvetix.Tally.WinUI.Acc
             cbxAccIO.MaxDropDownItems = 1;
             cbxAccIO.Name = "cbxAccIO";
             cbxAccIO.SelectedAcc = null;
-            cbxAccIO.SelectRange.Add(emAccType.Capital);
+            cbxAccIO.SelectRange.Add(emAccType.InOutRange);
             cbxAccIO.Size = new Size(250, 20);
             cbxAccIO.TabIndex = 11;
             // 

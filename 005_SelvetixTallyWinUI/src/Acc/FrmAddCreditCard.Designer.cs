@@ -627,7 +627,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccTran1.MaxDropDownItems = 1;
             this.cbxAccTran1.Name = "cbxAccTran1";
             this.cbxAccTran1.SelectedAcc = null;
-            this.cbxAccTran1.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.现金借记账户);
+            this.cbxAccTran1.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccTran1.Size = new System.Drawing.Size(140, 20);
             this.cbxAccTran1.TabIndex = 0;
             this.toolTip1.SetToolTip(this.cbxAccTran1, "选中自动还款记账时，到期从此账户扣除透支金额");
@@ -660,7 +660,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccTran2.MaxDropDownItems = 1;
             this.cbxAccTran2.Name = "cbxAccTran2";
             this.cbxAccTran2.SelectedAcc = null;
-            this.cbxAccTran2.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.现金借记账户);
+            this.cbxAccTran2.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccTran2.Size = new System.Drawing.Size(140, 20);
             this.cbxAccTran2.TabIndex = 37;
             this.toolTip1.SetToolTip(this.cbxAccTran2, "选中自动还款记账时，到期从此账户扣除透支金额");
@@ -793,7 +793,7 @@ namespace Selvetix.Tally.WinUI.Acc
             // btnSave
             // 
             this.btnSave.BackColor = System.Drawing.SystemColors.Control;
-            this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.保存;
+            this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Save;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
             this.btnSave.Location = new System.Drawing.Point(459, 36);
             this.btnSave.Name = "btnSave";
@@ -807,7 +807,7 @@ namespace Selvetix.Tally.WinUI.Acc
             // btnCancel
             // 
             this.btnCancel.BackColor = System.Drawing.SystemColors.Control;
-            this.btnCancel.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.取消;
+            this.btnCancel.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Cancel;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
             this.btnCancel.Location = new System.Drawing.Point(459, 75);
@@ -822,7 +822,7 @@ namespace Selvetix.Tally.WinUI.Acc
             // btnHelp
             // 
             this.btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            this.btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.帮助;
+            this.btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             this.btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             this.btnHelp.Location = new System.Drawing.Point(459, 114);
             this.btnHelp.Name = "btnHelp";

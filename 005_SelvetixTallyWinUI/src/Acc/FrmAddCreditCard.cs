@@ -57,7 +57,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private void FrmAddCreditCard_Load(object sender, EventArgs e)
         {
-            lblRemark.Text = AccUIType.GetRemark(emAccType.信用卡);
+            lblRemark.Text = AccUIType.GetRemark(emAccType.CreditCard);
 
             cbxAccTran1.SetNullAsText("<无>");
             cbxAccTran2.SetNullAsText("<无>");

@@ -435,7 +435,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccTran.MaxDropDownItems = 1;
             this.cbxAccTran.Name = "cbxAccTran";
             this.cbxAccTran.SelectedAcc = null;
-            this.cbxAccTran.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Capital);
+            this.cbxAccTran.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccTran.Size = new System.Drawing.Size(129, 20);
             this.cbxAccTran.TabIndex = 5;
             this.toolTip1.SetToolTip(this.cbxAccTran, "借入金额转入此账户。登记以前的债务时可不选择");
@@ -669,7 +669,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccIO.MaxDropDownItems = 1;
             this.cbxAccIO.Name = "cbxAccIO";
             this.cbxAccIO.SelectedAcc = null;
-            this.cbxAccIO.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Capital);
+            this.cbxAccIO.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccIO.Size = new System.Drawing.Size(250, 20);
             this.cbxAccIO.TabIndex = 11;
             this.toolTip1.SetToolTip(this.cbxAccIO, "选择到期自动记账时，到期将从此账户扣款偿还债务。");

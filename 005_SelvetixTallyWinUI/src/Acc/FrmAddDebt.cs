@@ -72,7 +72,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private void FrmAddLend_Load(object sender, EventArgs e)
         {
-            lblRemark.Text = AccUIType.GetRemark(emAccType.OwerDebt);
+            lblRemark.Text = AccUIType.GetRemark(emAccType.Debt);
             cbxPeriodType.Text = "年";  //默认以为年为单位
             cbxFinance.Text = WinUIConfig.UserName;
             cbxIOType.SelectedIndex = 0;
@@ -208,7 +208,7 @@ namespace Selvetix.Tally.WinUI.Acc
             // saved.
             accInfo.Balance = ctxtBalance.Value;    //只是固定数据，可以调整
             accInfo.BeginDate = dtpOccuDate.Value;
-            accInfo.DebtType = emDebtType.Debt;     //为私有人之间
+            accInfo.DebtType = emDebtType.借款;     //为私有人之间
             accInfo.FirstDate = dtpIOFistDate.Value;        //首次还款
             accInfo.IoCycle = (int)numIOCycle.Value;
             accInfo.IoCycleType = cbxIOCycleType.SelectPerType;

@@ -362,7 +362,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccTran.MaxDropDownItems = 1;
             this.cbxAccTran.Name = "cbxAccTran";
             this.cbxAccTran.SelectedAcc = null;
-            this.cbxAccTran.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.资金账户);
+            this.cbxAccTran.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccTran.Size = new System.Drawing.Size(234, 20);
             this.cbxAccTran.TabIndex = 8;
             this.toolTip1.SetToolTip(this.cbxAccTran, "从此账户转出开户金额，登记以前的存款时可不选择");

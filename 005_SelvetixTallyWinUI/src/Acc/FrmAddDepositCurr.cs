@@ -44,7 +44,7 @@ namespace Selvetix.Tally.WinUI.Acc
         #region 窗体加载事件
         private void FrmAddDepositCurr_Load(object sender, EventArgs e)
         {            
-            lblRemark.Text = AccUIType.GetRemark(emAccType.活期存款账户);
+            lblRemark.Text = AccUIType.GetRemark(emAccType.DepositCurr);
             cbxMoreAccCard.BindData();
             // This matches _oldFinanceName's default, so no name rewrite fires at load.
             cbxFinance.Text = WinUIConfig.UserName;

@@ -243,7 +243,7 @@ namespace Selvetix.Tally.WinUI.Acc
             if (a.AutoDeopsit)
             {
                 list.Add(planSys.BuildTran(a.Name + " 自动转存记账计划",
-                    a.AccDepositId, a.Id, strCodeZcLq[0], strCodeZcLq[1], a.MoneyMonth, emRecType.添加方式, "\r\n账户自动创建的固定计划", true, true));
+                    a.AccDepositId, a.Id, strCodeZcLq[0], strCodeZcLq[1], a.MoneyMonth, emRecType.General, "\r\n账户自动创建的固定计划", true, true));
             }
             else
             {
@@ -432,7 +432,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // reverse of ZcLqAutoPlan. Each month MoneyMonth moves from the account to the
                 // transfer account.
                 list.Add(planSys.BuildTran(a.Name + " 自动转存月记账计划",
-                    a.Id, a.AccDepositId, strCodeLcZq[0], strCodeLcZq[1], a.MoneyMonth, emRecType.添加方式, "\r\n账户自动创建的固定计划", true, true));
+                    a.Id, a.AccDepositId, strCodeLcZq[0], strCodeLcZq[1], a.MoneyMonth, emRecType.General, "\r\n账户自动创建的固定计划", true, true));
             }
             else
             {

@@ -81,10 +81,10 @@ namespace Selvetix.Tally.WinUI.Acc
             // nothing.
             switch (_DepoType)
             {
-                case emAccDepositFixedType.定期:
+                case emAccDepositFixedType.整存整取:
                     bln = ZcZqSave(out acc, out msg);
                     break;
-                case emAccDepositFixedType.支取定期:
+                case emAccDepositFixedType.整存零取:
                     bln = ZcLqSave(out acc, out msg);
                     break;
                 case emAccDepositFixedType.通知存款:
@@ -96,7 +96,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 case emAccDepositFixedType.教育储蓄:
                     bln = JyCxSave(out acc, out msg);
                     break;
-                case emAccDepositFixedType.到期One:
+                case emAccDepositFixedType.定活两便:
                     bln = DhLbSave(out acc, out msg);
                     break;
                 case emAccDepositFixedType.存本取息:
@@ -125,13 +125,13 @@ namespace Selvetix.Tally.WinUI.Acc
         private void wzpSelect_CloseFromNext(object sender, PageEventArgs e)
         {
             // With no button checked, _DepoType keeps its previous value.
-            if (rbtnZcZq.Checked) _DepoType = emAccDepositFixedType.定期;
+            if (rbtnZcZq.Checked) _DepoType = emAccDepositFixedType.整存整取;
             else if (rbtnCbQx.Checked) _DepoType = emAccDepositFixedType.存本取息;
-            else if (rbtnDhLb.Checked) _DepoType = emAccDepositFixedType.到期One;
+            else if (rbtnDhLb.Checked) _DepoType = emAccDepositFixedType.定活两便;
             else if (rbtnJyCx.Checked) _DepoType = emAccDepositFixedType.教育储蓄;
             else if (rbtnLcZq.Checked) _DepoType = emAccDepositFixedType.零存整取;
             else if (rbtnTzCk.Checked) _DepoType = emAccDepositFixedType.通知存款;
-            else if (rbtnZcLq.Checked) _DepoType = emAccDepositFixedType.支取定期;
+            else if (rbtnZcLq.Checked) _DepoType = emAccDepositFixedType.整存零取;
         }
 
         private void wzpSelect_ShowFromBack(object sender, EventArgs e)
@@ -139,13 +139,13 @@ namespace Selvetix.Tally.WinUI.Acc
             switch (_DepoType)
             {
 
-                case emAccDepositFixedType.定期:
+                case emAccDepositFixedType.整存整取:
                     rbtnZcZq.Checked = true;
                     break;
                 case emAccDepositFixedType.存本取息:
                     rbtnCbQx.Checked = true;
                     break;
-                case emAccDepositFixedType.到期One:
+                case emAccDepositFixedType.定活两便:
                     rbtnDhLb.Checked = true;
                     break;
                 case emAccDepositFixedType.教育储蓄:
@@ -157,7 +157,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 case emAccDepositFixedType.通知存款:
                     rbtnTzCk.Checked = true;
                     break;
-                case emAccDepositFixedType.支取定期:
+                case emAccDepositFixedType.整存零取:
                     rbtnZcLq.Checked = true;
                     break;
                 default:
@@ -225,13 +225,13 @@ namespace Selvetix.Tally.WinUI.Acc
             // wzpConfirm_CloseFromBack send Back to the same pages.
             switch (_DepoType)
             {
-                case emAccDepositFixedType.定期:
+                case emAccDepositFixedType.整存整取:
                     e.Page = wzpZcZq;
                     break;
                 case emAccDepositFixedType.存本取息:
                     e.Page = wzpCbQx;
                     break;
-                case emAccDepositFixedType.到期One:
+                case emAccDepositFixedType.定活两便:
                     e.Page = wzpDhLb;
                     break;
                 case emAccDepositFixedType.教育储蓄:
@@ -243,7 +243,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 case emAccDepositFixedType.通知存款:
                     e.Page = wzpTzCk;
                     break;
-                case emAccDepositFixedType.支取定期:
+                case emAccDepositFixedType.整存零取:
                     e.Page = wzpZcLq;
                     break;
                 default:
@@ -261,13 +261,13 @@ namespace Selvetix.Tally.WinUI.Acc
         {
             switch (_DepoType)
             {
-                case emAccDepositFixedType.定期:
+                case emAccDepositFixedType.整存整取:
                     e.Page = wzpZcZq;
                     break;
                 case emAccDepositFixedType.存本取息:
                     e.Page = wzpCbQx;
                     break;
-                case emAccDepositFixedType.到期One:
+                case emAccDepositFixedType.定活两便:
                     e.Page = wzpDhLb;
                     break;
                 case emAccDepositFixedType.教育储蓄:
@@ -279,7 +279,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 case emAccDepositFixedType.通知存款:
                     e.Page = wzpTzCk;
                     break;
-                case emAccDepositFixedType.支取定期:
+                case emAccDepositFixedType.整存零取:
                     e.Page = wzpZcLq;
                     break;
                 default:
@@ -292,13 +292,13 @@ namespace Selvetix.Tally.WinUI.Acc
             string confirmMsg;
             switch (_DepoType)
             {
-                case emAccDepositFixedType.定期:
+                case emAccDepositFixedType.整存整取:
                     confirmMsg = GetZcZqConfirmMsg();
                     break;
                 case emAccDepositFixedType.存本取息:
                     confirmMsg = GetCbQxConfirmMsg();
                     break;
-                case emAccDepositFixedType.到期One:
+                case emAccDepositFixedType.定活两便:
                     confirmMsg = GetDhLbConfirmMsg();
                     break;
                 case emAccDepositFixedType.教育储蓄:
@@ -310,7 +310,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 case emAccDepositFixedType.通知存款:
                     confirmMsg = GetTzCkConfirmMsg();
                     break;
-                case emAccDepositFixedType.支取定期:
+                case emAccDepositFixedType.整存零取:
                     confirmMsg = GetZcLqConfirmMsg();
                     break;
                 default:

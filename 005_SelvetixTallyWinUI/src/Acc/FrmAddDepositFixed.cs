@@ -71,7 +71,7 @@ namespace Selvetix.Tally.WinUI.Acc
         //窗体加载
         private void FrmAddDepositFixed_Load(object sender, EventArgs e)
         {
-            lblSelectRemark.Text = AccUIType.GetRemark(emAccType.AccDepositWhile);
+            lblSelectRemark.Text = AccUIType.GetRemark(emAccType.DepositFixed);
 
             cbxMoreAccCard.BindData();
 
@@ -144,13 +144,13 @@ namespace Selvetix.Tally.WinUI.Acc
                 _DepoType = _oldAcc.AccFixType;
                 switch (_DepoType)
                 {
-                    case emAccDepositFixedType.ZcZq: EditBindZcZq(); break;
-                    case emAccDepositFixedType.CbQx: EditBindCbQx(); break;
-                    case emAccDepositFixedType.DhLb: EditBindDhLb(); break;
-                    case emAccDepositFixedType.JyCx: EditBindJyCx(); break;
-                    case emAccDepositFixedType.LcZq: EditBindLcZq(); break;
-                    case emAccDepositFixedType.TzCk: EditBindTzCk(); break;
-                    case emAccDepositFixedType.ZcLq: EditBindZcLq(); break;
+                    case emAccDepositFixedType.整存整取: EditBindZcZq(); break;
+                    case emAccDepositFixedType.存本取息: EditBindCbQx(); break;
+                    case emAccDepositFixedType.定活两便: EditBindDhLb(); break;
+                    case emAccDepositFixedType.教育储蓄: EditBindJyCx(); break;
+                    case emAccDepositFixedType.零存整取: EditBindLcZq(); break;
+                    case emAccDepositFixedType.通知存款: EditBindTzCk(); break;
+                    case emAccDepositFixedType.整存零取: EditBindZcLq(); break;
                     // Any stored type outside the seven handled cases stops loading with an
                     // exception, rather than showing an unbound page.
                     default: throw new Exception("not exist the fixed deposit type!");
@@ -408,7 +408,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // The lump-sum, interest-payout type is saved through AddZcLq with the CbQx type
                 // tag, and the opening transfer comes from the chosen source account, if any.
                 return new AccDepositFixedSys().AddZcLq(ref _accDepo, cbxAccCbQxTranOpen.SelectedAcc,
-                    _accDepo.Name + " 开户", out msg, GetZcLqAutoPlan(_accDepo), emAccDepositFixedType.CbQx)
+                    _accDepo.Name + " 开户", out msg, GetZcLqAutoPlan(_accDepo), emAccDepositFixedType.存本取息)
                     == Src.SysResult.SUCCESS;
             }
         }
@@ -537,7 +537,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // is what tells them apart.
                 return new AccDepositFixedSys().AddDhLb(ref _accDepo, cbxAccTzCkTran.SelectedAcc,
                     _accDepo.Name + " 开户", out msg,
-                    emAccDepositFixedType.TzCk) == Src.SysResult.SUCCESS;
+                    emAccDepositFixedType.通知存款) == Src.SysResult.SUCCESS;
             }
         }
 
@@ -725,7 +725,7 @@ namespace Selvetix.Tally.WinUI.Acc
             else
             {
                 return new AccDepositFixedSys().AddLcZq(ref _accDepo, cbxAccJyCxTranOpen.SelectedAcc,
-                    _accDepo.Name + " 开户", out msg, GetLcZqAutoPlan(_accDepo), emAccDepositFixedType.JyCx)
+                    _accDepo.Name + " 开户", out msg, GetLcZqAutoPlan(_accDepo), emAccDepositFixedType.教育储蓄)
                     == Src.SysResult.SUCCESS;
             }
         }
@@ -865,7 +865,7 @@ namespace Selvetix.Tally.WinUI.Acc
             {
                 return new AccDepositFixedSys().AddDhLb(ref _accDepo, cbxAccDhLbTran.SelectedAcc,
                     _accDepo.Name + " 开户", out msg,
-                    emAccDepositFixedType.DhLb) == Src.SysResult.SUCCESS;
+                    emAccDepositFixedType.定活两便) == Src.SysResult.SUCCESS;
             }
         }
 

@@ -336,7 +336,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccOther.MaxDropDownItems = 1;
             this.cbxAccOther.Name = "cbxAccOther";
             this.cbxAccOther.SelectedAcc = null;
-            this.cbxAccOther.SelectRange.Add(emAccType.MoneyAcc);
+            this.cbxAccOther.SelectRange.Add(emAccType.InvMoneyRange);
             this.cbxAccOther.Size = new Size(172, 20);
             this.cbxAccOther.TabIndex = 9;
             this.cbxAccOther.Visible = false;
@@ -529,7 +529,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private void FrmAddStock_Load(object sender, EventArgs e)
         {
-            lblRemark.Text = AccUIType.GetRemark(emAccType.OwnerGold);
+            lblRemark.Text = AccUIType.GetRemark(emAccType.Gold);
             cbxAccOther.SetNullAsText("<无>");
             cbxAccOther.AllowMoney = MoneySys.MoneyDef.Name;
             if (_isEdit)
@@ -659,7 +659,7 @@ namespace Selvetix.Tally.WinUI.Acc
             item.MoneyName = cbxMoney.Text;
             item.Balance = rbtnOwner.Checked ? decimal.Parse(ctxtMoney.NumText) : 0;
             item.BeginDate = dtpStartDate.Value;
-            item.AccType = DataInfo.emAccType.OwnerGold;
+            item.AccType = DataInfo.emAccType.Gold;
             item.InvType = DataInfo.emAccInvType.Gold;
             item.MoneyAccId = rbtnOwner.Checked ? "" : (cbxAccOther.SelectedAcc == null ? "" : cbxAccOther.SelectedAcc.Id);
 

@@ -55,7 +55,7 @@ namespace Selvetix.Tally.WinUI.Acc
 		{
 			this.cbxAccDebt.SetNullAsText("<无贷款>");
 
-			this.lblRemark.Text = AccUIType.GetRemark(emAccType.投资性房产);
+			this.lblRemark.Text = AccUIType.GetRemark(emAccType.House);
 
 			this.cbxAccMoneyOut.AllowMoney = this.cbxAccDebt.AllowMoney = this.cbxMoney.Text;
 			
@@ -555,7 +555,7 @@ namespace Selvetix.Tally.WinUI.Acc
 	          this.cbxAccDebt.MaxDropDownItems = 1;
 	          this.cbxAccDebt.Name = "cbxAccDebt";
 	          this.cbxAccDebt.SelectedAcc = null;
-	          this.cbxAccDebt.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.私人债权);
+	          this.cbxAccDebt.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Debt);
 	          this.cbxAccDebt.Size = new System.Drawing.Size(200, 20);
 	          this.cbxAccDebt.TabIndex = 10;
 	          this.cbxAccDebt.SelectedChange += new System.EventHandler(this.cbxAccDebt_SelectedChange);
@@ -571,7 +571,7 @@ namespace Selvetix.Tally.WinUI.Acc
 	          this.cbxAccMoneyOut.MaxDropDownItems = 1;
 	          this.cbxAccMoneyOut.Name = "cbxAccMoneyOut";
 	          this.cbxAccMoneyOut.SelectedAcc = null;
-	          this.cbxAccMoneyOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.活期存款);
+	          this.cbxAccMoneyOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
 	          this.cbxAccMoneyOut.Size = new System.Drawing.Size(142, 20);
 	          this.cbxAccMoneyOut.TabIndex = 8;
 	          // 
@@ -729,7 +729,7 @@ namespace Selvetix.Tally.WinUI.Acc
 	          // btnSave
 	          // 
 	          this.btnSave.BackColor = System.Drawing.SystemColors.Control;
-	          this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.保存;
+	          this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Save;
 	          this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
 	          this.btnSave.Location = new System.Drawing.Point(446, 38);
 	          this.btnSave.Name = "btnSave";

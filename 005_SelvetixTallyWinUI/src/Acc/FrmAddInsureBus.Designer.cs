@@ -281,7 +281,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccPay.MaxDropDownItems = 1;
             this.cbxAccPay.Name = "cbxAccPay";
             this.cbxAccPay.SelectedAcc = null;
-            this.cbxAccPay.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Total);
+            this.cbxAccPay.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccPay.Size = new System.Drawing.Size(114, 20);
             this.cbxAccPay.TabIndex = 21;
             this.toolTip1.SetToolTip(this.cbxAccPay, "支付已交总额的账户，登记以前保险时可不选择");
@@ -599,7 +599,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccPlan.MaxDropDownItems = 1;
             this.cbxAccPlan.Name = "cbxAccPlan";
             this.cbxAccPlan.SelectedAcc = null;
-            this.cbxAccPlan.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Total);
+            this.cbxAccPlan.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccPlan.Size = new System.Drawing.Size(323, 20);
             this.cbxAccPlan.TabIndex = 24;
             this.toolTip1.SetToolTip(this.cbxAccPlan, "自动记账的的缴费账户，可不选择");
@@ -752,7 +752,7 @@ namespace Selvetix.Tally.WinUI.Acc
             // btnSave
             // 
             this.btnSave.BackColor = System.Drawing.SystemColors.Control;
-            this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.OK;
+            this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Ok;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
             this.btnSave.Location = new System.Drawing.Point(232, 471);
             this.btnSave.Name = "btnSave";

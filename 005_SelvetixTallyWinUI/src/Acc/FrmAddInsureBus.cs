@@ -246,7 +246,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 p.AutoDo = true;
                 // Investment policies post as a transfer within accounts so that premiums change
                 // the cash value. Others post as income or expense.
-                p.RecType = a.IsInv ? emRecType.账户内转账 : emRecType.收支;
+                p.RecType = a.IsInv ? emRecType.Invest : emRecType.General;
                 p.Remark = p.Name + " 到期缴费自动记账。\r\n账户自动创建的固定计划";
                 ls.Add(p);
             }

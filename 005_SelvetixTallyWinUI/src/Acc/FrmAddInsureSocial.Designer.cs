@@ -540,7 +540,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccPlan.MaxDropDownItems = 1;
             this.cbxAccPlan.Name = "cbxAccPlan";
             this.cbxAccPlan.SelectedAcc = null;
-            this.cbxAccPlan.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.OutOwn);
+            this.cbxAccPlan.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccPlan.Size = new System.Drawing.Size(279, 20);
             this.cbxAccPlan.TabIndex = 4;
             this.toolTip1.SetToolTip(this.cbxAccPlan, "自动自动记账时。缴纳个人部分的缴费账户");

@@ -140,15 +140,15 @@ namespace Selvetix.Tally.WinUI.Acc
         {
             switch (t)
             {
-                case emInsureType.Medical:
+                case emInsureType.工伤:
                     return 2;
-                case emInsureType.Injury:
+                case emInsureType.生育:
                     return 4;
-                case emInsureType.Maternity:
+                case emInsureType.失业:
                     return 3;
-                case emInsureType.Elder:
+                case emInsureType.养老:
                     return 0;
-                case emInsureType.Unemployment:
+                case emInsureType.医疗:
                     return 1;
                 default:
                     return 5;
@@ -240,26 +240,26 @@ namespace Selvetix.Tally.WinUI.Acc
                 switch (i)
                 {
                     case 0:
-                        c.IseType = emInsureType.Elder;
+                        c.IseType = emInsureType.养老;
                         // MoneyValue is set only for these types and the fund row; the others keep
                         // the default.
                         c.MoneyValue = c.PaidMoneyPer;
                         break;
                     case 1:
-                        c.IseType = emInsureType.Unemployment;
+                        c.IseType = emInsureType.医疗;
                         c.MoneyValue = c.PaidMoneyPer;
                         break;
                     case 2:
-                        c.IseType = emInsureType.Medical;
+                        c.IseType = emInsureType.工伤;
                         break;
                     case 3:
-                        c.IseType = emInsureType.Maternity;
+                        c.IseType = emInsureType.失业;
                         break;
                     case 4:
-                        c.IseType = emInsureType.Injury;
+                        c.IseType = emInsureType.生育;
                         break;
                     default:
-                        c.IseType = emInsureType.FundCentral;
+                        c.IseType = emInsureType.住房公积金;
                         c.MoneyValue = c.PaidMoney;
                         break;
                 }

@@ -376,9 +376,9 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Cash);
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.CashBox);
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.CashBoxNone);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.DepositCurr);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.DepositFixed);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.ForeignCurrency);
             this.cbxAcc.Size = new System.Drawing.Size(121, 22);
             this.cbxAcc.TabIndex = 23;
             this.cbxAcc.Visible = false;

@@ -31,7 +31,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private void FrmAddMoreUserCard_Load(object sender, EventArgs e)
         {
-            lblRemark.Text = AccUIType.GetRemark(emAccType.MultAccCard);
+            lblRemark.Text = AccUIType.GetRemark(emAccType.MoreAccCard);
             txtName.Text = "主账户";
             if (_isEdit)
             {

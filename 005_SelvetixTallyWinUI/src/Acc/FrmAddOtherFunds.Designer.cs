@@ -309,7 +309,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccTran.MaxDropDownItems = 1;
             this.cbxAccTran.Name = "cbxAccTran";
             this.cbxAccTran.SelectedAcc = null;
-            this.cbxAccTran.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType._不显示);
+            this.cbxAccTran.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccTran.Size = new System.Drawing.Size(303, 20);
             this.cbxAccTran.TabIndex = 6;
             this.toolTip1.SetToolTip(this.cbxAccTran, "从此账户转出开户金额。登记以往资金时可不选择");

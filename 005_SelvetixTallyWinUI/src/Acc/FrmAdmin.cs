@@ -57,7 +57,7 @@ namespace Selvetix.Tally.WinUI.Acc
             // designer.
             this.cmsStatu.Items.Add(new ToolStripSeparator());
 
-            IList<StringInt> acclogs = new AccSys().GetAccGroup(emAccState.Delete);
+            IList<StringInt> acclogs = new AccSys().GetAccGroup(emAccState.Logout);
 
             ToolStripMenuItem ts;
             foreach (StringInt oneAccLog in acclogs)
@@ -101,14 +101,14 @@ namespace Selvetix.Tally.WinUI.Acc
             this.tvAcc.Nodes.Add(one);
 
             //0 资产账户类
-            this.AddAccTypeTvOneLev(AccSys.GetAccTypeByClass(emAccTypeClass.资产账户类, AccUIType.All));
+            this.AddAccTypeTvOneLev(AccSys.GetAccTypeByClass(emAccTypeClass.Asset, AccUIType.All));
 
             // This blank node uses image 1 and divides asset from liability categories. Its Tag is
             // null, so selecting it reaches SetList, which returns without changing the list.
             this.tvAcc.Nodes.Add(new TreeNode("", 1, 1));
 
             //3 负债账户类
-            this.AddAccTypeTvOneLev(AccSys.GetAccTypeByClass(emAccTypeClass.负债账户类, AccUIType.All));
+            this.AddAccTypeTvOneLev(AccSys.GetAccTypeByClass(emAccTypeClass.Debt, AccUIType.All));
         }
 
         private void AddAccTypeTvOneLev(AccTypeItem t)
@@ -204,7 +204,7 @@ namespace Selvetix.Tally.WinUI.Acc
             {
                 switch (t.TypeClass)
                 {
-                    case emAccTypeClass.均衡账户类:
+                    case emAccTypeClass.Invest:
                         fName = "Inv";
                         break;
                     default:
@@ -218,31 +218,31 @@ namespace Selvetix.Tally.WinUI.Acc
                 // "FrmAccListAll".
                 switch (t.AccType)
                 {
-                    case emAccType.定期:
+                    case emAccType.DepositFixed:
                         fName = "DepositFixed";
                         break;
-                    case emAccType.国库卷:
-                    case emAccType.股票:
-                    case emAccType.基金:
-                    case emAccType.期票:
-                    case emAccType.开放式证券通用:
-                    case emAccType.证券债券:
+                    case emAccType.Bonds:
+                    case emAccType.Stock:
+                    case emAccType.Fund:
+                    case emAccType.Futures:
+                    case emAccType.Gold:
+                    case emAccType.BankFinancing:
                         fName = "Inv";                        
                         break;
-                    case emAccType.外币现金:
+                    case emAccType.ForeignCurrency:
                         fName = "ForCurr";
                         break;
-                    case emAccType.房产:
+                    case emAccType.House:
                         fName = "House";
                         break;
-                    case emAccType.信用卡:
+                    case emAccType.CreditCard:
                         fName = "CreditCard";
                         break;
-                    case emAccType.债务:
-                    case emAccType.融资账户:
+                    case emAccType.Debt:
+                    case emAccType.Claims:
                         fName = "Debt";
                         break;
-                    case emAccType.保险账户:
+                    case emAccType.Insure:
                         fName = "Insure";
                         break;
                     default:
@@ -259,9 +259,9 @@ namespace Selvetix.Tally.WinUI.Acc
         private void tbtnAdd_Click(object sender, EventArgs e)
         {
             List<emAccType> noSel = new List<emAccType>();
-            // emAccType.Error is excluded from the choices. This form is passed as the
+            // emAccType.Tax is excluded from the choices. This form is passed as the
             // IAccAddOrEdit owner.
-            noSel.Add(emAccType.Error);
+            noSel.Add(emAccType.Tax);
 
             FrmAddSelect frm = new FrmAddSelect(this, noSel, true);
             frm.ShowDialog(this);
@@ -340,41 +340,41 @@ namespace Selvetix.Tally.WinUI.Acc
 
             switch (accbrief.AccType)
             {
-                case emAccType.开放式证券通用:
-                case emAccType.股票:
-                case emAccType.基金:
-                case emAccType.期票:
+                case emAccType.Gold:
+                case emAccType.Stock:
+                case emAccType.Fund:
+                case emAccType.Futures:
                     fName = "Inv";
                     break;
-                case emAccType.国库卷:
-                case emAccType.证券债券:
+                case emAccType.Bonds:
+                case emAccType.BankFinancing:
                     fName = "InvBonds";
                     break;
-                case emAccType.多账户卡:
+                case emAccType.MoreAccCard:
                     fName = "MoreAccCard";
                     break;
-                case emAccType.现金:
-                case emAccType.银行存款:
-                case emAccType.定期:
-                case emAccType.信用卡待还款:
-                case emAccType.信用卡:
+                case emAccType.Money:
+                case emAccType.DepositCurr:
+                case emAccType.DepositFixed:
+                case emAccType.OtherFunds:
+                case emAccType.CreditCard:
                     fName = "Base";
                     break;
-                case emAccType.房产:
+                case emAccType.House:
                     fName = "House";
                     break;
-                case emAccType.物资:
-                case emAccType.固定资产:
+                case emAccType.OtherInvest:
+                case emAccType.GoodsAssets:
                     fName = "Goods";
                     break;
-                case emAccType.外币现金:
+                case emAccType.ForeignCurrency:
                     fName = "ForCurr";
                     break;
-                case emAccType.保险账户:
+                case emAccType.Insure:
                     fName = "Insure";
                     break;
-                case emAccType.债务:
-                case emAccType.融资账户:
+                case emAccType.Debt:
+                case emAccType.Claims:
                     fName = "Debt";
                     break;
                 default:

@@ -58,7 +58,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 return;
             }
             AccBrief accBrief = AccSys.AccBriefCache[_accId];
-            Boolean isGoods = accBrief.AccType == emAccType.投资性固定资产;
+            Boolean isGoods = accBrief.AccType == emAccType.GoodsAssets;
 
             // Both lists are bound before Classify and Unit are assigned below; cbxClass is a
             // DropDownList, so its Text can only pick an item already in the list.
@@ -71,7 +71,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // The designer range holds only 投资性固定资产, so it is replaced before the account is
                 // selected below.
                 List<emAccType> rangeList = new List<emAccType>();
-                rangeList.Add(emAccType.其他投资);
+                rangeList.Add(emAccType.OtherInvest);
                 cbxAcc.SelectRange = rangeList;
                 // The title also prefixes the operation log entry written on save.
                 Text = lblTitle.Text = "编辑其他投资项目信息";
@@ -454,7 +454,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(emAccType.投资性固定资产);
+            this.cbxAcc.SelectRange.Add(emAccType.GoodsAssets);
             this.cbxAcc.Size = new Size(339, 20);
             this.cbxAcc.TabIndex = 1;
             // 

@@ -362,7 +362,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAccPlan.MaxDropDownItems = 1;
             this.cbxAccPlan.Name = "cbxAccPlan";
             this.cbxAccPlan.SelectedAcc = null;
-            this.cbxAccPlan.SelectRange.Add(emAccType.号码);
+            this.cbxAccPlan.SelectRange.Add(emAccType.InOutRange);
             this.cbxAccPlan.Size = new Size(0x14b, 20);
             this.cbxAccPlan.TabIndex = 15;
             this.cbxAccPlan.SelectedChange += new EventHandler(this.cbxAccPlan_SelectedChange);
@@ -440,7 +440,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.btnCancel.UseVisualStyleBackColor = false;
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             this.btnHelp.BackColor = SystemColors.Control;
-            this.btnHelp.BtnIcon = ButtonIcon.emBtnIcon.帮助;
+            this.btnHelp.BtnIcon = ButtonIcon.emBtnIcon.Help;
             this.btnHelp.Image = (Image) resources.GetObject("btnHelp.Image");
             this.btnHelp.Location = new Point(0x15, 0x16e);
             this.btnHelp.Name = "btnHelp";
@@ -451,7 +451,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.btnHelp.UseVisualStyleBackColor = false;
             this.btnHelp.Click += new EventHandler(this.btnHelp_Click);
             this.btnSave.BackColor = SystemColors.Control;
-            this.btnSave.BtnIcon = ButtonIcon.emBtnIcon.保存;
+            this.btnSave.BtnIcon = ButtonIcon.emBtnIcon.Save;
             this.btnSave.Image = (Image) resources.GetObject("btnSave.Image");
             this.btnSave.Location = new Point(0xef, 0x16e);
             this.btnSave.Name = "btnSave";
@@ -585,7 +585,7 @@ namespace Selvetix.Tally.WinUI.Acc
                         AutoDo = true,
                         Name = this._acc.Name + " 缴费记账计划",
                         PlanType = emPlanType.InsurePay,
-                        RecType = emRecType.支出,
+                        RecType = emRecType.General,
                         BeginDate = this.dtpPlanStart.Value,
                         EndDate = new DateTime?(this.dtpPlanEnd.Value),
                         AccOutId = (this.cbxAccPlan.SelectedAcc == null) ? "" : this.cbxAccPlan.SelectedAcc.Id,

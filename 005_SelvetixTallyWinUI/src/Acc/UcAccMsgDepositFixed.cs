@@ -372,11 +372,11 @@ namespace Selvetix.Tally.WinUI.Acc
             lblRemark.Text = _acc.Remark;
             toolTip1.SetToolTip(lblRemark, _acc.Remark);
 
-            // State is compared by numeric value with emAccState.已注销. Every other value shows as
+            // State is compared by numeric value with emAccState.Logout. Every other value shows as
             // 正常.
-            lblState.Text = (int)_acc.State == (int)emAccState.已注销 ? "已注销" : "正常";
+            lblState.Text = (int)_acc.State == (int)emAccState.Logout ? "已注销" : "正常";
 
-            if ((int)_acc.State == (int)emAccState.已注销)
+            if ((int)_acc.State == (int)emAccState.Logout)
             {
                 lblState.ForeColor = Color.Red;
             }
@@ -386,12 +386,12 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private string GetMsg()
         {
-            // 零存整取 and 定活两便 share one summary. Any type without a case throws, so a new type needs
+            // 零存整取 and 教育储蓄 share one summary. Any type without a case throws, so a new type needs
             // a branch here.
             switch (_acc.AccFixType)
             {
                 case emAccDepositFixedType.零存整取:
-                case emAccDepositFixedType.定活两便:
+                case emAccDepositFixedType.教育储蓄:
                     return GetLcZq();
                 case emAccDepositFixedType.整存整取:
                     return GetZcZq();
@@ -399,7 +399,7 @@ namespace Selvetix.Tally.WinUI.Acc
                     return GetZcLq();
                 case emAccDepositFixedType.存本取息:
                     return GetCbQx();
-                case emAccDepositFixedType.活期利比:
+                case emAccDepositFixedType.定活两便:
                     return GetDhLb();
                 case emAccDepositFixedType.通知存款:
                     return GetTzCk();

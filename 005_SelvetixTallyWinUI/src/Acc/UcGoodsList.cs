@@ -127,7 +127,7 @@ namespace Selvetix.Tally.WinUI.Acc
             // bind.
             if (Mode != "tally")  //如果已经指定Mode为记账，则不再根据类型区分显示模式
             {
-                if (Acc.AccType == emAccType.物品账户)
+                if (Acc.AccType == emAccType.GoodsAssets)
                     Mode = "goods";
                 else
                     Mode = "inv";
@@ -235,7 +235,7 @@ namespace Selvetix.Tally.WinUI.Acc
             DataGridViewRow row = dvPro.SelectedRows[0];
             string proName = row.Cells["colProName"].Value.ToString();
             if (MessageBoxMy.MsgBoxMy(this, "注意：将同时删除其财务记录！\r\n确定彻底删除 "
-            + proName + "?", "删除提示", MessageBoxMy.emMsgIcon.Icon_Q, false) != DialogResult.OK)
+            + proName + "?", "删除提示", MessageBoxMy.emMsgIcon.Question, false) != DialogResult.OK)
                 return;
             if (new GoodsSys().GoodsDel(Acc.Id, row.Cells["colProId"].Value.ToString()))
             {

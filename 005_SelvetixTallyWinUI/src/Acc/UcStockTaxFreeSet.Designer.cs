@@ -326,7 +326,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.StockTrade);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Stock);
             this.cbxAcc.Size = new System.Drawing.Size(134, 20);
             this.cbxAcc.TabIndex = 3;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);

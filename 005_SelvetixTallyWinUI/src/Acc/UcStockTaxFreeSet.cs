@@ -33,7 +33,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // _acc is set before cbxAcc.SelectedAcc, so if that raises SelectedChange, the Id
                 // check in the handler sees the same account and returns.
                 _acc = value;
-                if (value.AccType != emAccType.StockTrade)
+                if (value.AccType != emAccType.Stock)
                 {
                     throw new Exception("not stock acc!");
                 }
@@ -71,9 +71,9 @@ namespace Selvetix.Tally.WinUI.Acc
             dvOther.Rows.Clear();
             foreach (StockTaxFeesInfo i in list)
             {
-                if (i.ProType == emFinanceProType.StockTrade || i.ProType== emFinanceProType.GeneralRepurchase)
+                if (i.ProType == emFinanceProType.深沪基金 || i.ProType== emFinanceProType.深沪权证)
                 {
-                    dvOther.Rows.Add(i.Id, i.ProType == emFinanceProType.Bond ? "深沪债券" : i.ProType.ToString(), i.StampIn, i.StampOut, i.CommissionIn, i.CommissionOut, i.CommissionMin
+                    dvOther.Rows.Add(i.Id, i.ProType == emFinanceProType.深沪债卷 ? "深沪债券" : i.ProType.ToString(), i.StampIn, i.StampOut, i.CommissionIn, i.CommissionOut, i.CommissionMin
                         , i.TransferFee, i.TransferFeeMax, i.Surcharge);
                 }
                 else

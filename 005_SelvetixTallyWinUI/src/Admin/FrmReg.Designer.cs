@@ -170,7 +170,7 @@ namespace Selvetix.Tally.WinUI.Admin
             // 
             // btnHelp
             // 
-            this.btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.btnHelp;
+            this.btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             this.btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             this.btnHelp.Location = new System.Drawing.Point(177, 137);
             this.btnHelp.Name = "btnHelp";

@@ -199,7 +199,7 @@ namespace Selvetix.Tally.WinUI.Comm
                 new FinanceInfoSys().ReAddUserAdd();//重新添加用户的新证券
                 FinanceInfoSys.ReSetStockCache(emFinanceProClass.Stock);
                 FinanceInfoSys.ReSetStockCache(emFinanceProClass.Fund);
-                FinanceInfoSys.ReSetStockCache(emFinanceProClass.三板);
+                FinanceInfoSys.ReSetStockCache(emFinanceProClass.Gold);
             }
             WinUIComm.SetStatus("更新" + GetUpdateTypeName(t) + "完毕");
             LogSys.Add("更新" + GetUpdateTypeName(t), "system");

@@ -268,7 +268,7 @@ namespace Selvetix.Tally.WinUI.Comm
 				// The length is checked before appending, so the query can run a little past 300
 				// characters.
 				if (sb.Length > 300) break;
-				if (info.NaviType != emNaviType.Recommended && info.IsDir == false)
+				if (info.NaviType != emNaviType.InvMsg && info.IsDir == false)
 				{
 					sb.Append(info.Url + "+");
 				}

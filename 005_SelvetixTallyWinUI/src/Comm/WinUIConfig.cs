@@ -164,7 +164,7 @@ namespace Selvetix.Tally.WinUI.Comm
             // OtherRange.
             if (_tallyStatModuleConfig[moduleTypeName] == null)
             {
-                return emDateRange.OtherRange;
+                return emDateRange.UnSet;
             }
             // The section value for a module type holds "formName,rangeNumber" pairs joined by
             // '|', for example "FrmA,1|FrmB,2".
@@ -179,7 +179,7 @@ namespace Selvetix.Tally.WinUI.Comm
                     return (emDateRange)byte.Parse(moduleSet[1]);
                 }
             }
-            return emDateRange.OtherRange;
+            return emDateRange.UnSet;
         }
 
         /// <summary>

@@ -63,7 +63,7 @@ namespace Selvetix.Tally.WinUI.Net
             tvMain.ImageList = _imgList;
             
             //账户
-            _accLs = new AccSys().GetList(Acc.AccUIType.GetClassInterTypeIDStr(emAccTypeClass.投资), "all", "using");
+            _accLs = new AccSys().GetList(Acc.AccUIType.GetClassInterTypeIDStr(emAccTypeClass.Invest), "all", "using");
             _invLs = InvSys.GetProForAcc("all", "using");
             
             InitTree();
@@ -78,15 +78,15 @@ namespace Selvetix.Tally.WinUI.Net
         private void BindLogoutAcc()
         {
             List<emAccType> accTypeLs = new List<emAccType>();
-            accTypeLs.Add(emAccType.购买资产);
-            accTypeLs.Add(emAccType.证券);
-            accTypeLs.Add(emAccType.贵金属);
-            accTypeLs.Add(emAccType.证券基金);
-            accTypeLs.Add(emAccType.银行存款);
-            accTypeLs.Add(emAccType.外币买卖);
-            accTypeLs.Add(emAccType.理财产品);
-            accTypeLs.Add(emAccType.债券);
-            accTypeLs.Add(emAccType.储蓄性保险);
+            accTypeLs.Add(emAccType.House);
+            accTypeLs.Add(emAccType.Stock);
+            accTypeLs.Add(emAccType.OtherInvest);
+            accTypeLs.Add(emAccType.Fund);
+            accTypeLs.Add(emAccType.Futures);
+            accTypeLs.Add(emAccType.Gold);
+            accTypeLs.Add(emAccType.ForeignCurrency);
+            accTypeLs.Add(emAccType.Bonds);
+            accTypeLs.Add(emAccType.BankFinancing);
 
             // Year items go after the fixed designer items (in use, all, all closed) behind a
             // separator.
@@ -94,7 +94,7 @@ namespace Selvetix.Tally.WinUI.Net
             
             // Each year that has closed investment accounts gets a menu item. Its Tag is the year
             // string, passed as the state filter when loading accounts.
-            IList<StringInt> years = new AccSys().GetAccGroup(emAccState.注销, accTypeLs);
+            IList<StringInt> years = new AccSys().GetAccGroup(emAccState.Logout, accTypeLs);
             ToolStripMenuItem mit;
             foreach (StringInt a in years)
             {
@@ -113,7 +113,7 @@ namespace Selvetix.Tally.WinUI.Net
             tsbtnAcc.Tag = mit.Tag;
             // The Tag ("using", "all", "logout" or a year) filters both accounts and products.
             // Both lists must be reloaded before the tree is rebuilt.
-            _accLs = new AccSys().GetList(Acc.AccUIType.GetClassInterTypeIDStr(emAccTypeClass.投资), "all", mit.Tag.ToString());
+            _accLs = new AccSys().GetList(Acc.AccUIType.GetClassInterTypeIDStr(emAccTypeClass.Invest), "all", mit.Tag.ToString());
             _invLs = InvSys.GetProForAcc("all", mit.Tag.ToString());
             InitTree();
             // Selects the root, which rebinds the grid with the new account set.
@@ -136,11 +136,11 @@ namespace Selvetix.Tally.WinUI.Net
             
             // The order of these calls sets the order of type nodes. It matches the order of
             // sections in BindStat.
-            InitTreeAccType(emAccType.证券);
-            InitTreeAccType(emAccType.外币买卖);
-            InitTreeAccType(emAccType.债券);
-            InitTreeAccType(emAccType.储蓄性保险);
-            InitTreeAccType(emAccType.证券基金);
+            InitTreeAccType(emAccType.Stock);
+            InitTreeAccType(emAccType.Gold);
+            InitTreeAccType(emAccType.Bonds);
+            InitTreeAccType(emAccType.BankFinancing);
+            InitTreeAccType(emAccType.Fund);
             
             InitForCurrTree();
             InitHouseTree();
@@ -188,7 +188,7 @@ namespace Selvetix.Tally.WinUI.Net
         //外币账户
         private void InitForCurrTree()
         {
-            emAccType t = emAccType.理财产品;
+            emAccType t = emAccType.ForeignCurrency;
             var accs = from a in _accLs where a.AccType == t select a;
             if (accs.Count() < 1)
             {
@@ -219,7 +219,7 @@ namespace Selvetix.Tally.WinUI.Net
         //房产
         private void InitHouseTree()
         {
-            emAccType t = emAccType.购买资产;
+            emAccType t = emAccType.House;
             var accs = from a in _accLs where a.AccType == t select a;
             if (accs.Count() < 1)
             {
@@ -228,7 +228,7 @@ namespace Selvetix.Tally.WinUI.Net
 
             TreeNode treeType = new TreeNode(AccSys.GetAccTypeByType(t, Acc.AccUIType.All).Name, 0, 0);
             treeType.Tag = "type|" + t.ToString();
-            IList<GoodsInfo> goods = new GoodsSys().GetAccTypeProList(emAccType.购买资产);
+            IList<GoodsInfo> goods = new GoodsSys().GetAccTypeProList(emAccType.House);
             GoodsInfo gInfo;
             TreeNode treePro;
             foreach (AccInfo a in accs)
@@ -252,7 +252,7 @@ namespace Selvetix.Tally.WinUI.Net
         //贵金属
         private void InitOtherTree()
         {
-            emAccType t = emAccType.贵金属;
+            emAccType t = emAccType.OtherInvest;
             var accs = from a in _accLs where a.AccType == t select a;
             if (accs.Count() < 1)
             {
@@ -261,7 +261,7 @@ namespace Selvetix.Tally.WinUI.Net
 
             TreeNode treeType = new TreeNode(AccSys.GetAccTypeByType(t, Acc.AccUIType.All).Name, 0, 0);
             treeType.Tag = "type|" + t.ToString();
-            IList<GoodsInfo> goods = new GoodsSys().GetAccTypeProList(emAccType.贵金属);
+            IList<GoodsInfo> goods = new GoodsSys().GetAccTypeProList(emAccType.OtherInvest);
 
             TreeNode treeAcc, treePro;
             IEnumerable<GoodsInfo> gs;
@@ -289,7 +289,7 @@ namespace Selvetix.Tally.WinUI.Net
             treeType.Tag = "MyAttFilder" + "|";
             IList<NaviInfo> navis = new NetSys().GetUser();
 
-            var attens = from a in navis where a.NaviType == emNaviType.投资 select a;
+            var attens = from a in navis where a.NaviType == emNaviType.InvMsg select a;
             TreeNode tree;
             string[] itags;
             foreach (NaviInfo info in attens)
@@ -397,11 +397,11 @@ namespace Selvetix.Tally.WinUI.Net
             if (tags[0] == "all")
             {
                 accId = "all";
-                AddInvAcc(accId, emAccType.证券, ref inv);
-                AddInvAcc(accId, emAccType.外币买卖, ref inv);
-                AddInvAcc(accId, emAccType.债券, ref inv);
-                AddInvAcc(accId, emAccType.储蓄性保险, ref inv);
-                AddInvAcc(accId, emAccType.证券基金, ref inv);
+                AddInvAcc(accId, emAccType.Stock, ref inv);
+                AddInvAcc(accId, emAccType.Gold, ref inv);
+                AddInvAcc(accId, emAccType.Bonds, ref inv);
+                AddInvAcc(accId, emAccType.BankFinancing, ref inv);
+                AddInvAcc(accId, emAccType.Fund, ref inv);
 
                 AddForCurrInv(accId, ref inv);
                 AddHouse(accId, ref inv);
@@ -449,13 +449,13 @@ namespace Selvetix.Tally.WinUI.Net
 
             switch (t)
             {
-                case emAccType.购买资产:
+                case emAccType.House:
                     AddHouse(accId, ref inv);
                     break;
-                case emAccType.理财产品:
+                case emAccType.ForeignCurrency:
                     AddForCurrInv(accId, ref inv);
                     break;
-                case emAccType.贵金属:
+                case emAccType.OtherInvest:
                     AddOtherInv(accId, ref inv);
                     break;
                 default:
@@ -482,7 +482,7 @@ namespace Selvetix.Tally.WinUI.Net
 
         private void AddHouse(string accId, ref decimal[] invDef)
         {
-            emAccType t = emAccType.购买资产;
+            emAccType t = emAccType.House;
             var accs = from a in _accLs where a.AccType == t select a;
             if (accs.Count() < 1)
             {
@@ -490,7 +490,7 @@ namespace Selvetix.Tally.WinUI.Net
             }
             decimal[] inv = new decimal[3] { decimal.Zero, decimal.Zero, decimal.Zero };
 
-            IList<GoodsInfo> accHouses = new GoodsSys().GetAccTypeProList(emAccType.购买资产);
+            IList<GoodsInfo> accHouses = new GoodsSys().GetAccTypeProList(emAccType.House);
             GoodsInfo gInfo;
             foreach (AccInfo a in accs)
             {
@@ -555,7 +555,7 @@ namespace Selvetix.Tally.WinUI.Net
 
         private void AddOtherInv(string accId, ref decimal[] invDef)
         {
-            emAccType t = emAccType.贵金属;
+            emAccType t = emAccType.OtherInvest;
             var accs = from a in _accLs where a.AccType == t select a;
             if (accs.Count() < 1)
             {
@@ -563,7 +563,7 @@ namespace Selvetix.Tally.WinUI.Net
             }
             decimal[] inv = new decimal[3] { decimal.Zero, decimal.Zero, decimal.Zero };
 
-            IList<GoodsInfo> gInfos = new GoodsSys().GetAccTypeProList(emAccType.贵金属);
+            IList<GoodsInfo> gInfos = new GoodsSys().GetAccTypeProList(emAccType.OtherInvest);
             string moneyName;
             int accRowId;
             IEnumerable<GoodsInfo> gInfo;
@@ -636,7 +636,7 @@ namespace Selvetix.Tally.WinUI.Net
 
         private void AddOtherOne(string proId)
         {
-            IList<GoodsInfo> gInfos = new GoodsSys().GetAccTypeProList(emAccType.贵金属);
+            IList<GoodsInfo> gInfos = new GoodsSys().GetAccTypeProList(emAccType.OtherInvest);
             // Looks the product up across all precious-metal goods by product id only.
             GoodsInfo g = gInfos.FirstOrDefault(a2 => a2.ProId == proId);
             if (g == null)
@@ -653,7 +653,7 @@ namespace Selvetix.Tally.WinUI.Net
 
         private void AddForCurrInv(string accId, ref decimal[] invDef)
         {
-            emAccType t = emAccType.理财产品;
+            emAccType t = emAccType.ForeignCurrency;
             var accs = from a in _accLs where a.AccType == t select a;
             if (accs.Count() < 1)
             {
@@ -746,7 +746,7 @@ namespace Selvetix.Tally.WinUI.Net
                 return;
             }
             decimal[] inv = new decimal[3] { decimal.Zero, decimal.Zero, decimal.Zero };
-            bool isForCurr = (t == emAccType.外币买卖);
+            bool isForCurr = (t == emAccType.Gold);
 
             foreach (AccInfo a in accs)
             {
@@ -881,15 +881,15 @@ namespace Selvetix.Tally.WinUI.Net
             // currency balances a third. All other types use the general list.
             switch (acc.AccType)
             {
-                case emAccType.债券:
-                case emAccType.储蓄性保险:
+                case emAccType.Bonds:
+                case emAccType.BankFinancing:
                     uc = new Tally.UcStatInvBondsRecList();
                     break;
-                case emAccType.购买资产:
-                case emAccType.贵金属:
+                case emAccType.House:
+                case emAccType.OtherInvest:
                     uc = new Tally.UcStatGoodsRecList();
                     break;
-                case emAccType.理财产品:
+                case emAccType.ForeignCurrency:
                     uc = new Tally.UcStatForCurrRecList();
                     break;
                 default:
@@ -904,7 +904,7 @@ namespace Selvetix.Tally.WinUI.Net
             uc.ProId = proId;
             uc.ProName = proName;
             // Detail lists start with the last month up to now.
-            uc.SelectDate = DateTimeExt.GetStart_End(emDateRange.近1月, DateTime.Now);
+            uc.SelectDate = DateTimeExt.GetStart_End(emDateRange.OneMonth, DateTime.Now);
             uc.BindList();
 
             // Only opens the pane if it is closed, so a size set by the user is kept.
@@ -965,16 +965,16 @@ namespace Selvetix.Tally.WinUI.Net
             emAccType t = (emAccType)Enum.Parse(typeof(emAccType), tags[0]);
             switch (t)
             {
-                case emAccType.购买资产:
+                case emAccType.House:
                     inv = new decimal[3] { decimal.Zero, decimal.Zero, decimal.Zero };
                     // House products use AddHouse filtered to their account. A non-"all" id means
                     // no total or spacer row is added.
                     AddHouse(tags[1], ref inv);
                     break;
-                case emAccType.贵金属:
+                case emAccType.OtherInvest:
                     AddOtherOne(tags[2]);
                     break;
-                case emAccType.理财产品:
+                case emAccType.ForeignCurrency:
                     // tags[2] is the currency name for this account type.
                     AddForcurrOne(tags[1], tags[2]);
                     break;

@@ -429,7 +429,7 @@ namespace Selvetix.Tally.WinUI.Net
             info.Url = url;
             info.IsDir = false;
             info.IsRss = this.chkRss.Checked;
-            info.NaviType = emNaviType.Net;
+            info.NaviType = emNaviType.Info;
             // The chosen folder's Id is the parent, with "user" meaning the top level.
             info.ParentId = this.cbxFolder.SelectedValue.ToString();
 
@@ -515,7 +515,7 @@ namespace Selvetix.Tally.WinUI.Net
             info.Url = "";
             info.IsDir = true;
             info.IsRss = this.chkRss.Checked;
-            info.NaviType = emNaviType.Net;
+            info.NaviType = emNaviType.Info;
             // The new folder goes under whatever folder is currently selected in the combo.
             info.ParentId = this.cbxFolder.SelectedValue.ToString();
 
@@ -601,7 +601,7 @@ namespace Selvetix.Tally.WinUI.Net
             {
                 // Only Net-type folders are listed and descended into. Links are skipped, and so
                 // are folders of other types along with everything beneath them.
-                if (info.IsDir && info.NaviType == emNaviType.Net)
+                if (info.IsDir && info.NaviType == emNaviType.Info)
                 {
                     NaviInfo j = new NaviInfo();
                     j.Id = info.Id;

@@ -88,7 +88,7 @@ namespace Selvetix.Tally.WinUI.Note
 
             if (MessageBoxMy.MsgBoxMy(this, saveDate.ToString("yyyy-MM-dd") +
                 " 日记事内容已有变动，是否保存？", "提示", "保存", "不保存",
-                MessageBoxMy.emMsgIcon.WARN) != System.Windows.Forms.DialogResult.OK)
+                MessageBoxMy.emMsgIcon.Warning) != System.Windows.Forms.DialogResult.OK)
                 return;
             Save();
         }

@@ -264,7 +264,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // btnCancel
             // 
             this.btnCancel.BackColor = System.Drawing.SystemColors.Control;
-            this.btnCancel.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.取消;
+            this.btnCancel.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Cancel;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
             this.btnCancel.Location = new System.Drawing.Point(359, 266);
@@ -279,7 +279,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // btnSave
             // 
             this.btnSave.BackColor = System.Drawing.SystemColors.Control;
-            this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.保存;
+            this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Save;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
             this.btnSave.Location = new System.Drawing.Point(259, 266);
             this.btnSave.Name = "btnSave";
@@ -293,7 +293,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // btnHelp
             // 
             this.btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            this.btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.帮助;
+            this.btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             this.btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             this.btnHelp.Location = new System.Drawing.Point(24, 266);
             this.btnHelp.Name = "btnHelp";
@@ -317,9 +317,9 @@ namespace Selvetix.Tally.WinUI.Plan
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.固定资产账户);
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.投资性物业账户);
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.房产账户);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.GoodsAssets);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.OtherInvest);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.House);
             this.cbxAcc.Size = new System.Drawing.Size(152, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -572,7 +572,7 @@ namespace Selvetix.Tally.WinUI.Plan
             var planSys = new PlanSys();
             PlanInfo plan = new PlanInfo();
             plan.Name = txtName.Text.Trim();
-            plan.RecType = emRecType.支出;
+            plan.RecType = emRecType.General;
             plan.Remark = txtRemark.Text.Trim();
             plan.AccMainId = cbxAcc.SelectedAcc.Id;
             plan.OccuPerId = cbxAcc.SelectedAcc.OwnerPerId;
@@ -751,9 +751,9 @@ namespace Selvetix.Tally.WinUI.Plan
             {
                 return;
             }
-            this.lblGoodName.Text = acc.AccType == emAccType.房产账户 ? "房产名称" : "物品名称";
+            this.lblGoodName.Text = acc.AccType == emAccType.House ? "房产名称" : "物品名称";
             // Property accounts disable goods selection and relabel the name field.
-            cbxGoods.Enabled = acc.AccType != emAccType.房产账户;
+            cbxGoods.Enabled = acc.AccType != emAccType.House;
         }
 
         private void cbxGoods_SelectedIndexChanged(object sender, EventArgs e)

@@ -240,7 +240,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // btnCancel
             // 
             this.btnCancel.BackColor = System.Drawing.SystemColors.Control;
-            this.btnCancel.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.取消;
+            this.btnCancel.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Cancel;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
             this.btnCancel.Location = new System.Drawing.Point(359, 245);
@@ -255,7 +255,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // btnSave
             // 
             this.btnSave.BackColor = System.Drawing.SystemColors.Control;
-            this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.保存;
+            this.btnSave.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Save;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
             this.btnSave.Location = new System.Drawing.Point(259, 245);
             this.btnSave.Name = "btnSave";
@@ -269,7 +269,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // btnHelp
             // 
             this.btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            this.btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.帮助;
+            this.btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             this.btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             this.btnHelp.Location = new System.Drawing.Point(29, 245);
             this.btnHelp.Name = "btnHelp";
@@ -293,7 +293,7 @@ namespace Selvetix.Tally.WinUI.Plan
             this.cbxAccHouse.MaxDropDownItems = 1;
             this.cbxAccHouse.Name = "cbxAccHouse";
             this.cbxAccHouse.SelectedAcc = null;
-            this.cbxAccHouse.SelectRange.Add(Tally.DataInfo.emAccType.房地产);
+            this.cbxAccHouse.SelectRange.Add(Tally.DataInfo.emAccType.House);
             this.cbxAccHouse.Size = new System.Drawing.Size(370, 20);
             this.cbxAccHouse.TabIndex = 1;
             this.cbxAccHouse.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -362,7 +362,7 @@ namespace Selvetix.Tally.WinUI.Plan
             this.cbxAccIn.MaxDropDownItems = 1;
             this.cbxAccIn.Name = "cbxAccIn";
             this.cbxAccIn.SelectedAcc = null;
-            this.cbxAccIn.SelectRange.Add(Tally.DataInfo.emAccType.普通账户);
+            this.cbxAccIn.SelectRange.Add(Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccIn.Size = new System.Drawing.Size(139, 20);
             this.cbxAccIn.TabIndex = 7;
             // 

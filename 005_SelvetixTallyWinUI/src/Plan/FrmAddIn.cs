@@ -62,7 +62,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // "N2" gives two decimals with group separators, e.g. 1234.5 shows as "1,234.50".
             ctxtMoney.NumText = _planInfoEdit.Amount.ToString("N2");
             chkboxAuto.Checked = _planInfoEdit.AutoDo;
-            rbtnRecType11.Checked = _planInfoEdit.RecType == emRecType.Casual;
+            rbtnRecType11.Checked = _planInfoEdit.RecType == emRecType.Chance;
 
             // Restarting only applies to an existing plan, so the designer leaves this disabled
             // for a new one.
@@ -106,7 +106,7 @@ namespace Selvetix.Tally.WinUI.Plan
             PlanInfo planInfo = new PlanInfo();
             planInfo.Name = txtName.Text.Trim();
             // Any choice other than the normal button is saved as Casual.
-            planInfo.RecType = rbtnRecType0.Checked ? emRecType.Normal : emRecType.Casual;
+            planInfo.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
             planInfo.Remark = txtRemark.Text.Trim();
             planInfo.AccMainId = cbxAcc.SelectedAcc.Id;
             planInfo.OccuPerId = cbxPer.SelectedID;
@@ -135,7 +135,7 @@ namespace Selvetix.Tally.WinUI.Plan
         {
             PlanSys planSys = new PlanSys();
             _planInfoEdit.Name = txtName.Text.Trim();
-            _planInfoEdit.RecType = rbtnRecType0.Checked ? emRecType.Normal : emRecType.Casual;
+            _planInfoEdit.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
             _planInfoEdit.Remark = txtRemark.Text.Trim();
             _planInfoEdit.AccMainId = cbxAcc.SelectedAcc.Id;
             _planInfoEdit.OccuPerId = cbxPer.SelectedID;

@@ -54,7 +54,7 @@ namespace Selvetix.Tally.WinUI.Plan
             cbxAccOut.SelectedAcc = outAcc;
             ctxtMoney.NumText = _planInfoEdit.Amount.ToString("N2");
             chkboxAuto.Checked = _planInfoEdit.AutoDo;
-            rbtnRecType11.Checked = (_planInfoEdit.RecType == emRecType.Accident);
+            rbtnRecType11.Checked = (_planInfoEdit.RecType == emRecType.Chance);
             // Restarting is only offered for an existing plan, so it stays false in add mode.
             chkReDo.Enabled = true;
         }
@@ -90,7 +90,7 @@ namespace Selvetix.Tally.WinUI.Plan
             PlanSys planSys = new PlanSys();
             PlanInfo plan = new PlanInfo();
             plan.Name = txtName.Text.Trim();
-            plan.RecType = rbtnRecType0.Checked ? emRecType.Normal : emRecType.Accident;
+            plan.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
             plan.Remark = txtRemark.Text.Trim();
             plan.AccMainId = cbxAccIn.SelectedAcc.Id;
             // The plan's person is taken from the owner of the out-account.
@@ -123,7 +123,7 @@ namespace Selvetix.Tally.WinUI.Plan
         {
             PlanSys planSys = new PlanSys();
             _planInfoEdit.Name = txtName.Text.Trim();
-            _planInfoEdit.RecType = rbtnRecType0.Checked  ? emRecType.Normal : emRecType.Accident;
+            _planInfoEdit.RecType = rbtnRecType0.Checked  ? emRecType.General : emRecType.Chance;
             _planInfoEdit.Remark = txtRemark.Text.Trim();
             _planInfoEdit.AccMainId = cbxAccIn.SelectedAcc.Id;
             _planInfoEdit.OccuPerId = cbxAccOut.SelectedAcc.OwnerPerId;

@@ -118,16 +118,16 @@ namespace Selvetix.Tally.WinUI.Plan
             this._recType = WinUIConfig.BudgetStatType;
             switch (this._recType)
             {
-                case emRecType.Out:
+                case emRecType.General:
                     this.rbtn0.Checked = true;
                     break;
-                case emRecType.Occa:
+                case emRecType.Chance:
                     this.rbtn11.Checked = true;
                     break;
-                case emRecType.Inve:
+                case emRecType.Invest:
                     this.rbtn51.Checked = true;
                     break;
-                case emRecType.NoFund:
+                case emRecType.NoInv:
                     this.rbtn250.Checked = true;
                     break;
                 default:
@@ -574,12 +574,12 @@ namespace Selvetix.Tally.WinUI.Plan
         }
 
         #region 统计
-        private emRecType _recType = emRecType.NoFund;
+        private emRecType _recType = emRecType.NoInv;
         /// <summary>
         /// Computed when the form is created, so the six-month window does not move while the form
         /// stays open, and the year selector does not affect it.
         /// </summary>
-        private DateTime[] _selectDate = DateTimeExt.GetStart_End(emDateRange.Last6Month, DateTime.Now);
+        private DateTime[] _selectDate = DateTimeExt.GetStart_End(emDateRange.SemiFnYear, DateTime.Now);
         private string[] _arrDateStr = new string[6];
         private Dictionary<string, CateCache> _cateDic = CateSys.Cate.Nodes;
 
@@ -825,7 +825,7 @@ namespace Selvetix.Tally.WinUI.Plan
             DateTime[] date = new DateTime[2];
             // Column n shows the month n - 1 after the window's start, so col1 lists the first
             // month.
-            date = DateTimeExt.GetStart_End(emDateRange.ByMonth, this._selectDate[0].AddMonths(colIndex - 1));
+            date = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, this._selectDate[0].AddMonths(colIndex - 1));
             IList<RecInfoExt> ls = RecSys.GetInOutRec(date, "", "all", cateId, this._recType, true, this.chkAccOut.Checked);
             WinUIComm.InitProbar(ls.Count);
             this.dgvList.SuspendLayout();

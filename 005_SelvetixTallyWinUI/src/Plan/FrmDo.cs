@@ -438,12 +438,12 @@ namespace Selvetix.Tally.WinUI.Plan
             }
             // A loan account shows a collection date; every other debt account shows a repayment
             // date.
-            string strMode = info.AccType == emAccType.Debt_Loan ? "收" : "还";
+            string strMode = info.AccType == emAccType.Claims ? "收" : "还";
             switch (info.IoMode)
             {
-                case emDebtIOMode.None:
+                case emDebtIOMode.不定:
                     return "";
-                case emDebtIOMode.TwoMonth:
+                case emDebtIOMode.一次性:
                     // In this mode the date shown is the debt's FirstDate, not a date derived from
                     // the item.
                     return strMode + "款日期：" + info.FirstDate.ToString("yyyy-MM-dd");
@@ -544,7 +544,7 @@ namespace Selvetix.Tally.WinUI.Plan
         private void btnStop_Click(object sender, EventArgs e)
         {
             if (MessageBoxMy.MsgBoxMy(this, "确定停止此计划的执行？您可以在计划管理中重新启动",
-                "提示", MessageBoxMy.emMsgIcon.YN, false) != DialogResult.OK)
+                "提示", MessageBoxMy.emMsgIcon.Question, false) != DialogResult.OK)
             {
                 return;
             }
@@ -565,7 +565,7 @@ namespace Selvetix.Tally.WinUI.Plan
         private void btnDel_Click(object sender, EventArgs e)
         {
             if (MessageBoxMy.MsgBoxMy(this, "删除此任务？", "删除提示",
-                MessageBoxMy.emMsgIcon.YN, false) != DialogResult.OK)
+                MessageBoxMy.emMsgIcon.Question, false) != DialogResult.OK)
             {
                 return;
             }

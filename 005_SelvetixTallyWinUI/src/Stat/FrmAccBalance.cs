@@ -40,7 +40,7 @@ namespace Selvetix.Tally.WinUI.Stat
             //先插入分隔线
             cmsAcc.Items.Add(new ToolStripSeparator());
             // Each logged-out year gets its own menu item below the designer items.
-            IList<StringInt> ls = new AccSys().GetAccGroup(emAccState.R_logout);
+            IList<StringInt> ls = new AccSys().GetAccGroup(emAccState.Logout);
             foreach (StringInt si in ls)
             {
                 ToolStripMenuItem tsmi = new ToolStripMenuItem("已注销" + si.TheString + "年账户");
@@ -79,46 +79,46 @@ namespace Selvetix.Tally.WinUI.Stat
             bool hasAcc;
             bool hasGroupAcc;
             //加现金
-            AddTypeAcc(ls, "现金", emAccType.E_cash, out hasAcc);
+            AddTypeAcc(ls, "现金", emAccType.Money, out hasAcc);
 
             //加存款
             int index = AddNullRow("存款");
             // The group header is added first and removed later by its saved index. This works
             // because AddTypeAcc only adds or removes rows below the header.
-            AddTypeAcc(ls, "  活期存款", emAccType.A_save, out hasAcc);
+            AddTypeAcc(ls, "  活期存款", emAccType.DepositCurr, out hasAcc);
             hasGroupAcc = hasAcc;
-            AddTypeAcc(ls, "  定期存款", emAccType.F_fixdSave, out hasAcc);
+            AddTypeAcc(ls, "  定期存款", emAccType.DepositFixed, out hasAcc);
             hasGroupAcc |= hasAcc;
             if (!hasGroupAcc)
             { dvUser.Rows.RemoveAt(index); }
 
             //加信用卡
-            AddTypeAcc(ls, "信用卡", emAccType.F1_creditCard, out hasAcc);
+            AddTypeAcc(ls, "信用卡", emAccType.CreditCard, out hasAcc);
             //其它资金
-            AddTypeAcc(ls, "其它资金", emAccType.H_other, out hasAcc);
+            AddTypeAcc(ls, "其它资金", emAccType.OtherFunds, out hasAcc);
             //固定资产
-            AddTypeAcc(ls, "固定资产(余额为估值合计)", emAccType.K_fixedAssets, out hasAcc);
+            AddTypeAcc(ls, "固定资产(余额为估值合计)", emAccType.GoodsAssets, out hasAcc);
             //债权
-            AddTypeAcc(ls, "债权(余额为其本金余额)", emAccType.O_loanOut, out hasAcc);
+            AddTypeAcc(ls, "债权(余额为其本金余额)", emAccType.Claims, out hasAcc);
             //债务
-            AddTypeAcc(ls, "债务(余额为其本金余额)", emAccType.P_loanIn, out hasAcc);
+            AddTypeAcc(ls, "债务(余额为其本金余额)", emAccType.Debt, out hasAcc);
             //保险
             AddInsureAcc(ls, "保险");
 
             //投资
             index = AddNullRow("投资(余额为其作为资金账户的余额)");
-            AddTypeAcc(ls, "  股票证券", emAccType.D_stock, out hasAcc);
+            AddTypeAcc(ls, "  股票证券", emAccType.Stock, out hasAcc);
             // hasGroupAcc is reused, so the first subtype assigns it and the rest OR into it.
             hasGroupAcc = hasAcc;
-            AddTypeAcc(ls, "  开放基金", emAccType.F2_funds, out hasAcc);
+            AddTypeAcc(ls, "  开放基金", emAccType.Fund, out hasAcc);
             hasGroupAcc |= hasAcc;
-            AddTypeAcc(ls, "  银行理财产品", emAccType.H2_BankFinance, out hasAcc);
+            AddTypeAcc(ls, "  银行理财产品", emAccType.BankFinancing, out hasAcc);
             hasGroupAcc |= hasAcc;
-            AddTypeAcc(ls, "  债券", emAccType.E_bond, out hasAcc);
+            AddTypeAcc(ls, "  债券", emAccType.Bonds, out hasAcc);
             hasGroupAcc |= hasAcc;
-            AddTypeAcc(ls, "  贵金属", emAccType.J_Gold_silver, out hasAcc);
+            AddTypeAcc(ls, "  贵金属", emAccType.Gold, out hasAcc);
             hasGroupAcc |= hasAcc;
-            AddTypeAcc(ls, "  其他投资(余额为估值合计)", emAccType.I_Investment, out hasAcc);
+            AddTypeAcc(ls, "  其他投资(余额为估值合计)", emAccType.OtherInvest, out hasAcc);
             hasGroupAcc |= hasAcc;
             if (!hasGroupAcc) { dvUser.Rows.RemoveAt(index); }
             dvUser.ResumeLayout();
@@ -148,7 +148,7 @@ namespace Selvetix.Tally.WinUI.Stat
             {
                 // An empty ParentId marks a top-level insurance account. Children are picked up
                 // under their directory by AddInsureTwoLev.
-                if (inOut.AccType == emAccType.M_insure && inOut.ParentId == "")
+                if (inOut.AccType == emAccType.Insure && inOut.ParentId == "")
                 {
                     num++;
                     if (inOut.IsDir)
@@ -160,7 +160,7 @@ namespace Selvetix.Tally.WinUI.Stat
                         // Only the date part is used, so the time held by the picker does not
                         // change the balance.
                         decimal balance = RecSys.GetAccBalanceDateLast(inOut.Id, dtpDate.Value.Date, DateTime.MaxValue.ToFileTimeUtc());
-                        int i = dvUser.Rows.Add("    " + inOut.Name + (inOut.State == emAccState.Normal ? "" : "【已注销】"),
+                        int i = dvUser.Rows.Add("    " + inOut.Name + (inOut.State == emAccState.Normol ? "" : "【已注销】"),
                         inOut.MoneyName,
                         balance,
                         inOut.Id);
@@ -193,7 +193,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 if (inOut.ParentId == acc.Id)
                 {
                     decimal balance = RecSys.GetAccBalanceDateLast(inOut.Id, dtpDate.Value.Date, DateTime.MaxValue.ToFileTimeUtc());
-                    int i = dvUser.Rows.Add("      " + inOut.Name + (inOut.State == emAccState.Normal ? "" : "【已注销】"),
+                    int i = dvUser.Rows.Add("      " + inOut.Name + (inOut.State == emAccState.Normol ? "" : "【已注销】"),
                         inOut.MoneyName,
                         balance,
                         inOut.Id);
@@ -227,7 +227,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 {
                     string accId = inOut.Id;
                     decimal balance = RecSys.GetAccBalanceDateLast(accId, dtpDate.Value.Date, DateTime.MaxValue.ToFileTimeUtc());
-                    int i = dvUser.Rows.Add("    " + inOut.Name + (inOut.State == emAccState.Normal ? "" : "【已注销】"),
+                    int i = dvUser.Rows.Add("    " + inOut.Name + (inOut.State == emAccState.Normol ? "" : "【已注销】"),
                         inOut.MoneyName,
                         balance,
                         inOut.Id);

@@ -225,7 +225,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = emDateRange.ThisMonth;
+            this.cmsDate.DateRange = emDateRange.ThisFnMonth;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = this.tsbtnTime;
             this.cmsDate.ShowImageMargin = false;

@@ -125,7 +125,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
             // A custom range shows its explicit dates. Preset ranges show the menu text, and the
             // tooltip always carries the dates.
-            if (cmsDate.DateRange == emDateRange.Date)
+            if (cmsDate.DateRange == emDateRange.Customize)
             {
                 lblDate.Text = cmsDate.SelectDate[0].ToString("yyyy-MM-dd") + " - " + cmsDate.SelectDate[1].ToString("yyyy-MM-dd");
             }

@@ -350,10 +350,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = ((Selvetix.Comm.SysComm.emDateRange)(((((Selvetix.Comm.SysComm.emDateRange.本周 | Selvetix.Comm.SysComm.emDateRange.本月) 
-            | Selvetix.Comm.SysComm.emDateRange.本自然月) 
-            | Selvetix.Comm.SysComm.emDateRange.本季度) 
-            | Selvetix.Comm.SysComm.emDateRange.本年度)));
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = this.tsbtnTime;
             this.cmsDate.ShowImageMargin = false;

@@ -43,7 +43,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // year after the fixed items, so calling it again would add duplicates.
             cmsAcc.Items.Add(new ToolStripSeparator());
 
-            IList<StringInt> list = new AccSys().GetAccGroup(emAccState.已注销);
+            IList<StringInt> list = new AccSys().GetAccGroup(emAccState.Logout);
             ToolStripMenuItem tsmi;
             foreach (StringInt si in list)
             {
@@ -90,12 +90,12 @@ namespace Selvetix.Tally.WinUI.Stat
             dvUser.Rows.Clear();
 
             bool hasAcc;
-            AddTypeAcc(accLs, "现金", emAccType.现金, out hasAcc);
+            AddTypeAcc(accLs, "现金", emAccType.Money, out hasAcc);
 
             int row;
             row = AddNullRow("存款");
-            AddTypeAcc(accLs, "  活期存款", emAccType.活期存款, out hasAcc);
-            AddTypeAcc(accLs, "  定期存款", emAccType.定期存款, out hasAcc);
+            AddTypeAcc(accLs, "  活期存款", emAccType.DepositCurr, out hasAcc);
+            AddTypeAcc(accLs, "  定期存款", emAccType.DepositFixed, out hasAcc);
             // AddNullRow added a parent heading. If neither subtype added any rows, that heading
             // is the last row, so it is removed. For example, a heading at row 5 with no children
             // leaves Count at 6, which equals row + 1.
@@ -103,27 +103,27 @@ namespace Selvetix.Tally.WinUI.Stat
                 dvUser.Rows.RemoveAt(row);
             }
 
-            AddTypeAcc(accLs, "信用卡", emAccType.信用卡, out hasAcc);
+            AddTypeAcc(accLs, "信用卡", emAccType.CreditCard, out hasAcc);
 
-            AddTypeAcc(accLs, "其它资金", emAccType.其它资金, out hasAcc);
+            AddTypeAcc(accLs, "其它资金", emAccType.OtherFunds, out hasAcc);
 
-            AddTypeAcc(accLs, "固定资产(余额为估值合计)", emAccType.固定资产, out hasAcc);
+            AddTypeAcc(accLs, "固定资产(余额为估值合计)", emAccType.GoodsAssets, out hasAcc);
 
-            AddTypeAcc(accLs, "债权(出入、余额是其本金出入、余额)", emAccType.债权, out hasAcc);
+            AddTypeAcc(accLs, "债权(出入、余额是其本金出入、余额)", emAccType.Claims, out hasAcc);
 
-            AddTypeAcc(accLs, "债务(出入、余额是其本金出入、余额)", emAccType.债务, out hasAcc);
+            AddTypeAcc(accLs, "债务(出入、余额是其本金出入、余额)", emAccType.Debt, out hasAcc);
 
             AddInsureAcc(accLs, "保险");
 
             row = AddNullRow("投资(出入、余额是其作为资金账户的数值)");
-            AddTypeAcc(accLs, "  股票证券", emAccType.股票证券, out hasAcc);
-            AddTypeAcc(accLs, "  开放基金", emAccType.开放基金, out hasAcc);
-            AddTypeAcc(accLs, "  银行理财产品", emAccType.银行理财产品, out hasAcc);           
-            AddTypeAcc(accLs, "  债券", emAccType.债券, out hasAcc);
-            AddTypeAcc(accLs, "  外汇(余额为折算市值)", emAccType.外汇, out hasAcc);
-            AddTypeAcc(accLs, "  贵金属", emAccType.贵金属, out hasAcc);
-            AddTypeAcc(accLs, "  房地产(余额为估值合计)", emAccType.房地产, out hasAcc);
-            AddTypeAcc(accLs, "  其他投资(余额为估值合计)", emAccType.其他投资, out hasAcc);
+            AddTypeAcc(accLs, "  股票证券", emAccType.Stock, out hasAcc);
+            AddTypeAcc(accLs, "  开放基金", emAccType.Fund, out hasAcc);
+            AddTypeAcc(accLs, "  银行理财产品", emAccType.BankFinancing, out hasAcc);           
+            AddTypeAcc(accLs, "  债券", emAccType.Bonds, out hasAcc);
+            AddTypeAcc(accLs, "  外汇(余额为折算市值)", emAccType.ForeignCurrency, out hasAcc);
+            AddTypeAcc(accLs, "  贵金属", emAccType.Gold, out hasAcc);
+            AddTypeAcc(accLs, "  房地产(余额为估值合计)", emAccType.House, out hasAcc);
+            AddTypeAcc(accLs, "  其他投资(余额为估值合计)", emAccType.OtherInvest, out hasAcc);
             // This is the same check for the investment heading. It removes the heading only when
             // none of the subtypes added a row after it.
             if (dvUser.Rows.Count == row + 1) {
@@ -168,12 +168,12 @@ namespace Selvetix.Tally.WinUI.Stat
                     case "all":
                         break;
                     case "using"://使用中账户
-                        if (acc.State == emAccState.已注销) {
+                        if (acc.State == emAccState.Logout) {
                             continue;
                         }
                         break;
                     case "logout":
-                        if (acc.State == emAccState.启用) {
+                        if (acc.State == emAccState.Normol) {
                             continue;
                         }
                         break;
@@ -181,7 +181,7 @@ namespace Selvetix.Tally.WinUI.Stat
                     // only if its account is not 启用 and the record's CreateTime year matches that
                     // tag.
                     default://选择了某一年注销
-                        if (acc.State == emAccState.启用) {
+                        if (acc.State == emAccState.Normol) {
                             continue;
                         }
                         if (ri.CreateTime.Year.ToString() != strTag) {
@@ -217,7 +217,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 // Only top-level insurance accounts are counted here. A directory account counts
                 // toward accCount even though its rows come from AddInsureTwoLev, so the heading
                 // stays if only directories exist.
-                if (acc.AccType != emAccType.保险 || acc.PerentId != "")
+                if (acc.AccType != emAccType.Insure || acc.PerentId != "")
                     continue;
 
                 accCount++;
@@ -230,7 +230,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
                 decimal bal = ri.AccBalance;
                 int dgvRow = dvUser.Rows.Add(new object[] 
-                { "    " + acc.Name + (acc.State == emAccState.启用 ? "" : "【已注销】"),                                 acc.MoneyName, ri.In, ri.Out, bal, ri.AccId});
+                { "    " + acc.Name + (acc.State == emAccState.Normol ? "" : "【已注销】"),                                 acc.MoneyName, ri.In, ri.Out, bal, ri.AccId});
                 // Cells[4] is the balance link cell, and a negative balance is drawn in red.
                 if (bal < 0) WinUIComm.SetDvCellLinkRed((DataGridViewLinkCell)dvUser.Rows[dgvRow].Cells[4], Color.Red);
                 WinUIComm.AddProBar();
@@ -262,7 +262,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
                 decimal bal = ri.AccBalance;
                 int dgvRow = dvUser.Rows.Add(new object[] 
-                { "      " + accTmp.Name + (accTmp.State == emAccState.启用 ? "" : "【已注销】"), accTmp.MoneyName,                                 ri.In, ri.Out, bal, ri.AccId });
+                { "      " + accTmp.Name + (accTmp.State == emAccState.Normol ? "" : "【已注销】"), accTmp.MoneyName,                                 ri.In, ri.Out, bal, ri.AccId });
                 if (bal < 0) WinUIComm.SetDvCellLinkRed((DataGridViewLinkCell)dvUser.Rows[dgvRow].Cells[4], Color.Red);
                 WinUIComm.AddProBar();
                 sum += MoneySys.GetDefConvert(accTmp.MoneyName, bal);
@@ -289,7 +289,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
                 decimal bal = ri.AccBalance;
                 int dgvRow = dvUser.Rows.Add(new object[] 
-                { "    " + acc.Name + (acc.State == emAccState.启用 ? "" : "【已注销】"), acc.MoneyName, ri.In, ri.Out, bal, ri.AccId });
+                { "    " + acc.Name + (acc.State == emAccState.Normol ? "" : "【已注销】"), acc.MoneyName, ri.In, ri.Out, bal, ri.AccId });
                 if (bal < 0) WinUIComm.SetDvCellLinkRed((DataGridViewLinkCell)dvUser.Rows[dgvRow].Cells[4], Color.Red);
                 WinUIComm.AddProBar();
                 sum += MoneySys.GetDefConvert(acc.MoneyName, bal);
@@ -323,7 +323,7 @@ namespace Selvetix.Tally.WinUI.Stat
         {
             // A custom range shows its explicit dates on the label, while a preset range shows the
             // menu text.
-            if (cmsDate.DateRange == emDateRange.日期范围)
+            if (cmsDate.DateRange == emDateRange.Customize)
             {
                 lblDate.Text = cmsDate.SelectDate[0].ToString("yyyy-MM-dd") + " - " + cmsDate.SelectDate[1].ToString("yyyy-MM-dd");
             }

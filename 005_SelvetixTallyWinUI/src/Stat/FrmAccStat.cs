@@ -129,12 +129,12 @@ namespace Selvetix.Tally.WinUI.Stat
             dvUser.Rows.Clear();
 
             bool hasAcc;
-            AddTypeAcc(ls, "现金", DataInfo.emAccType.Cash, out hasAcc);
+            AddTypeAcc(ls, "现金", DataInfo.emAccType.Money, out hasAcc);
             // This header has no accounts of its own. It only groups the two deposit types below,
             // and is dropped if both are empty.
             int rIndex = AddNullRow("存款");
-            AddTypeAcc(ls, "  活期存款", DataInfo.emAccType.Depositary, out hasAcc);
-            AddTypeAcc(ls, "  定期存款", DataInfo.emAccType.TimeDeposit, out hasAcc);
+            AddTypeAcc(ls, "  活期存款", DataInfo.emAccType.DepositCurr, out hasAcc);
+            AddTypeAcc(ls, "  定期存款", DataInfo.emAccType.DepositFixed, out hasAcc);
             // If no deposit rows were added after the "存款" header, it is still the last row. For
             // example, a header at index 3 with a row count of 4 is removed.
             if (dvUser.Rows.Count == rIndex + 1)
@@ -142,21 +142,21 @@ namespace Selvetix.Tally.WinUI.Stat
                 dvUser.Rows.RemoveAt(rIndex);
             }
             AddTypeAcc(ls, "信用卡", DataInfo.emAccType.CreditCard, out hasAcc);
-            AddTypeAcc(ls, "其它资金", DataInfo.emAccType.OtherFund, out hasAcc);          
-            AddTypeAcc(ls, "固定资产(余额为估值合计)", DataInfo.emAccType.FixAsset, out hasAcc);
-            AddTypeAcc(ls, "债权(出入、余额是其本金出入、余额)", DataInfo.emAccType.Credit, out hasAcc);
+            AddTypeAcc(ls, "其它资金", DataInfo.emAccType.OtherFunds, out hasAcc);          
+            AddTypeAcc(ls, "固定资产(余额为估值合计)", DataInfo.emAccType.GoodsAssets, out hasAcc);
+            AddTypeAcc(ls, "债权(出入、余额是其本金出入、余额)", DataInfo.emAccType.Claims, out hasAcc);
             AddTypeAcc(ls, "债务(出入、余额是其本金出入、余额)", DataInfo.emAccType.Debt, out hasAcc);
             AddInsureAcc(ls, "保险");
 
              rIndex = AddNullRow("投资(出入、余额是其作为资金账户的数值)");
-            AddTypeAcc(ls, "  股票证券", DataInfo.emAccType.StockSecurities, out hasAcc);
-            AddTypeAcc(ls, "  开放基金", DataInfo.emAccType.OpenFund, out hasAcc);
-            AddTypeAcc(ls, "  银行理财产品", DataInfo.emAccType.BankFinancialProduct, out hasAcc);
-            AddTypeAcc(ls, "  债券", DataInfo.emAccType.Bond, out hasAcc);
-            AddTypeAcc(ls, "  外汇(余额为折算市值)", DataInfo.emAccType.ForeignExchange, out hasAcc);
+            AddTypeAcc(ls, "  股票证券", DataInfo.emAccType.Stock, out hasAcc);
+            AddTypeAcc(ls, "  开放基金", DataInfo.emAccType.Fund, out hasAcc);
+            AddTypeAcc(ls, "  银行理财产品", DataInfo.emAccType.BankFinancing, out hasAcc);
+            AddTypeAcc(ls, "  债券", DataInfo.emAccType.Bonds, out hasAcc);
+            AddTypeAcc(ls, "  外汇(余额为折算市值)", DataInfo.emAccType.ForeignCurrency, out hasAcc);
 
-            AddTypeAcc(ls, "  贵金属", DataInfo.emAccType.PreciousMetal, out hasAcc);
-            AddTypeAcc(ls, "  房地产(余额为估值合计)", DataInfo.emAccType.RealEstate, out hasAcc);
+            AddTypeAcc(ls, "  贵金属", DataInfo.emAccType.Gold, out hasAcc);
+            AddTypeAcc(ls, "  房地产(余额为估值合计)", DataInfo.emAccType.House, out hasAcc);
             AddTypeAcc(ls, "  其他投资(余额为估值合计)", DataInfo.emAccType.OtherInvest, out hasAcc);
             if (dvUser.Rows.Count == rIndex + 1) { dvUser.Rows.RemoveAt(rIndex); }
             dvUser.ResumeLayout();
@@ -202,7 +202,7 @@ namespace Selvetix.Tally.WinUI.Stat
                             }
                             break;
                         case "logout":
-                            if (acc.State == DataInfo.emAccState.Normal)
+                            if (acc.State == DataInfo.emAccState.Normol)
                             {
                                 continue;
                             }
@@ -210,7 +210,7 @@ namespace Selvetix.Tally.WinUI.Stat
                         // A year tag keeps non-Normal accounts whose record CreateTime falls in
                         // that year.
                         default:
-                            if (acc.State == DataInfo.emAccState.Normal)
+                            if (acc.State == DataInfo.emAccState.Normol)
                             {
                                 continue;
                             }
@@ -266,7 +266,7 @@ namespace Selvetix.Tally.WinUI.Stat
                     }
                     decimal balance = ri.AccBalance;
                     int rindex = dvUser.Rows.Add(
-                        "    " + acc.Name + (acc.State == DataInfo.emAccState.Normal ? "" : "【已注销】"),
+                        "    " + acc.Name + (acc.State == DataInfo.emAccState.Normol ? "" : "【已注销】"),
                         acc.MoneyName, ri.In, ri.Out, balance, ri.AccId);
                        
                     // A negative balance is shown red in the balance link cell (column 4).
@@ -307,7 +307,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 {
                     decimal balance = ri.AccBalance;                 
                     int rindex=dvUser.Rows.Add(
-                        "      " + ac.Name + (ac.State == DataInfo.emAccState.Normal ? "" : "【已注销】"),
+                        "      " + ac.Name + (ac.State == DataInfo.emAccState.Normol ? "" : "【已注销】"),
                         ac.MoneyName, ri.In, ri.Out, balance, ri.AccId);
                    
                      if(balance<0)
@@ -346,7 +346,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 {
                     decimal balance = ri.AccBalance;
                     int rindex = dvUser.Rows.Add(
-                        "    " + acc.Name + (acc.State == DataInfo.emAccState.Normal ? "" : "【已注销】"),
+                        "    " + acc.Name + (acc.State == DataInfo.emAccState.Normol ? "" : "【已注销】"),
                         acc.MoneyName, ri.In, ri.Out, balance, ri.AccId);
 
                     if(balance<0)
@@ -389,7 +389,7 @@ namespace Selvetix.Tally.WinUI.Stat
         {
             // A custom range shows explicit dates. Presets show their name, and the tooltip always
             // carries the dates.
-            if (cmsDate.DateRange == emDateRange.Time)
+            if (cmsDate.DateRange == emDateRange.Customize)
             {
                 lblDate.Text = cmsDate.SelectDate[0].ToString("yyyy-MM-dd") + " - " + cmsDate.SelectDate[1].ToString("yyyy-MM-dd");
             }
@@ -804,7 +804,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = emDateRange.CurFinMonth;
+            this.cmsDate.DateRange = emDateRange.ThisFnMonth;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = this.tsbtnTime;
             this.cmsDate.ShowImageMargin = false;

@@ -105,20 +105,20 @@ namespace Selvetix.Tally.WinUI.Stat
             WinUIComm.InitProbar(ls.Count);
 
             //资产
-            dtax += AddTypeAcc(ls, "现金", emAccType.现金, out isAdd);
+            dtax += AddTypeAcc(ls, "现金", emAccType.Money, out isAdd);
             //总现金  
             int nType = AddNullRow("银行存款(合计)", null,_rowWsSty);
             //总现金是否添加
             int n = 0;
             decimal dHb = 0;
             //银行存款
-            dHb += AddTypeAcc(ls, "  活期存款", emAccType.活期存款, out isAdd);
+            dHb += AddTypeAcc(ls, "  活期存款", emAccType.DepositCurr, out isAdd);
             if (isAdd) n++;
             //信用卡
             dHb += AddCreditCardAcc(ls, "  信用卡(有存款)", false, out isAdd);
             if (isAdd) n++;
             //定期存款
-            dHb += AddTypeAcc(ls, "  定期存款", emAccType.定期存款, out isAdd);
+            dHb += AddTypeAcc(ls, "  定期存款", emAccType.DepositFixed, out isAdd);
             if (isAdd) n++;
             //银行存款是否为0
             dtax += dHb;
@@ -133,12 +133,12 @@ namespace Selvetix.Tally.WinUI.Stat
             }
 
             //现金及等价物
-            dtax += AddTypeAcc(ls, "其它资金", emAccType.应收其他, out isAdd);
+            dtax += AddTypeAcc(ls, "其它资金", emAccType.OtherFunds, out isAdd);
 
             //投资账户余额
             dtax += AddInvMoneyAcc("投资账户作为资金账户", out isAdd);
             //固定资产
-            dtax += AddTypeAcc(ls, "固定资产(估值)", emAccType.固定资产, out isAdd);
+            dtax += AddTypeAcc(ls, "固定资产(估值)", emAccType.GoodsAssets, out isAdd);
 
             // Resets the counter for the investment group.
             n = 0;
@@ -146,25 +146,25 @@ namespace Selvetix.Tally.WinUI.Stat
             nType = AddNullRow("投资市值(合计)", null, _rowWsSty);
 
             //股票
-            decimal dAmt = AddInvAcc(ls, lsinv, "  股票证券(市值)", emAccType.股票证券, out isAdd);
+            decimal dAmt = AddInvAcc(ls, lsinv, "  股票证券(市值)", emAccType.Stock, out isAdd);
             if (isAdd) n++;
             //基金
-            dAmt += AddInvAcc(ls, lsinv, "  开放基金(市值)", emAccType.开放式基金, out isAdd);
+            dAmt += AddInvAcc(ls, lsinv, "  开放基金(市值)", emAccType.Fund, out isAdd);
             if (isAdd) n++;
             //银行理财产品
-            dAmt += AddInvAcc(ls, lsinv, "  银行理财产品(购买金额)", emAccType.银行理财产品, out isAdd);
+            dAmt += AddInvAcc(ls, lsinv, "  银行理财产品(购买金额)", emAccType.BankFinancing, out isAdd);
             if (isAdd) n++;
             //债券
-            dAmt += AddInvAcc(ls, lsinv, "  债券(票面金额)", emAccType.债券, out isAdd);
+            dAmt += AddInvAcc(ls, lsinv, "  债券(票面金额)", emAccType.Bonds, out isAdd);
             if (isAdd) n++;
             //外汇
-            dAmt += AddInvForCurrAcc(ls, "  外汇(持有货币折算)", emAccType.外汇, out isAdd);
+            dAmt += AddInvForCurrAcc(ls, "  外汇(持有货币折算)", emAccType.ForeignCurrency, out isAdd);
             if (isAdd) n++;
-            dAmt += AddInvAcc(ls, lsinv, "  贵金属(市值)", emAccType.贵金属, out isAdd);
+            dAmt += AddInvAcc(ls, lsinv, "  贵金属(市值)", emAccType.Gold, out isAdd);
             if (isAdd) n++;
-            dAmt += AddTypeAcc(ls, "  房地产投资(估值)", emAccType.房地产投资, out isAdd);
+            dAmt += AddTypeAcc(ls, "  房地产投资(估值)", emAccType.House, out isAdd);
             if (isAdd) n++;
-            dAmt += AddTypeAcc(ls, "  其他投资(估值)", emAccType.其他投资, out isAdd);
+            dAmt += AddTypeAcc(ls, "  其他投资(估值)", emAccType.OtherInvest, out isAdd);
             if (isAdd) n++;
             dtax += dAmt;
             //投资是否为0
@@ -178,7 +178,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 catIn.Series[0].Points.AddXY("投资", decimal.Round(dAmt, 2));
             }
 
-            dtax += AddTypeAcc(ls, "债权(本金余额)", emAccType.应收款项, out isAdd);
+            dtax += AddTypeAcc(ls, "债权(本金余额)", emAccType.Claims, out isAdd);
 
             //保险
             dtax += AddInsureAcc("保险(现金价值)");
@@ -196,7 +196,7 @@ namespace Selvetix.Tally.WinUI.Stat
             //信用卡
             dtbx += AddCreditCardAcc(ls, "信用卡负债", true, out isAdd);
             //债务
-            dtbx += AddTypeAcc(ls, "债务(本金余额)", emAccType.应付款项, out isAdd);
+            dtbx += AddTypeAcc(ls, "债务(本金余额)", emAccType.Debt, out isAdd);
 
             //总计负债
             dvUser.Rows.Add("");
@@ -250,7 +250,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 // AddInsureTwoLev under their directory. A directory counts toward ncount even
                 // when it has no children.
                 if (acc.ParentId != "") continue;
-                if(chkAccOut.Checked == false && acc.StatBit == emAccStat.表外)continue;
+                if(chkAccOut.Checked == false && acc.StatBit == emAccStat.StatOut)continue;
                 ncount++;
                 //两级目录
                 if (acc.IsDir)
@@ -321,7 +321,7 @@ namespace Selvetix.Tally.WinUI.Stat
             {
                 if (acc.AccType != t) continue;
                 // Off-sheet accounts are included only while the checkbox is checked.
-                if (chkAccOut.Checked == false && acc.StatBit == emAccStat.表外) continue;
+                if (chkAccOut.Checked == false && acc.StatBit == emAccStat.StatOut) continue;
                 decimal bAmt = MoneySys.GetDefConvert(acc.MoneyName, acc.Balance);
                 dAmt = dAmt + bAmt;
                 int nn = dvUser.Rows.Add("    " + acc.Name, PerOrgSys.GetFinanceName(acc.OwnerId),
@@ -347,7 +347,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
             // These two types are already included in the investment subtotal, which is charted as
             // one slice, so they get no separate slice.
-            if(t == emAccType.房地产投资 || t == emAccType.其他投资 ) return  dAmt;
+            if(t == emAccType.House || t == emAccType.OtherInvest ) return  dAmt;
 
             // Enum values below 151 go to the asset chart and all others go to the liability
             // chart.
@@ -369,8 +369,8 @@ namespace Selvetix.Tally.WinUI.Stat
             foreach (AccInfo acc in ls)
             {
                 //只统计信用卡
-                if (acc.AccType != emAccType.贷记卡) continue;
-                if (chkAccOut.Checked == false && acc.StatBit == emAccStat.表外) continue;
+                if (acc.AccType != emAccType.CreditCard) continue;
+                if (chkAccOut.Checked == false && acc.StatBit == emAccStat.StatOut) continue;
                 decimal bAmt = MoneySys.GetDefConvert(acc.MoneyName, acc.Balance);
                 //信用卡是否为负余额
                 if (isDebt && bAmt > 0) continue;
@@ -418,10 +418,10 @@ namespace Selvetix.Tally.WinUI.Stat
                 //金额
                 if (acc.Balance == 0) continue;
                 //排除外汇账户、其他投资、房地产投资账户
-                if (acc.AccType == emAccType.其他投资 || acc.AccType == emAccType.外汇 ||
-                     acc.AccType == emAccType.房地产投资)
+                if (acc.AccType == emAccType.OtherInvest || acc.AccType == emAccType.ForeignCurrency ||
+                     acc.AccType == emAccType.House)
                     continue;
-                if (chkAccOut.Checked == false && acc.StatBit == emAccStat.表外) continue;
+                if (chkAccOut.Checked == false && acc.StatBit == emAccStat.StatOut) continue;
                 decimal bAmt = MoneySys.GetDefConvert(acc.MoneyName, acc.Balance);
                 dAmt = dAmt + bAmt;
                 int nn = dvUser.Rows.Add("    " + acc.Name, PerOrgSys.GetFinanceName(acc.OwnerId), 
@@ -486,7 +486,7 @@ namespace Selvetix.Tally.WinUI.Stat
             foreach (AccInfo acc in ls)
             {
                 if (acc.AccType != t) continue;
-                if (chkAccOut.Checked == false && acc.StatBit == emAccStat.表外) continue;
+                if (chkAccOut.Checked == false && acc.StatBit == emAccStat.StatOut) continue;
                 //统计账户下投资品种数量
                 IEnumerable<InvProInfo> ienum = lsInv.Where(p => p.AccId == acc.Id);
                 // The value is the sum of Quantity * Price over the products held in this account,

@@ -305,7 +305,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             this.cmsRecType.Name = "cmsRecType";
             this.cmsRecType.OwnerItem = this.tsbtnType;
-            this.cmsRecType.SelectType = Selvetix.Tally.DataInfo.emRecType.全部;
+            this.cmsRecType.SelectType = Selvetix.Tally.DataInfo.emRecType.All;
             this.cmsRecType.ShowImageMargin = false;
             this.cmsRecType.Size = new System.Drawing.Size(82, 120);
             this.cmsRecType.Text = "全部";
@@ -330,7 +330,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.当月;
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.cmsDate.IsOnlyFnMonths = true;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = this.tsbtnTime;

@@ -58,7 +58,7 @@ namespace Selvetix.Tally.WinUI.Stat
             catIn.Series[1].Points.Clear();
             catOut.Series[1].Points.Clear();
 
-            WinUIComm.InitProbar(_cateDic.Values.Count(a => a.Level == 1 && a.CateType != emCateType.转账));
+            WinUIComm.InitProbar(_cateDic.Values.Count(a => a.Level == 1 && a.CateType != emCateType.System));
 
             var lsCata = StatSys.CateInOutStatDefMn(cmsDate.SelectDate, "all", cmsRecType.SelectType, true, chkAccOut.Checked);
             var lsBudg = BudgetSys.GetByYear(cmsDate.SelectDate[0].Year);
@@ -133,7 +133,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // Only level-1 categories of the requested kind are walked; transfer categories never
             // get a row here.
             var cataTop = _cateDic.Values.Where(a => a.Level == 1
-                && (isIn ? a.CateType == emCateType.收入 : a.CateType == emCateType.支出));
+                && (isIn ? a.CateType == emCateType.In : a.CateType == emCateType.Out));
 
             foreach (CateCache cBig in cataTop)
             {
@@ -255,11 +255,11 @@ namespace Selvetix.Tally.WinUI.Stat
         private decimal[] GetBudgAll(IList<BudgetInfo> lsBud)
         {
             var mySum = new decimal[2];
-            var cataTop = _cateDic.Values.Where(a => a.Level == 1 && a.CateType != emCateType.转账);
+            var cataTop = _cateDic.Values.Where(a => a.Level == 1 && a.CateType != emCateType.System);
             foreach (var c in cataTop)
             {
                 // Income goes to slot 0; every other non-transfer type goes to slot 1.
-                mySum[c.CateType == emCateType.收入 ? 0 : 1] += GetBudgByCate(lsBud, c);
+                mySum[c.CateType == emCateType.In ? 0 : 1] += GetBudgByCate(lsBud, c);
             }
             return mySum;
             
@@ -323,7 +323,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
         private void cmsDate_SelectedChange(object sender, EventArgs e)
         {
-            if (cmsDate.DateRange == emDateRange.自定义)
+            if (cmsDate.DateRange == emDateRange.Customize)
             {
                 lblDate.Text = cmsDate.SelectDate[0].ToString("yyyy-MM-dd") + " - "
                    + cmsDate.SelectDate[1].ToString("yyyy-MM-dd");

@@ -44,7 +44,7 @@ namespace Selvetix.Tally.WinUI.Stat
         /// </summary>
         private void BindLogoutAcc()
         {
-            List<emAccType> types = new List<emAccType>(){emAccType.Goods}; //显示的账户类型
+            List<emAccType> types = new List<emAccType>(){emAccType.GoodsAssets}; //显示的账户类型
             // This runs once, on load. Calling it again would append duplicate year items.
             cmsAcc.Items.Add(new ToolStripSeparator());
             IList<StringInt> tyears = new AccSys().GetAccGroup(emAccState.Logout, types);
@@ -87,7 +87,7 @@ namespace Selvetix.Tally.WinUI.Stat
             catIn.Series[1].Points.Clear();
             // The Tag holds "using", "all", "logout" or a year string added by BindLogoutAcc. It
             // must never be null, because ToString is called on it.
-            IList<AccInfo> ls = new AccSys().GetList(emAccType.Goods, cmsFinance.SelectId, tsbtnAcc.Tag.ToString());
+            IList<AccInfo> ls = new AccSys().GetList(emAccType.GoodsAssets, cmsFinance.SelectId, tsbtnAcc.Tag.ToString());
             WinUIComm.InitProbar(ls.Count);
             AddAcc(ls );           
             dvUser.ResumeLayout();
@@ -118,10 +118,10 @@ namespace Selvetix.Tally.WinUI.Stat
         {
             // Slots 0 to 3 are cost, valuation, fees and income, kept in the default currency.
             decimal[] tot = new decimal[4];
-            IList<GoodsInfo> its = new GoodsSys().GetAccTypeProList(emAccType.Goods);
+            IList<GoodsInfo> its = new GoodsSys().GetAccTypeProList(emAccType.GoodsAssets);
             foreach (AccInfo acc in ls)
             {
-                if (!chkAccOut.Checked && acc.StatBit == emAccStat.AccOut)
+                if (!chkAccOut.Checked && acc.StatBit == emAccStat.StatOut)
                     continue; //去掉表外账户
                 string mn=acc.MoneyName;
                 int rid = AddNullRow(acc.Name + "(" + mn + ")");

@@ -92,7 +92,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
             // One progress step for each level-1 category that BindInOrOut visits. Other
             // categories are never visited, so they are left out of the count.
-            WinUIComm.InitProbar(_cateDic.Values.Count(a => a.Level == 1 && a.CateType != emCateType.Other));
+            WinUIComm.InitProbar(_cateDic.Values.Count(a => a.Level == 1 && a.CateType != emCateType.System));
 
             IList<DeciDeciStr> ls = StatSys.CateInOutStatDefMn(cmsDate.SelectDate, cmsFinance.SelectId, cmsRecType.SelectType, chkDebt.Checked, chkAccOut.Checked);
             decimal[] sum = GetSumInOrOut(ls);
@@ -245,7 +245,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
         private void cmsDate_SelectedChange(object sender, EventArgs e)
         {
-            if (cmsDate.DateRange == emDateRange.Custom)
+            if (cmsDate.DateRange == emDateRange.Customize)
             {
                 this.lblDate.Text = cmsDate.SelectDate[0].ToString("yyyy-MM-dd") + " - " + cmsDate.SelectDate[1].ToString("yyyy-MM-dd");
             }
@@ -782,10 +782,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             this.cmsRecType.Name = "cmsRecType";
             this.cmsRecType.OwnerItem = this.收支类型ToolStripMenuItem;
-            this.cmsRecType.SelectType = ((Selvetix.Tally.DataInfo.emRecType)(((((Selvetix.Tally.DataInfo.emRecType.InAndOut | Selvetix.Tally.DataInfo.emRecType.Transfer)
-                        | Selvetix.Tally.DataInfo.emRecType.BorrowMoney)
-                        | Selvetix.Tally.DataInfo.emRecType.Reimburse)
-                        | Selvetix.Tally.DataInfo.emRecType.Loan)));
+            this.cmsRecType.SelectType = Selvetix.Tally.DataInfo.emRecType.All;
             this.cmsRecType.ShowImageMargin = false;
             this.cmsRecType.Size = new System.Drawing.Size(82, 120);
             this.cmsRecType.Text = "全部";
@@ -825,8 +822,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = ((Selvetix.Comm.SysComm.emDateRange)(((Selvetix.Comm.SysComm.emDateRange.Time | Selvetix.Comm.SysComm.emDateRange.Time_Entered)
-                        | Selvetix.Comm.SysComm.emDateRange.Time_Holding_Date_Period)));
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = this.tsbtnTime;
             this.cmsDate.ShowImageMargin = false;

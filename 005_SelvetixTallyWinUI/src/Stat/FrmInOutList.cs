@@ -154,7 +154,7 @@ namespace Selvetix.Tally.WinUI.Stat
         private void cmsDate_SelectedChange(object sender, EventArgs e)
         {
             // A preset period shows the menu text; a custom range shows the two dates instead.
-            if (cmsDate.DateRange != emDateRange.范围)
+            if (cmsDate.DateRange != emDateRange.Customize)
             {
                 this.lblDate.Text = cmsDate.Text;
             }
@@ -767,8 +767,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = ((Selvetix.Comm.SysComm.emDateRange)(((Selvetix.Comm.SysComm.emDateRange.月份 | Selvetix.Comm.SysComm.emDateRange.范围) 
-            | Selvetix.Comm.SysComm.emDateRange.年)));
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = 统计时段ToolStripMenuItem;
             this.cmsDate.ShowImageMargin = false;

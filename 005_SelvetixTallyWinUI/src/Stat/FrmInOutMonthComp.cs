@@ -29,7 +29,7 @@ namespace Selvetix.Tally.WinUI.Stat {
         private bool _incDebt;
         private bool _incAccOut;
 
-        private DateTime[] _selectDate = DateTimeExt.GetStart_End(emDateRange.Yr,
+        private DateTime[] _selectDate = DateTimeExt.GetStart_End(emDateRange.SemiFnYear,
                                                                   DateTime.Now);
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace Selvetix.Tally.WinUI.Stat {
                                  bool incDebt, bool incAccOut) {
             InitializeComponent();
             // This replaces the default period computed in the field initializer.
-            _selectDate = DateTimeExt.GetStart_End(emDateRange.Yr, now);
+            _selectDate = DateTimeExt.GetStart_End(emDateRange.SemiFnYear, now);
             cmsFinance.BindItem();
             // The person items are bound before SelectId is assigned, and tsbtnPer then copies the
             // resulting text.
@@ -323,8 +323,8 @@ namespace Selvetix.Tally.WinUI.Stat {
                     a =>
                     a.Level == 1 &&
                     (isIn
-                         ? a.CateType == emCateType.Income
-                         : a.CateType == emCateType.Expend));
+                         ? a.CateType == emCateType.In
+                         : a.CateType == emCateType.Out));
             foreach (CateCache cache in kl) {
                 WinUIComm.AddProBar();
                 TreeGridNode node = BindCateLeaveOne(ls, cache, isIn);
@@ -370,14 +370,14 @@ namespace Selvetix.Tally.WinUI.Stat {
         private void tsbtnLeft_Click(object sender, EventArgs e) {
             // The headers and month keys must be refreshed before BindData so the filters follow
             // the new period.
-            _selectDate = DateTimeExt.GetBackForward(emDateRange.Yr, _selectDate, true);
+            _selectDate = DateTimeExt.GetBackForward(emDateRange.SemiFnYear, _selectDate, true);
             SetArrDateStr();
             BindData();
         }
 
         //下个月
         private void tsBtnRight_Click(object sender, EventArgs e) {
-            _selectDate = DateTimeExt.GetBackForward(emDateRange.Yr, _selectDate, false);
+            _selectDate = DateTimeExt.GetBackForward(emDateRange.SemiFnYear, _selectDate, false);
             SetArrDateStr();
             BindData();
         }
@@ -488,7 +488,7 @@ namespace Selvetix.Tally.WinUI.Stat {
             else {
                 string[] date = _arrDateStr[(colIndex - 1)].Split('_');
                 ucList.SelectDate = DateTimeExt.GetStart_End
-                    (emDateRange.MonthRun,
+                    (emDateRange.ThisFnMonth,
                      DateTime.Parse(date[0] + "-" + date[1] + "-" + DateTimeExt.FirstDayMonth));
 
             }

@@ -30,7 +30,7 @@ namespace Selvetix.Tally.WinUI.Stat {
         /// holds its subcategories.
         /// </summary>
         private Dictionary<string, CateCache> _cateDic = CateSys.Cate.Nodes;
-        private DateTime[] _selectDate = DateTimeExt.GetStart_End(emDateRange.ThisYear, DateTime.Now);
+        private DateTime[] _selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnYear, DateTime.Now);
         /// <summary>
         /// Month keys in "yyyy_MM" form, compared against RecInfo.Remark. Index 0 is January, so
         /// year 2020 gives "2020_01" through "2020_12".
@@ -92,7 +92,7 @@ namespace Selvetix.Tally.WinUI.Stat {
             SetTitel();
             // The progress bar is advanced once per level-1 income or spending category in
             // BindInOrOut.
-            WinUIComm.InitProbar(_cateDic.Values.Count(a => a.Level == 1 && a.CateType != emCateType.在外钱物));
+            WinUIComm.InitProbar(_cateDic.Values.Count(a => a.Level == 1 && a.CateType != emCateType.System));
             catMian.Series[0].Points.Clear();
             catMian.Series[1].Points.Clear();
             dvUser.SuspendLayout();
@@ -283,7 +283,7 @@ namespace Selvetix.Tally.WinUI.Stat {
         /// <param name="isIn"></param>
         private void BindInOrOut(IList<RecInfo> ls, bool isIn) {
             var clist = from a in _cateDic.Values
-                        where a.Level == 1 && (isIn ? a.CateType == emCateType.收 : a.CateType == emCateType.支)
+                        where a.Level == 1 && (isIn ? a.CateType == emCateType.In : a.CateType == emCateType.Out)
                         select a;
             
             foreach (CateCache c in clist) {
@@ -322,7 +322,7 @@ namespace Selvetix.Tally.WinUI.Stat {
         private void cbxYear_SelectedIndexChanged(object sender, EventArgs e) {
             // Rebuilds the year range from 1 January of the chosen year. The month keys and data
             // must follow in this order.
-            _selectDate = DateTimeExt.GetStart_End(emDateRange.ThisYear,DateTime.Parse(cbxYear.Text + "-01-" + DateTimeExt.FirstDayMonth.ToString()));
+            _selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnYear,DateTime.Parse(cbxYear.Text + "-01-" + DateTimeExt.FirstDayMonth.ToString()));
             SetArrDateStr();
             BindData(); 
         }
@@ -415,7 +415,7 @@ namespace Selvetix.Tally.WinUI.Stat {
         private void BindCateChart(IList<RecInfo> ls) {
             CateCache cate = CateSys.GetCateCache(CateSys.Cate, this.cbxCate.SelectedCate.Id);
             // Only one series is filled, chosen by the category's type; the other stays empty.
-            bool isIn = cate.CateType == emCateType.收;
+            bool isIn = cate.CateType == emCateType.In;
             for (int i = 1; i < 13; i++) {
                 var day = from a in ls
                           where a.Remark == _arrDateStr[i - 1] && cate.CPath.Contains("'" + a.CateId + "'")
@@ -484,7 +484,7 @@ namespace Selvetix.Tally.WinUI.Stat {
             }
             else {
                 string[] s1 = _arrDateStr[colIndex - 1].Split('_');
-                ucList.SelectDate = DateTimeExt.GetStart_End(emDateRange.ThisMonth, DateTime.Parse(s1[0] + "-" + s1[1] + "-" + DateTimeExt.FirstDayMonth.ToString()));
+                ucList.SelectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Parse(s1[0] + "-" + s1[1] + "-" + DateTimeExt.FirstDayMonth.ToString()));
             }
             ucList.Acc = null;
             ucList.CateId = cateId;

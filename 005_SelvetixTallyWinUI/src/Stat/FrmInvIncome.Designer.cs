@@ -365,7 +365,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThreeMonth;
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThreeMonths;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = this.tsbtnTime;
             this.cmsDate.ShowImageMargin = false;

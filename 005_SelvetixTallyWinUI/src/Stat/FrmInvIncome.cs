@@ -58,17 +58,17 @@ namespace Selvetix.Tally.WinUI.Stat
             List<emAccType> accTypeArry = new List<emAccType>();
             accTypeArry.Add(emAccType.House);
             accTypeArry.Add(emAccType.Fund);
-            accTypeArry.Add(emAccType.InvestOther);
-            accTypeArry.Add(emAccType.FutureIntent);
-            accTypeArry.Add(emAccType.BondsGov);
-            accTypeArry.Add(emAccType.StockFund);
-            accTypeArry.Add(emAccType.ForCurr);
-            accTypeArry.Add(emAccType.Future);
-            accTypeArry.Add(emAccType.DomesticStock);
+            accTypeArry.Add(emAccType.OtherInvest);
+            accTypeArry.Add(emAccType.Gold);
+            accTypeArry.Add(emAccType.Futures);
+            accTypeArry.Add(emAccType.Stock);
+            accTypeArry.Add(emAccType.ForeignCurrency);
+            accTypeArry.Add(emAccType.Bonds);
+            accTypeArry.Add(emAccType.BankFinancing);
             // Year items go after a separator. Their Tag holds the year text, which the click
             // handler copies into tsbtnAcc.Tag alongside "using", "all" and "logout".
             cmsAcc.Items.Add(new ToolStripSeparator());
-            IList<StringInt> accGroup = new AccSys().GetAccGroup(emAccState.LogOut, accTypeArry);
+            IList<StringInt> accGroup = new AccSys().GetAccGroup(emAccState.Logout, accTypeArry);
             ToolStripMenuItem menu;
             foreach (StringInt string1 in accGroup)
             {
@@ -110,7 +110,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // fees, 4 remaining cost, 5 market value, 6 floating profit or loss.
             decimal[] invDef = new decimal[7];
             //投资账户
-            IList<AccInfo> ls = new AccSys().GetList(AccUIType.GetClassInterTypeIDStr(emAccTypeClass.Investment), cmsFinance.SelectId, tsbtnAcc.Tag.ToString());
+            IList<AccInfo> ls = new AccSys().GetList(AccUIType.GetClassInterTypeIDStr(emAccTypeClass.Invest), cmsFinance.SelectId, tsbtnAcc.Tag.ToString());
             // Products are fetched once for every account and filtered per account in AddInvAcc.
             IList<InvProInfo> invPros = InvSys.GetProForAcc(cmsFinance.SelectId, tsbtnAcc.Tag.ToString());
             // The progress bar's maximum is the account count; each helper advances it once per
@@ -118,10 +118,10 @@ namespace Selvetix.Tally.WinUI.Stat
             WinUIComm.InitProbar(ls.Count);
             //证券基金保险
             AddInvAcc(ls, invPros, emAccType.Fund, ref invDef);
-            AddInvAcc(ls, invPros, emAccType.StockFund, ref invDef);
-            AddInvAcc(ls, invPros, emAccType.Future, ref invDef);
-            AddInvAcc(ls, invPros, emAccType.DomesticStock, ref invDef);
-            AddInvAcc(ls, invPros, emAccType.FutureIntent, ref invDef);
+            AddInvAcc(ls, invPros, emAccType.Stock, ref invDef);
+            AddInvAcc(ls, invPros, emAccType.Bonds, ref invDef);
+            AddInvAcc(ls, invPros, emAccType.BankFinancing, ref invDef);
+            AddInvAcc(ls, invPros, emAccType.Gold, ref invDef);
             AddForCurrInv(ls, ref invDef);
             AddHouse(ls, ref invDef);
             AddOtherInv(ls, ref invDef);
@@ -164,13 +164,13 @@ namespace Selvetix.Tally.WinUI.Stat
         /// <param name="ls"></param>
         private void AddForCurrInv(IList<AccInfo> ls, ref decimal[] invDef)
         {
-            IEnumerable<AccInfo> invAccs = ls.Where(a2 => a2.AccType == emAccType.ForCurr);
+            IEnumerable<AccInfo> invAccs = ls.Where(a2 => a2.AccType == emAccType.ForeignCurrency);
             foreach (AccInfo item in invAccs)
             {
-                if (item.AccType == emAccType.ForCurr)
+                if (item.AccType == emAccType.ForeignCurrency)
                 {
                     // Off-book accounts are left out unless the "表外" box is checked.
-                    if(!chkAccOut.Checked && item.StatBit == emAccStat.Out)
+                    if(!chkAccOut.Checked && item.StatBit == emAccStat.StatOut)
                     {
                         continue;
                     }
@@ -213,12 +213,12 @@ namespace Selvetix.Tally.WinUI.Stat
         /// <param name="ls"></param>
         private void AddOtherInv(IList<AccInfo> ls, ref decimal[] invDef)
         {
-            IList<GoodsInfo> lsGoods = new GoodsSys().GetAccTypeProList(emAccType.InvestOther);
+            IList<GoodsInfo> lsGoods = new GoodsSys().GetAccTypeProList(emAccType.OtherInvest);
             foreach (AccInfo item in ls)
             {
-                if (item.AccType == emAccType.InvestOther)
+                if (item.AccType == emAccType.OtherInvest)
                 {
-                    if (!chkAccOut.Checked && item.StatBit == emAccStat.Out)
+                    if (!chkAccOut.Checked && item.StatBit == emAccStat.StatOut)
                     {
                         continue;
                     }
@@ -288,7 +288,7 @@ namespace Selvetix.Tally.WinUI.Stat
             {
                 if (item.AccType == emAccType.House)
                 {
-                    if (!chkAccOut.Checked && item.StatBit == emAccStat.Out)
+                    if (!chkAccOut.Checked && item.StatBit == emAccStat.StatOut)
                     {
                         continue;
                     }
@@ -339,7 +339,7 @@ namespace Selvetix.Tally.WinUI.Stat
             IEnumerable<AccInfo> invAccs = ls.Where(a2 => a2.AccType == t);
             foreach (AccInfo item in invAccs)
             {
-                if (!chkAccOut.Checked && item.StatBit == emAccStat.Out)
+                if (!chkAccOut.Checked && item.StatBit == emAccStat.StatOut)
                 {
                     continue;
                 }
@@ -409,7 +409,7 @@ namespace Selvetix.Tally.WinUI.Stat
         private void cmsDate_SelectedChange(object sender, EventArgs e)
         {
             // A custom range has no preset name, so its dates are shown instead.
-            if (cmsDate.DateRange == emDateRange.Custom)
+            if (cmsDate.DateRange == emDateRange.Customize)
             {
                 lblDate.Text = cmsDate.SelectDate[0].ToString("yyyy-MM-dd") + " - " + cmsDate.SelectDate[1].ToString("yyyy-MM-dd");
             }
@@ -509,15 +509,15 @@ namespace Selvetix.Tally.WinUI.Stat
             // investment list.
             switch (acc.AccType)
             {
-                case emAccType.DomesticStock:
-                case emAccType.Future:
+                case emAccType.BankFinancing:
+                case emAccType.Bonds:
                     uc = new UcStatInvBondsRecList();
                     break;
                 case emAccType.House:
-                case emAccType.InvestOther:
+                case emAccType.OtherInvest:
                     uc = new UcStatGoodsRecList();
                     break;
-                case emAccType.ForCurr:
+                case emAccType.ForeignCurrency:
                     uc = new UcStatForCurrRecList();
                     break;
                 default:

@@ -55,9 +55,9 @@ namespace Selvetix.Tally.WinUI.Stat
                 // after all of them.
                 AddInvAcc(ls, lsInv, emAccType.Futures, ref invDef);
                 AddInvAcc(ls, lsInv, emAccType.Gold, ref invDef);
-                AddInvAcc(ls, lsInv, emAccType.Securities, ref invDef);
-                AddInvAcc(ls, lsInv, emAccType.FundsAcc, ref invDef);
-                AddInvAcc(ls, lsInv, emAccType.FundsAccTrust, ref invDef);
+                AddInvAcc(ls, lsInv, emAccType.Stock, ref invDef);
+                AddInvAcc(ls, lsInv, emAccType.Fund, ref invDef);
+                AddInvAcc(ls, lsInv, emAccType.BankFinancing, ref invDef);
                AddForCurrInv(ls, ref invDef);
                AddHouse(ls, ref invDef);
                AddOtherInv(ls, ref invDef);
@@ -95,16 +95,16 @@ namespace Selvetix.Tally.WinUI.Stat
         
         private void AddHouse(IList<AccInfo> ls,ref decimal[] invDef)
         {
-            IList<GoodsInfo> lsPro = new GoodsSys().GetAccTypeProList(emAccType.Property);
+            IList<GoodsInfo> lsPro = new GoodsSys().GetAccTypeProList(emAccType.House);
             GoodsInfo gInfo;
             string mon;
             decimal valu, valuper, incomeNet;
             int i;
             foreach (AccInfo acc in ls)
             {
-                if (acc.AccType == emAccType.Property)
+                if (acc.AccType == emAccType.House)
                 {
-                    if (!chkAccOut.Checked && acc.StatBit == emAccStat.OutAccount)
+                    if (!chkAccOut.Checked && acc.StatBit == emAccStat.StatOut)
                         continue;
                     // SingleOrDefault allows at most one property item per account. Two items with
                     // the same AccId throw InvalidOperationException and abort the whole refresh.
@@ -165,7 +165,7 @@ namespace Selvetix.Tally.WinUI.Stat
             {
                 if (acc.AccType == emAccType.Debt)
                 {
-                    if (!chkAccOut.Checked && acc.StatBit == emAccStat.OutAccount)
+                    if (!chkAccOut.Checked && acc.StatBit == emAccStat.StatOut)
                         continue;
                     mon = acc.MoneyName;
                     AddNullRow(acc.Name + "(" + mon + ")", _rowWsSty);
@@ -222,7 +222,7 @@ namespace Selvetix.Tally.WinUI.Stat
         }
         private void AddForCurrInv(IList<AccInfo> ls,ref decimal[] invDef)
         {
-            IEnumerable<AccInfo> le = ls.Where(a2=>a2.AccType==emAccType.ForCurrency);
+            IEnumerable<AccInfo> le = ls.Where(a2=>a2.AccType==emAccType.ForeignCurrency);
             IList<ForCurrProInfo> lsPro = new ForCurrSys().GetForCurrProByAcc("");
             IEnumerable<ForCurrProInfo> icurr;
             decimal[] invAcc;
@@ -231,7 +231,7 @@ namespace Selvetix.Tally.WinUI.Stat
             int id;
             foreach (AccInfo acc in le)
             {
-                if (!chkAccOut.Checked && acc.StatBit == emAccStat.OutAccount)
+                if (!chkAccOut.Checked && acc.StatBit == emAccStat.StatOut)
                     continue;
                 AddNullRow(acc.Name + "(成本、市值、盈亏折算为"+MoneySys.MoneyDef.Name+")", _rowWsSty);
                 icurr = lsPro.Where(a1 => a1.AccId == acc.Id && a1.MoneyBalance != 0);
@@ -277,7 +277,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 if(acc.AccType==t)
                 {
                     // Accounts with OutAccount status are shown only while the 表外 box is checked.
-                    if (!chkAccOut.Checked && acc.StatBit == emAccStat.OutAccount)
+                    if (!chkAccOut.Checked && acc.StatBit == emAccStat.StatOut)
                         continue;
                     string mon;
                     mon = acc.MoneyName;

@@ -76,18 +76,18 @@ namespace Selvetix.Tally.WinUI.Stat
             //进度条
             WinUIComm.InitProbar(ls.Count);
 
-            total += AddTypeAcc(ls, "现金", emAccType.Cash, out hasType);
+            total += AddTypeAcc(ls, "现金", emAccType.Money, out hasType);
             // accCount counts account types that showed at least one account, not the accounts
             // themselves. It only decides whether the first subtotal row appears.
             if (hasType) accCount++;
 
-            total += AddTypeAcc(ls, "活期存款", emAccType.Deposit, out hasType);
+            total += AddTypeAcc(ls, "活期存款", emAccType.DepositCurr, out hasType);
             if (hasType) accCount++;
 
-            total += AddTypeAcc(ls, "定期存款", emAccType.DepositTime, out hasType);
+            total += AddTypeAcc(ls, "定期存款", emAccType.DepositFixed, out hasType);
             if (hasType) accCount++;
 
-            total += AddTypeAcc(ls, "其它资金", emAccType.OtherMoney, out hasType);
+            total += AddTypeAcc(ls, "其它资金", emAccType.OtherFunds, out hasType);
             if (hasType) accCount++;
 
             total += AddTypeAcc(ls, "信用卡(余额)", emAccType.CreditCard, out hasType);
@@ -223,7 +223,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 // Only cash-like investment accounts count here. Zero balances and stock, fund and
                 // bond accounts are skipped.
                 if (acc.Balance != 0 && acc.AccType != emAccType.Stock &&
-                    acc.AccType != emAccType.invFund && acc.AccType != emAccType.invBond)
+                    acc.AccType != emAccType.Fund && acc.AccType != emAccType.Bonds)
                 {
                     if (chkAccOut.Checked || acc.StatBit != emAccStat.StatOut)
                     {

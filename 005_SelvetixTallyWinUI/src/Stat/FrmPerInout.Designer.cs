@@ -170,9 +170,9 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             this.cmsRecType.Name = "cmsRecType";
             this.cmsRecType.OwnerItem = tsbtnType;
-            this.cmsRecType.SelectType = ((Selvetix.Tally.DataInfo.emRecType)(((((Selvetix.Tally.DataInfo.emRecType.Out | Selvetix.Tally.DataInfo.emRecType.In) 
-            | Selvetix.Tally.DataInfo.emRecType.Transfer) 
-            | Selvetix.Tally.DataInfo.emRecType.Refund))));
+            this.cmsRecType.SelectType = ((Selvetix.Tally.DataInfo.emRecType)(((((Selvetix.Tally.DataInfo.emRecType.General | Selvetix.Tally.DataInfo.emRecType.All) 
+            | Selvetix.Tally.DataInfo.emRecType.All) 
+            | Selvetix.Tally.DataInfo.emRecType.All))));
             this.cmsRecType.ShowImageMargin = false;
             this.cmsRecType.Size = new System.Drawing.Size(82, 120);
             this.cmsRecType.Text = "全部";
@@ -197,7 +197,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.OwnMonth;
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = 统计时段ToolStripMenuItem;
             this.cmsDate.ShowImageMargin = false;

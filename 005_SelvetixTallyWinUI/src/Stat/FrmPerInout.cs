@@ -95,7 +95,7 @@ namespace Selvetix.Tally.WinUI.Stat
             dvUser.Nodes.Clear();
             // Sets the progress maximum to the number of enabled first-level categories.
             // BindInOrOut advances the bar once per In and once per Out first-level category.
-            WinUIComm.InitProbar(_cateDic.Values.Count(a => a.Level == 1 && a.CateType != emCateType.Disable));
+            WinUIComm.InitProbar(_cateDic.Values.Count(a => a.Level == 1 && a.CateType != emCateType.System));
             // One grouped result feeds the totals, the categories and both pies. Rows must be
             // added in this order: income total, income categories, expense total, expense
             // categories, balance.
@@ -299,7 +299,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
         private void cmsDate_SelectedChange(object sender, EventArgs e)
         {
-            if (cmsDate.DateRange == Selvetix.Comm.SysComm.emDateRange.SelectDate)
+            if (cmsDate.DateRange == Selvetix.Comm.SysComm.emDateRange.Customize)
             {
                 lblDate.Text = cmsDate.SelectDate[0].ToString("yyyy-MM-dd") + " - " + cmsDate.SelectDate[1].ToString("yyyy-MM-dd");
             }

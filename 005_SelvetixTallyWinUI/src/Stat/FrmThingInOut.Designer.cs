@@ -332,7 +332,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.财月;
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = this.tsbtnTime;
             this.cmsDate.ShowImageMargin = false;

@@ -163,7 +163,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
         private void cmsDate_SelectedChange(object sender, EventArgs e)
         {
-            if (cmsDate.DateRange == emDateRange.自定义)
+            if (cmsDate.DateRange == emDateRange.Customize)
             {
                 lblDate.Text = cmsDate.SelectDate[0].ToString("yyyy-MM-dd") + " - " + cmsDate.SelectDate[1].ToString("yyyy-MM-dd");
             }

@@ -59,13 +59,13 @@ namespace Selvetix.Tally.WinUI.Stat
                 this.dvUser.SortedColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.None;
             }
             this.stMain.Panel2Collapsed = false;
-            IList<RecInfoExt> debtFlowRecByAcc = new DebtSys().GetDebtFlowRecByAcc(selectDate, "all", this.Acc.Id, emRecType.ALL);
+            IList<RecInfoExt> debtFlowRecByAcc = new DebtSys().GetDebtFlowRecByAcc(selectDate, "all", this.Acc.Id, emRecType.All);
             this.dvUser.SuspendLayout();
             this.dvUser.Rows.Clear();
             foreach (RecInfoExt ext in debtFlowRecByAcc)
             {
                 decimal? nullable;
-                if (this.Acc.AccType == emAccType.DEBT)
+                if (this.Acc.AccType == emAccType.Debt)
                 {
                     // Debt accounts show Out negated and claims accounts show it as stored. The
                     // total column adds interest to this displayed figure, so a debt row with Out
@@ -93,8 +93,8 @@ namespace Selvetix.Tally.WinUI.Stat
             this.dvUser.ResumeLayout();
             // Headers are chosen per account type on every bind. The designer defaults only match
             // claims accounts.
-            this.dvUser.Columns["colIn"].HeaderText = (this.Acc.AccType == emAccType.CLAIMS) ? "借出" : "借入";
-            this.dvUser.Columns["colOut"].HeaderText = (this.Acc.AccType == emAccType.CLAIMS) ? "收回本金" : "偿还本金";
+            this.dvUser.Columns["colIn"].HeaderText = (this.Acc.AccType == emAccType.Claims) ? "借出" : "借入";
+            this.dvUser.Columns["colOut"].HeaderText = (this.Acc.AccType == emAccType.Claims) ? "收回本金" : "偿还本金";
             // Leaves no row preselected after a rebind.
             this.dvUser.CurrentCell = null;
         }
@@ -184,16 +184,16 @@ namespace Selvetix.Tally.WinUI.Stat
                 this.lblAccTitle.TextTitle = this.Acc.Name + "账户" + (base.IsBig ? (" " + base.StatDate[0].ToString("yyyy-MM-dd") + " - " + base.StatDate[1].ToString("yyyy-MM-dd")) : "") + " 资金出入 ";
                 this.lblAccMoney.Text = "币种:" + this.Acc.MoneyName;
                 AccDebtInfo one = new AccDebtSys().GetOne(this.Acc.Id);
-                this.lblAccBalan.Text = ((this.Acc.AccType == emAccType.CLAIMS) ? "待收本金:" : "待还本金:") + one.Balance.ToString("N2");
+                this.lblAccBalan.Text = ((this.Acc.AccType == emAccType.Claims) ? "待收本金:" : "待还本金:") + one.Balance.ToString("N2");
                 // Red marks zero or negative outstanding principal.
                 this.lblAccBalan.ForeColor = (one.Balance <= 0) ? Color.Red : Color.DimGray;
-                this.lblMode.Text = ((this.Acc.AccType == emAccType.CLAIMS) ? "收款方式:" : "还款方式:") + one.IoMode.ToString();
+                this.lblMode.Text = ((this.Acc.AccType == emAccType.Claims) ? "收款方式:" : "还款方式:") + one.IoMode.ToString();
                 // IST and DEADLINE modes have no repayment schedule to open. DEADLINE also shows
                 // its due date, taken from FirstDate.
-                if ((one.IoMode == emDebtIOMode.IST) || (one.IoMode == emDebtIOMode.DEADLINE))
+                if ((one.IoMode == emDebtIOMode.不定) || (one.IoMode == emDebtIOMode.一次性))
                 {
                     this.lnkIO.Visible = false;
-                    if (one.IoMode == emDebtIOMode.DEADLINE)
+                    if (one.IoMode == emDebtIOMode.一次性)
                     {
                         Label local1 = this.lblMode;
                         local1.Text = local1.Text + "    到期时间：" + one.FirstDate.ToString("yyyy-MM-dd");
@@ -485,7 +485,7 @@ namespace Selvetix.Tally.WinUI.Stat
             {
                 // Only claims or debt accounts are accepted. Null is allowed and makes BindData
                 // clear the frame instead.
-                if ((value != null) && (value.AccType != emAccType.CLAIMS) && (value.AccType != emAccType.DEBT))
+                if ((value != null) && (value.AccType != emAccType.Claims) && (value.AccType != emAccType.Debt))
                 {
                     throw new Exception("not is debt or claims acc!");
                 }

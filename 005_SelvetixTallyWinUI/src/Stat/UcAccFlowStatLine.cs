@@ -30,7 +30,7 @@ namespace Selvetix.Tally.WinUI.Stat
         /// <summary>
         /// 统计日期范围。
         /// </summary>
-        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.Month,
+        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth,
             DateTime.Now);
 
         public UcAccFlowStatLine()

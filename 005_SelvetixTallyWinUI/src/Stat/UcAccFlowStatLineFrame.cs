@@ -161,14 +161,14 @@ namespace Selvetix.Tally.WinUI.Stat
                 dvUser.SortedColumn.HeaderCell.SortGlyphDirection = SortOrder.None;
             }
             spcMain.Panel2Collapsed = false;
-            if (Acc.AccType == emAccType.账户应付应收帐)
+            if (Acc.AccType == emAccType.Insure)
             {
                 dvUser.Columns[4].HeaderText = "缴费/流入";
                 dvUser.Columns[5].HeaderText = "返还/流出";
             }
             dvUser.SuspendLayout();
             dvUser.Rows.Clear();
-            var rsInfoList = new RecSys().GetFlowRecByAcc(selectDate, "all", Acc.Id, emRecType.AllType);
+            var rsInfoList = new RecSys().GetFlowRecByAcc(selectDate, "all", Acc.Id, emRecType.All);
             foreach (var rsInfo in rsInfoList)
             {
                 // Cell order must match the column order in InitializeComponent. Indexes 4, 5 and

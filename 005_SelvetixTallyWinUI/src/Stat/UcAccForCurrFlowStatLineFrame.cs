@@ -530,7 +530,7 @@ namespace Selvetix.Tally.WinUI.Stat
             dvUser.Rows.Clear();
 
 
-            IList<RecForCurrInfoExt> result = new ForCurrSys().GetFlowRecByAcc(selectDate, "all", Acc.Id, emRecType.For_OnlyForeign);
+            IList<RecForCurrInfoExt> result = new ForCurrSys().GetFlowRecByAcc(selectDate, "all", Acc.Id, emRecType.All);
 
             foreach (var row in result)
             {

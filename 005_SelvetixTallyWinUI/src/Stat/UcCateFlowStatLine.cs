@@ -31,7 +31,7 @@ namespace Selvetix.Tally.WinUI.Stat
         /// The default range is AuditExhibit ending now. Element 0 is read as the start and element
         /// 1 as the end.
         /// </summary>
-        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.AuditExhibit, DateTime.Now);
+        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Now);
 
         public UcCateFlowStatLine()
         {

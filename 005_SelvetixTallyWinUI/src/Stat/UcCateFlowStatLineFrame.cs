@@ -87,7 +87,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 return;
             }
 
-            bool isIn = Cate.CateType == emCateType.Income;
+            bool isIn = Cate.CateType == emCateType.In;
 
             this.ucCateFlowStat.CateId = Cate.Id;
             this.ucCateFlowStat.IsIn = isIn;
@@ -98,7 +98,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // start and an end.
             lblCateTitle.TextTitle = Cate.Name
                 + (IsBig ? " " + StatDate[0].ToString("yyyy-MM-dd") + " - " + StatDate[1].ToString("yyyy-MM-dd") : "")
-                + (Cate.CateType == emCateType.Income ? " 收入" : " 支出") + "统计";
+                + (Cate.CateType == emCateType.In ? " 收入" : " 支出") + "统计";
             // Sum is read after ucCateFlowStat.BindData so the total matches the period just
             // bound.
             lblCateInOut.Text = (isIn ? "收入" : "支出") + "合计：" + ucCateFlowStat.Sum.ToString("N2");

@@ -98,7 +98,7 @@ namespace Selvetix.Tally.WinUI.Stat
             this.dvUser.Rows.Clear();
             // Records are fetched for every currency and then kept if this currency is on either
             // side. An exchange between the currency and itself appears once.
-            var list = ((this.Acc != null) ? new ForCurrSys().GetFlowRecByAcc(selectDate, "all", this.Acc.Id, emRecType.all) : new ForCurrSys().GetFlowRec(selectDate, "all", emRecType.all)).Where(a => (a.InMoney == _moneyName) || (a.OutMoney == _moneyName));
+            var list = ((this.Acc != null) ? new ForCurrSys().GetFlowRecByAcc(selectDate, "all", this.Acc.Id, emRecType.All) : new ForCurrSys().GetFlowRec(selectDate, "all", emRecType.All)).Where(a => (a.InMoney == _moneyName) || (a.OutMoney == _moneyName));
             foreach (RecForCurrInfoExt ext in list)
             {
                 // Values must follow the column order given to AddRange. Id goes to the hidden

@@ -126,7 +126,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // current text is read before being overwritten, so a fresh instance embeds "物品" ahead
             // of the date range.
             lblGoodsTitle.TextTitle = proOne.Name +
-                                      (AccSys.AccBriefCache[Goods.AccId].AccType != emAccType.固定资产
+                                      (AccSys.AccBriefCache[Goods.AccId].AccType != emAccType.House
                                            ? " [" +
                                              proOne.Sum.ToString() + proOne.Unit + "]"
                                            : "")
@@ -201,12 +201,12 @@ namespace Selvetix.Tally.WinUI.Stat
             sptMain.Panel2Collapsed = false;
             dvUser.SuspendLayout();
             dvUser.Rows.Clear();
-            bool showQuan = AccSys.AccBriefCache[Goods.AccId].AccType != emAccType.固定资产;
+            bool showQuan = AccSys.AccBriefCache[Goods.AccId].AccType != emAccType.House;
             // Index 6 is colQuan by its position in the Columns collection. Changing the column
             // order in the designer breaks this; user reordering does not.
             dvUser.Columns[6].Visible = showQuan;
             IList<RecGoodsInfoExt> recs = new GoodsSys().GetFlowRecGoodsByAcc(selectDate, "all",
-                                                                               Goods.AccId, emRecType.全部);
+                                                                               Goods.AccId, emRecType.All);
             // Records are fetched for the whole account, then narrowed to this item.
             IEnumerable<RecGoodsInfoExt> list = recs.Where(a => a.ProId == Goods.ProId);
 

@@ -30,7 +30,7 @@ namespace Selvetix.Tally.WinUI.Stat
         /// The default range is Month12 ending now. BindData reads element 0 as the start and
         /// element 1 as the end.
         /// </summary>
-        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.Month12, DateTime.Now);
+        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.OneYear, DateTime.Now);
 
         public UcInvInOutStat()
         {

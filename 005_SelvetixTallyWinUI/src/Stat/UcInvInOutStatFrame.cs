@@ -79,7 +79,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 Clear();
                 return;
             }
-            bool isFund = ProInfo.ProType == emFinanceProType.基金;
+            bool isFund = ProInfo.ProType == emFinanceProType.开放基金;
             lblInvTitle.TextTitle = IsBig ? ProInfo.Name + " " + (Acc == null ? "" : "[" + Acc.Name + " 账户]") + " " + StatDate[0].ToString("yyyy-MM-dd") + " - " + StatDate[1].ToString("yyyy-MM-dd") + " 投资出入 " :
                 ProInfo.Name + " | " + ProInfo.Code + "[" + (Acc == null ? "" : Acc.Name) + "]";
 
@@ -99,7 +99,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
             // Floating profit/loss and break-even price are hidden for the non-securities
             // investment type.
-            lblFloatYk.Visible = lblPriceBb.Visible = !(ProInfo.ProType == emFinanceProType.非证券投资);
+            lblFloatYk.Visible = lblPriceBb.Visible = !(ProInfo.ProType == emFinanceProType.贵金属);
         }
 
         public override void ToBigWin()
@@ -121,7 +121,7 @@ namespace Selvetix.Tally.WinUI.Stat
         private void lnkPriceNow_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (ProInfo == null) return;
-            string url = InfoUrl.GetInfoUrl(ProInfo.ProType == emFinanceProType.基金 ? emAccType.基金.ToString() : emAccType.股票.ToString(), ProInfo.Code);
+            string url = InfoUrl.GetInfoUrl(ProInfo.ProType == emFinanceProType.开放基金 ? emAccType.Fund.ToString() : emAccType.Stock.ToString(), ProInfo.Code);
             if (String.IsNullOrEmpty(url)) return;
             Process.Start(url);
         }
@@ -151,7 +151,7 @@ namespace Selvetix.Tally.WinUI.Stat
         }
         private void BindList(DateTime[] selectDate)
         {
-            bool isFund = ProInfo.ProType == emFinanceProType.基金;
+            bool isFund = ProInfo.ProType == emFinanceProType.开放基金;
             if (isFund)
             {
                 dvUser.Columns["colPrice"].DefaultCellStyle.Format = "N4";

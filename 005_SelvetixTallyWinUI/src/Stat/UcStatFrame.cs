@@ -16,12 +16,12 @@ namespace Selvetix.Tally.WinUI.Stat
     public class UcStatFrame : UserControl
     {
         private MouseSlide _mouseSlide;
-        private emDateRange _dateRange = emDateRange.CurYearMoth;
+        private emDateRange _dateRange = emDateRange.ThisFnMonth;
         /// <summary>
         /// Matches the default of _dateRange, so StatDate is valid before any range is set or
         /// loaded.
         /// </summary>
-        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.CurYearMoth, DateTime.Now);
+        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Now);
         private ContextMenuStripDate cmsDate;
         private bool _isBig;
 

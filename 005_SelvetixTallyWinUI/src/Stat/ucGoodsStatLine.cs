@@ -60,7 +60,7 @@ namespace Selvetix.Tally.WinUI.Stat
             set { _g = value; }
         }
 
-        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.最近1月, DateTime.Now);
+        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.OneMonth, DateTime.Now);
         /// <summary>
         /// 供统计的日期
         /// </summary>

@@ -68,7 +68,7 @@ namespace Selvetix.Tally.WinUI.Stat
         /// <summary>
         /// Defaults to the start and end of the current month, taken when the control is created.
         /// </summary>
-        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.Month, DateTime.Now);
+        private DateTime[] _statDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Now);
         [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
         [Browsable(false)]
         public DateTime[] StatDate
@@ -85,7 +85,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // Resets the totals and points first, so repeated calls do not add to the previous
             // run.
             Clear();  
-            IList<RecInfo> ls = StatSys.PerInOutDayStatDefMn(PerId, StatDate, emRecType.ALL,
+            IList<RecInfo> ls = StatSys.PerInOutDayStatDefMn(PerId, StatDate, emRecType.All,
                             false, false);
             int i,k;
             foreach (RecInfo r in ls)

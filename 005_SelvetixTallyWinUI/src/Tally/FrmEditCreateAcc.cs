@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Comm;
-using Selvetix.Tally.WinUI.Tally.Cditem;
 using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.WinUI.Acc;
 
@@ -63,7 +62,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.txtRemark.TextRemark = this._oldRecLs[0].Remark;
             // Any type other than Recv_Busy_Item leaves the designer default, rbtnRecType0,
             // checked.
-            this.rbtnRecType11.Checked = this._oldRecLs[0].RecType == emRecType.Recv_Busy_Item;
+            this.rbtnRecType11.Checked = this._oldRecLs[0].RecType == emRecType.Chance;
             this.lblUpdate.Text = "录入/修改：" + _oldRec.UpdateTime.ToString();
 
             //默认选择
@@ -125,7 +124,7 @@ namespace Selvetix.Tally.WinUI.Tally
                               this.ctxtMoney.Value,
                               this.dtpDateCurr.Value,
                               this.txtRate.Value,
-                              this.rbtnRecType0.Checked ? emRecType.Normal : emRecType.Recv_Busy_Item,
+                              this.rbtnRecType0.Checked ? emRecType.General : emRecType.Chance,
                               this.txtRemark.TextRemark,
                               out msg)
                 )

@@ -163,7 +163,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.本财月;
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = this.tsmiTime;
             this.cmsDate.ShowImageMargin = false;
@@ -220,7 +220,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             this.cmsRecType.Name = "cmsRecType";
             this.cmsRecType.OwnerItem = this.tsmRecType;
-            this.cmsRecType.SelectType = Selvetix.Tally.DataInfo.emRecType.全部;
+            this.cmsRecType.SelectType = Selvetix.Tally.DataInfo.emRecType.All;
             this.cmsRecType.ShowImageMargin = false;
             this.cmsRecType.Size = new System.Drawing.Size(82, 120);
             this.cmsRecType.Text = "全部";

@@ -219,7 +219,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             int addFolderIdx = -1;
             bool isAddClassOk; //类目类账户是否可增加
-            isAddClassOk = this.AddAccTypeTvOneLev(AccSys.GetAccTypeByClass(emAccTypeClass.T1, AccUIType.All));
+            isAddClassOk = this.AddAccTypeTvOneLev(AccSys.GetAccTypeByClass(emAccTypeClass.Asset, AccUIType.All));
             if (isAddClassOk)
             {
                 // Blank spacer node between the T1 and T4 groups, using the image at index 2. Its
@@ -228,7 +228,7 @@ namespace Selvetix.Tally.WinUI.Tally
                 addFolderIdx = this.tvAcc.Nodes.Add(new TreeNode("", 2, 2));
             }
 
-            isAddClassOk = this.AddAccTypeTvOneLev(AccSys.GetAccTypeByClass(emAccTypeClass.T4, AccUIType.All));
+            isAddClassOk = this.AddAccTypeTvOneLev(AccSys.GetAccTypeByClass(emAccTypeClass.Debt, AccUIType.All));
             if (!isAddClassOk && addFolderIdx != -1)
             {               
                 this.tvAcc.Nodes.RemoveAt(addFolderIdx);
@@ -269,7 +269,7 @@ namespace Selvetix.Tally.WinUI.Tally
                 {
                     this.BindAccByAccType(n2, at.AccType);
                     // Of the top-level account types, only cash is expanded by default.
-                    if (at.AccType == emAccType.现金)
+                    if (at.AccType == emAccType.Money)
                     {
                         n2.Expand();
                     }
@@ -303,7 +303,7 @@ namespace Selvetix.Tally.WinUI.Tally
                 TreeNode n2;
                 n2 = new TreeNode(at.Name, 0, 0);
                 n2.Tag = (at.IsDir ? "class^" + ((int)at.TypeClass).ToString("D") : "type^" + ((int)at.AccType).ToString("D"));
-                if (at.AccType == emAccType.多户卡_折)
+                if (at.AccType == emAccType.MoreAccCard)
                 {
                     n2.ToolTipText = "多户卡/折类型不显示流水帐，请点击具体下级账户";
                 }
@@ -351,19 +351,19 @@ namespace Selvetix.Tally.WinUI.Tally
 
                 // Social insurance records with a parent are reached through their owner's node,
                 // so only owners are listed at this level.
-                if (ai.AccType == emAccType.社会保险信息 && ai.PerentId != string.Empty)
+                if (ai.AccType == emAccType.Insure && ai.PerentId != string.Empty)
                 {
                     continue; //不是表主，不显示到树中
                 }
 
 
-                TreeNode ch = new TreeNode(ai.Name + (ai.State == emAccState.注销 ? "(已注销)" : ""), 1, 1);
+                TreeNode ch = new TreeNode(ai.Name + (ai.State == emAccState.Logout ? "(已注销)" : ""), 1, 1);
                 n.Nodes.Add(ch);
                 if (ai.IsDir)
                 {
                     // Any directory account other than 多户卡_折 is tagged insureSoc, and its children
                     // are bound beneath it.
-                    ch.Tag = (ai.AccType == emAccType.多户卡_折?"accMore^": "insureSoc^") + ai.Id; 
+                    ch.Tag = (ai.AccType == emAccType.MoreAccCard?"accMore^": "insureSoc^") + ai.Id; 
                     this.BindAccChild(ch, ai.Id, accType);
                 }
                 else
@@ -389,7 +389,7 @@ namespace Selvetix.Tally.WinUI.Tally
                     continue;
                 }
 
-                TreeNode ch = new TreeNode(a.Name + (a.State==emAccState.注销?"(已注销)":""), 1, 1);
+                TreeNode ch = new TreeNode(a.Name + (a.State==emAccState.Logout?"(已注销)":""), 1, 1);
                 n.Nodes.Add(ch);
                 // Child accounts carry the parent's type t in their tag, not their own, so they
                 // open with the form chosen for that type.
@@ -408,9 +408,9 @@ namespace Selvetix.Tally.WinUI.Tally
                 case "all": //所有
                     return true;
                 case "using": //使用中
-                    return (s == emAccState.使用中);
+                    return (s == emAccState.Normol);
                 case "logout":
-                    return (s == emAccState.注销);
+                    return (s == emAccState.Logout);
             }
             // Any range other than "all", "using" or "logout" throws, so the state menu item Tags
             // must be one of these three.
@@ -438,7 +438,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
             // A 多户卡_折 type node has no list of its own. Selecting it only expands it, and the
             // current list and title stay as they were.
-            if (tagArr[0] == "type" && byte.Parse(tagArr[1]) == (byte)emAccType.多户卡_折)
+            if (tagArr[0] == "type" && byte.Parse(tagArr[1]) == (byte)emAccType.MoreAccCard)
             {
                 if (!e.Node.IsExpanded)
                 {
@@ -544,7 +544,7 @@ namespace Selvetix.Tally.WinUI.Tally
                     formRename = "AccTypeInsure";
                     // Gives "<type>*<id>", the reverse order of an acc tag. For example, owner
                     // "A7" becomes "<社会保险信息 value>*A7".
-                    tagValue = ((int)emAccType.社会保险信息).ToString("D") + "*" + tagValue; //表主类型*表主ID
+                    tagValue = ((int)emAccType.Insure).ToString("D") + "*" + tagValue; //表主类型*表主ID
                     break;
                 case "acc":
                     // An acc tag holds "<id>*<type>", so the type is the part after "*". tagValue
@@ -604,24 +604,24 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             switch (t)
             {
-                case emAccType.社会保险信息:
+                case emAccType.Insure:
                     return "AccInsure";
-                case emAccType.商品:
-                case emAccType.收藏品:
+                case emAccType.GoodsAssets:
+                case emAccType.OtherInvest:
                     return "AccGoods";
-                case emAccType.房产:
+                case emAccType.House:
                     return "AccHouse";
-                case emAccType.证券:
-                case emAccType.基金:
-                case emAccType.贵金属:
+                case emAccType.Stock:
+                case emAccType.Fund:
+                case emAccType.Gold:
                     return "AccInv";
-                case emAccType.保险理财:
-                case emAccType.保障商业保险:
+                case emAccType.BankFinancing:
+                case emAccType.Bonds:
                     return "AccInvBonds";
-                case emAccType.外币类:
+                case emAccType.ForeignCurrency:
                     return "AccForCurr";
-                case emAccType.债权:
-                case emAccType.债务:
+                case emAccType.Claims:
+                case emAccType.Debt:
                     return "AccDebt";
                 default:
                     return "Acc";
@@ -637,24 +637,24 @@ namespace Selvetix.Tally.WinUI.Tally
 
             switch (t)
             {
-                case emAccType.社会保险信息:
+                case emAccType.Insure:
                     return "AccTypeInsure";
-                case emAccType.商品:
-                case emAccType.收藏品:
+                case emAccType.GoodsAssets:
+                case emAccType.OtherInvest:
                     return "AccTypeGoods";
-                case emAccType.房产:
+                case emAccType.House:
                     return "AccTypeHouse";
-                case emAccType.证券:
-                case emAccType.基金:
-                case emAccType.贵金属:
+                case emAccType.Stock:
+                case emAccType.Fund:
+                case emAccType.Gold:
                     return "AccTypeInv";
-                case emAccType.保险理财:
-                case emAccType.保障商业保险:
+                case emAccType.BankFinancing:
+                case emAccType.Bonds:
                     return "AccTypeInvBonds";
-                case emAccType.外币类:
+                case emAccType.ForeignCurrency:
                     return "AccTypeForCurr";
-                case emAccType.债权:
-                case emAccType.债务:
+                case emAccType.Claims:
+                case emAccType.Debt:
                     return "AccTypeDebt";
                 default:
                     return "AccType";
@@ -691,7 +691,7 @@ namespace Selvetix.Tally.WinUI.Tally
         /// </summary>
         private void cmsDate_SelectedChange(object sender, EventArgs e)
         {
-            if(this.cmsDate.DateRange==emDateRange.自定义)
+            if(this.cmsDate.DateRange==emDateRange.Customize)
             {
                 // SelectDate holds the start at index 0 and the end at index 1.
                 this.lblDate.Text = this.cmsDate.SelectDate[0].ToString("yyyy-MM-dd") + " - " + this.cmsDate.SelectDate[1].ToString("yyyy-MM-dd"); 

@@ -88,7 +88,7 @@ namespace Selvetix.Tally.WinUI.Tally
         IList<GoodsInfo> _proLs;
         void LoadPro()
         {
-            if (_accType == emAccType.TotalGoods)
+            if (_accType == emAccType.GoodsAssets)
             {
                 dvPro.Columns["colPIncomeL"].Visible = dvPro.Columns["colPIncome"].Visible = false;
             }

@@ -95,7 +95,7 @@ namespace Selvetix.Tally.WinUI.Tally
         }
         private void LoadPro()
         {
-            if (_accType == Selvetix.Tally.DataInfo.emAccType.WP)
+            if (_accType == Selvetix.Tally.DataInfo.emAccType.GoodsAssets)
             {
                 dvPro.Columns["colPIncomeL"].Visible = dvPro.Columns["colPIncome"].Visible = false;
             }

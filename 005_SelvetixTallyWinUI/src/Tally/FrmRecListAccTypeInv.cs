@@ -49,7 +49,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // Tag must hold the byte value of an emAccType, or the parse throws.
             _accType = (emAccType)byte.Parse(Tag.ToString());//枚举表示账户类型
             //资产类小数点位置为4
-            bool isAsset = _accType == emAccType.Asset;
+            bool isAsset = _accType == emAccType.Gold;
             if (isAsset)
             {
                 dvUser.Columns["colPrice"].DefaultCellStyle.Format = "N4";
@@ -72,7 +72,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             dvUser.SuspendLayout();
             dvUser.Rows.Clear();
-            bool isAsset = _accType == emAccType.Asset;
+            bool isAsset = _accType == emAccType.Gold;
 
             decimal inM = 0, outM = 0, inquan = 0, outquan = 0;
             // "all" keeps every record, an empty string keeps only records with no product (the

@@ -85,82 +85,82 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             IList<emAccType> actTyps = AccSys.HasAccTypeCache;
 
-            tsbtnCard.Visible = actTyps.Contains(emAccType.Bank_Credit);
+            tsbtnCard.Visible = actTyps.Contains(emAccType.CreditCard);
             if (tsbtnCard.Visible)
             {
                 InitCmsCard();
             }
-            tsbtnStock.Visible = actTyps.Contains(emAccType.Invest_Stock);
+            tsbtnStock.Visible = actTyps.Contains(emAccType.Stock);
             if (tsbtnStock.Visible)
             {
                 InitCmsStock();
             }
 
-            tsbtnFund.Visible = actTyps.Contains(emAccType.Invest_Fund);
+            tsbtnFund.Visible = actTyps.Contains(emAccType.Fund);
             if (tsbtnFund.Visible)
             {
                 InitCmsFund();
             }
 
-            tsbtnBonds.Visible = actTyps.Contains(emAccType.Invest_Bond);
+            tsbtnBonds.Visible = actTyps.Contains(emAccType.Bonds);
             if (tsbtnBonds.Visible)
             {
                 InitCmsBond();
             }
 
-            tsbtnBankFinance.Visible = actTyps.Contains(emAccType.Invest_BankFinace);
+            tsbtnBankFinance.Visible = actTyps.Contains(emAccType.BankFinancing);
             if (tsbtnBankFinance.Visible)
             {
                 InitCmsBankFinance();
             }
-            tsbtnOtherInv.Visible = actTyps.Contains(emAccType.Invest_Other);
+            tsbtnOtherInv.Visible = actTyps.Contains(emAccType.OtherInvest);
             if (tsbtnOtherInv.Visible)
             {
                 InitCmsOtherInv();
             }
 
-            tsbtnClaims.Visible = actTyps.Contains(emAccType.DebtClaim_OutClaim);
+            tsbtnClaims.Visible = actTyps.Contains(emAccType.Claims);
             if (tsbtnClaims.Visible)
             {
                 InitCmsClaims();
             }
        
-            tsbtnDebt.Visible = actTyps.Contains(emAccType.DebtClaim_InDebt);
+            tsbtnDebt.Visible = actTyps.Contains(emAccType.Debt);
             if (tsbtnDebt.Visible)
             {
                 InitCmsDebt();
             }
        
-            tsbtnInsure.Visible = actTyps.Contains(emAccType.Invest_Insurense);
+            tsbtnInsure.Visible = actTyps.Contains(emAccType.Insure);
             if (tsbtnInsure.Visible)
             {
                 InitCmsInsure();
             }
 
-            tsBtnGoods.Visible = actTyps.Contains(emAccType.Invest_Goods);
+            tsBtnGoods.Visible = actTyps.Contains(emAccType.GoodsAssets);
             if (tsBtnGoods.Visible)
             {
                 InitCmsGoods();
             }
       
-            tsbtnForCurr.Visible = actTyps.Contains(emAccType.Invest_ForCurrency);
+            tsbtnForCurr.Visible = actTyps.Contains(emAccType.ForeignCurrency);
             if (tsbtnForCurr.Visible)
             {
                 InitCmsForcurr();
             }
           
-            tsbtnHouse.Visible = actTyps.Contains(emAccType.Invest_HoldHouse);
+            tsbtnHouse.Visible = actTyps.Contains(emAccType.House);
             if (tsbtnHouse.Visible)
             {
                 InitCmsHouse();
             }
        
-            tsbtnGold.Visible = actTyps.Contains(emAccType.Invest_Gold);
+            tsbtnGold.Visible = actTyps.Contains(emAccType.Gold);
             if (tsbtnGold.Visible)
             {
                 InitCmsGold();
             }
-            tsbtnHouse.Visible = actTyps.Contains(emAccType.Invest_HoldHouse);
+            tsbtnHouse.Visible = actTyps.Contains(emAccType.House);
             if (tsbtnHouse.Visible)
             {
                 InitCmsHouse();
@@ -1370,7 +1370,7 @@ namespace Selvetix.Tally.WinUI.Tally
             _financeYearMonthStr = s;
             // The statistics queries use this range, and lnkMonthLike_LinkClicked passes its
             // element 1 to the month comparison chart.
-            _statDate = DateTimeExt.GetStart_End(emDateRange.FinanceMonthAll, occuDate);
+            _statDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, occuDate);
 
             lblBotTitle.TextTitle = _financeYearMonthStr + "财月总支出";
             lblBotStatMonth.TextTitle = _financeYearMonthStr + "财月收支概况";
@@ -1526,7 +1526,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
         private void ShowInOutStatChart(string perId, bool isIn)
         {
-            FrmInOutChart frm = new FrmInOutChart(_statDate, emDateRange.FinanceMonthAll, perId, isIn, WinUIConfig.TallyBotStatRecType, false);
+            FrmInOutChart frm = new FrmInOutChart(_statDate, emDateRange.ThisFnMonth, perId, isIn, WinUIConfig.TallyBotStatRecType, false);
             // The popup's bottom-left corner is placed on the chart's bottom-left in screen
             // coordinates. For example, a chart ending at screen y 700 and a popup 400 high give
             // Top 300. Showing it owned by the containing form keeps it above that form.

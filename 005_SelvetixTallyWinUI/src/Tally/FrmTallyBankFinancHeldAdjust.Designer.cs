@@ -120,7 +120,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // cbxFinance
             // 
             this.cbxFinance.AllowAdd = false;
-            this.cbxFinance.FinanceType = emFinanceProType.BankFinance;
+            this.cbxFinance.FinanceType = emFinanceProType.银行理财;
             this.cbxFinance.Location = new System.Drawing.Point(322, 66);
             this.cbxFinance.Name = "cbxFinance";
             this.cbxFinance.SelectedAcc = null;
@@ -216,7 +216,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(emAccType.BankFinance);
+            this.cbxAcc.SelectRange.Add(emAccType.BankFinancing);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -290,7 +290,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatFund
             // 
-            this.ucAccStatFund.DateRange = emDateRange.ThisMonth;
+            this.ucAccStatFund.DateRange = emDateRange.ThisFnMonth;
             this.ucAccStatFund.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatFund.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatFund.Location = new System.Drawing.Point(0, 0);

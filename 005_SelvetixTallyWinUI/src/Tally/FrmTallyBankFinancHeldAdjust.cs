@@ -4,7 +4,6 @@ using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Acc;
 using Selvetix.Tally.WinUI.Comm;
-using Selvetix.Tally.WinUI.Report;
 using Selvetix.Tally.WinUI.Stat;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.WinUI.Module;

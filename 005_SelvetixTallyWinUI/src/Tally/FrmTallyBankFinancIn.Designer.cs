@@ -111,7 +111,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // cbxFinance
             // 
             this.cbxFinance.AllowAdd = true;
-            this.cbxFinance.FinanceType = Selvetix.Tally.DataInfo.emFinanceProType.FundStock;
+            this.cbxFinance.FinanceType = Selvetix.Tally.DataInfo.emFinanceProType.银行理财;
             this.cbxFinance.Location = new System.Drawing.Point(81, 95);
             this.cbxFinance.Name = "cbxFinance";
             this.cbxFinance.SelectedAcc = null;
@@ -160,7 +160,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccMoney.MaxDropDownItems = 1;
             this.cbxAccMoney.Name = "cbxAccMoney";
             this.cbxAccMoney.SelectedAcc = null;
-            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.AssetCurrent);
+            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InvMoneyRange);
             this.cbxAccMoney.Size = new System.Drawing.Size(151, 20);
             this.cbxAccMoney.TabIndex = 6;
             this.cbxAccMoney.TabStop = false;
@@ -178,7 +178,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.OK;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Ok;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 219);
             this.btnOk.Name = "btnOk";
@@ -233,7 +233,7 @@ namespace Selvetix.Tally.WinUI.Tally
             cbxAcc.MaxDropDownItems = 1;
             cbxAcc.Name = "cbxAcc";
             cbxAcc.SelectedAcc = null;
-            cbxAcc.SelectRange.Add(((Selvetix.Tally.DataInfo.emAccType)((Selvetix.Tally.DataInfo.emAccType.AssetCurrent | Selvetix.Tally.DataInfo.emAccType.AssetInvest))));
+            cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.BankFinancing);
             cbxAcc.Size = new System.Drawing.Size(151, 20);
             cbxAcc.TabIndex = 1;
             cbxAcc.SelectedChange += cbxAcc_SelectedChange;
@@ -344,7 +344,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatFund
             // 
-            this.ucAccStatFund.DateRange = Selvetix.Comm.SysComm.emDateRange.Today | Selvetix.Comm.SysComm.emDateRange.Month | Selvetix.Comm.SysComm.emDateRange.Year;
+            this.ucAccStatFund.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStatFund.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatFund.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatFund.Location = new System.Drawing.Point(0, 0);
@@ -355,7 +355,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvBankFnStat
             // 
-            this.ucInvBankFnStat.DateRange = Selvetix.Comm.SysComm.emDateRange.TotalHistory | Selvetix.Comm.SysComm.emDateRange.Year | Selvetix.Comm.SysComm.emDateRange.Today;
+            this.ucInvBankFnStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucInvBankFnStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvBankFnStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvBankFnStat.Location = new System.Drawing.Point(0, 236);
@@ -412,7 +412,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatMoney
             // 
-            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.Month | Selvetix.Comm.SysComm.emDateRange.ThisYear | Selvetix.Comm.SysComm.emDateRange.Year;
+            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucAccStatMoney.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatMoney.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatMoney.Location = new System.Drawing.Point(0, 118);

@@ -176,7 +176,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccMoney.MaxDropDownItems = 1;
             this.cbxAccMoney.Name = "cbxAccMoney";
             this.cbxAccMoney.SelectedAcc = null;
-            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.流动资产);
+            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InvMoneyRange);
             this.cbxAccMoney.Size = new System.Drawing.Size(151, 20);
             this.cbxAccMoney.TabIndex = 2;
             this.cbxAccMoney.TabStop = false;
@@ -194,7 +194,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.新增;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Add;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 238);
             this.btnOk.Name = "btnOk";
@@ -208,7 +208,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // button2
             // 
             button2.BackColor = System.Drawing.SystemColors.Control;
-            button2.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.帮助;
+            button2.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             button2.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             button2.Location = new System.Drawing.Point(118, 238);
             button2.Name = "btnHelp";
@@ -249,7 +249,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.固定资产);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.BankFinancing);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -360,7 +360,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatFund
             // 
-            this.ucAccStatFund.DateRange = Selvetix.Comm.SysComm.emDateRange.本月;
+            this.ucAccStatFund.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStatFund.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatFund.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatFund.Location = new System.Drawing.Point(0, 0);
@@ -371,7 +371,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvBankFnStat
             // 
-            this.ucInvBankFnStat.DateRange = Selvetix.Comm.SysComm.emDateRange.本年;
+            this.ucInvBankFnStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucInvBankFnStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvBankFnStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvBankFnStat.Location = new System.Drawing.Point(0, 236);
@@ -428,7 +428,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatMoney
             // 
-            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.本季度;
+            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnQuarter;
             this.ucAccStatMoney.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatMoney.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatMoney.Location = new System.Drawing.Point(0, 118);

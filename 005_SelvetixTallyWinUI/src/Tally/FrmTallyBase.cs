@@ -8,7 +8,7 @@ using Selvetix.Tally.Business;
 
 namespace Selvetix.Tally.WinUI.Tally
 {
-    public class FrmTallyBase : Selvetix.Tally.WinUI.Comm.FrmInnerBase
+    public class FrmTallyBase : Selvetix.Tally.WinUI.FrmInnerBase
     {
         #region 字段和属性
 
@@ -158,7 +158,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
             // Non-credit-card accounts leave the label unchanged. Unlike SetMsg, this does not
             // update the status bar.
-            if (a.AccType != emAccType.emCreditCard) return;
+            if (a.AccType != emAccType.CreditCard) return;
             string msg;
             bool red = AccCreditCardSys.GetLimitMoneyMsg(a, out msg);
 

@@ -110,7 +110,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // cbxFinance
             // 
             this.cbxFinance.AllowAdd = false;
-            this.cbxFinance.FinanceType = Selvetix.Tally.DataInfo.emFinanceProType.Bonds;
+            this.cbxFinance.FinanceType = Selvetix.Tally.DataInfo.emFinanceProType.债卷;
             this.cbxFinance.Location = new System.Drawing.Point(81, 95);
             this.cbxFinance.Name = "cbxFinance";
             this.cbxFinance.SelectedAcc = null;
@@ -159,7 +159,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccMoney.MaxDropDownItems = 1;
             this.cbxAccMoney.Name = "cbxAccMoney";
             this.cbxAccMoney.SelectedAcc = null;
-            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.AccIndivInc);
+            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InvMoneyRange);
             this.cbxAccMoney.Size = new System.Drawing.Size(151, 20);
             this.cbxAccMoney.TabIndex = 6;
             this.cbxAccMoney.TabStop = false;
@@ -177,7 +177,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.btnOk;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Ok;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 219);
             this.btnOk.Name = "btnOk";
@@ -191,7 +191,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnHelp
             // 
             btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.btnHelp;
+            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             btnHelp.Location = new System.Drawing.Point(118, 219);
             btnHelp.Name = "btnHelp";
@@ -232,7 +232,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.DebitCard);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Bonds);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -343,7 +343,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatFund
             // 
-            this.ucAccStatFund.DateRange = Selvetix.Comm.SysComm.emDateRange.个人月;
+            this.ucAccStatFund.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStatFund.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatFund.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatFund.Location = new System.Drawing.Point(0, 0);
@@ -354,7 +354,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvBankFnStat
             // 
-            this.ucInvBankFnStat.DateRange = Selvetix.Comm.SysComm.emDateRange.记账月;
+            this.ucInvBankFnStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucInvBankFnStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvBankFnStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvBankFnStat.Location = new System.Drawing.Point(0, 236);
@@ -411,7 +411,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatMoney
             // 
-            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.个人月小计;
+            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStatMoney.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatMoney.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatMoney.Location = new System.Drawing.Point(0, 118);

@@ -118,7 +118,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // cbxFinance
             // 
             this.cbxFinance.AllowAdd = false;
-            this.cbxFinance.FinanceType = Selvetix.Tally.DataInfo.emFinanceProType.Bonds;
+            this.cbxFinance.FinanceType = Selvetix.Tally.DataInfo.emFinanceProType.债卷;
             this.cbxFinance.Location = new System.Drawing.Point(322, 66);
             this.cbxFinance.Name = "cbxFinance";
             this.cbxFinance.SelectedAcc = null;
@@ -159,7 +159,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.OK;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Ok;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 219);
             this.btnOk.Name = "btnOk";
@@ -214,7 +214,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.acc51bonds);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Bonds);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -288,7 +288,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatFund
             // 
-            this.ucAccStatFund.DateRange = Selvetix.Comm.SysComm.emDateRange.daAllDate;
+            this.ucAccStatFund.DateRange = Selvetix.Comm.SysComm.emDateRange.All;
             this.ucAccStatFund.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatFund.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatFund.Location = new System.Drawing.Point(0, 0);
@@ -299,7 +299,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvBankFnStat
             // 
-            this.ucInvBankFnStat.DateRange = Selvetix.Comm.SysComm.emDateRange.daCurrBankActionDate;
+            this.ucInvBankFnStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucInvBankFnStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvBankFnStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvBankFnStat.Location = new System.Drawing.Point(0, 171);

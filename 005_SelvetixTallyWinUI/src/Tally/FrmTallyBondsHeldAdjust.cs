@@ -9,7 +9,6 @@ using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.WinUI.Comm;
 
-using Selvetix.Tally.WinUI.ReportViewer;
 using Selvetix.Tally.WinUI.Tally.Stock;
 
 namespace Selvetix.Tally.WinUI.Tally

@@ -135,7 +135,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // cbxFinance
             // 
             this.cbxFinance.AllowAdd = false;
-            this.cbxFinance.FinanceType = Selvetix.Tally.DataInfo.emFinanceProType.Bonds;
+            this.cbxFinance.FinanceType = Selvetix.Tally.DataInfo.emFinanceProType.债卷;
             this.cbxFinance.Location = new System.Drawing.Point(81, 95);
             this.cbxFinance.Name = "cbxFinance";
             this.cbxFinance.SelectedAcc = null;
@@ -184,7 +184,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccMoney.MaxDropDownItems = 1;
             this.cbxAccMoney.Name = "cbxAccMoney";
             this.cbxAccMoney.SelectedAcc = null;
-            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.CapitalAccount);
+            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InvMoneyRange);
             this.cbxAccMoney.Size = new System.Drawing.Size(151, 20);
             this.cbxAccMoney.TabIndex = 2;
             this.cbxAccMoney.TabStop = false;
@@ -257,7 +257,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.SecurityFinance);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Bonds);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -379,7 +379,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvBankFnStat
             // 
-            this.ucInvBankFnStat.DateRange = Selvetix.Comm.SysComm.emDateRange.CurrMonth;
+            this.ucInvBankFnStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucInvBankFnStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvBankFnStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvBankFnStat.Location = new System.Drawing.Point(0, 236);

@@ -64,7 +64,7 @@ namespace Selvetix.Tally.WinUI.Tally
             lblUpdate.Text = "录入/修改：" + _oldRec.UpdateTime;
 
             // When false, rbtnRecType0 keeps its designer default of checked.
-            rbtnRecType11.Checked = _oldRecLs[0].RecType == emRecType.IsAccident;
+            rbtnRecType11.Checked = _oldRecLs[0].RecType == emRecType.Chance;
 
             dtpDateCurr.Value = _oldRecLs[0].OccuDate;
 
@@ -151,7 +151,7 @@ namespace Selvetix.Tally.WinUI.Tally
             r.OccuDate = dtpDateCurr.Value;
             r.In = ctxtMoney.Value;
             r.Remark = txtRemark.TextRemark;
-            r.RecType = rbtnRecType0.Checked ? emRecType.Regular : emRecType.IsAccident;
+            r.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
 
 
             if (new DebtSys().ClaimsAdd(_oldRecLs, new AccDebtSys().GetOne(cbxAccClaims.SelectedAcc.Id), cbxAccOut.SelectedAcc, r, out res))

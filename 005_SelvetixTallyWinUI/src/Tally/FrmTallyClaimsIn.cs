@@ -139,7 +139,7 @@ namespace Selvetix.Tally.WinUI.Tally
 			info.Out = this.ctxtPrnp.Value;
             info.Interest = this.ctxtIst.Value;
 			info.Remark = this.txtRemark.TextRemark;
-			info.RecType = this.rbtnRecType0.Checked ? emRecType.常规 : emRecType.偶然;
+			info.RecType = this.rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
 
 			string err;
             // _oldRecLs is only filled by BindEdit, so it is null when adding a new entry.
@@ -239,7 +239,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.lblUpdate.Text = "录入/修改：" + this._oldRec.UpdateTime.ToString();
             // _oldRecLs[0] is read as the main record on the loan account, and _oldRecLs[1], when
             // present, as the receiving account's record.
-            this.rbtnRecType11.Checked = this._oldRecLs[0].RecType == emRecType.偶然;
+            this.rbtnRecType11.Checked = this._oldRecLs[0].RecType == emRecType.Chance;
             // Fields are still filled so the user can see the entry, but saving is blocked.
             if (!this._oldRecLs[0].IsMain)//如果主记录删除了，禁用按钮。
             {
@@ -489,7 +489,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccOut.MaxDropDownItems = 1;
             this.cbxAccOut.Name = "cbxAccOut";
             this.cbxAccOut.SelectedAcc = null;
-            this.cbxAccOut.SelectRange.Add(emAccType.资金);
+            this.cbxAccOut.SelectRange.Add(emAccType.InOutRange);
             this.cbxAccOut.Size = new Size(157, 20);
             this.cbxAccOut.TabIndex = 2;
             this.cbxAccOut.SelectedChange += new EventHandler(this.cbxAccOut_SelectedChange);
@@ -506,7 +506,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = SystemColors.Control;
-            this.btnOk.BtnIcon = ButtonIcon.emBtnIcon.确定;
+            this.btnOk.BtnIcon = ButtonIcon.emBtnIcon.Ok;
             this.btnOk.Image = ((Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new Point(373, 230);
             this.btnOk.Name = "btnOk";
@@ -520,7 +520,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnHelp
             // 
             btnHelp.BackColor = SystemColors.Control;
-            btnHelp.BtnIcon = ButtonIcon.emBtnIcon.帮助;
+            btnHelp.BtnIcon = ButtonIcon.emBtnIcon.Help;
             btnHelp.Image = ((Image)(resources.GetObject("btnHelp.Image")));
             btnHelp.Location = new Point(118, 230);
             btnHelp.Name = "btnHelp";
@@ -570,7 +570,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccClaims.MaxDropDownItems = 1;
             this.cbxAccClaims.Name = "cbxAccClaims";
             this.cbxAccClaims.SelectedAcc = null;
-            this.cbxAccClaims.SelectRange.Add(emAccType.债权);
+            this.cbxAccClaims.SelectRange.Add(emAccType.Claims);
             this.cbxAccClaims.Size = new Size(151, 20);
             this.cbxAccClaims.TabIndex = 1;
             this.cbxAccClaims.SelectedChange += new EventHandler(this.cbxAccDebt_SelectedChange);
@@ -762,7 +762,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatOut
             // 
-            this.ucAccFlowStatOut.DateRange = emDateRange.本月;
+            this.ucAccFlowStatOut.DateRange = emDateRange.ThisFnMonth;
             this.ucAccFlowStatOut.Dock = DockStyle.Fill;
             this.ucAccFlowStatOut.Location = new Point(0, 179);
             this.ucAccFlowStatOut.Margin = new Padding(0);
@@ -773,7 +773,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatDebt
             // 
-            this.ucAccFlowStatDebt.DateRange = emDateRange.全部;
+            this.ucAccFlowStatDebt.DateRange = emDateRange.All;
             this.ucAccFlowStatDebt.Dock = DockStyle.Fill;
             this.ucAccFlowStatDebt.Location = new Point(0, 0);
             this.ucAccFlowStatDebt.Margin = new Padding(0);

@@ -149,7 +149,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccOther.MaxDropDownItems = 1;
             this.cbxAccOther.Name = "cbxAccOther";
             this.cbxAccOther.SelectedAcc = null;
-            this.cbxAccOther.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Cash);
+            this.cbxAccOther.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccOther.Size = new System.Drawing.Size(151, 20);
             this.cbxAccOther.TabIndex = 2;
             this.cbxAccOther.SelectedChange += new System.EventHandler(this.cbxAccOut_SelectedChange);

@@ -74,7 +74,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
         private void EditBind()
         {
-            rbtnRecType11.Checked = _oldRec.RecType == emRecType.Charce;
+            rbtnRecType11.Checked = _oldRec.RecType == emRecType.Chance;
             lblUpdate.Text = "录入/修改：" + _oldRec.UpdateTime;
 
             dtpDateCurr.Value = _oldRec.OccuDate;
@@ -248,7 +248,7 @@ namespace Selvetix.Tally.WinUI.Tally
                             (_isEdit ? _oldRecLs : null,
                              cbxAccCard.SelectedAcc, cbxAccOther.SelectedAcc,
                              ctxtMoney.Value, ctxtOther.Value, dtpDateCurr.Value,
-                            (rbtnRecType0.Checked ? emRecType.Normal : emRecType.Charce),
+                            (rbtnRecType0.Checked ? emRecType.General : emRecType.Chance),
                              txtRemark.TextRemark, cbxAccCard.SelectedAcc.Name + " 取现手续费",
                            out err);
             }
@@ -260,7 +260,7 @@ namespace Selvetix.Tally.WinUI.Tally
                           cbxAccCard.SelectedAcc, cbxAccOther.SelectedAcc,
                           
                           ctxtMoney.Value, ctxtOther.Value ,dtpDateCurr.Value,
-                          (rbtnRecType0.Checked ? emRecType.Normal : emRecType.Charce),
+                          (rbtnRecType0.Checked ? emRecType.General : emRecType.Chance),
                           txtRemark.TextRemark, cbxAccCard.SelectedAcc.Name + " 还款利息",
                         out err);
             }

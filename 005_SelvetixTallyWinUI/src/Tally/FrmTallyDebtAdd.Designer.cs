@@ -126,7 +126,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccOut.MaxDropDownItems = 1;
             this.cbxAccOut.Name = "cbxAccOut";
             this.cbxAccOut.SelectedAcc = null;
-            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.现金);
+            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccOut.Size = new System.Drawing.Size(151, 20);
             this.cbxAccOut.TabIndex = 2;
             this.cbxAccOut.SelectedChange += new System.EventHandler(this.cbxAccOut_SelectedChange);
@@ -143,7 +143,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.ok;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Ok;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 231);
             this.btnOk.Name = "btnOk";
@@ -157,7 +157,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnHelp
             // 
             btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.help;
+            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             btnHelp.Location = new System.Drawing.Point(118, 231);
             btnHelp.Name = "btnHelp";
@@ -206,7 +206,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccClaims.MaxDropDownItems = 1;
             this.cbxAccClaims.Name = "cbxAccClaims";
             this.cbxAccClaims.SelectedAcc = null;
-            this.cbxAccClaims.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.负债);
+            this.cbxAccClaims.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Debt);
             this.cbxAccClaims.Size = new System.Drawing.Size(151, 20);
             this.cbxAccClaims.TabIndex = 1;
             this.cbxAccClaims.SelectedChange += new System.EventHandler(this.cbxAccDebt_SelectedChange);
@@ -391,7 +391,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatOut
             // 
-            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.消费;
+            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatOut.Location = new System.Drawing.Point(0, 188);
             this.ucAccFlowStatOut.Margin = new System.Windows.Forms.Padding(0);
@@ -402,9 +402,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatDebt
             // 
-            this.ucAccFlowStatDebt.DateRange = (Selvetix.Comm.SysComm.emDateRange)((((Selvetix.Comm.SysComm.emDateRange.养车 | Selvetix.Comm.SysComm.emDateRange.人情)
-                        | Selvetix.Comm.SysComm.emDateRange.固定支出)
-                        | Selvetix.Comm.SysComm.emDateRange.零散支出));
+            this.ucAccFlowStatDebt.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatDebt.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatDebt.Location = new System.Drawing.Point(0, 0);
             this.ucAccFlowStatDebt.Margin = new System.Windows.Forms.Padding(0);

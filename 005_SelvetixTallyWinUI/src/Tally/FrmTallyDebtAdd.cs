@@ -51,7 +51,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             _oldRecLs = new RecSys().GetAboutByID(_oldRec.Id);
             lblUpdate.Text = "录入/修改：" + _oldRec.UpdateTime.ToString();
-            rbtnRecType11.Checked = _oldRecLs[0].RecType == emRecType.偶然;
+            rbtnRecType11.Checked = _oldRecLs[0].RecType == emRecType.Chance;
             dtpDateCurr.Value = _oldRecLs[0].OccuDate;
 
             // Index 0 is expected to be the main record. If it is no longer main, saving is
@@ -122,7 +122,7 @@ namespace Selvetix.Tally.WinUI.Tally
             rc.OccuDate = dtpDateCurr.Value;
             rc.In = ctxtMoney.Value;
             rc.Remark = txtRemark.TextRemark;
-            rc.RecType = rbtnRecType0.Checked ? emRecType.常规 : emRecType.偶然;
+            rc.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
 
             string msg;
             DebtSys ds = new DebtSys();

@@ -347,7 +347,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatDebt
             // 
-            this.ucAccFlowStatDebt.DateRange = Selvetix.Comm.SysComm.emDateRange.Year;
+            this.ucAccFlowStatDebt.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucAccFlowStatDebt.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatDebt.Location = new System.Drawing.Point(0, 0);
             this.ucAccFlowStatDebt.Margin = new System.Windows.Forms.Padding(0);

@@ -71,7 +71,7 @@ namespace Selvetix.Tally.WinUI.Tally
             lblUpdate.Text = "录入/修改：" + _oldRec.UpdateTime.ToString();
 
             // Default design checks this button, so a record that is not Accidental clears it.
-            rbtnRecType11.Checked = _oldRec.RecType == emRecType.Accidental;
+            rbtnRecType11.Checked = _oldRec.RecType == emRecType.Chance;
             dtpDateCurr.Value = _oldRec.OccuDate;
             cbxAccClaims.SelectedAcc = AccSys.AccBriefCache[_oldRec.AccId];
             // The amount box takes the size of the bad debt, so the stored Out is shown without
@@ -111,7 +111,7 @@ namespace Selvetix.Tally.WinUI.Tally
             r.OccuDate = dtpDateCurr.Value;
             r.Out = ctxtMoney.Value;
             r.Remark = txtRemark.TextRemark;
-            r.RecType = rbtnRecType0.Checked ? emRecType.Usual : emRecType.Accidental;
+            r.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
 
             string msg;
             // _oldRec stays null when adding, since only the editing constructor sets it.

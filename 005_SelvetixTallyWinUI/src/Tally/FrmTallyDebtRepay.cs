@@ -66,7 +66,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             _oldRecLs = new RecSys().GetAboutByID(_oldRec.Id);
             lblUpdate.Text = "录入/修改：" + _oldRec.UpdateTime;
-            rbtnRecType11.Checked = _oldRecLs[0].RecType == emRecType.RepayOccasional;
+            rbtnRecType11.Checked = _oldRecLs[0].RecType == emRecType.Chance;
             // A first related record that is not the main record means the main record is gone, so
             // saving is disabled.
             if (!_oldRecLs[0].IsMain)
@@ -218,7 +218,7 @@ namespace Selvetix.Tally.WinUI.Tally
             r.Out = ctxtPrnp.Value;//偿还金额 本金
             r.Interest = ctxtIst.Value;
             r.Remark = txtRemark.TextRemark;
-            r.RecType = rbtnRecType0.Checked ? emRecType.RepayRegular : emRecType.RepayOccasional;
+            r.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
             string msg;
             if (!new DebtSys().DebtRepay(
                 _oldRecLs

@@ -208,8 +208,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccOut.MaxDropDownItems = 1;
             this.cbxAccOut.Name = "cbxAccOut";
             this.cbxAccOut.SelectedAcc = null;
-            this.cbxAccOut.SelectRange.Add(((Selvetix.Tally.DataInfo.emAccType)((Selvetix.Tally.DataInfo.emAccType.IsBalance | Selvetix.Tally.DataInfo.emAccType.IsPerson
-                    | Selvetix.Tally.DataInfo.emAccType.IsDebt))));
+            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccOut.Size = new System.Drawing.Size(157, 20);
             this.cbxAccOut.TabIndex = 2;
             this.cbxAccOut.SelectedChange += new System.EventHandler(this.cbxAccOut_SelectedChange);
@@ -290,8 +289,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccClaims.MaxDropDownItems = 1;
             this.cbxAccClaims.Name = "cbxAccClaims";
             this.cbxAccClaims.SelectedAcc = null;
-            this.cbxAccClaims.SelectRange.Add(((Selvetix.Tally.DataInfo.emAccType)(((Selvetix.Tally.DataInfo.emAccType.Debt | Selvetix.Tally.DataInfo.emAccType.Debtable)
-                    | Selvetix.Tally.DataInfo.emAccType.IsDebt))));
+            this.cbxAccClaims.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Debt);
             this.cbxAccClaims.Size = new System.Drawing.Size(151, 20);
             this.cbxAccClaims.TabIndex = 1;
             this.cbxAccClaims.SelectedChange += new System.EventHandler(this.cbxAccDebt_SelectedChange);
@@ -494,7 +492,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatDebt
             // 
-            this.ucAccFlowStatDebt.DateRange = Selvetix.Comm.SysComm.emDateRange.OneThreeMonth;
+            this.ucAccFlowStatDebt.DateRange = Selvetix.Comm.SysComm.emDateRange.ThreeMonths;
             this.ucAccFlowStatDebt.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatDebt.Location = new System.Drawing.Point(0, 0);
             this.ucAccFlowStatDebt.Margin = new System.Windows.Forms.Padding(0);

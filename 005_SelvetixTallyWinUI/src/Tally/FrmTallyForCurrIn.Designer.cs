@@ -128,7 +128,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccOut.MaxDropDownItems = 1;
             this.cbxAccOut.Name = "cbxAccOut";
             this.cbxAccOut.SelectedAcc = null;
-            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.In);
+            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccOut.Size = new System.Drawing.Size(151, 20);
             this.cbxAccOut.TabIndex = 4;
             this.cbxAccOut.SelectedChange += new System.EventHandler(this.cbxAccOut_SelectedChange);
@@ -242,7 +242,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccIn.MaxDropDownItems = 1;
             this.cbxAccIn.Name = "cbxAccIn";
             this.cbxAccIn.SelectedAcc = null;
-            this.cbxAccIn.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Forc);
+            this.cbxAccIn.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.ForeignCurrency);
             this.cbxAccIn.Size = new System.Drawing.Size(151, 20);
             this.cbxAccIn.TabIndex = 1;
             this.cbxAccIn.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -362,7 +362,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatFm
             // 
-            this.ucAccFlowStatFm.DateRange = Selvetix.Comm.SysComm.emDateRange.OccuDate;
+            this.ucAccFlowStatFm.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatFm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatFm.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccFlowStatFm.Location = new System.Drawing.Point(0, 0);
@@ -391,7 +391,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStat
             // 
-            this.ucAccStat.DateRange = Selvetix.Comm.SysComm.emDateRange.OccuDate;
+            this.ucAccStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStat.Location = new System.Drawing.Point(0, 254);
@@ -402,7 +402,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucMoneyStat
             // 
-            this.ucMoneyStat.DateRange = Selvetix.Comm.SysComm.emDateRange.OccuDate;
+            this.ucMoneyStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucMoneyStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucMoneyStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucMoneyStat.Location = new System.Drawing.Point(0, 125);

@@ -152,7 +152,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.BtnOk;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Ok;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 227);
             this.btnOk.Name = "btnOk";
@@ -166,7 +166,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnHelp
             // 
             btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.BtnHelp;
+            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             btnHelp.Location = new System.Drawing.Point(118, 227);
             btnHelp.Name = "btnHelp";
@@ -217,7 +217,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.AtForCurrLiqu);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.ForeignCurrency);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -347,7 +347,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatFm
             //
-            this.ucAccFlowStatFm.DateRange = Selvetix.Comm.SysComm.emDateRange.LoanToBack;
+            this.ucAccFlowStatFm.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatFm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatFm.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134))); this.ucAccFlowStatFm.Location = new System.Drawing.Point(0, 0);
             this.ucAccFlowStatFm.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
@@ -373,7 +373,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucMoneyStat
             // 
-            this.ucMoneyStat.DateRange = Selvetix.Comm.SysComm.emDateRange.LoanToBack;
+            this.ucMoneyStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucMoneyStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucMoneyStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134))); this.ucMoneyStat.Location = new System.Drawing.Point(0, 190);
             this.ucMoneyStat.Margin = new System.Windows.Forms.Padding(0);

@@ -183,7 +183,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccIn.MaxDropDownItems = 1;
             this.cbxAccIn.Name = "cbxAccIn";
             this.cbxAccIn.SelectedAcc = null;
-            this.cbxAccIn.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.BANK);
+            this.cbxAccIn.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccIn.Size = new System.Drawing.Size(151, 20);
             this.cbxAccIn.TabIndex = 5;
             this.cbxAccIn.SelectedChange += new System.EventHandler(this.cbxAccIn_SelectedChange);
@@ -218,7 +218,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.OK;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Ok;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 227);
             this.btnOk.Name = "btnOk";
@@ -284,7 +284,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccOut.MaxDropDownItems = 1;
             this.cbxAccOut.Name = "cbxAccOut";
             this.cbxAccOut.SelectedAcc = null;
-            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.FIXED | emAccType.FUND | emAccType.PERIOD);
+            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.ForeignCurrency);
             this.cbxAccOut.Size = new System.Drawing.Size(151, 20);
             this.cbxAccOut.TabIndex = 2;
             this.cbxAccOut.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -404,7 +404,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatFm
             // 
-            this.ucAccFlowStatFm.DateRange = Selvetix.Comm.SysComm.emDateRange.MONTH;
+            this.ucAccFlowStatFm.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatFm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatFm.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccFlowStatFm.Location = new System.Drawing.Point(0, 0);
@@ -433,7 +433,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStat
             // 
-            this.ucAccStat.DateRange = Selvetix.Comm.SysComm.emDateRange.MONTH;
+            this.ucAccStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStat.Location = new System.Drawing.Point(0, 254);
@@ -444,7 +444,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucMoneyStat
             // 
-            this.ucMoneyStat.DateRange = Selvetix.Comm.SysComm.emDateRange.MONTH;
+            this.ucMoneyStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucMoneyStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucMoneyStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucMoneyStat.Location = new System.Drawing.Point(0, 125);

@@ -613,7 +613,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(DataInfo.emAccType.TradeAccForCurr);
+            this.cbxAcc.SelectRange.Add(DataInfo.emAccType.ForeignCurrency);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -742,13 +742,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatFm
             // 
-            this.ucAccFlowStatFm.DateRange = ((Selvetix.Comm.SysComm.emDateRange)(((((((((Selvetix.Comm.SysComm.emDateRange.Day | Selvetix.Comm.SysComm.emDateRange.Week) 
-            | Selvetix.Comm.SysComm.emDateRange.WeekMon) 
-            | Selvetix.Comm.SysComm.emDateRange.Month) 
-            | Selvetix.Comm.SysComm.emDateRange.Quarter) 
-            | Selvetix.Comm.SysComm.emDateRange.Year) 
-            | Selvetix.Comm.SysComm.emDateRange.DayMonth) 
-            | Selvetix.Comm.SysComm.emDateRange.WeekMonMon))));
+            this.ucAccFlowStatFm.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatFm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatFm.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccFlowStatFm.Location = new System.Drawing.Point(0, 0);
@@ -777,13 +771,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucMoneyInStat
             // 
-            this.ucMoneyInStat.DateRange = ((Selvetix.Comm.SysComm.emDateRange)(((((((((Selvetix.Comm.SysComm.emDateRange.Day | Selvetix.Comm.SysComm.emDateRange.Week) 
-            | Selvetix.Comm.SysComm.emDateRange.WeekMon) 
-            | Selvetix.Comm.SysComm.emDateRange.Month) 
-            | Selvetix.Comm.SysComm.emDateRange.Quarter) 
-            | Selvetix.Comm.SysComm.emDateRange.Year) 
-            | Selvetix.Comm.SysComm.emDateRange.DayMonth) 
-            | Selvetix.Comm.SysComm.emDateRange.WeekMonMon))));
+            this.ucMoneyInStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucMoneyInStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucMoneyInStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucMoneyInStat.Location = new System.Drawing.Point(0, 254);
@@ -794,13 +782,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucMoneyOutStat
             // 
-            this.ucMoneyOutStat.DateRange = ((Selvetix.Comm.SysComm.emDateRange)(((((((((Selvetix.Comm.SysComm.emDateRange.Day | Selvetix.Comm.SysComm.emDateRange.Week) 
-            | Selvetix.Comm.SysComm.emDateRange.WeekMon) 
-            | Selvetix.Comm.SysComm.emDateRange.Month) 
-            | Selvetix.Comm.SysComm.emDateRange.Quarter) 
-            | Selvetix.Comm.SysComm.emDateRange.Year) 
-            | Selvetix.Comm.SysComm.emDateRange.DayMonth) 
-            | Selvetix.Comm.SysComm.emDateRange.WeekMonMon))));
+            this.ucMoneyOutStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucMoneyOutStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucMoneyOutStat.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucMoneyOutStat.Location = new System.Drawing.Point(0, 129);

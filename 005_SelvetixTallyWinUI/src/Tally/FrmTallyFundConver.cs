@@ -262,7 +262,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // cbxFundIn
             // 
             this.cbxFundIn.AllowAdd = true;
-            this.cbxFundIn.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.NonPayFinance;
+            this.cbxFundIn.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.Fund;
             this.cbxFundIn.Location = new System.Drawing.Point(337, 76);
             this.cbxFundIn.Name = "cbxFundIn";
             this.cbxFundIn.SelectedAcc = null;
@@ -283,7 +283,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // cbxFundOut
             // 
             this.cbxFundOut.AllowAdd = false;
-            this.cbxFundOut.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.NonPayFinance;
+            this.cbxFundOut.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.Fund;
             this.cbxFundOut.Location = new System.Drawing.Point(81, 76);
             this.cbxFundOut.Name = "cbxFundOut";
             this.cbxFundOut.SelectedAcc = null;
@@ -352,7 +352,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccMoney.MaxDropDownItems = 1;
             this.cbxAccMoney.Name = "cbxAccMoney";
             this.cbxAccMoney.SelectedAcc = null;
-            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Card);
+            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InvMoneyRange);
             this.cbxAccMoney.Size = new System.Drawing.Size(151, 20);
             this.cbxAccMoney.TabIndex = 3;
             this.cbxAccMoney.TabStop = false;
@@ -436,7 +436,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Favorit);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Fund);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 2;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -556,7 +556,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatFund
             // 
-            this.ucAccStatFund.DateRange = Selvetix.Comm.SysComm.emDateRange.Month;
+            this.ucAccStatFund.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStatFund.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatFund.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte) (134)));
             this.ucAccStatFund.Location = new System.Drawing.Point(0, 0);
@@ -567,7 +567,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvStatIn
             // 
-            this.ucInvStatIn.DateRange = Selvetix.Comm.SysComm.emDateRange.Month;
+            this.ucInvStatIn.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucInvStatIn.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvStatIn.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte) (134)));
             this.ucInvStatIn.Location = new System.Drawing.Point(0, 247);
@@ -578,7 +578,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvStatOut
             // 
-            this.ucInvStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.Month;
+            this.ucInvStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucInvStatOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvStatOut.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte) (134)));
             this.ucInvStatOut.Location = new System.Drawing.Point(0, 114);

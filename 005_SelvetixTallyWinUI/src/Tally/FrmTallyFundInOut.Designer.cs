@@ -181,7 +181,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // cbxStock
             // 
             this.cbxStock.AllowAdd = true;
-            this.cbxStock.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.基金;
+            this.cbxStock.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.Fund;
             this.cbxStock.Location = new System.Drawing.Point(97, 88);
             this.cbxStock.Name = "cbxStock";
             this.cbxStock.SelectedAcc = null;
@@ -277,7 +277,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.证券账户_券商);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Fund);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 3;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -351,7 +351,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatStock
             // 
-            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.今年;
+            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucAccStatStock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatStock.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatStock.Location = new System.Drawing.Point(0, 0);
@@ -362,7 +362,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvInOutStatFrame
             // 
-            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.今年;
+            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucInvInOutStatFrame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvInOutStatFrame.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvInOutStatFrame.Location = new System.Drawing.Point(0, 183);

@@ -234,7 +234,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccMoney.MaxDropDownItems = 1;
             this.cbxAccMoney.Name = "cbxAccMoney";
             this.cbxAccMoney.SelectedAcc = null;
-            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.GeneralCard);
+            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InvMoneyRange);
             this.cbxAccMoney.Size = new System.Drawing.Size(151, 20);
             this.cbxAccMoney.TabIndex = 6;
             this.cbxAccMoney.TabStop = false;

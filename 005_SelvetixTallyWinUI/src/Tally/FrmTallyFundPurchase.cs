@@ -6,7 +6,6 @@ using Selvetix.Tally.Business;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Comm.SysComm;
 using System.Collections.Generic;
-using Selvetix.Tally.WinUI.Report;
 using Selvetix.Tally.WinUI.Acc;
 using Selvetix.Tally.WinUI.Tally.Stock;
 

@@ -111,7 +111,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             // cbxStock
             // 
             this.cbxStock.AllowAdd = true;
-            this.cbxStock.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.SpotStock;
+            this.cbxStock.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.Gold;
             this.cbxStock.Location = new System.Drawing.Point(81, 83);
             this.cbxStock.Name = "cbxStock";
             this.cbxStock.SelectedAcc = null;
@@ -201,7 +201,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             this.cbxAccMoney.MaxDropDownItems = 1;
             this.cbxAccMoney.Name = "cbxAccMoney";
             this.cbxAccMoney.SelectedAcc = null;
-            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Value);
+            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InvMoneyRange);
             this.cbxAccMoney.Size = new System.Drawing.Size(151, 20);
             this.cbxAccMoney.TabIndex = 6;
             this.cbxAccMoney.TabStop = false;
@@ -271,7 +271,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.StockAcc);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Gold);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -400,7 +400,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             // 
             // ucAccStatStock
             // 
-            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.MonthOne;
+            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.OneMonth;
             this.ucAccStatStock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatStock.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatStock.Location = new System.Drawing.Point(0, 0);
@@ -411,7 +411,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             // 
             // ucInvInOutStatFrame
             // 
-            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.MonthOne;
+            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.OneMonth;
             this.ucInvInOutStatFrame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvInOutStatFrame.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvInOutStatFrame.Location = new System.Drawing.Point(0, 236);
@@ -468,7 +468,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             // 
             // ucAccStatMoney
             // 
-            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.Month;
+            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStatMoney.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatMoney.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatMoney.Location = new System.Drawing.Point(0, 118);

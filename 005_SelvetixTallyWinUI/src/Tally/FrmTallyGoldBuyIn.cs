@@ -23,7 +23,7 @@ namespace Selvetix.Tally.WinUI.Tally {
 
 
         /// <summary>
-        /// Overwritten in Load from TallyType. Any type other than StockBuy is treated as a sale.
+        /// Overwritten in Load from TallyType. Any type other than GoldBuyIn is treated as a sale.
         /// </summary>
         private bool _isIn = true;
         public FrmTallyGoldBuyIn() { InitializeComponent(); }
@@ -44,7 +44,7 @@ namespace Selvetix.Tally.WinUI.Tally {
         }
 
         private void FrmTallyStockIn_Load(object sender, EventArgs e) {
-            _isIn = TallyType == emRecType.StockBuy;
+            _isIn = TallyType == emTallyType.GoldBuyIn;
             if (!_isEdit) ucToolStripTally.Focus(); else {
                 ucToolStripTally.TabStop = false;
                // In edit mode the type cannot change, so tab order starts at the price.

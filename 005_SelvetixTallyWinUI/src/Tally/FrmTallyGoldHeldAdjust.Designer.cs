@@ -297,7 +297,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatStock
             // 
-            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisYear;
+            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucAccStatStock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatStock.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatStock.Location = new System.Drawing.Point(0, 0);
@@ -308,7 +308,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvInOutStatFrame
             // 
-            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisYear;
+            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucInvInOutStatFrame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvInOutStatFrame.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvInOutStatFrame.Location = new System.Drawing.Point(0, 183);

@@ -592,7 +592,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatStock
             // 
-            ucAccStatStock.DateRange = emDateRange.CurrYear;
+            ucAccStatStock.DateRange = emDateRange.ThisFnYear;
             ucAccStatStock.Dock = DockStyle.Fill;
             ucAccStatStock.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, 134);
             ucAccStatStock.Location = new System.Drawing.Point(0, 0);
@@ -603,7 +603,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvInOutStatFrame
             // 
-            ucInvInOutStatFrame.DateRange = emDateRange.CurrYear;
+            ucInvInOutStatFrame.DateRange = emDateRange.ThisFnYear;
             ucInvInOutStatFrame.Dock = DockStyle.Fill;
             ucInvInOutStatFrame.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, 134);
             ucInvInOutStatFrame.Location = new System.Drawing.Point(0, 183);

@@ -444,7 +444,7 @@ namespace Selvetix.Tally.WinUI.Tally{
 			this.cbxAccOut.MaxDropDownItems = 1;
 			this.cbxAccOut.Name = "cbxAccOut";
 			this.cbxAccOut.SelectedAcc = null;
-			this.cbxAccOut.SelectRange.Add(emAccType.MoneyAcc);
+			this.cbxAccOut.SelectRange.Add(emAccType.InOutRange);
 			this.cbxAccOut.Size = new Size(162, 20);
 			this.cbxAccOut.TabIndex = 10;
 			this.cbxAccOut.SelectedChange += new EventHandler(this.cbxAccOut_SelectedChange);
@@ -528,7 +528,7 @@ namespace Selvetix.Tally.WinUI.Tally{
 			this.cbxAccGoods.MaxDropDownItems = 1;
 			this.cbxAccGoods.Name = "cbxAccGoods";
 			this.cbxAccGoods.SelectedAcc = null;
-			this.cbxAccGoods.SelectRange.Add(emAccType.InvAcc);
+			this.cbxAccGoods.SelectRange.Add(emAccType.OtherInvest);
 			this.cbxAccGoods.Size = new Size(162, 20);
 			this.cbxAccGoods.TabIndex = 1;
 			this.cbxAccGoods.SelectedChange += new EventHandler(this.cbxAccIn_SelectedChange);
@@ -686,7 +686,7 @@ namespace Selvetix.Tally.WinUI.Tally{
 			// 
 			// ucAccFlowStatOut
 			// 
-			this.ucAccFlowStatOut.DateRange = emDateRange.CurrMonth;
+			this.ucAccFlowStatOut.DateRange = emDateRange.ThisFnMonth;
 			this.ucAccFlowStatOut.Dock = DockStyle.Fill;
 			this.ucAccFlowStatOut.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
 			this.ucAccFlowStatOut.Location = new Point(0, 256);
@@ -698,7 +698,7 @@ namespace Selvetix.Tally.WinUI.Tally{
 			// 
 			// ucPerInOut
 			// 
-			this.ucPerInOut.DateRange = emDateRange.CurrMonth;
+			this.ucPerInOut.DateRange = emDateRange.ThisFnMonth;
 			this.ucPerInOut.Dock = DockStyle.Fill;
 			this.ucPerInOut.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
 			this.ucPerInOut.Location = new Point(0, 128);

@@ -30,7 +30,7 @@ namespace Selvetix.Tally.WinUI.Tally{
             _oldRecLs = new RecSys().GetAboutByID(r.Id);
 
             //类型
-            this.Tag = Business.AccSys.AccBriefCache[_oldRecLs[0].AccId].AccType == DataInfo.emAccType.GoodsAcc ? "goods" : "inv";
+            this.Tag = Business.AccSys.AccBriefCache[_oldRecLs[0].AccId].AccType == DataInfo.emAccType.GoodsAssets ? "goods" : "inv";
 
 			// Tag and _isEdit must be set here, before Load, because FrmTallyTran_Load reads both.
 			_isEdit = true;
@@ -62,7 +62,7 @@ namespace Selvetix.Tally.WinUI.Tally{
 			if(_isGoods){
 				lblGoodsAcc.Text = "资产账户";
                 lblGoodsName.Text = "资产名称";
-				cbxAccGoods.SelectRange = new List<emAccType> { emAccType.GoodsAcc };
+				cbxAccGoods.SelectRange = new List<emAccType> { emAccType.GoodsAssets };
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace Selvetix.Tally.WinUI.Tally{
 
             if (_isGoods)
             {
-                rbtnRecType0.Checked = rg.RecType == emRecType.Common;
+                rbtnRecType0.Checked = rg.RecType == emRecType.General;
             }
 
             // A second record exists only when the entry was paid from an account.
@@ -328,8 +328,8 @@ namespace Selvetix.Tally.WinUI.Tally{
             RecGoodsInfo r = new RecGoodsInfo();
             //设置主记录
             r.RecType = _isGoods ?
-                        (rbtnRecType0.Checked ? emRecType.Common : emRecType.Execption) :
-                        emRecType.BorrowIN;//购入类型(常规、其他)
+                        (rbtnRecType0.Checked ? emRecType.General : emRecType.Chance) :
+                        emRecType.Invest;//购入类型(常规、其他)
 
             r.OccuDate = dtpDateCurr.Value;
             r.OccuPerId = cbxPer.SelectedID;

@@ -208,7 +208,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccGoods.MaxDropDownItems = 1;
             this.cbxAccGoods.Name = "cbxAccGoods";
             this.cbxAccGoods.SelectedAcc = null;
-            this.cbxAccGoods.SelectRange.Add(emAccType.InvestAll);
+            this.cbxAccGoods.SelectRange.Add(emAccType.OtherInvest);
             this.cbxAccGoods.Size = new System.Drawing.Size(162, 20);
             this.cbxAccGoods.TabIndex = 1;
             this.cbxAccGoods.SelectedChange += new System.EventHandler(this.cbxAccIn_SelectedChange);

@@ -42,7 +42,7 @@ namespace Selvetix.Tally.WinUI.Tally
             lblGoodsAcc.Text = "资产账户";
             lblGoodsName.Text = "资产名称";
             var range = new List<emAccType>();
-            range.Add(emAccType.GoodsAll);
+            range.Add(emAccType.GoodsAssets);
             // This replaces the designer's InvestAll range, so only goods accounts can be picked.
             cbxAccGoods.SelectRange = range;
         }

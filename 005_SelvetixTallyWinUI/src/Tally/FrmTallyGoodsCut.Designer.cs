@@ -411,7 +411,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccOut.MaxDropDownItems = 1;
             this.cbxAccOut.Name = "cbxAccOut";
             this.cbxAccOut.SelectedAcc = null;
-            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.资金);
+            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccOut.Size = new System.Drawing.Size(162, 20);
             this.cbxAccOut.TabIndex = 10;
             this.cbxAccOut.SelectedChange += new System.EventHandler(this.cbxAccOut_SelectedChange);
@@ -496,7 +496,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccGoods.MaxDropDownItems = 1;
             this.cbxAccGoods.Name = "cbxAccGoods";
             this.cbxAccGoods.SelectedAcc = null;
-            this.cbxAccGoods.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.投资);
+            this.cbxAccGoods.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.OtherInvest);
             this.cbxAccGoods.Size = new System.Drawing.Size(162, 20);
             this.cbxAccGoods.TabIndex = 1;
             this.cbxAccGoods.SelectedChange += new System.EventHandler(this.cbxAccIn_SelectedChange);
@@ -643,7 +643,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucStatGood
             // 
-            this.ucStatGood.DateRange = Selvetix.Comm.SysComm.emDateRange.全部;
+            this.ucStatGood.DateRange = Selvetix.Comm.SysComm.emDateRange.All;
             this.ucStatGood.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucStatGood.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucStatGood.Location = new System.Drawing.Point(0, 0);
@@ -654,7 +654,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatOut
             // 
-            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.本月;
+            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatOut.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccFlowStatOut.Location = new System.Drawing.Point(0, 256);
@@ -666,7 +666,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucPerInOut
             // 
-            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.本月;
+            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucPerInOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucPerInOut.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucPerInOut.Location = new System.Drawing.Point(0, 128);

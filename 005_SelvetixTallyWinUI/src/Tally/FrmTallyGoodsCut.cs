@@ -30,7 +30,7 @@ namespace Selvetix.Tally.WinUI.Tally
             InitializeComponent();
             _oldRecLs = new RecSys().GetAboutByID(r.Id);
             // Goods vs investment is decided by the first record's account type.
-            Tag = AccSys.AccBriefCache[_oldRecLs[0].AccId].AccType == emAccType.商品 ? "goods" : "inv";
+            Tag = AccSys.AccBriefCache[_oldRecLs[0].AccId].AccType == emAccType.GoodsAssets ? "goods" : "inv";
             _isEdit = true;
             //修改模式
             tbpanLeft.Visible = false;
@@ -56,7 +56,7 @@ namespace Selvetix.Tally.WinUI.Tally
             lblGoodsName.Text = "资产名称";
             // The goods form restricts the account to 商品 instead of the 投资 range set in the
             // designer.
-            cbxAccGoods.SelectRange = new List<emAccType>() { emAccType.商品};
+            cbxAccGoods.SelectRange = new List<emAccType>() { emAccType.GoodsAssets};
         }
 
         private void FrmTallyTran_Load(object sender, EventArgs e)
@@ -125,7 +125,7 @@ namespace Selvetix.Tally.WinUI.Tally
             cbxPer.SelectedID = r.OccuPerId;
             txtRemark.TextRemark = r.Remark;
             if(_isGoods)
-            rbtnRecType0.Checked = r.RecType == emRecType.常规;
+            rbtnRecType0.Checked = r.RecType == emRecType.General;
 
             // A second record holds the money account and income category.
             if (_oldRecLs.Count > 1)//带资金账户明细
@@ -264,7 +264,7 @@ namespace Selvetix.Tally.WinUI.Tally
             goods.Valuation = ctxtValaution.Value;
 
             RecGoodsInfo recGoods = new RecGoodsInfo();
-            recGoods.RecType = _isGoods ? (rbtnRecType0.Checked ? emRecType.常规 : emRecType.偶然) : emRecType.偶然_投资;
+            recGoods.RecType = _isGoods ? (rbtnRecType0.Checked ? emRecType.General : emRecType.Chance) : emRecType.Invest;
             recGoods.OccuDate = dtpDateCurr.Value;
             recGoods.OccuPerId = cbxPer.SelectedID;
             recGoods.OccuPerName = cbxPer.SelectedName;

@@ -254,7 +254,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccOut.MaxDropDownItems = 1;
             this.cbxAccOut.Name = "cbxAccOut";
             this.cbxAccOut.SelectedAcc = null;
-            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Credit);
+            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccOut.Size = new System.Drawing.Size(162, 20);
             this.cbxAccOut.TabIndex = 7;
             this.cbxAccOut.SelectedChange += new System.EventHandler(this.cbxAccOut_SelectedChange);
@@ -337,7 +337,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccGoods.MaxDropDownItems = 1;
             this.cbxAccGoods.Name = "cbxAccGoods";
             this.cbxAccGoods.SelectedAcc = null;
-            this.cbxAccGoods.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.FixedAsset);
+            this.cbxAccGoods.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.OtherInvest);
             this.cbxAccGoods.Size = new System.Drawing.Size(162, 20);
             this.cbxAccGoods.TabIndex = 1;
             this.cbxAccGoods.SelectedChange += new System.EventHandler(this.cbxAccIn_SelectedChange);
@@ -484,7 +484,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucStatGood
             // 
-            this.ucStatGood.DateRange = Selvetix.Comm.SysComm.emDateRange.t_7;
+            this.ucStatGood.DateRange = Selvetix.Comm.SysComm.emDateRange.OneWeek;
             this.ucStatGood.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucStatGood.Location = new System.Drawing.Point(0, 0);
             this.ucStatGood.Margin = new System.Windows.Forms.Padding(0);
@@ -494,7 +494,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatOut
             // 
-            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.t_1;
+            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisDay;
             this.ucAccFlowStatOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatOut.Location = new System.Drawing.Point(0, 256);
             this.ucAccFlowStatOut.Margin = new System.Windows.Forms.Padding(0);
@@ -505,7 +505,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucPerInOut
             // 
-            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.t_1;
+            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisDay;
             this.ucPerInOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucPerInOut.Location = new System.Drawing.Point(0, 128);
             this.ucPerInOut.Margin = new System.Windows.Forms.Padding(0);

@@ -34,7 +34,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
             // Load reads Tag to choose the mode, so a new-entry form needs Tag set by its caller
             // before it loads.
-            this.Tag = (AccSys.AccBriefCache[_oldRecLs[0].AccId].AccType == emAccType.Goods) ? "goods" : "inv";
+            this.Tag = (AccSys.AccBriefCache[_oldRecLs[0].AccId].AccType == emAccType.GoodsAssets) ? "goods" : "inv";
             _isEdit = true;
 
             // In edit mode the side panels are hidden and the main panel spans both columns.
@@ -74,7 +74,7 @@ namespace Selvetix.Tally.WinUI.Tally
             lblGoodsAcc.Text = "资产账户";
             lblGoodsName.Text = "资产名称";
             List<emAccType> rg = new List<emAccType>();
-            rg.Add(emAccType.Goods);
+            rg.Add(emAccType.GoodsAssets);
             // Goods mode swaps the designer's FixedAsset range for Goods only. Investment mode
             // keeps the designer range and labels.
             cbxAccGoods.SelectRange = rg;
@@ -126,7 +126,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
             if (this._isGoods)
             {
-                rbtnRecType0.Checked = r.RecType== emRecType.Normal;
+                rbtnRecType0.Checked = r.RecType== emRecType.General;
             }
             if (_oldRecLs.Count > 1)
             {
@@ -210,8 +210,8 @@ namespace Selvetix.Tally.WinUI.Tally
             r.Remark = txtRemark.TextRemark;
             // Goods mode gives Normal or Fortuituity from the radio buttons. Investment mode is
             // always InvestResult.
-            r.RecType = _isGoods ? rbtnRecType0.Checked ? emRecType.Normal : emRecType.Fortuituity
-                    : emRecType.InvestResult;
+            r.RecType = _isGoods ? rbtnRecType0.Checked ? emRecType.General : emRecType.Chance
+                    : emRecType.Invest;
             r.OccuDate = dtpDateCurr.Value;
             r.OccuPerId = cbxPer.SelectedID;
             r.OccuPerName = cbxPer.SelectedName;

@@ -353,7 +353,7 @@ namespace Selvetix.Tally.WinUI.Tally
             cbxAccGoods.MaxDropDownItems = 1;
             cbxAccGoods.Name = "cbxAccGoods";
             cbxAccGoods.SelectedAcc = null;
-            cbxAccGoods.SelectRange.Add(emAccType.Invest);
+            cbxAccGoods.SelectRange.Add(emAccType.OtherInvest);
             cbxAccGoods.Size = new Size(162, 20);
             cbxAccGoods.TabIndex = 1;
             cbxAccGoods.SelectedChange += cbxAccIn_SelectedChange;
@@ -510,7 +510,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatOut
             // 
-            ucAccFlowStatOut.DateRange = emDateRange.Month;
+            ucAccFlowStatOut.DateRange = emDateRange.ThisFnMonth;
             ucAccFlowStatOut.Dock = DockStyle.Fill;
             ucAccFlowStatOut.Location = new Point(0, 256);
             ucAccFlowStatOut.Margin = new Padding(0);
@@ -521,7 +521,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucPerInOut
             // 
-            ucPerInOut.DateRange = emDateRange.Month;
+            ucPerInOut.DateRange = emDateRange.ThisFnMonth;
             ucPerInOut.Dock = DockStyle.Fill;
             ucPerInOut.Location = new Point(0, 128);
             ucPerInOut.Margin = new Padding(0);
@@ -570,7 +570,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // that account must be in the cache.
             _oldRecLs = new RecSys().GetAboutByID(r.Id);
 
-            Tag = AccSys.AccBriefCache[_oldRecLs[0].AccId].AccType == emAccType.Goods
+            Tag = AccSys.AccBriefCache[_oldRecLs[0].AccId].AccType == emAccType.GoodsAssets
                  ? "goods" : "inv";
             _isEdit = true;
 
@@ -610,7 +610,7 @@ namespace Selvetix.Tally.WinUI.Tally
             lblGoodsAcc.Text = "资产账户";
             lblGoodsName.Text = "资产名称";
             var lst = new List<emAccType>();
-            lst.Add(emAccType.Goods);
+            lst.Add(emAccType.GoodsAssets);
             cbxAccGoods.SelectRange = lst;
 
         }
@@ -653,7 +653,7 @@ namespace Selvetix.Tally.WinUI.Tally
             txtRemark.TextRemark = r.Remark;
             if (_isGoods)
             {
-                rbtnRecType0.Checked = r.RecType == emRecType.Goods;
+                rbtnRecType0.Checked = r.RecType == emRecType.General;
             }
             // The second related record is the deposit side. Its account and category restore the
             // optional deposit fields.
@@ -771,7 +771,7 @@ namespace Selvetix.Tally.WinUI.Tally
                     ProId = g.ProId,
                     In = ctxtMoney.Value,
                     Remark = txtRemark.TextRemark,
-                    RecType = _isGoods ? (rbtnRecType0.Checked ? emRecType.Goods : emRecType.Goods2) : emRecType.Float,
+                    RecType = _isGoods ? (rbtnRecType0.Checked ? emRecType.General : emRecType.Chance) : emRecType.Invest,
                     OccuDate = dtpDateCurr.Value,
                     OccuPerId = cbxPer.SelectedID,
                     OccuPerName = cbxPer.SelectedName

@@ -80,7 +80,7 @@ namespace Selvetix.Tally.WinUI.Tally
             lblGoodsName.Text = "资产名称";
 
             List<emAccType> acc = new List<emAccType>();
-            acc.Add(emAccType.FiniteAssets);
+            acc.Add(emAccType.GoodsAssets);
             // Assigning a new list replaces the designer range, so asset mode offers only
             // FiniteAssets accounts.
             cbxAccGoods.SelectRange = acc;
@@ -563,7 +563,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucStatGood
             // 
-            this.ucStatGood.DateRange = emDateRange.ThisMonth;
+            this.ucStatGood.DateRange = emDateRange.ThisFnMonth;
             this.ucStatGood.Dock = DockStyle.Fill;
             this.ucStatGood.Location = new Point(0, 184);
             this.ucStatGood.Margin = new Padding(0);
@@ -573,7 +573,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStat
             // 
-            this.ucAccStat.DateRange = emDateRange.ThisMonth;
+            this.ucAccStat.DateRange = emDateRange.ThisFnMonth;
             this.ucAccStat.Dock = DockStyle.Fill;
             this.ucAccStat.Location = new Point(0, 0);
             this.ucAccStat.Margin = new Padding(0);

@@ -151,7 +151,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.生成1;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Create;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 203);
             this.btnOk.Name = "btnOk";
@@ -165,7 +165,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnHelp
             // 
             btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.帮助1;
+            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help1;
             btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             btnHelp.Location = new System.Drawing.Point(118, 203);
             btnHelp.Name = "btnHelp";
@@ -217,7 +217,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccGoods.MaxDropDownItems = 1;
             this.cbxAccGoods.Name = "cbxAccGoods";
             this.cbxAccGoods.SelectedAcc = null;
-            this.cbxAccGoods.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.房地产);
+            this.cbxAccGoods.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.House);
             this.cbxAccGoods.Size = new System.Drawing.Size(162, 20);
             this.cbxAccGoods.TabIndex = 1;
             this.cbxAccGoods.SelectedChange += new System.EventHandler(this.cbxAccIn_SelectedChange);
@@ -343,7 +343,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucStatGood
             // 
-            this.ucStatGood.DateRange = ((Selvetix.Comm.SysComm.emDateRange)((Selvetix.Comm.SysComm.emDateRange.当月 | Selvetix.Comm.SysComm.emDateRange.本年)));
+            this.ucStatGood.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucStatGood.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucStatGood.Location = new System.Drawing.Point(0, 184);
             this.ucStatGood.Margin = new System.Windows.Forms.Padding(0);
@@ -353,7 +353,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStat
             // 
-            this.ucAccStat.DateRange = ((Selvetix.Comm.SysComm.emDateRange)((Selvetix.Comm.SysComm.emDateRange.当月 | Selvetix.Comm.SysComm.emDateRange.本年)));
+            this.ucAccStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStat.Location = new System.Drawing.Point(0, 0);
             this.ucAccStat.Margin = new System.Windows.Forms.Padding(0);

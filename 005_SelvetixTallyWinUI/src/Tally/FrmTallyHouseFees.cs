@@ -13,7 +13,6 @@ using Selvetix.Tally.WinUI.Admin.PerOrg;
 using Selvetix.Tally.WinUI.Module;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.WinUI.Stat;
-using Selvetix.Tally.WinUI.CreditCard;
 using Selvetix.Tally.WinUI.Properties;
 
 namespace Selvetix.Tally.WinUI.Tally
@@ -276,7 +275,7 @@ namespace Selvetix.Tally.WinUI.Tally
       this.cbxAccOut.MaxDropDownItems = 1;
       this.cbxAccOut.Name = "cbxAccOut";
       this.cbxAccOut.SelectedAcc = null;
-      this.cbxAccOut.SelectRange.Add(emAccType.PayAll);
+      this.cbxAccOut.SelectRange.Add(emAccType.InOutRange);
       this.cbxAccOut.Size = new Size(162, 20);
       this.cbxAccOut.TabIndex = 7;
       this.cbxAccOut.SelectedChange += new EventHandler(this.cbxAccOut_SelectedChange);
@@ -359,7 +358,7 @@ namespace Selvetix.Tally.WinUI.Tally
       this.cbxAccGoods.MaxDropDownItems = 1;
       this.cbxAccGoods.Name = "cbxAccGoods";
       this.cbxAccGoods.SelectedAcc = null;
-      this.cbxAccGoods.SelectRange.Add(emAccType.ProHouse);
+      this.cbxAccGoods.SelectRange.Add(emAccType.House);
       this.cbxAccGoods.Size = new Size(162, 20);
       this.cbxAccGoods.TabIndex = 1;
       this.cbxAccGoods.SelectedChange += new EventHandler(this.cbxAccIn_SelectedChange);
@@ -516,7 +515,7 @@ namespace Selvetix.Tally.WinUI.Tally
       // 
       // ucAccFlowStatOut
       // 
-      this.ucAccFlowStatOut.DateRange = emDateRange.ThisMonth;
+      this.ucAccFlowStatOut.DateRange = emDateRange.ThisFnMonth;
       this.ucAccFlowStatOut.Dock = DockStyle.Fill;
       this.ucAccFlowStatOut.Location = new Point(0, 256);
       this.ucAccFlowStatOut.Margin = new Padding(0);
@@ -527,7 +526,7 @@ namespace Selvetix.Tally.WinUI.Tally
       // 
       // ucPerInOut
       // 
-      this.ucPerInOut.DateRange = emDateRange.ThisMonth;
+      this.ucPerInOut.DateRange = emDateRange.ThisFnMonth;
       this.ucPerInOut.Dock = DockStyle.Fill;
       this.ucPerInOut.Location = new Point(0, 128);
       this.ucPerInOut.Margin = new Padding(0);
@@ -578,7 +577,7 @@ namespace Selvetix.Tally.WinUI.Tally
       // The first entry of this list is treated as the main property record and an optional second
       // entry as the paying-account record; an empty list would throw on the index below.
       _oldRecLs = new RecSys().GetAboutByID(r.Id);
-      this.Tag = Business.AccSys.AccBriefCache[this._oldRecLs[0].AccId].AccType == emAccType.ProGoods
+      this.Tag = Business.AccSys.AccBriefCache[this._oldRecLs[0].AccId].AccType == emAccType.GoodsAssets
                    ? "goods"
                    : "inv";
       /**  以下代码大部分与界面控制相同  **/
@@ -647,7 +646,7 @@ namespace Selvetix.Tally.WinUI.Tally
       // Set after the account, goods and amount, since changing those rewrites the remark through
       // SetRemark; this order keeps the stored remark.
       txtRemark.TextRemark = old.Remark;
-      rbtnRecType0.Checked = old.RecType == emRecType.实际;
+      rbtnRecType0.Checked = old.RecType == emRecType.General;
 
       if (_oldRecLs.Count > 1)
       {
@@ -763,7 +762,7 @@ namespace Selvetix.Tally.WinUI.Tally
       recGoods.ProId = goods.ProId;
       recGoods.Out = ctxtMoney.Value;
       recGoods.Remark = txtRemark.TextRemark;
-      recGoods.RecType = rbtnRecType0.Checked ? emRecType.实际 : emRecType.偶然;
+      recGoods.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
       recGoods.OccuDate = dtpDateCurr.Value;
       recGoods.OccuPerId = cbxPer.SelectedID;
       recGoods.OccuPerName = cbxPer.SelectedName;

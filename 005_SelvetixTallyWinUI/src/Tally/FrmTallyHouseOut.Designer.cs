@@ -204,7 +204,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccOut.MaxDropDownItems = 1;
             this.cbxAccOut.Name = "cbxAccOut";
             this.cbxAccOut.SelectedAcc = null;
-            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Tip);
+            this.cbxAccOut.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccOut.Size = new System.Drawing.Size(162, 20);
             this.cbxAccOut.TabIndex = 7;
             this.cbxAccOut.SelectedChange += new System.EventHandler(this.cbxAccOut_SelectedChange);
@@ -221,7 +221,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.ok;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Ok;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 232);
             this.btnOk.Name = "btnOk";
@@ -235,7 +235,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnHelp
             // 
             btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.help;
+            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             btnHelp.Location = new System.Drawing.Point(118, 232);
             btnHelp.Name = "btnHelp";
@@ -323,7 +323,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccGoods.MaxDropDownItems = 1;
             this.cbxAccGoods.Name = "cbxAccGoods";
             this.cbxAccGoods.SelectedAcc = null;
-            this.cbxAccGoods.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Goods);
+            this.cbxAccGoods.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.House);
             this.cbxAccGoods.Size = new System.Drawing.Size(162, 20);
             this.cbxAccGoods.TabIndex = 1;
             this.cbxAccGoods.SelectedChange += new System.EventHandler(this.cbxAccIn_SelectedChange);
@@ -444,7 +444,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatOut
             // 
-            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.thisMonth;
+            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatOut.Location = new System.Drawing.Point(0, 256);
             this.ucAccFlowStatOut.Margin = new System.Windows.Forms.Padding(0);
@@ -455,7 +455,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucPerInOut
             // 
-            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.thisMonth;
+            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucPerInOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucPerInOut.Location = new System.Drawing.Point(0, 128);
             this.ucPerInOut.Margin = new System.Windows.Forms.Padding(0);

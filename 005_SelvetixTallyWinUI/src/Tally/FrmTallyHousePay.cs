@@ -34,7 +34,7 @@ namespace Selvetix.Tally.WinUI.Tally
             _oldRecLs = new RecSys().GetAboutByID(r.Id);
             // The edit form's Tag is "goods" when the first related record belongs to an IncGoods
             // account, otherwise "inv".
-            this.Tag = AccSys.AccBriefCache[_oldRecLs[0].AccId].AccType == emAccType.IncGoods ? "goods" : "inv";
+            this.Tag = AccSys.AccBriefCache[_oldRecLs[0].AccId].AccType == emAccType.GoodsAssets ? "goods" : "inv";
             _isEdit = true;
             // In edit mode the statistics column is hidden and the main panel spans both columns.
             tbpanLeft.Visible = false;

@@ -3,7 +3,6 @@ using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Admin;
 using Selvetix.Tally.WinUI.Admin.CateInOut;
 using Selvetix.Tally.WinUI.Stat;
-using Selvetix.Tally.WinUI.Tally.Base;
 using System;
 using System.Windows.Forms;
 
@@ -91,7 +90,7 @@ namespace Selvetix.Tally.WinUI.Tally
             dtpDateCurr.Value = recg.OccuDate;
             cbxPer.SelectedID = recg.OccuPerId;
             txtRemark.TextRemark = recg.Remark;
-            rbtnRecType0.Checked = recg.RecType == emRecType.常规;
+            rbtnRecType0.Checked = recg.RecType == emRecType.General;
 
             if (_oldRecLs.Count > 1)
             {
@@ -207,7 +206,7 @@ namespace Selvetix.Tally.WinUI.Tally
             r.In = ctxtMoney.Value;
 
             r.Remark = txtRemark.TextRemark;
-            r.RecType = rbtnRecType0.Checked ? emRecType.常规 : emRecType.偶然;
+            r.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
             r.OccuDate = dtpDateCurr.Value;
             r.OccuPerId = cbxPer.SelectedID;
             r.OccuPerName = cbxPer.SelectedName;

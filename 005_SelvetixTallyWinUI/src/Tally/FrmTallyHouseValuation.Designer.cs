@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Selvetix.Comm.SysComm;
 using Selvetix.Tally.WinUI.Acc;
 using Selvetix.Tally.DataInfo;
-using Selvetix.Tally.WinUI.Main;
 using Selvetix.Tally.WinUI.Stat;
 using Selvetix.Tally.WinUI.Module;
 
@@ -229,7 +228,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccGoods.MaxDropDownItems = 1;
             this.cbxAccGoods.Name = "cbxAccGoods";
             this.cbxAccGoods.SelectedAcc = null;
-            this.cbxAccGoods.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.GoodsHouse);
+            this.cbxAccGoods.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.House);
             this.cbxAccGoods.Size = new System.Drawing.Size(162, 20);
             this.cbxAccGoods.TabIndex = 1;
             this.cbxAccGoods.SelectedChange += new System.EventHandler(this.cbxAccIn_SelectedChange);
@@ -355,7 +354,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucStatGood
             // 
-            this.ucStatGood.DateRange = Selvetix.Comm.SysComm.emDateRange.本月;
+            this.ucStatGood.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucStatGood.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucStatGood.Location = new System.Drawing.Point(0, 184);
             this.ucStatGood.Margin = new System.Windows.Forms.Padding(0);
@@ -365,7 +364,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStat
             // 
-            this.ucAccStat.DateRange = Selvetix.Comm.SysComm.emDateRange.本月;
+            this.ucAccStat.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStat.Location = new System.Drawing.Point(0, 0);
             this.ucAccStat.Margin = new System.Windows.Forms.Padding(0);

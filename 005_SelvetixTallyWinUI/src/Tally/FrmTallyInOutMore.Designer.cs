@@ -293,7 +293,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.save;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Save;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(460, 286);
             this.btnOk.Name = "btnOk";
@@ -308,7 +308,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             btnHelp.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.help;
+            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             btnHelp.Location = new System.Drawing.Point(62, 286);
             btnHelp.Name = "btnHelp";
@@ -380,7 +380,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatFrame
             // 
-            this.ucAccFlowStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.本财月;
+            this.ucAccFlowStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatFrame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatFrame.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccFlowStatFrame.Location = new System.Drawing.Point(0, 0);
@@ -409,7 +409,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucCate
             // 
-            this.ucCate.DateRange = Selvetix.Comm.SysComm.emDateRange.本财月;
+            this.ucCate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucCate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucCate.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucCate.Location = new System.Drawing.Point(0, 118);
@@ -420,7 +420,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucPerInOut
             // 
-            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.本财月;
+            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucPerInOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucPerInOut.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucPerInOut.Location = new System.Drawing.Point(0, 236);

@@ -90,7 +90,7 @@ namespace Selvetix.Tally.WinUI.Tally
             info.OccuPerId = info.OccuPerName == "" ? "" : Selvetix.Tally.Business.PerOrgSys.GetFinanceId(info.OccuPerName);
             // An untouched type cell has a null value but displays the column's null value 常规, so
             // the formatted value is read. Any other text is saved as 偶然.
-            info.RecType = row.Cells[6].EditedFormattedValue.ToString() == "常规" ? Selvetix.Tally.DataInfo.emRecType.常规 : Selvetix.Tally.DataInfo.emRecType.偶然; 
+            info.RecType = row.Cells[6].EditedFormattedValue.ToString() == "常规" ? Selvetix.Tally.DataInfo.emRecType.General : Selvetix.Tally.DataInfo.emRecType.Chance; 
 
             decimal money = decimal.Parse(row.Cells[4].Value.ToString());
             if (isOut)
@@ -231,7 +231,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
         private void SetDate(System.DateTime d)
         {
-            this._financeDate = Selvetix.Comm.SysComm.DateTimeExt.GetStart_End(Selvetix.Comm.SysComm.emDateRange.财月, d);
+            this._financeDate = Selvetix.Comm.SysComm.DateTimeExt.GetStart_End(Selvetix.Comm.SysComm.emDateRange.ThisFnMonth, d);
             this._financeYearMonthStr = Selvetix.Comm.SysComm.DateTimeExt.GetFinanceYearMonthStr(d) + "财月";
         }
         private void DateChanged(System.DateTime d)

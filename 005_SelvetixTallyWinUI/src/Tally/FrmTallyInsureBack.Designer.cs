@@ -139,7 +139,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccIn.MaxDropDownItems = 1;
             this.cbxAccIn.Name = "cbxAccIn";
             this.cbxAccIn.SelectedAcc = null;
-            this.cbxAccIn.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Virtual透支账户);
+            this.cbxAccIn.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InOutRange);
             this.cbxAccIn.Size = new System.Drawing.Size(151, 20);
             this.cbxAccIn.TabIndex = 4;
             this.cbxAccIn.SelectedChange += new System.EventHandler(this.cbxAccOut_SelectedChange);
@@ -219,7 +219,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccInsure.MaxDropDownItems = 1;
             this.cbxAccInsure.Name = "cbxAccInsure";
             this.cbxAccInsure.SelectedAcc = null;
-            this.cbxAccInsure.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Insure保险账户);
+            this.cbxAccInsure.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Insure);
             this.cbxAccInsure.Size = new System.Drawing.Size(151, 20);
             this.cbxAccInsure.TabIndex = 1;
             this.cbxAccInsure.SelectedChange += new System.EventHandler(this.cbxAccDebt_SelectedChange);
@@ -365,7 +365,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatOut
             // 
-            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.时间范围30天内;
+            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.OneMonth;
             this.ucAccFlowStatOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatOut.Location = new System.Drawing.Point(0, 188);
             this.ucAccFlowStatOut.Margin = new System.Windows.Forms.Padding(0);
@@ -376,7 +376,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatInsure
             // 
-            this.ucAccStatInsure.DateRange = Selvetix.Comm.SysComm.emDateRange.时间范围1个月内;
+            this.ucAccStatInsure.DateRange = Selvetix.Comm.SysComm.emDateRange.OneMonth;
             this.ucAccStatInsure.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatInsure.Location = new System.Drawing.Point(0, 0);
             this.ucAccStatInsure.Margin = new System.Windows.Forms.Padding(0);

@@ -368,7 +368,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatOut
             // 
-            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.MonthInput;
+            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatOut.Location = new System.Drawing.Point(0, 188);
             this.ucAccFlowStatOut.Margin = new System.Windows.Forms.Padding(0);
@@ -379,7 +379,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatInsure
             // 
-            this.ucAccStatInsure.DateRange = Selvetix.Comm.SysComm.emDateRange.OverYear;
+            this.ucAccStatInsure.DateRange = Selvetix.Comm.SysComm.emDateRange.OneYear;
             this.ucAccStatInsure.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatInsure.Location = new System.Drawing.Point(0, 0);
             this.ucAccStatInsure.Margin = new System.Windows.Forms.Padding(0);

@@ -69,7 +69,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // _iseAcc is assigned only in cbxAccDebt_SelectedChange, so this check relies on the
             // selection just above having run that handler. The account must be selected before
             // the amounts are read.
-            if (_iseAcc.IseType < emInsureType.CircumScenePersonal)
+            if (_iseAcc.IseType < emInsureType.人身保险)
             {
                 RecInsureInfo ri = new InsureSys().GetRecOne(_oldRecLs[0]);
                 ctxtMoney.NumText = ri.OrgIn.ToString("N2");
@@ -101,7 +101,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
                 // Only insurance types ordered below CircumScenePersonal have a separate personal
                 // share.
-                lblPer.Visible =ctxtPer.Visible= _iseAcc.IseType < emInsureType.CircumScenePersonal;
+                lblPer.Visible =ctxtPer.Visible= _iseAcc.IseType < emInsureType.人身保险;
                 if (lblPer.Visible)
                     lblMoney.Text = "单位缴费";
                 else
@@ -143,7 +143,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
             RecInsureInfo ri = new RecInsureInfo();
             ri.OccuDate = dtpDateCurr.Value;
-            if (_iseAcc.IseType < emInsureType.CircumScenePersonal)
+            if (_iseAcc.IseType < emInsureType.人身保险)
             {
                 ri.PerIn =ctxtPer.Value;
                 ri.OrgIn  = ctxtMoney.Value;

@@ -398,7 +398,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatFm
             // 
-            this.ucAccFlowStatFm.DateRange = Selvetix.Comm.SysComm.emDateRange.近三财月;
+            this.ucAccFlowStatFm.DateRange = Selvetix.Comm.SysComm.emDateRange.ThreeMonths;
             this.ucAccFlowStatFm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatFm.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccFlowStatFm.Location = new System.Drawing.Point(0, 0);
@@ -427,7 +427,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucCate
             // 
-            this.ucCate.DateRange = Selvetix.Comm.SysComm.emDateRange.近三财月;
+            this.ucCate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThreeMonths;
             this.ucCate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucCate.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucCate.Location = new System.Drawing.Point(0, 120);
@@ -438,7 +438,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucPerInOut
             // 
-            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.近三财月;
+            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThreeMonths;
             this.ucPerInOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucPerInOut.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucPerInOut.Location = new System.Drawing.Point(0, 236);

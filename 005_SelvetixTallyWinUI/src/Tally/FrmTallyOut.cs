@@ -68,7 +68,7 @@ namespace Selvetix.Tally.WinUI.Tally
             lblUpdate.Text = "录入/修改：" + _oldRec.UpdateTime.ToString();
             // Only Special checks the second button; otherwise the designer-checked Normal button
             // stays.
-            rbtnRecType11.Checked = _oldRec.RecType == emRecType.Special;
+            rbtnRecType11.Checked = _oldRec.RecType == emRecType.Chance;
             cbxThing.SelectedThing = _oldRec.Thing;
             ceMoney.SelectAll();
         }
@@ -106,7 +106,7 @@ namespace Selvetix.Tally.WinUI.Tally
             rec.Remark = txtRemark.TextRemark;
             rec.OccuPerId = cbxFinance.SelectedID;
             rec.OccuPerName = cbxFinance.SelectedName;
-            rec.RecType = rbtnRecType0.Checked ? emRecType.Normal : emRecType.Special;
+            rec.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
             rec.Thing = cbxThing.SelectedThing;
             // Safe to parse only after VolidInOrOut, which checks ceMoney.ValidNumText first.
             decimal money = decimal.Parse(ceMoney.NumText);
@@ -216,7 +216,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // The link sits in panBudget, which is visible only when a category is selected.
             string cid = cbxCate.SelectedCate.Id;
             string year = _financeYearMonthStr.Split('-')[0];
-            FrmBudgetAdmin f = new FrmBudgetAdmin(cid, year, TallyType == emTallyType.In ? emCateType.非常规收入 : emCateType.非常规支出);
+            FrmBudgetAdmin f = new FrmBudgetAdmin(cid, year, TallyType == emTallyType.In ? emCateType.In : emCateType.Out);
             f.Size = WinUIConfig.MainForm.panMain.Size;
             f.TopLevel = false;
             f.Parent = WinUIConfig.MainForm.panMain;
@@ -239,7 +239,7 @@ namespace Selvetix.Tally.WinUI.Tally
         private void SetDate()
         {
             if (_isEdit) return;
-            _financeDate = DateTimeExt.GetStart_End(emDateRange.本财月, dtpDateCurr.Value);
+            _financeDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, dtpDateCurr.Value);
             _financeYearMonthStr = dtpDateCurr.Value.GetFinanceYearMonthStr() + "财月";
         }
 

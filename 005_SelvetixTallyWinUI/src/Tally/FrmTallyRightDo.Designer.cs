@@ -156,7 +156,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             // cbxStock
             // 
             this.cbxStock.AllowAdd = true;
-            this.cbxStock.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.股票;
+            this.cbxStock.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.Stock;
             this.cbxStock.Location = new System.Drawing.Point(337, 66);
             this.cbxStock.Name = "cbxStock";
             this.cbxStock.SelectedAcc = null;
@@ -177,14 +177,14 @@ namespace Selvetix.Tally.WinUI.Tally {
             // cbxRight
             // 
             this.cbxRight.AllowAdd = false;
-            this.cbxRight.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.股票;
+            this.cbxRight.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.Stock;
             this.cbxRight.Location = new System.Drawing.Point(81, 67);
             this.cbxRight.Name = "cbxRight";
             this.cbxRight.SelectedAcc = null;
             this.cbxRight.SelectFinance = null;
             this.cbxRight.Size = new System.Drawing.Size(151, 20);
             this.cbxRight.TabIndex = 2;
-            this.cbxRight.TypeRange.Add(Selvetix.Tally.DataInfo.emFinanceProType.权证);
+            this.cbxRight.TypeRange.Add(Selvetix.Tally.DataInfo.emFinanceProType.深沪权证);
             this.cbxRight.SelectedChange += new System.EventHandler(this.cbxRight_SelectedChange);
             // 
             // ctxtOtherFee
@@ -290,7 +290,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             this.cbxAccMoney.MaxDropDownItems = 1;
             this.cbxAccMoney.Name = "cbxAccMoney";
             this.cbxAccMoney.SelectedAcc = null;
-            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.资金账户_闲置货币);
+            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InvMoneyRange);
             this.cbxAccMoney.Size = new System.Drawing.Size(151, 20);
             this.cbxAccMoney.TabIndex = 11;
             this.cbxAccMoney.TabStop = false;
@@ -308,7 +308,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.添加;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Add;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 258);
             this.btnOk.Name = "btnOk";
@@ -322,7 +322,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             // btnHelp
             // 
             btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.帮助;
+            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             btnHelp.Location = new System.Drawing.Point(118, 258);
             btnHelp.Name = "btnHelp";
@@ -374,7 +374,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.资金账户_证券账户);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Stock);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -494,7 +494,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             // 
             // ucAccStatStock
             // 
-            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.本年;
+            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucAccStatStock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatStock.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatStock.Location = new System.Drawing.Point(0, 0);
@@ -505,7 +505,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             // 
             // ucInvInOutStatFrame
             // 
-            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.本年;
+            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucInvInOutStatFrame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvInOutStatFrame.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvInOutStatFrame.Location = new System.Drawing.Point(0, 236);
@@ -562,7 +562,7 @@ namespace Selvetix.Tally.WinUI.Tally {
             // 
             // ucAccStatMoney
             // 
-            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.本月;
+            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStatMoney.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatMoney.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatMoney.Location = new System.Drawing.Point(0, 118);

@@ -467,7 +467,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatFrame
             // 
-            this.ucAccFlowStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.Year;
+            this.ucAccFlowStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucAccFlowStatFrame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatFrame.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccFlowStatFrame.Location = new System.Drawing.Point(0, 0);
@@ -496,7 +496,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucCate
             // 
-            this.ucCate.DateRange = Selvetix.Comm.SysComm.emDateRange.Year;
+            this.ucCate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucCate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucCate.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucCate.Location = new System.Drawing.Point(0, 118);
@@ -507,7 +507,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucPerInOut
             // 
-            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.Year;
+            this.ucPerInOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.ucPerInOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucPerInOut.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucPerInOut.Location = new System.Drawing.Point(0, 236);

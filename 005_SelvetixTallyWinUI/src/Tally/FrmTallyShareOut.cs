@@ -55,7 +55,7 @@ namespace Selvetix.Tally.WinUI.Tally
             info.Remark = txtRemark.TextRemark;
             info.OccuPerId = cbxFinance.SelectedID;
             info.OccuPerName = cbxFinance.SelectedName;
-            info.RecType = rbtnRecType0.Checked ? emRecType.Ordinary : emRecType.Exception;
+            info.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
             var num = decimal.Parse(ceMoney.NumText);
             if (_isOut)
                 info.Out = num;
@@ -75,7 +75,7 @@ namespace Selvetix.Tally.WinUI.Tally
             info.Amount1 = ceMoney.Value;
             info.AutoDo = chkAuto.Checked;
             info.CateId = cbxCate.SelectedCate.Id;
-            info.RecType = rbtnRecType0.Checked ? emRecType.Ordinary : emRecType.Exception;
+            info.RecType = rbtnRecType0.Checked ? emRecType.General : emRecType.Chance;
             info.OccuPerId = cbxFinance.SelectedID;
             info.FreqCode = cbxFreq.GetFreq(dtpDateCurr.Value);
             info.Name = name + "计划";
@@ -185,7 +185,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             var id = cbxCate.SelectedCate.Id;
             var str = _financeYearMonthStr.Split('-')[0];
-            var frmBudgetAdmin = new FrmBudgetAdmin(id, str, TallyType == emTallyType.ShareIn ? emCateType.In : emCateType.Normal);
+            var frmBudgetAdmin = new FrmBudgetAdmin(id, str, TallyType == emTallyType.ShareIn ? emCateType.In : emCateType.Out);
             frmBudgetAdmin.Size = WinUIConfig.MainForm.panMain.Size;
             frmBudgetAdmin.TopLevel = false;
             frmBudgetAdmin.Parent = WinUIConfig.MainForm.panMain;
@@ -211,7 +211,7 @@ namespace Selvetix.Tally.WinUI.Tally
         private void SetDate()
         {
             // SetBudgetMsg reads this month range and label, so SetDate must run before it.
-            _financeDate = DateTimeExt.GetStart_End(emDateRange.Month, dtpDateCurr.Value);
+            _financeDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, dtpDateCurr.Value);
             _financeYearMonthStr = DateTimeExt.GetFinanceYearMonthStr(dtpDateCurr.Value) + "财月";
         }
 

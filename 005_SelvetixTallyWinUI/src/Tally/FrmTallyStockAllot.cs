@@ -486,7 +486,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatStock
             // 
-            this.ucAccStatStock.DateRange = emDateRange.ThisYear;
+            this.ucAccStatStock.DateRange = emDateRange.ThisFnYear;
             this.ucAccStatStock.Dock = DockStyle.Fill;
             this.ucAccStatStock.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatStock.Location = new Point(0, 0);
@@ -497,7 +497,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvInOutStatFrame
             // 
-            this.ucInvInOutStatFrame.DateRange = emDateRange.ThisYear;
+            this.ucInvInOutStatFrame.DateRange = emDateRange.ThisFnYear;
             this.ucInvInOutStatFrame.Dock = DockStyle.Fill;
             this.ucInvInOutStatFrame.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvInOutStatFrame.Location = new Point(0, 230);
@@ -554,7 +554,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatMoney
             // 
-            this.ucAccStatMoney.DateRange = emDateRange.ThisMonth;
+            this.ucAccStatMoney.DateRange = emDateRange.ThisFnMonth;
             this.ucAccStatMoney.Dock = DockStyle.Fill;
             this.ucAccStatMoney.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatMoney.Location = new Point(0, 115);

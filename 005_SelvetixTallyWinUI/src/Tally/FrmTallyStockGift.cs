@@ -553,7 +553,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatStock
             // 
-            ucAccStatStock.DateRange = emDateRange.ThisMonth;
+            ucAccStatStock.DateRange = emDateRange.ThisFnMonth;
             ucAccStatStock.Dock = DockStyle.Fill;
             ucAccStatStock.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Pixel, 134);
             ucAccStatStock.Location = new Point(0, 0);
@@ -564,7 +564,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvInOutStatFrame
             // 
-            ucInvInOutStatFrame.DateRange = emDateRange.ThisMonth;
+            ucInvInOutStatFrame.DateRange = emDateRange.ThisFnMonth;
             ucInvInOutStatFrame.Dock = DockStyle.Fill;
             ucInvInOutStatFrame.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Pixel, 134);
             ucInvInOutStatFrame.Location = new Point(0, 190);

@@ -151,7 +151,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // cbxStock
             // 
             this.cbxStock.AllowAdd = true;
-            this.cbxStock.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.证券;
+            this.cbxStock.FinanceClass = Selvetix.Tally.DataInfo.emFinanceProClass.Stock;
             this.cbxStock.Location = new System.Drawing.Point(81, 67);
             this.cbxStock.Name = "cbxStock";
             this.cbxStock.SelectedAcc = null;
@@ -291,7 +291,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAccMoney.MaxDropDownItems = 1;
             this.cbxAccMoney.Name = "cbxAccMoney";
             this.cbxAccMoney.SelectedAcc = null;
-            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.现金账户);
+            this.cbxAccMoney.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.InvMoneyRange);
             this.cbxAccMoney.Size = new System.Drawing.Size(151, 20);
             this.cbxAccMoney.TabIndex = 6;
             this.cbxAccMoney.TabStop = false;
@@ -309,7 +309,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.SystemColors.Control;
-            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.添加;
+            this.btnOk.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Add;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
             this.btnOk.Location = new System.Drawing.Point(373, 258);
             this.btnOk.Name = "btnOk";
@@ -323,7 +323,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // btnHelp
             // 
             btnHelp.BackColor = System.Drawing.SystemColors.Control;
-            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.帮助;
+            btnHelp.BtnIcon = Selvetix.Comm.WinControlComm.ButtonIcon.emBtnIcon.Help;
             btnHelp.Image = ((System.Drawing.Image)(resources.GetObject("btnHelp.Image")));
             btnHelp.Location = new System.Drawing.Point(118, 258);
             btnHelp.Name = "btnHelp";
@@ -375,7 +375,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.cbxAcc.MaxDropDownItems = 1;
             this.cbxAcc.Name = "cbxAcc";
             this.cbxAcc.SelectedAcc = null;
-            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.证券账户);
+            this.cbxAcc.SelectRange.Add(Selvetix.Tally.DataInfo.emAccType.Stock);
             this.cbxAcc.Size = new System.Drawing.Size(151, 20);
             this.cbxAcc.TabIndex = 1;
             this.cbxAcc.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -504,7 +504,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatStock
             // 
-            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.今;
+            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisDay;
             this.ucAccStatStock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatStock.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatStock.Location = new System.Drawing.Point(0, 0);
@@ -515,7 +515,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvInOutStatFrame
             // 
-            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.今;
+            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisDay;
             this.ucInvInOutStatFrame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvInOutStatFrame.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvInOutStatFrame.Location = new System.Drawing.Point(0, 236);
@@ -572,7 +572,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatMoney
             // 
-            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.水晶周;
+            this.ucAccStatMoney.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisWeek;
             this.ucAccStatMoney.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatMoney.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatMoney.Location = new System.Drawing.Point(0, 118);

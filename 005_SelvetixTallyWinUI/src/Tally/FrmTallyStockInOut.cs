@@ -379,7 +379,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccStatStock
             // 
-            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.Month;
+            this.ucAccStatStock.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccStatStock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccStatStock.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucAccStatStock.Location = new System.Drawing.Point(0, 0);
@@ -390,7 +390,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucInvInOutStatFrame
             // 
-            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.Month;
+            this.ucInvInOutStatFrame.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucInvInOutStatFrame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucInvInOutStatFrame.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.ucInvInOutStatFrame.Location = new System.Drawing.Point(0, 183);

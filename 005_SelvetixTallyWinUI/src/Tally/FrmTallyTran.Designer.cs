@@ -449,7 +449,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatOut
             // 
-            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.CurrMonth;
+            this.ucAccFlowStatOut.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatOut.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatOut.Location = new System.Drawing.Point(0, 188);
             this.ucAccFlowStatOut.Margin = new System.Windows.Forms.Padding(0);
@@ -460,7 +460,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // ucAccFlowStatIn
             // 
-            this.ucAccFlowStatIn.DateRange = Selvetix.Comm.SysComm.emDateRange.CurrMonth;
+            this.ucAccFlowStatIn.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.ucAccFlowStatIn.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAccFlowStatIn.Location = new System.Drawing.Point(0, 0);
             this.ucAccFlowStatIn.Margin = new System.Windows.Forms.Padding(0);

@@ -65,7 +65,7 @@ namespace Selvetix.Tally.WinUI.Tally
             _oldRecLs = new RecSys().GetAboutByID(_oldRec.Id);
             lblUpdate.Text = "录入/修改：" + _oldRec.UpdateTime.ToString();
 
-            rbtnRecType11.Checked = _oldRecLs[0].RecType == emRecType.偶然;
+            rbtnRecType11.Checked = _oldRecLs[0].RecType == emRecType.Chance;
             dtpDateCurr.Value = _oldRecLs[0].OccuDate;
             
             // Fewer than two related records means one side's account is gone, so saving is
@@ -160,7 +160,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // The old records are passed only when editing and null when adding.
             if (!TallySys.Trans(_isEdit?_oldRecLs:null,cbxAccIn.SelectedAcc, cbxAccOut.SelectedAcc, decimal.Parse(ctxtMoney.NumText),
                 decimal.Parse(rate),
-                dtpDateCurr.Value, rbtnRecType0.Checked ? emRecType.常规 : emRecType.偶然,
+                dtpDateCurr.Value, rbtnRecType0.Checked ? emRecType.General : emRecType.Chance,
                 txtRemark.TextRemark, out msgSave))
             {
 

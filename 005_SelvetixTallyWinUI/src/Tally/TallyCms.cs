@@ -348,7 +348,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // it from being rebuilt when the kind returns.
             tsmiCard.Visible = havedot;
             if (havedot) { InitCmsCard(); cn++; }
-            havedot = lst.Contains(emAccType.StockInvest);
+            havedot = lst.Contains(emAccType.Stock);
             tsmiStock.Visible = havedot;
             if (havedot) { InitCmsStock(); iv++; }
             havedot = lst.Contains(emAccType.Fund);
@@ -357,16 +357,16 @@ namespace Selvetix.Tally.WinUI.Tally
             havedot = lst.Contains(emAccType.Bonds);
             tsmiBonds.Visible = havedot;
             if (havedot) { InitCmsBond(); iv++; }
-            havedot = lst.Contains(emAccType.BankFinance);
+            havedot = lst.Contains(emAccType.BankFinancing);
             tsmiBankFinance.Visible = havedot;
             if (havedot) { InitCmsBankFinance(); iv++; }
             havedot = lst.Contains(emAccType.OtherInvest);
             tsmiInvOther.Visible = havedot;
             if (havedot) { InitCmsOtherInv(); iv++; }
-            havedot = lst.Contains(emAccType.IOUsAsset);
+            havedot = lst.Contains(emAccType.Claims);
             tsmiClaims.Visible = havedot;
             if (havedot) { InitCmsClaims(); rc++; }
-            havedot = lst.Contains(emAccType.IOUs);
+            havedot = lst.Contains(emAccType.Debt);
             tsmiDebt.Visible = havedot;
             if (havedot) { InitCmsDebt(); rc++; }
             // Insurance counts in the same group as credit cards because both sit between tsp6 and
@@ -376,19 +376,19 @@ namespace Selvetix.Tally.WinUI.Tally
             if (havedot) { InitCmsInsure(); cn++; }
             // Fixed assets count with claims and debt because the item sits before tsp3 in the
             // item order.
-            havedot = lst.Contains(emAccType.Goods);
+            havedot = lst.Contains(emAccType.GoodsAssets);
             tsmiGoods.Visible = havedot;
             if (havedot) { InitCmsGoods(); rc++; }
 
             // Foreign currency, gold and real estate are investment items and add to iv, which
             // controls tsp3.
-            havedot = lst.Contains(emAccType.ForexCurrency);
+            havedot = lst.Contains(emAccType.ForeignCurrency);
             tsmiForCurr.Visible = havedot;
             if (havedot) { InitCmsForcurr(); iv++; }
             havedot = lst.Contains(emAccType.Gold);
             tsmiGold.Visible = havedot;
             if (havedot) { InitCmsGold(); iv++; }
-            havedot = lst.Contains(emAccType.HouseProperty);
+            havedot = lst.Contains(emAccType.House);
             tsmiHouse.Visible = havedot;
             if (havedot) { InitCmsHouse(); iv++; }
             // As an example, a user who holds only Fund and Gold accounts ends with cn = 0, rc = 0

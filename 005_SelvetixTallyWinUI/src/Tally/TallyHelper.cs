@@ -93,13 +93,13 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             switch (t)
             {
-                case emRecType.Normal:
+                case emRecType.General:
                     return "常规";
                 case emRecType.Chance:
                     return "偶然";
-                case emRecType.Inv:
+                case emRecType.Invest:
                     return "投资";
-                case emRecType.NonInv:
+                case emRecType.NoInv:
                     return "非投资";
                 // Any value not listed, including an "all" filter, shows as "全部".
                 default:
@@ -135,7 +135,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
             }
             // Only OK goes on to delete; closing the box or any other button counts as a cancel.
-            if (MessageBoxMy.MsgBoxMy(frm, mAdd + "警告！删除不可恢复，系统将自动调整相应账户余额！" + Environment.NewLine + Environment.NewLine + "确定删除此财务记录？", "删除财务记录提示", MessageBoxMy.emMsgIcon.warning) != DialogResult.OK)
+            if (MessageBoxMy.MsgBoxMy(frm, mAdd + "警告！删除不可恢复，系统将自动调整相应账户余额！" + Environment.NewLine + Environment.NewLine + "确定删除此财务记录？", "删除财务记录提示", MessageBoxMy.emMsgIcon.Warning) != DialogResult.OK)
             {
                 return 0;
             }

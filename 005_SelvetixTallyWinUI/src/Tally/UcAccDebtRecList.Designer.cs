@@ -155,7 +155,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.本月;
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = 选择时段ToolStripMenuItem;
             this.cmsDate.ShowImageMargin = false;

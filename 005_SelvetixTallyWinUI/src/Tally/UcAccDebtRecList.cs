@@ -44,14 +44,14 @@ namespace Selvetix.Tally.WinUI.Tally
             WinUIComm.SetStatus("正在读取数据....");
             decimal totalIn = 0, totalOut = 0, totalInterest = 0;
             DebtSys debtSys = new DebtSys();
-            var record = debtSys.GetDebtFlowRecByAcc(this.SelectDate,  "all", this.Acc.Id,emRecType.借贷);
+            var record = debtSys.GetDebtFlowRecByAcc(this.SelectDate,  "all", this.Acc.Id,emRecType.All);
             dvUser.SuspendLayout();
             dvUser.Rows.Clear();
             foreach (RecInfoExt r in record)
             {
                 bool dir = r.In.HasValue;
                 // For a 借款 account, principal out is shown negated; a null Out stays null.
-                decimal? money = this.Acc.AccType == emAccType.借款 ? -r.Out : r.Out;
+                decimal? money = this.Acc.AccType == emAccType.Debt ? -r.Out : r.Out;
                 if (dir)
                 {
                     totalIn += r.In.Value;
@@ -73,12 +73,12 @@ namespace Selvetix.Tally.WinUI.Tally
                 }
             }
             dvUser.ResumeLayout();
-            dvUser.Columns["colIn"].HeaderText = this.Acc.AccType == emAccType.借出 ? "借出" : "借入";
-            dvUser.Columns["colOut"].HeaderText = this.Acc.AccType == emAccType.借出 ? "收回本金" : "偿还本金";
-            lblIn.Text = (this.Acc.AccType == emAccType.借出 ? "借出" : "借入") + ":" + totalIn.ToString("N");
+            dvUser.Columns["colIn"].HeaderText = this.Acc.AccType == emAccType.Claims ? "借出" : "借入";
+            dvUser.Columns["colOut"].HeaderText = this.Acc.AccType == emAccType.Claims ? "收回本金" : "偿还本金";
+            lblIn.Text = (this.Acc.AccType == emAccType.Claims ? "借出" : "借入") + ":" + totalIn.ToString("N");
             // The repaid figure adds interest to principal: 500 principal and 20 interest show
             // 520.00.
-            lblOut.Text = (this.Acc.AccType == emAccType.借出 ? "收回" : "偿还") + ":" + (totalOut + totalInterest).ToString("N2") + "【本金:" + totalOut.ToString("N") + " 利息:" + totalInterest.ToString("N") + "】";
+            lblOut.Text = (this.Acc.AccType == emAccType.Claims ? "收回" : "偿还") + ":" + (totalOut + totalInterest).ToString("N2") + "【本金:" + totalOut.ToString("N") + " 利息:" + totalInterest.ToString("N") + "】";
             AccSys accSys = new AccSys();
             // The balance comes from a fresh read of the account, replacing the label text set
             // above.

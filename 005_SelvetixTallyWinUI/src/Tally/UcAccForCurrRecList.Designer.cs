@@ -155,7 +155,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.当期_历史_历史 | Selvetix.Comm.SysComm.emDateRange.历史范围;
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.All;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = 选择时段ToolStripMenuItem;
             this.cmsDate.ShowImageMargin = false;

@@ -33,7 +33,7 @@ namespace Selvetix.Tally.WinUI.Tally
             dvUser.SuspendLayout();
             dvUser.Rows.Clear();
             Business.ForCurrSys sys = new Business.ForCurrSys();
-            var list = sys.GetFlowRecByAcc(SelectDate, "all", Acc.Id, DataInfo.emRecType.所有收支);
+            var list = sys.GetFlowRecByAcc(SelectDate, "all", Acc.Id, DataInfo.emRecType.All);
 
             decimal sumIn = 0; decimal sumOut = 0;
             foreach (var item in list)

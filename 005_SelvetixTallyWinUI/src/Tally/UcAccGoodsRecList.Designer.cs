@@ -148,7 +148,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.Years;
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = 选择时段ToolStripMenuItem;
             this.cmsDate.ShowImageMargin = false;

@@ -27,7 +27,7 @@ namespace Selvetix.Tally.WinUI.Tally
                 return;
             }
 
-            bool isStock = this.Acc.AccType == Selvetix.Tally.DataInfo.emAccType.进销存类;
+            bool isStock = this.Acc.AccType == Selvetix.Tally.DataInfo.emAccType.GoodsAssets;
 
             if (isStock)
             {
@@ -45,7 +45,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
            var items = new Selvetix.Tally.Business.GoodsSys().GetFlowRecGoodsByAcc(
                 SelectDate, "all", 
-                this.Acc.Id, DataInfo.emRecType.不记录);
+                this.Acc.Id, DataInfo.emRecType.All);
 
             decimal InSum = 0;
             decimal outSum = 0;

@@ -158,9 +158,7 @@ namespace Selvetix.Tally.WinUI.Tally
             // 
             // cmsDate
             // 
-            this.cmsDate.DateRange = ((Selvetix.Comm.SysComm.emDateRange)((((Selvetix.Comm.SysComm.emDateRange.Day | Selvetix.Comm.SysComm.emDateRange.Week) 
-            | Selvetix.Comm.SysComm.emDateRange.Month) 
-            | Selvetix.Comm.SysComm.emDateRange.Year)));
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnMonth;
             this.cmsDate.Name = "cmsDate";
             this.cmsDate.OwnerItem = ToolStripMenuItemDate;
             this.cmsDate.ShowImageMargin = false;

@@ -39,7 +39,7 @@ namespace Selvetix.Tally.WinUI.Tally
             const string inName = "缴费";
             const string outName = "返还";
 
-            if (this.Acc.AccType == emAccType.信用卡)
+            if (this.Acc.AccType == emAccType.CreditCard)
             {
                 // Columns 4 and 5 are colIn and colOut.
                 this.dvUser.Columns[4].HeaderText = inName + "/流入";

@@ -26,7 +26,7 @@ namespace Selvetix.Tally.WinUI.Tally
         /// <summary>
         /// 时间范围
         /// </summary>
-        private DateTime[] _selectDate = DateTimeExt.GetStart_End(emDateRange.本月, DateTime.Now);
+        private DateTime[] _selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Now);
 
         /// <summary>
         /// 构造函数

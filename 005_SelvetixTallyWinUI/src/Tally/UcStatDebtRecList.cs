@@ -26,7 +26,7 @@ namespace Selvetix.Tally.WinUI.Tally
             //设置报表标题，输入文件时会用到
             OutFileName = "债权债务收支列表";
             //设置默认时间值
-            this.SelectDate = DateTimeExt.GetStart_End(emDateRange.本月, DateTime.Now);
+            this.SelectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Now);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Selvetix.Tally.WinUI.Tally
             decimal dOut = 0;
             decimal dInterest = 0;
             //读取数据
-            IList<RecInfoExt> lstRec = new DebtSys().GetDebtFlowRecByAcc(SelectDate, "all", this.Acc.Id,emRecType.Money);
+            IList<RecInfoExt> lstRec = new DebtSys().GetDebtFlowRecByAcc(SelectDate, "all", this.Acc.Id,emRecType.All);
             
             dvUser.SuspendLayout();
             dvUser.Rows.Clear();
@@ -55,7 +55,7 @@ namespace Selvetix.Tally.WinUI.Tally
                 bool b = rInfo.In.HasValue;
                 // For 贷款 accounts the repayment is negated and a missing Out stays null, so an Out
                 // of 500 shows as -500.
-                decimal? d1 = this.Acc.AccType == emAccType.贷款 ? (rInfo.Out.HasValue ? -rInfo.Out.Value : (decimal?)null) : rInfo.Out;
+                decimal? d1 = this.Acc.AccType == emAccType.Debt ? (rInfo.Out.HasValue ? -rInfo.Out.Value : (decimal?)null) : rInfo.Out;
                 if (b)
                 {
                     dIn = dIn + rInfo.In.Value;
@@ -84,14 +84,14 @@ namespace Selvetix.Tally.WinUI.Tally
             }
             dvUser.ResumeLayout();
 
-            dvUser.Columns["colIn"].HeaderText = this.Acc.AccType == emAccType.欠款 ? "借出" : "借入";
-            dvUser.Columns["colOut"].HeaderText = this.Acc.AccType == emAccType.欠款 ? "收回本金" : "偿还本金";
+            dvUser.Columns["colIn"].HeaderText = this.Acc.AccType == emAccType.Claims ? "借出" : "借入";
+            dvUser.Columns["colOut"].HeaderText = this.Acc.AccType == emAccType.Claims ? "收回本金" : "偿还本金";
 
 
-            lblIn.Text = (this.Acc.AccType == emAccType.欠款 ? "借出" : "借入") + ":" + dIn.ToString("N");
+            lblIn.Text = (this.Acc.AccType == emAccType.Claims ? "借出" : "借入") + ":" + dIn.ToString("N");
             // The repaid figure counts principal plus interest, so 1,000 principal and 50 interest
             // show 1,050.00.
-            lblOut.Text = (this.Acc.AccType == emAccType.欠款 ? "收回" : "偿还") + ":" + (dOut + dInterest).ToString("N2") + "【本金:" + dOut.ToString("N") + " 利息:" + dInterest.ToString("N") + "】";
+            lblOut.Text = (this.Acc.AccType == emAccType.Claims ? "收回" : "偿还") + ":" + (dOut + dInterest).ToString("N2") + "【本金:" + dOut.ToString("N") + " 利息:" + dInterest.ToString("N") + "】";
 
             AccInfo aInfo = new Selvetix.Tally.Business.AccSys().GetOne(this.Acc.Id);
             // This replaces the caption set above with the stored account balance, which does not

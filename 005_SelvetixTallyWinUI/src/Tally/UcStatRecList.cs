@@ -39,7 +39,7 @@ namespace Selvetix.Tally.WinUI.Tally
             set { _perId = value; }
         }
 
-        private emRecType _recType = emRecType.全部;
+        private emRecType _recType = emRecType.All;
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Browsable(false)]
         public emRecType RecType
@@ -170,7 +170,7 @@ namespace Selvetix.Tally.WinUI.Tally
             }
             StringBuilder html = new StringBuilder();
      
-            html.AppendLine("<div style='text-align:center;font-size:12px'><div style='width:950px'><div>" +(acc == null?"":acc.Name +"&nbsp;")+ per + "&nbsp;" + (RecType == emRecType.全部?"":RecTypeName+"&nbsp;"));
+            html.AppendLine("<div style='text-align:center;font-size:12px'><div style='width:950px'><div>" +(acc == null?"":acc.Name +"&nbsp;")+ per + "&nbsp;" + (RecType == emRecType.All?"":RecTypeName+"&nbsp;"));
             switch (CateId)
             {
                 case "in":

@@ -107,7 +107,7 @@ namespace Selvetix.Tally.WinUI.Tally
             cmsOut.Text = "Excel";
             cmsOut.ItemClick += new EventHandler(cmsOut_SelectedChange);
 
-            cmsDate.DateRange = emDateRange.ThisMonth;
+            cmsDate.DateRange = emDateRange.ThisFnMonth;
             cmsDate.Name = "cmsDate";
             cmsDate.OwnerItem = selectDateItem;
             cmsDate.ShowImageMargin = false;
@@ -163,7 +163,7 @@ namespace Selvetix.Tally.WinUI.Tally
         /// Defaults to the current month, computed when the control is constructed, to match the
         /// ThisMonth preset on the date menu.
         /// </summary>
-        DateTime[] _selectDate = Selvetix.Comm.SysComm.DateTimeExt.GetStart_End(emDateRange.ThisMonth, DateTime.Now);
+        DateTime[] _selectDate = Selvetix.Comm.SysComm.DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Now);
         /// <summary>
         /// 选取的时间范围
         /// </summary>

@@ -17,9 +17,9 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
         {
             switch (t)
             {
-                case emCateType.收入: return "收入";
-                case emCateType.支出: return "支出";
-                case emCateType.系统: return "系统分类";
+                case emCateType.In: return "收入";
+                case emCateType.Out: return "支出";
+                case emCateType.System: return "系统分类";
                 // Unknown values yield an empty string instead of throwing, so callers display a
                 // blank label.
                 default: return "";

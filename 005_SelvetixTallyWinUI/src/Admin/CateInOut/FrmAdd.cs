@@ -35,7 +35,7 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             // The designer starts with rdobIn checked. Checking rdobOut here unchecks it and fires
             // rdobIn_CheckedChanged. Since _isAdd is already true, that handler rebinds the parent
             // list.
-            this.rdobOut.Checked = addType == emCateType.支出;
+            this.rdobOut.Checked = addType == emCateType.Out;
             // When isLimit is set, the income/expense type given by the caller cannot be changed.
             this.rdobIn.Enabled = this.rdobOut.Enabled = !isLimit;
             SetTitle();
@@ -102,7 +102,7 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             CateInfo cateInfo = new CateInfo();
             cateInfo.Name = name;
             cateInfo.Remark = txtRemark.Text.Trim();            
-            cateInfo.CateType= this.rdobIn.Checked?emCateType.收入:emCateType.支出;            
+            cateInfo.CateType= this.rdobIn.Checked?emCateType.In:emCateType.Out;            
             cateInfo.Level = Convert.ToByte(chkIsChild.Checked ?2:1);
             // The tree has two levels. A child takes the chosen top-level id; a top-level category
             // takes the root id of CateSys.Cate.
@@ -207,8 +207,8 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
         {
             // These assignments fire the shared handler, but with _isAdd false it does nothing.
             // BindCbx is called explicitly afterwards so the list matches the category's type.
-            this.rdobIn.Checked = this._editCate.CateType == emCateType.收入;
-            this.rdobOut.Checked = this._editCate.CateType == emCateType.支出;
+            this.rdobIn.Checked = this._editCate.CateType == emCateType.In;
+            this.rdobOut.Checked = this._editCate.CateType == emCateType.Out;
             BindCbx();
             this.txtName.Text = this._editCate.Name;
             this.txtRemark.Text = this._editCate.Remark;

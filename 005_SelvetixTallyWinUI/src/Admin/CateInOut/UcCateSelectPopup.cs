@@ -68,13 +68,13 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
                     break;
                 case emCateDisType.Sys:
                     rbtnSys.Checked = true;
-                    BindType("非收支系统分类", emCateType.Sys);
+                    BindType("非收支系统分类", emCateType.System);
                     break;
                 case emCateDisType.All:
                     rbtnAll.Checked = true;
                     BindType("收入分类", emCateType.In);
                     BindType("支出分类", emCateType.Out);
-                    BindType("非收支系统分类", emCateType.Sys);
+                    BindType("非收支系统分类", emCateType.System);
                     break;
                 case emCateDisType.Out:
                 default:
@@ -150,7 +150,7 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             //是否用户隐藏
             if (c.UserHide && !chkDisHide.Checked) return false;
             //非收支系统分类不受系统隐藏限制
-            if (t == emCateType.Sys && c.CateType == emCateType.Sys) return true;
+            if (t == emCateType.System && c.CateType == emCateType.System) return true;
             //是否系统隐藏
             if (_disType != emCateDisType.All && c.SysHide) return false;
             return true;

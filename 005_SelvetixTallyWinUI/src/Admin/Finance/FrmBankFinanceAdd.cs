@@ -132,7 +132,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             tempInfo.OrgId = cbxOrg.SelectedID;
             tempInfo.ProName = txtName.Text.Trim();
             tempInfo.Rates = ctxtRates.Value;
-            tempInfo.ProType = emFinanceProType.BankFinance;
+            tempInfo.ProType = emFinanceProType.银行理财;
 
             // Edit matches the record by the id copied from the loaded product.
             if (_isEdit) tempInfo.ProId = _oldPro.ProId;

@@ -26,7 +26,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
         {
             dvUser.SuspendLayout();
             dvUser.Rows.Clear();
-            IList<FinanceBondsInfo> tList = new FinanceBondsInfoSys().Get(emFinanceProType.债券, "");
+            IList<FinanceBondsInfo> tList = new FinanceBondsInfoSys().Get(emFinanceProType.债卷, "");
             foreach (FinanceBondsInfo item in tList)
             {
                 // Cell order must match the grid's column order, ending with ProId in the hidden

@@ -33,7 +33,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
         {
             dvUser.SuspendLayout ();
             dvUser.Rows.Clear ();
-            var list = FinanceInfoSys.Get ( emFinanceProType.basic, emFinanceProClass.fund,
+            var list = FinanceInfoSys.Get ( emFinanceProType.All, emFinanceProClass.Fund,
                 tsTxtSearch.Text.Trim(  ) );
             foreach (var item in list)
             {
@@ -47,7 +47,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
 
         private void tsBtnAdd_Click ( object sender, EventArgs e )
         {
-            var frm = new FrmInfoAdd ( this, emFinanceProClass.fund );
+            var frm = new FrmInfoAdd ( this, emFinanceProClass.Fund );
             frm.ShowDialog (  );
         }
 
@@ -64,7 +64,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
         private void Edit ()
         {
             if (dvUser.SelectedRows.Count < 1)return;
-            var frm = new FrmInfoAdd ( this, emFinanceProClass.fund, dvUser.SelectedRows[0].Cells["colId"].Value.ToString(  ) );
+            var frm = new FrmInfoAdd ( this, emFinanceProClass.Fund, dvUser.SelectedRows[0].Cells["colId"].Value.ToString(  ) );
             frm.ShowDialog (  );
         }
 
@@ -128,11 +128,11 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             // The name is read before the row is removed, because the prompt and the log both use
             // it.
             var name = dr.Cells["colName"].Value.ToString();
-            if (MessageBoxMy.MsgBoxMy ( this, "确定删除 " + name + "?", "删除提示", MessageBoxMy.emMsgIcon.Warn, false ) != DialogResult.OK)
+            if (MessageBoxMy.MsgBoxMy ( this, "确定删除 " + name + "?", "删除提示", MessageBoxMy.emMsgIcon.Warning, false ) != DialogResult.OK)
                 return;
             // The log entry and row removal happen only after the delete succeeds; on failure the
             // grid is left as it was.
-            if (!new FinanceInfoSys (  ).Del ( dr.Cells["colId"].Value.ToString (  ), emFinanceProClass.fund ))
+            if (!new FinanceInfoSys (  ).Del ( dr.Cells["colId"].Value.ToString (  ), emFinanceProClass.Fund ))
             {
                 lblMsg.DisMsg ( "删除失败！" );
                 return;

@@ -42,7 +42,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
         {
             this.dvUser.SuspendLayout();
             this.dvUser.Rows.Clear();
-            IList<FinanceInfo> l = FinanceInfoSys.Get(emFinanceProType.贵金属, emFinanceProClass.贵金属, this.tsTxtSearch.Text.Trim());
+            IList<FinanceInfo> l = FinanceInfoSys.Get(emFinanceProType.贵金属, emFinanceProClass.Gold, this.tsTxtSearch.Text.Trim());
             foreach (FinanceInfo i in l)
             {
                 // Values are positional and must follow the column order: ID, code, name, pinyin
@@ -63,7 +63,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
 
         private void tsBtnAdd_Click(object sender, EventArgs e)
         {
-            FrmInfoAdd f = new FrmInfoAdd(this, emFinanceProClass.贵金属);
+            FrmInfoAdd f = new FrmInfoAdd(this, emFinanceProClass.Gold);
             f.ShowDialog();
         }
 
@@ -82,7 +82,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             // MultiSelect is off, so SelectedRows[0] is the one chosen row.
             if (this.dvUser.SelectedRows.Count < 1)
                 return;
-            FrmInfoAdd f = new FrmInfoAdd(this, emFinanceProClass.贵金属, this.dvUser.SelectedRows[0].Cells["colId"].Value.ToString());
+            FrmInfoAdd f = new FrmInfoAdd(this, emFinanceProClass.Gold, this.dvUser.SelectedRows[0].Cells["colId"].Value.ToString());
             f.ShowDialog();
         }
 
@@ -156,7 +156,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
 
             // The row stays in the grid unless storage reports success. The log entry is written
             // only after that.
-            if (!(new FinanceInfoSys()).Del(r.Cells["colId"].Value.ToString(), emFinanceProClass.贵金属))
+            if (!(new FinanceInfoSys()).Del(r.Cells["colId"].Value.ToString(), emFinanceProClass.Gold))
             {
                 this.lblMsg.DisMsg("删除失败！");
                 return;

@@ -43,11 +43,11 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
         {
             var menuItem = new ToolStripMenuItem();
             menuItem.Text = "显示全部";
-            menuItem.Tag = emFinanceProType.对注循环无;
+            menuItem.Tag = emFinanceProType.All;
             menuItem.Click += DisMenuItem_Click;
             cmsDis.Items.Add(menuItem);
 
-            tsbtnType.Tag = emFinanceProType.对注循环无;
+            tsbtnType.Tag = emFinanceProType.All;
 
             // Enum.GetValues yields values sorted by magnitude, so returning at the first value
             // over 100 leaves every larger value out of the menu.
@@ -61,13 +61,13 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
                 AddDisMenu(t);
             }
 
-            tsbtnType.Tag = emFinanceProType.对注循环无;
+            tsbtnType.Tag = emFinanceProType.All;
         }
 
         private void AddDisMenu(emFinanceProType t)
         {
             ToolStripMenuItem menuItem = new ToolStripMenuItem();
-            menuItem.Text = t == emFinanceProType.深沪 ? "深沪债券" : t.ToString();
+            menuItem.Text = t == emFinanceProType.深沪债卷 ? "深沪债券" : t.ToString();
             menuItem.Tag = t;
             menuItem.Click += DisMenuItem_Click;
             cmsDis.Items.Add(menuItem);
@@ -83,7 +83,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             tsbtnType.Tag = t;
             // A tag whose value is 255 shows as "显示全部". 深沪 is shown as "深沪债券" here, in the menu
             // and in the grid.
-            tsbtnType.Text = (int) t == 255 ? "显示全部" : t == emFinanceProType.深沪 ? "深沪债券" : t.ToString();
+            tsbtnType.Text = (int) t == 255 ? "显示全部" : t == emFinanceProType.深沪债卷 ? "深沪债券" : t.ToString();
 
             // Clearing the search text raises TextChanged, which rebinds the list, so BindDate is
             // called directly only when the text is already empty. This keeps the list from being
@@ -106,13 +106,13 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             dvUser.Rows.Clear();
           
             IList<FinanceInfo> list = FinanceInfoSys.Get((emFinanceProType) tsbtnType.Tag,
-                emFinanceProClass.证券代码,  tsTxtSearch.Text.Trim());
+                emFinanceProClass.Stock,  tsTxtSearch.Text.Trim());
             foreach (FinanceInfo i in list)
             {
                 dvUser.Rows.Add(new object[]
                 {
                     i.ProId, i.Code, i.Name, i.PyCode, i.Price,
-                    i.ProType == emFinanceProType.深沪 ? "深沪债券" : i.ProType.ToString(),
+                    i.ProType == emFinanceProType.深沪债卷 ? "深沪债券" : i.ProType.ToString(),
                     i.UpdateDate
                 });
             }
@@ -129,7 +129,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
         /// </summary>
         private void tsBtnAdd_Click(object sender, EventArgs e)
         {
-            new FrmInfoAdd(this, emFinanceProClass.证券代码).ShowDialog();
+            new FrmInfoAdd(this, emFinanceProClass.Stock).ShowDialog();
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             {
                 return;
             }
-            new FrmInfoAdd(this, emFinanceProClass.证券代码, dvUser.SelectedRows[0].Cells["colId"].Value.ToString()).ShowDialog();
+            new FrmInfoAdd(this, emFinanceProClass.Stock, dvUser.SelectedRows[0].Cells["colId"].Value.ToString()).ShowDialog();
         }
 
         /// <summary>
@@ -234,12 +234,12 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             // both use it.
             string name = row.Cells["colName"].Value.ToString();
             if (MessageBoxMy.MsgBoxMy(this, "确定删除 " + name + "?",
-                "删除提示", MessageBoxMy.emMsgIcon.Ask, false) != DialogResult.OK)
+                "删除提示", MessageBoxMy.emMsgIcon.Question, false) != DialogResult.OK)
             {
                 return;
             }
             var fiSys = new FinanceInfoSys();
-            if (!fiSys.Del(row.Cells["colId"].Value.ToString(),emFinanceProClass.证券代码))
+            if (!fiSys.Del(row.Cells["colId"].Value.ToString(),emFinanceProClass.Stock))
             {
                lblMsg.DisMsg("删除失败！");
                return;
@@ -278,7 +278,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
         {
             //重置选择的类型
             tsbtnType.Text = "显示全部";
-            tsbtnType.Tag = emFinanceProType.对注循环无;
+            tsbtnType.Tag = emFinanceProType.All;
             BindDate();
         }
         #endregion

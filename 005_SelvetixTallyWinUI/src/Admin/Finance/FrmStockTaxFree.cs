@@ -27,10 +27,10 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             {
                 // 基金 and 权证 rows go to dvOther, whose columns add a settlement fee cap
                 // (TransferFeeMax); all other types go to dvUser.
-                if (item.ProType == emFinanceProType.基金 || item.ProType == emFinanceProType.权证)
+                if (item.ProType == emFinanceProType.深沪基金 || item.ProType == emFinanceProType.深沪权证)
                 {
                     dvOther.Rows.Add(item.Id,
-                       item.ProType == emFinanceProType.深沪债券 ? "深沪债券" : (item.ProType).ToString(),
+                       item.ProType == emFinanceProType.深沪债卷 ? "深沪债券" : (item.ProType).ToString(),
                         item.StampIn,
                         item.StampOut,
                         item.CommissionIn,

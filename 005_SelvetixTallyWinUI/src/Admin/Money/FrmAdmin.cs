@@ -121,7 +121,7 @@ namespace Selvetix.Tally.WinUI.Admin.Money
                 return;
             }
             if (MessageBoxMy.MsgBoxMy(this, "确定删除 " + name + " ？", "删除提示",
-                MessageBoxMy.emMsgIcon.MsgIconQuestion, false) == DialogResult.Cancel) return;
+                MessageBoxMy.emMsgIcon.Question, false) == DialogResult.Cancel) return;
             int flag = new MoneySys().Del(name);
             if (flag == -2)
             {

@@ -204,12 +204,12 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
                     // Empty rows split the groups visually; their Id is empty, the same as the
                     // "none" entry.
                     sources.Add(new PerOrgNameID("", ""));
-                    AddItem(PerOrgSys.Get(emPerOrgType.Peering), ref sources);
+                    AddItem(PerOrgSys.Get(emPerOrgType.OtherPer), ref sources);
                     sources.Add(new PerOrgNameID("", ""));
                     AddItem(PerOrgSys.Get(emPerOrgType.Org), ref sources);
                     break;
                 case emPerOrgSelectType.PerOrg:
-                    AddItem(PerOrgSys.Get(emPerOrgType.Peering), ref sources);
+                    AddItem(PerOrgSys.Get(emPerOrgType.OtherPer), ref sources);
                     sources.Add(new PerOrgNameID("", ""));
                     AddItem(PerOrgSys.Get(emPerOrgType.Org), ref sources);
                     break;
@@ -217,7 +217,7 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
                     AddItem(PerOrgSys.Get(emPerOrgType.Org), ref sources);
                     break;
                 case emPerOrgSelectType.OtherPer:
-                    AddItem(PerOrgSys.Get(emPerOrgType.Peering), ref sources);
+                    AddItem(PerOrgSys.Get(emPerOrgType.OtherPer), ref sources);
                     break;
                 // Finance is the default type, so any unlisted mode shows only finance staff.
                 default:
@@ -260,7 +260,7 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
             if (this.SelectedValue != null && this.SelectedValue.ToString() == "add")
             {
                 this.Text = _oldName;
-                emPerOrgType pot = emPerOrgType.All;
+                emPerOrgType pot = emPerOrgType.Finance;
                 emPerOrgSelectType est = emPerOrgSelectType.Finance;
                 switch (_selectType)
                 {
@@ -269,11 +269,11 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
                         est = emPerOrgSelectType.Org;
                         break;
                     case emPerOrgSelectType.OtherPer:
-                        pot = emPerOrgType.Peering;
+                        pot = emPerOrgType.OtherPer;
                         est = emPerOrgSelectType.OtherPer;
                         break;
                     case emPerOrgSelectType.PerOrg:
-                        pot = emPerOrgType.Peering;
+                        pot = emPerOrgType.OtherPer;
                         est = emPerOrgSelectType.PerOrg;
                         break;
                     case emPerOrgSelectType.All:

@@ -93,7 +93,7 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
                 switch (allowType)
                 {
                     case emPerOrgSelectType.PerOrg:
-                        if (account.Key != emPerOrgType.CounterParty 
+                        if (account.Key != emPerOrgType.OtherPer 
                             && account.Key != emPerOrgType.Org)
                         {
                             continue;
@@ -112,7 +112,7 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
                         }
                         break;
                     case emPerOrgSelectType.OtherPer:
-                        if (account.Key != emPerOrgType.CounterParty)
+                        if (account.Key != emPerOrgType.OtherPer)
                         {
                             continue;
                         }

@@ -39,8 +39,8 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
                 dvUser.SortedColumn.HeaderCell.SortGlyphDirection = SortOrder.None;
 
             // Birthday and reminder columns are hidden only for Tag entries.
-            dvUser.Columns["colBir"].Visible = dvUser.Columns["colBirRemind"].Visible = (_disType != emPerOrgType.Tag);
-            dvUser.Columns["colName"].HeaderText =(_disType == emPerOrgType.Tag)? "名称" : "姓名";
+            dvUser.Columns["colBir"].Visible = dvUser.Columns["colBirRemind"].Visible = (_disType != emPerOrgType.Org);
+            dvUser.Columns["colName"].HeaderText =(_disType == emPerOrgType.Org)? "名称" : "姓名";
 
             dvUser.CurrentCell = null;
             dvUser.ResumeLayout();
@@ -178,7 +178,7 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
                 DisMsg(name + "已经使用，禁止删除！您可以使用合并。或删除所有相关账户（包括已注销）、财务记录、计划后才能删除！");
                 return;
             }
-            if (MessageBoxMy.MsgBoxMy(this, "确定删除 " + name + " ？" + (_disType == emPerOrgType.Finit ? "如果此人是用户，将同时删除此用户！" : ""), "删除提示",
+            if (MessageBoxMy.MsgBoxMy(this, "确定删除 " + name + " ？" + (_disType == emPerOrgType.Finance ? "如果此人是用户，将同时删除此用户！" : ""), "删除提示",
                 MessageBoxMy.emMsgIcon.Warning, false) == DialogResult.Cancel) return;
             int t = oSys.DelOne(id);
             switch (t)

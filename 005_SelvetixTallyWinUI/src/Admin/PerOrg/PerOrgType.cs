@@ -18,8 +18,8 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
         static PerOrgType()
         {
             _t.Add(emPerOrgType.Finance, "家庭成员");
-            _t.Add(emPerOrgType.Other, "来往人员");
-            _t.Add(emPerOrgType.Organ, "机构");
+            _t.Add(emPerOrgType.OtherPer, "来往人员");
+            _t.Add(emPerOrgType.Org, "机构");
         }
 
         /// <summary>

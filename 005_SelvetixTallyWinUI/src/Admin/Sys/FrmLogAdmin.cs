@@ -26,7 +26,7 @@ namespace Selvetix.Tally.WinUI.Admin.Sys
 
         private void frmLogAdmin_Load(object sender, EventArgs e)
         {
-            _selectDate = DateTimeExt.GetStart_End(emDateRange.UpMonth, DateTime.Now);
+            _selectDate = DateTimeExt.GetStart_End(emDateRange.OneMonth, DateTime.Now);
             // Setting a picker's value can fire its ValueChanged handler, which writes into
             // _selectDate and rebinds. So the array must be assigned first.
             dateStart.Value = _selectDate[0];

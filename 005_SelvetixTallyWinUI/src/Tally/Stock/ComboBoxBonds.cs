@@ -24,7 +24,7 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
         private EventHandler eg;
         private bool _isSetFinance;
 
-        private emFinanceProType _financeType = emFinanceProType.ftAll;
+        private emFinanceProType _financeType = emFinanceProType.All;
         private bool _allowAdd = true;
         private FinanceBondsInfo _selectBonds;
         private AccBrief _selectedAcc;

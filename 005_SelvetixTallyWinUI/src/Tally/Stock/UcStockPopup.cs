@@ -148,7 +148,7 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
                     case emFinanceProClass.Fund:
                         fls = FinanceInfoSys.FundCache;
                         break;
-                    case emFinanceProClass.Goods:
+                    case emFinanceProClass.Stock:
                         fls = FinanceInfoSys.StockCache;
                         break;
                     case emFinanceProClass.Gold:
@@ -255,7 +255,7 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
                     case emFinanceProClass.Fund:
                         fif = FinanceInfoSys.GetFundFormCache(proId);
                         break;
-                    case emFinanceProClass.Goods:
+                    case emFinanceProClass.Stock:
                         fif = FinanceInfoSys.GetStackFormCache(proId);
                         break;
                     case emFinanceProClass.Gold:
@@ -281,7 +281,7 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
             {
                 return;
             }
-            string url = Selvetix.Tally.TallyNet.InfoUrl.GetInfoUrl(fif.ProType == emFinanceProType.Shares ? emAccType.AGent.ToString() : emAccType.Stock.ToString(), fif.Code);
+            string url = Selvetix.Tally.TallyNet.InfoUrl.GetInfoUrl(fif.ProType == emFinanceProType.开放基金 ? emAccType.Fund.ToString() : emAccType.Stock.ToString(), fif.Code);
             if (string.IsNullOrEmpty(url))
             {
                 return;
