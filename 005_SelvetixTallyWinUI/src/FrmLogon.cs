@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Selvetix.Comm.WinControlComm;
@@ -16,7 +15,6 @@ namespace Selvetix.Tally.WinUI
     {
         /// <summary>用户密码的密钥，与 AdminHelper 的相同</summary>
         private const string CryptKey = "<crypt-key>";
-        private IContainer components;
         private TextBox txtLogName;
         private TextBox txtPw;
         private CheckBox chkSavePw;
@@ -35,15 +33,6 @@ namespace Selvetix.Tally.WinUI
             if (WinUIConfig.IsSavePw) txtPw.Text = u.Pw;
             chkSavePw.Checked = WinUIConfig.IsSavePw;
             chkAutoLogon.Checked = WinUIConfig.IsAutoLogon;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -517,12 +517,12 @@ namespace Selvetix.Tally.DBAccess
             if (type > 40 && type <= 70)
             {
                 sqlList.Add("update TBInvProduct set AccId='" + to.Id + "' where AccId='" + from.Id + "';");
-                sqlList.Add("delete TBAccStockTaxFees where AccID='" + from.Id + "';");
+                sqlList.Add("delete from TBAccStockTaxFees where AccID='" + from.Id + "';");
                 sqlList.Add("update TBAccInvExt set AccID='" + to.Id + "' where AccID='" + from.Id + "';");
             }
             if (from.IsGoods)
             {
-                sqlList.Add("update TBRecGoodsExt set AccId='" + to.Id + "' where AccId='" + from.Id + "';");
+                sqlList.Add("update TBGoods set AccId='" + to.Id + "' where AccId='" + from.Id + "';");
                 sqlList.Add("update TBAccInvExt set AccID='" + to.Id + "' where AccID='" + from.Id + "';");
             }
             if (type > 90 && type <= 160)

@@ -196,7 +196,7 @@ namespace Selvetix.Tally.DBAccess
         public IList<AccInvInfo> GetList(string ownerId, string stateStr, emAccType t)
         {
             string whereStr = GetWhereStr(ownerId, stateStr);
-            string sqlStr = "select " + ID_FD + "," + NAME_FD + "," + MONEY_FD + "," + BALANCE_FD + ","
+            string sqlStr = "select a." + ID_FD + "," + NAME_FD + "," + MONEY_FD + "," + BALANCE_FD + ","
             + STATE_FD + "," + SORT_NO_FD + "," + ACC_MONEY_ACCID_FD + "," + ACC_INV_TYPE_FD + " from "
             + ACC_TB + " a inner join " + AccInvDAL.ACC_INV_TB
                    + " i on a." + ID_FD + "=i." + ID_FD + " "

@@ -46,7 +46,6 @@ namespace Selvetix.Tally.DBAccess
                 return 3;
             }
 
-            noteText = DAHelper.FilterStr(noteText);
             title = DAHelper.FilterStr(title);
             if (dbNoteHas == null)
             {

@@ -319,11 +319,11 @@ namespace Selvetix.Tally.DBAccess
                 case "all":
                     break;
                 case "in":
-                    cate=isAccRec ? " and "+ IN_FD+ "<>null "
+                    cate=isAccRec ? " and "+ IN_FD+ " is not null "
                         :(" and CateType="+ ((int)emCateType.In).ToString("D"));
                     break;
                 case "out":
-                    cate = isAccRec ? " and " + OUT_FD + "<>null "
+                    cate = isAccRec ? " and " + OUT_FD + " is not null "
                          : (" and CateType=" + ((int)emCateType.Out).ToString("D"));
                     break;
                 default:
@@ -593,10 +593,10 @@ namespace Selvetix.Tally.DBAccess
                 case "all":
                     break;
                 case "in":
-                    cate = " and " + IN_FD + "<>null ";
+                    cate = " and " + IN_FD + " is not null ";
                     break;
                 case "out":
-                    cate = " and " + OUT_FD + "<>null ";
+                    cate = " and " + OUT_FD + " is not null ";
                     break;
                 default:
                     cate = " and r.CateID in ("+cateIdStr+")";
@@ -686,7 +686,7 @@ namespace Selvetix.Tally.DBAccess
                + " from " + REC_TB + " r inner join tbCateInOut c "
                + " on r.CateID=c.CateID"
                + " where CateType=" + (isIn ? ((int)emCateType.In).ToString("D") : ((int)emCateType.Out).ToString("D"))
-               + " and " + (isIn ? IN_FD : OUT_FD) + "<>null "
+               + " and " + (isIn ? IN_FD : OUT_FD) + " is not null "
                + GetWhereSql(dateRange, perId, recType)
                + (isIncDebt ?"":" and IsDebt= False ")
                + " ) as s on a.AccID=s.AccID"
@@ -730,7 +730,7 @@ namespace Selvetix.Tally.DBAccess
                + ",c.CateName,"+FLAG_BIT_FD+","+THING_FD
                + " from " + REC_TB + " r inner join tbCateInOut c  "
                + "on r.CateID=c.CateID "
-               + " where " + (isIn ? IN_FD : OUT_FD) + "<>null  and r.CateID<>'-11' "
+               + " where " + (isIn ? IN_FD : OUT_FD) + " is not null  and r.CateID<>'-11' "
                + (isIncTran?"":" and r.CateID<>'-22' ")
                + GetWhereSql(dateRange, perId, recType)
                + " ) as s on a.AccID=s.AccID "

@@ -509,7 +509,7 @@ namespace Selvetix.Tally.DBAccess
             string cmdTxt = "select sum(" + (isIn ? "RecInDef" : "RecOutDef") + ") as sSum,r.CateID FROM (tbRecord r " +
                 " inner join tbCateInOut c on c.CateID=r.CateID)"
                 + GetAccStatSql(incAccOut) + "  where "
-                + (isIn ? "RecInDef" : "RecOutDef") + "<>null and  c.CateType=" + (isIn ? ((int)emCateType.In).ToString("D") : ((int)emCateType.Out).ToString("D"))
+                + (isIn ? "RecInDef" : "RecOutDef") + " is not null and  c.CateType=" + (isIn ? ((int)emCateType.In).ToString("D") : ((int)emCateType.Out).ToString("D"))
                 + (incDebt ? "" : " and IsDebt=0 ") + RecDAL.GetWhereSql(dateRange, perId, recType) + " group by r.CateID;";
             List<IdNameDecimal> list = new List<IdNameDecimal>();
             using (DbDataReader myReader = DAHelper.GetDataReader(cmdTxt))

@@ -207,7 +207,7 @@ namespace Selvetix.Stubs.JetOleDb
         }
 
         [SqliteFunction(Name = "now", Arguments = 0, FuncType = FunctionType.Scalar)]
-        class Now : SqliteFunction { public override object Invoke(object[] a) { return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"); } }
+        class Now : SqliteFunction { public override object Invoke(object[] a) { return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture); } }
 
         [SqliteFunction(Name = "year", Arguments = 1, FuncType = FunctionType.Scalar)]
         class Year : SqliteFunction { public override object Invoke(object[] a) { return a[0] is DBNull ? a[0] : Date(a[0]).Year; } }

@@ -17,7 +17,7 @@ namespace Selvetix.Tally.WinUI.Acc
         private void FrmAccInfoMoney_Load(object sender, EventArgs e)
         {
             BindMsg();
-            ucRec.SelectDate = Comm.SysComm.DateTimeExt.GetStart_End(Comm.SysComm.emDateRange.ThisFnMonth, System.DateTime.Now);
+            ucRec.SelectDate = Selvetix.Comm.SysComm.DateTimeExt.GetStart_End(Selvetix.Comm.SysComm.emDateRange.ThisFnMonth, System.DateTime.Now);
             ucRec.Acc = Acc;
             ucAccPlan.Acc = Acc;
         }

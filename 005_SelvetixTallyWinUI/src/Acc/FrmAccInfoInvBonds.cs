@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Selvetix.TallyBusi;
 
 namespace Selvetix.Tally.WinUI.Acc {
     internal sealed partial class FrmAccInfoInvBonds : FrmAccInfo {

@@ -319,7 +319,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 case emAccType.Fund:
                 case emAccType.BankFinancing:
                 case emAccType.Bonds:
-                    AccInv inv = new AccInvSys().GetOne(id);
+                    AccInvInfo inv = new AccInvSys().GetOne(id);
                     // When an investment keeps its cash in a separate money account, the balance
                     // must be adjusted on that account. Editing is only allowed when the
                     // investment is its own money account.

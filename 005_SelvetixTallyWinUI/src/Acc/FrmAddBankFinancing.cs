@@ -4,7 +4,7 @@ using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Comm.WinControlComm;
-using Selvetix.Tally.Business.MoneySys;
+using static Selvetix.Tally.Business.MoneySys;
 using Selvetix.Tally.WinUI.Admin.Money;
 using Selvetix.Tally.WinUI.Admin.PerOrg;
 

@@ -9,7 +9,6 @@ using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Admin.Money;
 using Selvetix.Tally.WinUI.Admin.PerOrg;
-using Selvetix.Tally.WinUI.Business;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.WinUI.Module;
 

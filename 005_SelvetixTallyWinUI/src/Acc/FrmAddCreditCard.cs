@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Comm.WinControlComm;
+using static Selvetix.Tally.Business.MoneySys;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.DataInfo;
-using Selvetix.Tally.Business.MoneySys;
 using Selvetix.Tally.WinUI.Admin.PerOrg;
 using System.Collections.Generic;
 

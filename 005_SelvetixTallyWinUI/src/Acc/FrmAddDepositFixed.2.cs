@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Comm.WinControlComm.Wizard;
-using Selvetix.Tally.Comm;
 
 namespace Selvetix.Tally.WinUI.Acc
 {

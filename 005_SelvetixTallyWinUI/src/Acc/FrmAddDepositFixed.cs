@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using Selvetix.Tally.Business;
-using Selvetix.Tally.Business.TallySys;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Comm.WinControlComm;
 using System.Xml.Linq;
@@ -396,12 +395,12 @@ namespace Selvetix.Tally.WinUI.Acc
             // constructors, so at most one of them is true.
             if (_isTran)
             {
-                return new AccDepositFixedSys().Tran(_accDepo, GetZcLqAutoPlan(_accDepo), _tranAcc.Name, out msg) == Src.SysResult.SUCCESS;
+                return new AccDepositFixedSys().Tran(_accDepo, GetZcLqAutoPlan(_accDepo), _tranAcc.Name, out msg) == 1;
             }
             else if (_isEdit)
             {
                 return new AccDepositFixedSys().Edit(_accDepo,
-                  GetZcLqAutoPlan(_accDepo), _oldAcc.Name, out msg) == Src.SysResult.SUCCESS;
+                  GetZcLqAutoPlan(_accDepo), _oldAcc.Name, out msg) == 1;
             }
             else
             {
@@ -409,7 +408,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // tag, and the opening transfer comes from the chosen source account, if any.
                 return new AccDepositFixedSys().AddZcLq(ref _accDepo, cbxAccCbQxTranOpen.SelectedAcc,
                     _accDepo.Name + " 开户", out msg, GetZcLqAutoPlan(_accDepo), emAccDepositFixedType.存本取息)
-                    == Src.SysResult.SUCCESS;
+                    == 1;
             }
         }
 
@@ -524,12 +523,12 @@ namespace Selvetix.Tally.WinUI.Acc
             {
                 // Notice deposits have no auto-deposit plan, so null is passed in every mode.
                 return new AccDepositFixedSys().Tran(_accDepo, null,
-                    _tranAcc.Name, out msg) == Src.SysResult.SUCCESS;
+                    _tranAcc.Name, out msg) == 1;
             }
             else if (_isEdit)
             {
                 return new AccDepositFixedSys().Edit(_accDepo,
-                    null, _oldAcc.Name, out msg) == Src.SysResult.SUCCESS;
+                    null, _oldAcc.Name, out msg) == 1;
             }
             else
             {
@@ -537,7 +536,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // is what tells them apart.
                 return new AccDepositFixedSys().AddDhLb(ref _accDepo, cbxAccTzCkTran.SelectedAcc,
                     _accDepo.Name + " 开户", out msg,
-                    emAccDepositFixedType.通知存款) == Src.SysResult.SUCCESS;
+                    emAccDepositFixedType.通知存款) == 1;
             }
         }
 
@@ -720,13 +719,13 @@ namespace Selvetix.Tally.WinUI.Acc
                 // Education savings reuses the fixed-monthly-deposit auto plan, since it also
                 // takes regular deposits.
                 return new AccDepositFixedSys().Edit(_accDepo,
-                    GetLcZqAutoPlan(_accDepo), _oldAcc.Name, out msg) == Src.SysResult.SUCCESS;
+                    GetLcZqAutoPlan(_accDepo), _oldAcc.Name, out msg) == 1;
             }
             else
             {
                 return new AccDepositFixedSys().AddLcZq(ref _accDepo, cbxAccJyCxTranOpen.SelectedAcc,
                     _accDepo.Name + " 开户", out msg, GetLcZqAutoPlan(_accDepo), emAccDepositFixedType.教育储蓄)
-                    == Src.SysResult.SUCCESS;
+                    == 1;
             }
         }
 
@@ -854,18 +853,18 @@ namespace Selvetix.Tally.WinUI.Acc
             if (_isTran)
             {
                 return new AccDepositFixedSys().Tran(_accDepo, null,
-                    _tranAcc.Name, out msg) == Src.SysResult.SUCCESS;
+                    _tranAcc.Name, out msg) == 1;
             }
             else if (_isEdit)
             {
                 return new AccDepositFixedSys().Edit(_accDepo,
-                    null, _oldAcc.Name, out msg) == Src.SysResult.SUCCESS;
+                    null, _oldAcc.Name, out msg) == 1;
             }
             else
             {
                 return new AccDepositFixedSys().AddDhLb(ref _accDepo, cbxAccDhLbTran.SelectedAcc,
                     _accDepo.Name + " 开户", out msg,
-                    emAccDepositFixedType.定活两便) == Src.SysResult.SUCCESS;
+                    emAccDepositFixedType.定活两便) == 1;
             }
         }
 

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Selvetix.Tally.Business;
-using Selvetix.Tally.CommonInfo;
 using Selvetix.Tally.DataInfo;
 
 namespace Selvetix.Tally.WinUI.Acc
@@ -46,7 +45,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.toolTip1.SetToolTip(this.lblRemark, info.Remark);
 
             
-            this.lblState.Text = info.State == AccStateEnum.Deleted ? "已注销" : "正常";
+            this.lblState.Text = info.State == emAccState.Logout ? "已注销" : "正常";
             
             // A zero balance is also shown in red.
             if(info.Balance <= 0)
@@ -54,7 +53,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 this.lblBalance.ForeColor = Color.Red;
             }
 
-            if (info.State == AccStateEnum.Deleted)
+            if (info.State == emAccState.Logout)
             {
                 this.lblState.ForeColor = Color.Red;
             } 

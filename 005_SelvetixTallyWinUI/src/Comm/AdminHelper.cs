@@ -28,7 +28,7 @@ namespace Selvetix.Tally.WinUI.Comm
         public void CompactAccessDB(string connectionString,string tempPath,string mdbFile)
         {
             object[] Par; //下面会用到的参数这里先进行声明  
-            object Engine = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine")); //创建JRO组件的实例  
+            object Engine = new JRO.JetEngine(); //创建JRO组件的实例（Jet 的替身，见 stubs/JetOleDb）  
             Par = new object[] { connectionString, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + tempPath + "\\tempdb.mdb;Jet OLEDB:Engine Type=5" };   //connectionString为你现在数据库的链接   
             try
             {
@@ -41,8 +41,6 @@ namespace Selvetix.Tally.WinUI.Comm
             catch
             {
             }
-            //最后从进程中去除实例  
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(Engine);
             Engine = null;  
         }
 

@@ -29,7 +29,7 @@ namespace Selvetix.Tally.WinUI.Note
         {
             // Keeps the designer from calling the business layer.
             if (DesignMode) return;
-            var model = Tally.Business.NoteSys.GetOne(date);
+            var model = Business.NoteSys.GetOne(date);
             if (model == null)
             {
                 // With no stored note, the box is cleared so the previous date's text does not
@@ -54,7 +54,7 @@ namespace Selvetix.Tally.WinUI.Note
         public void Save()
         {
             var date = dtpMain.Value;
-            var i = Tally.Business.NoteSys.Save(date, Rtf, Text, false);
+            var i = Business.NoteSys.Save(date, Rtf, Text, false);
             // Only the successful outcomes (1 add, 2 update, 3 delete) are logged, each with the
             // date as yyyy-MM-dd; failures and -5 just flash a message, and any other code shows
             // nothing.
@@ -65,20 +65,20 @@ namespace Selvetix.Tally.WinUI.Note
                     break;
                 case 1:
                     lblMsg.DisMsg("添加成功");
-                    Tally.Business.LogSys.Add("添加记事：" + date.ToString("yyyy-MM-dd"), WinUIConfig.UserName);
+                    Business.LogSys.Add("添加记事：" + date.ToString("yyyy-MM-dd"), WinUIConfig.UserName);
                     break;
                 case -1:
                     lblMsg.DisMsg("添加失败");
                     break;
                 case 2:
-                    Tally.Business.LogSys.Add("修改记事：" + date.ToString("yyyy-MM-dd"), WinUIConfig.UserName);
+                    Business.LogSys.Add("修改记事：" + date.ToString("yyyy-MM-dd"), WinUIConfig.UserName);
                     lblMsg.DisMsg("保存修改成功");
                     break;
                 case -2:
                     lblMsg.DisMsg("保存修改失败");
                     break;
                 case 3:
-                    Tally.Business.LogSys.Add("删除记事：" + date.ToString("yyyy-MM-dd"), WinUIConfig.UserName);
+                    Business.LogSys.Add("删除记事：" + date.ToString("yyyy-MM-dd"), WinUIConfig.UserName);
                     lblMsg.DisMsg("内容为空，已删除此日记事");
                     break;
                 case -3:

@@ -293,7 +293,7 @@ namespace Selvetix.Tally.WinUI.Plan
             this.cbxAccHouse.MaxDropDownItems = 1;
             this.cbxAccHouse.Name = "cbxAccHouse";
             this.cbxAccHouse.SelectedAcc = null;
-            this.cbxAccHouse.SelectRange.Add(Tally.DataInfo.emAccType.House);
+            this.cbxAccHouse.SelectRange.Add(DataInfo.emAccType.House);
             this.cbxAccHouse.Size = new System.Drawing.Size(370, 20);
             this.cbxAccHouse.TabIndex = 1;
             this.cbxAccHouse.SelectedChange += new System.EventHandler(this.cbxAcc_SelectedChange);
@@ -362,7 +362,7 @@ namespace Selvetix.Tally.WinUI.Plan
             this.cbxAccIn.MaxDropDownItems = 1;
             this.cbxAccIn.Name = "cbxAccIn";
             this.cbxAccIn.SelectedAcc = null;
-            this.cbxAccIn.SelectRange.Add(Tally.DataInfo.emAccType.InOutRange);
+            this.cbxAccIn.SelectRange.Add(DataInfo.emAccType.InOutRange);
             this.cbxAccIn.Size = new System.Drawing.Size(139, 20);
             this.cbxAccIn.TabIndex = 7;
             // 

@@ -172,7 +172,7 @@ namespace Selvetix.Tally.WinUI.Plan
         private void cbxAcc_SelectedChange(object sender, EventArgs e)
         {
             var accInfo = cbxAcc.SelectedAcc;
-            lblMoneyName.Text = (accInfo == null) ? Tally.Business.MoneySys.MoneyDef.Name : accInfo.MoneyName;
+            lblMoneyName.Text = (accInfo == null) ? Business.MoneySys.MoneyDef.Name : accInfo.MoneyName;
 
             // With no account selected, the old account fragment is replaced by an empty string,
             // which removes it from the name.

@@ -133,7 +133,7 @@ namespace Selvetix.Tally.WinUI.Plan
             this.cbxAccOut.MaxDropDownItems = 1;
             this.cbxAccOut.Name = "cbxAccOut";
             this.cbxAccOut.SelectedAcc = null;
-            this.cbxAccOut.SelectRange.Add(Tally.DataInfo.emAccType.All);
+            this.cbxAccOut.SelectRange.Add(DataInfo.emAccType.All);
             this.cbxAccOut.Size = new System.Drawing.Size(149, 20);
             this.cbxAccOut.TabIndex = 2;
             this.cbxAccOut.SelectedChange += new System.EventHandler(this.cbxAccOut_SelectedChange);
@@ -224,7 +224,7 @@ namespace Selvetix.Tally.WinUI.Plan
             this.cbxAccIn.MaxDropDownItems = 1;
             this.cbxAccIn.Name = "cbxAccIn";
             this.cbxAccIn.SelectedAcc = null;
-            this.cbxAccIn.SelectRange.Add(Tally.DataInfo.emAccType.All);
+            this.cbxAccIn.SelectRange.Add(DataInfo.emAccType.All);
             this.cbxAccIn.Size = new System.Drawing.Size(149, 20);
             this.cbxAccIn.TabIndex = 1;
             this.cbxAccIn.SelectedChange += new System.EventHandler(this.cbxAccIn_SelectedChange);

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Selvetix.Comm.SystemSet;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.WinUI.Comm;

@@ -415,7 +415,7 @@ namespace Selvetix.Tally.WinUI.Plan
         private string GetGoodsDEprecMsg()
         {
             AccBrief acc = AccSys.AccBriefCache[_plan.AccMainId];
-            Cate cate = new GoodsSys().GetGoodsOne(acc.Id, _plan.CateId);
+            GoodsInfo cate = new GoodsSys().GetGoodsOne(acc.Id, _plan.CateId);
             return "账户：" + acc.Name + "\r\n"
                 + "物品：" + cate.Name + "\r\n"
                 + "每次折旧：" + _plan.Amount.ToString() + " " + acc.MoneyName + "\r\n";

@@ -396,7 +396,7 @@ namespace Selvetix.Tally.WinUI.Plan
         {
             // Only Incol counts as income; every other plan type gets an expense-account caption
             // below.
-            bool isIn = this._plan.PlanType == Sys.PlanType.Incol;
+            bool isIn = this._plan.PlanType == Selvetix.Tally.DataInfo.emPlanType.ShareIn;
 
             this.lblName.Text = this._plan.Name;
             this.lblType.Text = PlanHelper.GetTypeName(this._plan.PlanType);

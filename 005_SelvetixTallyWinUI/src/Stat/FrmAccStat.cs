@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Selvetix.Comm.SysComm;
 using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.WinUI.Comm;
-using Selvetix.Tally.WinUI.ExportData;
 using Selvetix.Tally.WinUI.Module;
 
 namespace Selvetix.Tally.WinUI.Stat

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System;
 using System.Collections.Generic;
 using Selvetix.Tally.WinUI.Comm;
-using Selvetix.Comm.WinExComm;
 using Selvetix.Comm.SysComm;
 using Selvetix.Tally.DataInfo;
 using System.Drawing;

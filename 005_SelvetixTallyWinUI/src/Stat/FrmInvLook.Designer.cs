@@ -732,7 +732,7 @@ namespace Selvetix.Tally.WinUI.Stat
         private System.Windows.Forms.RadioButton rbtnChart;
         private System.Windows.Forms.RadioButton rbtnTable;
         private System.Windows.Forms.Label lblLn;
-        private Tally.WinUI.Module.DataGridViewMy dvUser;
+        private Selvetix.Tally.WinUI.Module.DataGridViewMy dvUser;
         private System.Windows.Forms.CheckBox chkAccOut;
         private System.Windows.Forms.DataGridViewTextBoxColumn colProName;
         private System.Windows.Forms.DataGridViewTextBoxColumn colHeldSum;

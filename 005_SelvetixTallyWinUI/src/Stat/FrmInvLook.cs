@@ -155,7 +155,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
         private void AddOtherInv(IList<AccInfo> ls, ref decimal[] invDef)
         {
-            IList<GoodsInfo> lsPro = new GoodsSys().GetAccTypeProList(emAccType.Debt);
+            IList<GoodsInfo> lsPro = new GoodsSys().GetAccTypeProList(emAccType.OtherInvest);
             string mon;
             IEnumerable<GoodsInfo> ie;
             decimal[] invAcc;
@@ -163,7 +163,7 @@ namespace Selvetix.Tally.WinUI.Stat
             int i, id;
             foreach (AccInfo acc in ls)
             {
-                if (acc.AccType == emAccType.Debt)
+                if (acc.AccType == emAccType.OtherInvest)
                 {
                     if (!chkAccOut.Checked && acc.StatBit == emAccStat.StatOut)
                         continue;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Selvetix.Tally.WinUI.Module;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.Business;
-using Selvetix.Tally.WinUI.Module.Other;
 using Selvetix.Comm.SysComm;
 
 namespace Selvetix.Tally.WinUI.Stat

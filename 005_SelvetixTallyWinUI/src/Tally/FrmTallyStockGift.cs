@@ -7,7 +7,6 @@ using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Acc;
-using Selvetix.Tally.WinUI.Base;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.WinUI.Module;
 using Selvetix.Tally.WinUI.Stat;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Selvetix.Tally.DataInfo;
-using Selvetix.Tally.BusinessBase;
 using Selvetix.Comm.WinControlComm;
 using System.ComponentModel;
 using System.Drawing;

@@ -105,7 +105,7 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             // FrmAdd reports back through ReBindCate, which reads this flag to tell an add from an
             // edit.
             _isAdd = true;
-            new FrmAdd(this).ShowDialog(this);
+            new FrmAdd(this, _disType == emCateDisType.In ? emCateType.In : emCateType.Out, false).ShowDialog(this);
         }
         //双击 - 修改
         private void dvUser_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

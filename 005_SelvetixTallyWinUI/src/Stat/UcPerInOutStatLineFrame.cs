@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Selvetix.Comm.SysComm;
+using Selvetix.Tally.Business;
+using Selvetix.Tally.DataInfo;
+
+namespace Selvetix.Tally.WinUI.Stat
+{
+    /// <summary>
+    /// 人员收支(趋势图)
+    /// </summary>
+    [ToolboxItem(false)]
+    public sealed partial class UcPerInOutStatLineFrame : UcStatFrame
+    {
+        /// <summary>
+        /// 初始化控件
+        /// </summary>
+        public UcPerInOutStatLineFrame()
+        {
+            InitializeComponent();
+            SetMouseSlide(ucPerInOutStat.StatChart);
+        }
+
+        /// <summary>
+        /// 初始化控件
+        /// </summary>
+        /// <param name="isBig"></param>
+        public UcPerInOutStatLineFrame(bool isBig)
+            : base(isBig)
+        {
+            InitializeComponent();
+            SetMouseSlide(ucPerInOutStat.StatChart);
+        }
+
+        private string _perId;
+        /// <summary>
+        /// 人员ID，空为非特定人
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public string PerId
+        {
+            get { return _perId; }
+            set { _perId = value; }
+        }
+
+        private string _perName;
+        /// <summary>
+        /// 人员名称
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public string PerName
+        {
+            get { return _perName; }
+            set { _perName = value; }
+        }
+
+        /// <summary>
+        /// 标题
+        /// </summary>
+        public override string Title
+        {
+            get { return PerName + " 收支统计"; }
+        }
+
+        /// <summary>
+        /// 获取大窗口
+        /// </summary>
+        public override UcStatFrame GreateToBig()
+        {
+            UcPerInOutStatLineFrame winBig = new UcPerInOutStatLineFrame(true);
+            winBig.ucPerInOutStat.IsBig = true;
+            winBig.PerId = PerId;
+            winBig.PerName = PerName;
+            winBig.DateRange = DateRange;
+            winBig.StatDate = StatDate;
+            // Bind last, because BindData reads the person and StatDate set above.
+            winBig.BindData();
+            return winBig;
+        }
+
+        /// <summary>
+        /// 绑定数据
+        /// </summary>
+        public override void BindData()
+        {
+            base.BindData();
+
+            // The list is hidden on every rebind so entries from an earlier period or person
+            // never stay visible.
+            sptMain.Panel2Collapsed = true;
+            if (PerId == null)
+            {
+                ucPerInOutStat.Clear();
+                lblPerTitle.TextTitle = "人员收支";
+                lblPerInOut.Text = "收支";
+                return;
+            }
+
+            ucPerInOutStat.PerId = PerId;
+            ucPerInOutStat.StatDate = StatDate;
+            ucPerInOutStat.BindData();
+
+            lblPerTitle.TextTitle = PerName
+                + (IsBig ? " " + StatDate[0].ToString("yyyy-MM-dd") + " - " + StatDate[1].ToString("yyyy-MM-dd") : "")
+                + " 收支统计";
+            // The sums are read after ucPerInOutStat.BindData so they match the period just bound.
+            lblPerInOut.Text = "收入：" + ucPerInOutStat.InSum.ToString("N2") + "  支出：" + ucPerInOutStat.OutSum.ToString("N2");
+        }
+
+        /// <summary>
+        /// 到大窗口
+        /// </summary>
+        public override void ToBigWin()
+        {
+            if (PerId == null) { return; }
+
+            new FrmStatUcFrame(this).Show();
+        }
+
+        /// <summary>
+        /// 用户选择Rec
+        /// </summary>
+        public override void DisList(MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left) { return; }
+
+            HitTestResult result = ucPerInOutStat.StatChart.HitTest(e.X, e.Y, true);
+            if (result.ChartElementType == ChartElementType.DataPoint || result.ChartElementType == ChartElementType.DataPointLabel)
+            {
+                // Each chart point carries its day as a DateTime in Tag.
+                DateTime day = (DateTime)result.Series.Points[result.PointIndex].Tag;
+                BindList(new DateTime[] { day.Date, day.ToDayEnd() });
+            }
+            else
+            {
+                sptMain.Panel2Collapsed = true;
+            }
+        }
+
+        private void BindList(DateTime[] selectDate)
+        {
+            if (dvUser.SortedColumn != null) { dvUser.SortedColumn.HeaderCell.SortGlyphDirection = SortOrder.None; }
+
+            sptMain.Panel2Collapsed = false;
+            dvUser.SuspendLayout();
+            dvUser.Rows.Clear();
+
+            IList<RecInfoExt> lst = RecSys.GetInOutRec(selectDate, "all", PerId, "all", emRecType.All, false, false);
+            foreach (RecInfoExt item in lst)
+            {
+                dvUser.Rows.Add(new object[] { item.OccuDate, item.OccuPerName
+                    , item.CateName, item.AccName, item.Remark, item.InDef, item.OutDef
+                    ,item.Id });
+            }
+
+            dvUser.ResumeLayout();
+            dvUser.CurrentCell = null;
+        }
+    }
+}

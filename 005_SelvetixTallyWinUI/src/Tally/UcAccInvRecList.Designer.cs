@@ -1,0 +1,374 @@
+namespace Selvetix.Tally.WinUI.Tally
+{
+    sealed partial class UcAccInvRecList
+    {
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.Panel panel1;
+            Selvetix.Comm.WinControlComm.PanelSkin panelSkin1;
+            System.Windows.Forms.ToolStripMenuItem 选择时段ToolStripMenuItem;
+            System.Windows.Forms.ToolStripMenuItem 编辑ToolStripMenuItem;
+            System.Windows.Forms.ToolStripMenuItem 删除ToolStripMenuItem;
+            System.Windows.Forms.ToolStripMenuItem 刷新ToolStripMenuItem;
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.lnkDate = new System.Windows.Forms.LinkLabel();
+            this.lblDate = new System.Windows.Forms.Label();
+            this.lblOut = new System.Windows.Forms.Label();
+            this.lblIn = new System.Windows.Forms.Label();
+            this.cmsDate = new Selvetix.Comm.WinControlComm.ContextMenuStripDate();
+            this.cmsMain = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.dvUser = new Selvetix.Tally.WinUI.Module.DataGridViewMy();
+            this.lblMsg = new Selvetix.Comm.WinControlComm.LabelMsg();
+            this.colDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPrName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colIn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colOut = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colQuan = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colBalance = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colHeldQuan = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            panel1 = new System.Windows.Forms.Panel();
+            panelSkin1 = new Selvetix.Comm.WinControlComm.PanelSkin();
+            选择时段ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            编辑ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            删除ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            刷新ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            panel1.SuspendLayout();
+            panelSkin1.SuspendLayout();
+            this.cmsMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dvUser)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            panel1.BackColor = System.Drawing.Color.White;
+            panel1.Controls.Add(this.lnkDate);
+            panel1.Controls.Add(this.lblDate);
+            panel1.Controls.Add(this.lblOut);
+            panel1.Controls.Add(this.lblIn);
+            panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            panel1.Location = new System.Drawing.Point(0, 1);
+            panel1.Margin = new System.Windows.Forms.Padding(0);
+            panel1.Name = "panel1";
+            panel1.Size = new System.Drawing.Size(682, 21);
+            panel1.TabIndex = 0;
+            // 
+            // lnkDate
+            // 
+            this.lnkDate.AutoSize = true;
+            this.lnkDate.Location = new System.Drawing.Point(4, 7);
+            this.lnkDate.Name = "lnkDate";
+            this.lnkDate.Size = new System.Drawing.Size(53, 12);
+            this.lnkDate.TabIndex = 4;
+            this.lnkDate.TabStop = true;
+            this.lnkDate.Text = "选择时段";
+            this.lnkDate.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkDate_LinkClicked);
+            // 
+            // lblDate
+            // 
+            this.lblDate.AutoSize = true;
+            this.lblDate.Location = new System.Drawing.Point(61, 6);
+            this.lblDate.Name = "lblDate";
+            this.lblDate.Size = new System.Drawing.Size(29, 12);
+            this.lblDate.TabIndex = 3;
+            this.lblDate.Text = "时段";
+            // 
+            // lblOut
+            // 
+            this.lblOut.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblOut.AutoSize = true;
+            this.lblOut.Location = new System.Drawing.Point(536, 6);
+            this.lblOut.Name = "lblOut";
+            this.lblOut.Size = new System.Drawing.Size(65, 12);
+            this.lblOut.TabIndex = 2;
+            this.lblOut.Text = "流出合计：";
+            // 
+            // lblIn
+            // 
+            this.lblIn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblIn.AutoSize = true;
+            this.lblIn.Location = new System.Drawing.Point(390, 6);
+            this.lblIn.Name = "lblIn";
+            this.lblIn.Size = new System.Drawing.Size(65, 12);
+            this.lblIn.TabIndex = 1;
+            this.lblIn.Text = "流入合计：";
+            // 
+            // panelSkin1
+            // 
+            panelSkin1.Controls.Add(panel1);
+            panelSkin1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            panelSkin1.Location = new System.Drawing.Point(0, 152);
+            panelSkin1.Margin = new System.Windows.Forms.Padding(0);
+            panelSkin1.Name = "panelSkin1";
+            panelSkin1.Padding = new System.Windows.Forms.Padding(0, 1, 0, 0);
+            panelSkin1.Size = new System.Drawing.Size(682, 22);
+            panelSkin1.TabIndex = 5;
+            // 
+            // 选择时段ToolStripMenuItem
+            // 
+            选择时段ToolStripMenuItem.DropDown = this.cmsDate;
+            选择时段ToolStripMenuItem.Name = "选择时段ToolStripMenuItem";
+            选择时段ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            选择时段ToolStripMenuItem.Text = "选择时段";
+            // 
+            // cmsDate
+            // 
+            this.cmsDate.DateRange = Selvetix.Comm.SysComm.emDateRange.ThisFnYear;
+            this.cmsDate.Name = "cmsDate";
+            this.cmsDate.OwnerItem = 选择时段ToolStripMenuItem;
+            this.cmsDate.ShowImageMargin = false;
+            this.cmsDate.Size = new System.Drawing.Size(106, 452);
+            this.cmsDate.SelectedChange += new System.EventHandler(this.cmsDate_SelectedChange);
+            // 
+            // 编辑ToolStripMenuItem
+            // 
+            编辑ToolStripMenuItem.Name = "编辑ToolStripMenuItem";
+            编辑ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            编辑ToolStripMenuItem.Text = "编辑";
+            编辑ToolStripMenuItem.Click += new System.EventHandler(this.编辑ToolStripMenuItem_Click);
+            // 
+            // 删除ToolStripMenuItem
+            // 
+            删除ToolStripMenuItem.Name = "删除ToolStripMenuItem";
+            删除ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            删除ToolStripMenuItem.Text = "删除";
+            删除ToolStripMenuItem.Click += new System.EventHandler(this.删除ToolStripMenuItem_Click);
+            // 
+            // 刷新ToolStripMenuItem
+            // 
+            刷新ToolStripMenuItem.Name = "刷新ToolStripMenuItem";
+            刷新ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            刷新ToolStripMenuItem.Text = "刷新";
+            刷新ToolStripMenuItem.Click += new System.EventHandler(this.刷新ToolStripMenuItem_Click);
+            // 
+            // cmsMain
+            // 
+            this.cmsMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            选择时段ToolStripMenuItem,
+            编辑ToolStripMenuItem,
+            删除ToolStripMenuItem,
+            刷新ToolStripMenuItem});
+            this.cmsMain.Name = "cmsMain";
+            this.cmsMain.Size = new System.Drawing.Size(119, 92);
+            // 
+            // dvUser
+            // 
+            this.dvUser.AllowUserToAddRows = false;
+            this.dvUser.AllowUserToDeleteRows = false;
+            this.dvUser.AllowUserToOrderColumns = true;
+            this.dvUser.AllowUserToResizeRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
+            this.dvUser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dvUser.BackgroundColor = System.Drawing.Color.White;
+            this.dvUser.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dvUser.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(228)))), ((int)(((byte)(228)))));
+            dataGridViewCellStyle2.Padding = new System.Windows.Forms.Padding(2, 3, 2, 2);
+            this.dvUser.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dvUser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dvUser.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colDate,
+            this.colCate,
+            this.colPrName,
+            this.colIn,
+            this.colOut,
+            this.colQuan,
+            this.colPrice,
+            this.colBalance,
+            this.colHeldQuan,
+            this.colRemark,
+            this.colId});
+            this.dvUser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dvUser.GridColor = System.Drawing.Color.Gainsboro;
+            this.dvUser.Location = new System.Drawing.Point(0, 0);
+            this.dvUser.Margin = new System.Windows.Forms.Padding(0);
+            this.dvUser.MultiSelect = false;
+            this.dvUser.Name = "dvUser";
+            this.dvUser.ReadOnly = true;
+            this.dvUser.RowHeadersVisible = false;
+            this.dvUser.RowTemplate.Height = 18;
+            this.dvUser.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dvUser.Size = new System.Drawing.Size(682, 152);
+            this.dvUser.TabIndex = 6;
+            // 
+            // lblMsg
+            // 
+            this.lblMsg.AutoSize = true;
+            this.lblMsg.BackColor = System.Drawing.Color.Yellow;
+            this.lblMsg.BackColorMsg = System.Drawing.Color.Yellow;
+            this.lblMsg.DisSec = 3;
+            this.lblMsg.Location = new System.Drawing.Point(4, 0);
+            this.lblMsg.Name = "lblMsg";
+            this.lblMsg.Padding = new System.Windows.Forms.Padding(2);
+            this.lblMsg.Size = new System.Drawing.Size(63, 16);
+            this.lblMsg.TabIndex = 7;
+            this.lblMsg.Text = "labelMsg1";
+            this.lblMsg.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.lblMsg.Visible = false;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.Format = "d";
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle6.Format = "N2";
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            // 
+            // colDate
+            // 
+            this.colDate.DefaultCellStyle = dataGridViewCellStyle3;
+            this.colDate.HeaderText = "日期";
+            this.colDate.Name = "colDate";
+            this.colDate.ReadOnly = true;
+            this.colDate.Width = 70;
+            // 
+            // colCate
+            // 
+            this.colCate.HeaderText = "交易";
+            this.colCate.Name = "colCate";
+            this.colCate.ReadOnly = true;
+            this.colCate.Width = 70;
+            // 
+            // colPrName
+            // 
+            this.colPrName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.colPrName.HeaderText = "产品";
+            this.colPrName.Name = "colPrName";
+            this.colPrName.ReadOnly = true;
+            // 
+            // colIn
+            // 
+            this.colIn.DefaultCellStyle = dataGridViewCellStyle6;
+            this.colIn.HeaderText = "流入";
+            this.colIn.Name = "colIn";
+            this.colIn.ReadOnly = true;
+            this.colIn.Width = 70;
+            // 
+            // colOut
+            // 
+            this.colOut.DefaultCellStyle = dataGridViewCellStyle6;
+            this.colOut.HeaderText = "流出";
+            this.colOut.Name = "colOut";
+            this.colOut.ReadOnly = true;
+            this.colOut.Width = 70;
+            // 
+            // colQuan
+            // 
+            this.colQuan.DefaultCellStyle = dataGridViewCellStyle8;
+            this.colQuan.HeaderText = "数量";
+            this.colQuan.Name = "colQuan";
+            this.colQuan.ReadOnly = true;
+            this.colQuan.Width = 60;
+            // 
+            // colPrice
+            // 
+            this.colPrice.DefaultCellStyle = dataGridViewCellStyle8;
+            this.colPrice.HeaderText = "单价";
+            this.colPrice.Name = "colPrice";
+            this.colPrice.ReadOnly = true;
+            this.colPrice.Width = 60;
+            // 
+            // colBalance
+            // 
+            this.colBalance.DefaultCellStyle = dataGridViewCellStyle6;
+            this.colBalance.HeaderText = "资金余额";
+            this.colBalance.Name = "colBalance";
+            this.colBalance.ReadOnly = true;
+            this.colBalance.Width = 80;
+            // 
+            // colHeldQuan
+            // 
+            this.colHeldQuan.DefaultCellStyle = dataGridViewCellStyle8;
+            this.colHeldQuan.HeaderText = "持仓";
+            this.colHeldQuan.Name = "colHeldQuan";
+            this.colHeldQuan.ReadOnly = true;
+            this.colHeldQuan.Width = 60;
+            // 
+            // colRemark
+            // 
+            this.colRemark.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.colRemark.HeaderText = "摘要";
+            this.colRemark.Name = "colRemark";
+            this.colRemark.ReadOnly = true;
+            // 
+            // colId
+            // 
+            this.colId.HeaderText = "colId";
+            this.colId.Name = "colId";
+            this.colId.ReadOnly = true;
+            this.colId.Visible = false;
+            // 
+            // UcAccInvRecList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ContextMenuStrip = this.cmsMain;
+            this.Controls.Add(this.dvUser);
+            this.Controls.Add(panelSkin1);
+            this.Controls.Add(this.lblMsg);
+            this.Margin = new System.Windows.Forms.Padding(0);
+            this.Name = "UcAccInvRecList";
+            this.Size = new System.Drawing.Size(682, 174);
+            panel1.ResumeLayout(false);
+            panel1.PerformLayout();
+            panelSkin1.ResumeLayout(false);
+            this.cmsMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dvUser)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lblOut;
+        private System.Windows.Forms.Label lblIn;
+        private System.Windows.Forms.Label lblDate;
+        private Selvetix.Comm.WinControlComm.ContextMenuStripDate cmsDate;
+        private System.Windows.Forms.LinkLabel lnkDate;
+        private System.Windows.Forms.ContextMenuStrip cmsMain;
+        private Selvetix.Tally.WinUI.Module.DataGridViewMy dvUser;
+        private Selvetix.Comm.WinControlComm.LabelMsg lblMsg;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colCate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPrName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colIn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colOut;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colQuan;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colBalance;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colHeldQuan;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colRemark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colId;
+    }
+}

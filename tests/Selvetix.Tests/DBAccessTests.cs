@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Selvetix.Tally.DataInfo;
+using Selvetix.Tally.DBAccess;
+using Xunit;
+
+namespace Selvetix.Tests
+{
+    // Each test runs the DAL on a new account book made by the Jet stand-in from the shipped
+    // data\PearlBase.sql in a temp folder.
+    public class DBAccessTests : IDisposable
+    {
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "dbaccess-" + Guid.NewGuid().ToString("N"));
+
+        public DBAccessTests()
+        {
+            Directory.CreateDirectory(Path.Combine(_dir, "data"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "PearlBase.sql"), Path.Combine(_dir, "data", "PearlBase.sql"));
+            SysConfigInfo.InitConfigInfo(_dir);
+            new DALHelper().InitDAL();
+        }
+
+        public void Dispose() { Directory.Delete(_dir, true); }
+
+        static DateTime D(int month, int day) { return new DateTime(2024, month, day); }
+
+        // As AccMoneySys.Add and AccSys.SetRecInOutOfAdd build them: the account and its opening income.
+        static int AddAccount(string name, string openRecId, out AccInfo acc, out string msg)
+        {
+            acc = new AccInfo { Name = name, AccType = emAccType.Money, MoneyName = "人民币", OwnerId = "", OrganId = "",
+                ParentId = "", AccNO = "", Remark = "", Balance = 100, BeginDate = D(3, 1), State = emAccState.Normol, StatBit = emAccStat.Normol };
+            RecInfo open = new RecInfo { Id = openRecId, CateId = CateIDSys.开户, In = 100, InDef = 100, OccuDate = acc.BeginDate,
+                OccuPerId = "", OccuPerName = "", Remark = "", RecType = emRecType.General, IsMain = true, DoType = emTallyType.CreateAcc };
+            return new AccDAL().Add(ref acc, open, null, null, out msg);
+        }
+
+        [Fact]
+        public void AddedAccountAndRecordReadBackByDateRange()
+        {
+            AccInfo acc;
+            string msg;
+            Assert.Equal(1, AddAccount("现金", null, out acc, out msg));
+            RecInfo rec = new RecInfo { AccId = acc.Id, CateId = CateIDSys.利息收入, In = 20, InDef = 20, OccuDate = D(3, 15),
+                OccuPerId = "", OccuPerName = "", Remark = "利息", RecType = emRecType.General, IsMain = true, DoType = emTallyType.In };
+            Assert.True(TallyDAL.In(rec, out msg), msg);
+
+            IList<RecInfoExt> ls = new RecDAL().GetFlowRecByAcc(new[] { D(3, 10), D(3, 31) }, "all", acc.Id, emRecType.All);
+            RecInfoExt r = Assert.Single(ls);
+            Assert.Equal(rec.Id, r.Id);
+            Assert.Equal("利息收入", r.CateName);
+            Assert.Equal(20m, r.In);
+            Assert.Equal(D(3, 15), r.OccuDate);
+            Assert.Equal(120m, r.AccBalance);
+            Assert.Equal(120m, new AccDAL().GetOne(acc.Id).Balance);
+        }
+
+        [Fact]
+        public void FailingStatementRollsBackTheWholeTransaction()
+        {
+            AccInfo first, second;
+            string msg;
+            AddAccount("现金", null, out first, out msg);
+            string usedRecId = new RecDAL().GetFlowRecByAcc(new[] { D(3, 1), D(3, 1) }, "all", first.Id, emRecType.All)[0].Id;
+
+            // The opening record of the second account takes an id already stored: its insert fails
+            // after the account row went in.
+            Assert.Equal(-1, AddAccount("银行卡", usedRecId, out second, out msg));
+            Assert.Contains("RecordID", msg);
+            Assert.False(new AccDAL().HaveName("银行卡"));
+        }
+
+        [Fact]
+        public void JetDialectOfTheDal()
+        {
+            AccInfo acc;
+            string msg;
+            AddAccount("现金", null, out acc, out msg);
+            Assert.True(new AccDAL().SetStat(acc.Id, emAccStat.StatOut)); // UpdateTime=Now()
+            Assert.InRange(new AccDAL().GetOne(acc.Id).UpdateTime, DateTime.Now.AddMinutes(-1), DateTime.Now);
+
+            StringInt year = Assert.Single(new AccDAL().GetAccGroup(emAccState.Normol)); // cstr(year(BeginDate)), count(*)
+            Assert.Equal("2024", year.TheString);
+            Assert.Equal(1, year.TheInt);
+
+            NoteDAL.Save(D(3, 5), "{\\rtf1 a}", "三月", false);
+            NoteDAL.Save(D(4, 2), "{\\rtf1 b}", "四月", false);
+            StringInt month = Assert.Single(new NoteDAL().GetGroupMonth(1)); // top 1, CLng(format(NoteDate,'yyyymm'))
+            Assert.Equal("202404", month.TheString);
+        }
+    }
+}
