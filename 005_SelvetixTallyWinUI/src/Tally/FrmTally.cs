@@ -1365,7 +1365,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             // The month string must split on '-' into a year and a month that int.Parse accepts.
             // SetlnkStatAll and lnkMonthBudg_LinkClicked read it that way.
-            string s = occuDate.GetFinanceYearMonthStr();
+            string s = DateTimeExt.GetFinanceYearMonthStr(occuDate);
             if (_financeYearMonthStr == s) return;
             _financeYearMonthStr = s;
             // The statistics queries use this range, and lnkMonthLike_LinkClicked passes its

@@ -77,7 +77,7 @@ namespace Selvetix.Tally.WinUI.Tally
             System.Windows.Forms.Panel panel10;
             System.Windows.Forms.Label label17;
             System.Windows.Forms.Label label1;
-            System.Windows.Forms.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmTallyForCurrOut));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmTallyForCurrOut));
             System.Windows.Forms.Label label14;
             System.Windows.Forms.Label label2;
             System.Windows.Forms.Panel panTopTitle;

@@ -168,7 +168,7 @@ namespace Selvetix.Tally.WinUI.Tally
                     WinUIConfig.UserName);
                 this.ReSet();
                 if (_isEdit)
-                    this.TopLevelControl.Close();
+                    ((Form)this.TopLevelControl).Close();
                 else
                 {
                     this.SetMsg(lblTitle, "添加成功 " + (++this.FrmAdmin.TallyCount).ToString() + " 笔", false);

@@ -165,7 +165,7 @@ namespace Selvetix.Tally.WinUI.Tally {
 
             if (_isEdit) {
                 ReSet();
-                this.TopLevelControl.Close();
+                ((Form)this.TopLevelControl).Close();
                 return;
             }
 

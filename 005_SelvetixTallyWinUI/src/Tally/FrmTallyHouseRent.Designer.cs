@@ -33,7 +33,7 @@ namespace Selvetix.Tally.WinUI.Tally
             System.Windows.Forms.Label label9;
             System.Windows.Forms.Label label8;
             System.Windows.Forms.Label lblOtherAcc;
-            System.Windows.Forms.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmTallyHouseRent));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmTallyHouseRent));
             this.cbxCate = new Selvetix.Tally.WinUI.Admin.CateInOut.ComboBoxCate();
             this.panRecType = new System.Windows.Forms.Panel();
             this.rbtnRecType0 = new System.Windows.Forms.RadioButton();

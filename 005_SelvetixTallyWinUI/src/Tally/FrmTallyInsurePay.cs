@@ -177,7 +177,7 @@ namespace Selvetix.Tally.WinUI.Tally
             if (_isEdit)
             {
                 ReSet();
-                TopLevelControl.Close();
+                ((Form)TopLevelControl).Close();
             }
             else
                 AddAfter();

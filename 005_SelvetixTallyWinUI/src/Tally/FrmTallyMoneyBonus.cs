@@ -181,7 +181,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
             if (_isEdit)
             {
-                TopLevelControl.Close();
+                ((Form)TopLevelControl).Close();
                 return;
             }
 

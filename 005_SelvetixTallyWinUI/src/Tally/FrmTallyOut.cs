@@ -240,7 +240,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             if (_isEdit) return;
             _financeDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, dtpDateCurr.Value);
-            _financeYearMonthStr = dtpDateCurr.Value.GetFinanceYearMonthStr() + "财月";
+            _financeYearMonthStr = DateTimeExt.GetFinanceYearMonthStr(dtpDateCurr.Value) + "财月";
         }
 
         private void dtpDateCurr_ValueChanged(object sender, EventArgs e)

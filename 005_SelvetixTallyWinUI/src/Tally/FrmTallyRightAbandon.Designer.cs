@@ -50,7 +50,7 @@ namespace Selvetix.Tally.WinUI.Tally
             System.Windows.Forms.Panel panel1;
             System.Windows.Forms.Label lblQuantity;
             System.Windows.Forms.Label label1;
-            System.Windows.Forms.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmTallyRightAbandon));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmTallyRightAbandon));
             System.Windows.Forms.Label lblOccu;
             System.Windows.Forms.Label lblMainAcc;
             ButtonIcon btnHelp;

@@ -276,7 +276,7 @@ namespace Selvetix.Tally.WinUI.Tally
             //修改
             if (_isEdit)
             {
-                TopLevelControl.Close();
+                ((Form)TopLevelControl).Close();
                 return;
             }
             // The counter only counts new entries, because edits return above.

@@ -77,7 +77,7 @@ namespace Selvetix.Tally.WinUI.Tally
             decimal PreIst = 0;
             // Borrowing accounts are worded as repayments, all others as collections; this word is
             // reused in the status column and the summary labels.
-            string ioType = Acc.AccType == (int)EmAccType.借入 ? "还" : "收";
+            string ioType = Acc.AccType == emAccType.Debt ? "还" : "收";
             int rateNo = 0;
             WinUIComm.SetStatus("正在读取数据....");
             var items = DebtSys.GetDebtInOut(Acc.Id);

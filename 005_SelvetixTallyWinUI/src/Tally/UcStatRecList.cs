@@ -95,7 +95,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
         public override void BindList()
         {
-            MoneyAcc acc= ((Acc == null) ? null : Acc);
+            AccBrief acc = ((Acc == null) ? null : Acc);
             bool isAcc = (acc != null);
             lblMoney.Text = "合计（按"+(isAcc ? acc.MoneyName: MoneySys.MoneyDef.Name) + ")";
             // SelectDate holds the start and end of the period, in that order.
@@ -153,7 +153,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
         protected override string GetHtml()
         {
-            MoneyAcc acc = ((Acc == null) ? null : Acc);
+            AccBrief acc = ((Acc == null) ? null : Acc);
             bool isAcc = (acc != null);
             string per;
             switch (PerId)

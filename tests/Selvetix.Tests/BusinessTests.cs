@@ -1,0 +1,140 @@
+using System;
+using System.Linq;
+using Selvetix.Tally.Business;
+using Selvetix.Tally.DataInfo;
+using Xunit;
+
+namespace Selvetix.Tests
+{
+    // The business jobs that the screens call, each on a new account book made from the shipped
+    // data\PearlBase.sql (DBAccessTests' setup).
+    public class BusinessTests : IDisposable
+    {
+        readonly DBAccessTests _db = new DBAccessTests();
+
+        public BusinessTests()
+        {
+            // The caches the program reloads when it opens another data file (FrmDataBakUpdate).
+            AccSys.BuildAccBriefCache();
+            CateSys.BuildCateCache();
+            PerOrgSys.BuildFinanceCache();
+            MoneySys.BuildRateDic();
+        }
+
+        public void Dispose() { _db.Dispose(); }
+
+        static DateTime D(int month, int day) { return new DateTime(2024, month, day); }
+
+        static AccInfo AddAcc(string name, decimal balance, string money = "人民币")
+        {
+            AccInfo acc = new AccInfo { Name = name, MoneyName = money, Balance = balance, BeginDate = D(3, 1) };
+            string msg;
+            Assert.Equal(1, new AccDepositCurrSys().Add(ref acc, null, name + " 开户", null, out msg));
+            return acc;
+        }
+
+        static decimal Balance(AccInfo acc) { return new AccSys().GetOne(acc.Id).Balance; }
+
+        static RecInfo Rec(AccInfo acc, string cateId, decimal? money, bool isIn, DateTime date)
+        {
+            return new RecInfo { AccId = acc.Id, CateId = cateId, In = isIn ? money : null, Out = isIn ? null : money, OccuDate = date, RecType = emRecType.General };
+        }
+
+        [Fact]
+        public void AddedAccountHoldsItsOpeningBalance()
+        {
+            AccInfo acc = AddAcc("工资卡", 100);
+            Assert.Equal(100m, Balance(acc));
+            AccBrief brief = AccSys.AccBriefCache[acc.Id];
+            Assert.Equal(emAccType.DepositCurr, brief.AccType);
+            Assert.True(new AccSys().HaveName("工资卡"));
+            Assert.Equal("工资卡1", new AccSys().GetValidName("工资卡"));
+            RecInfoExt open = Assert.Single(new RecSys().GetFlowRecByAcc(new[] { D(3, 1), D(3, 31) }, "all", "all", acc.Id, emRecType.All));
+            Assert.Equal("开户", open.CateName);
+            Assert.Equal(100m, open.In);
+        }
+
+        [Fact]
+        public void TallyAndTransfersChangeTheBalances()
+        {
+            AccInfo a = AddAcc("现金", 100), b = AddAcc("银行卡", 50);
+            string msg;
+            Assert.True(TallySys.In(Rec(a, CateIDSys.其它收入, 30, true, D(3, 2)), out msg), msg);
+            Assert.True(TallySys.Out(Rec(b, CateIDSys.其它支出, 20, false, D(3, 3)), out msg), msg);
+            Assert.True(TallySys.Trans(null, AccSys.AccBriefCache[b.Id], AccSys.AccBriefCache[a.Id], 40, 100, D(3, 4), emRecType.General, "", out msg), msg);
+            Assert.Equal(90m, Balance(a));
+            Assert.Equal(70m, Balance(b));
+
+            // Between currencies the paying side gives money * rate / 100 of its own currency.
+            MoneyInfo usd = new MoneyInfo("美元", "USD", 700, false, 0, DateTime.Now);
+            Assert.Equal(1, new MoneySys().Add(ref usd));
+            AccInfo u = AddAcc("美元卡", 0, "美元");
+            Assert.True(TallySys.Trans(null, AccSys.AccBriefCache[u.Id], AccSys.AccBriefCache[a.Id], 10, 700, D(3, 5), emRecType.General, "", out msg), msg);
+            Assert.Equal(10m, Balance(u));
+            Assert.Equal(20m, Balance(a));
+            Assert.Equal(70m, MoneySys.GetDefConvert("美元", 10));
+        }
+
+        [Fact]
+        public void RepeatingPlanPostsItsDueRecords()
+        {
+            AccInfo acc = AddAcc("现金", 100);
+            PlanSys ps = new PlanSys();
+            DateTime begin = DateTime.Today.AddDays(-10);
+            PlanInfo p = new PlanInfo { Name = "房租", PlanType = emPlanType.OutPlan, FreqCode = "D1", AutoDo = true, Amount = 10,
+                CateId = CateIDSys.其它支出, AccMainId = acc.Id, RecType = emRecType.General, LastBuildTime = begin.AddDays(-1) };
+            ps.SetInfoByDateCode(begin.ToString("yyyy-MM-dd") + "|C|3", ref p);
+            Assert.True(ps.Add(ref p));
+
+            Assert.True(ps.BuildDuePlanItem());
+            Assert.Equal(new[] { begin, begin.AddDays(1), begin.AddDays(2) }, ps.GetItem(p.Id).Select(i => i.DoDate.Date).OrderBy(d => d));
+            Assert.True(ps.GetItem(p.Id).All(i => i.IsDo));
+            Assert.Equal(70m, Balance(acc));
+
+            // Run again, the plan has made its three items and is over.
+            Assert.True(ps.BuildDuePlanItem());
+            Assert.Equal(3, ps.GetItem(p.Id).Count);
+            Assert.Equal(emPlanState.End, ps.GetOne(p.Id).State);
+        }
+
+        [Fact]
+        public void MonthlyStatSumsInAndOutPerMonth()
+        {
+            AccInfo acc = AddAcc("现金", 100);
+            string msg;
+            TallySys.Out(Rec(acc, CateIDSys.其它支出, 20, false, D(3, 10)), out msg);
+            TallySys.Out(Rec(acc, CateIDSys.其它支出, 5, false, D(3, 20)), out msg);
+            TallySys.In(Rec(acc, CateIDSys.其它收入, 30, true, D(4, 2)), out msg);
+
+            var ls = new StatSys().AccMonthCompStat(acc.Id, new[] { D(3, 1), D(4, 30) }).OrderBy(s => s.Text).ToList();
+            Assert.Equal(new[] { "2024_03", "2024_04" }, ls.Select(s => s.Text));
+            Assert.Equal(new[] { 100m, 30m }, ls.Select(s => s.InDeci));
+            Assert.Equal(new[] { 25m, 0m }, ls.Select(s => s.OutDeci));
+        }
+
+        [Fact]
+        public void JobsRefuseWhatTheirChecksForbid()
+        {
+            AccInfo acc = AddAcc("现金", 100);
+            string msg;
+            TallySys.Out(Rec(acc, CateIDSys.其它支出, 20, false, D(3, 10)), out msg);
+
+            CateSys cs = new CateSys();
+            Assert.Equal(-2, cs.Del(CateIDSys.其它支出)); // a category that records use
+            Assert.Equal(-1, cs.Del(CateIDSys.投资支出)); // a category with sub-categories
+            Assert.NotNull(CateSys.GetCateCache(CateSys.Cate, CateIDSys.其它支出));
+
+            AccInfo again = new AccInfo { Name = "现金", MoneyName = "人民币", BeginDate = D(3, 1) };
+            Assert.Equal(-2, new AccDepositCurrSys().Add(ref again, null, "", null, out msg)); // a name in use
+
+            MoneyInfo cny = new MoneyInfo("人民币", "CNY", 100, false, 0, DateTime.Now);
+            Assert.Equal(-2, new MoneySys().Add(ref cny));
+
+            // Accounts of other currencies are not merged.
+            AccBrief from = AccSys.AccBriefCache[acc.Id];
+            AccBrief usd = new AccBrief("usd", "美元卡", "", "美元", "", emAccState.Normol, from.AccType, false, emAccStat.Normol);
+            Assert.False(new AccSys().Unite(from, usd, out msg));
+            Assert.Equal(80m, Balance(acc));
+        }
+    }
+}
