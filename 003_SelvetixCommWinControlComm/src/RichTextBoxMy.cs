@@ -48,6 +48,14 @@ namespace Selvetix.Comm.WinControlComm
         [DefaultValue(null)]
         public string IMEDef { get; set; }
 
+        /// <summary>文字与边框之间的留白</summary>
+        [DefaultValue(0)]
+        public int Spacing
+        {
+            get { return Padding.Left; }
+            set { Padding = new Padding(value, 0, value, 0); }
+        }
+
         public Font TextFont
         {
             get { return rtxtMain.Font; }

@@ -235,7 +235,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             this.cmsOut.Name = "cmsOut";
             this.cmsOut.OwnerItem = tsbtnOut;
-            this.cmsOut.SelectType = Selvetix.Tally.WinUI.Module.emOutType.Excel;
+            this.cmsOut.SelectType = Selvetix.Tally.WinUI.emOutType.Excel;
             this.cmsOut.ShowImageMargin = false;
             this.cmsOut.Size = new System.Drawing.Size(143, 70);
             this.cmsOut.Text = "Excel";

@@ -39,7 +39,7 @@ namespace Selvetix.Tally.WinUI.Stat
         private Label lblTitle;
         private Panel panTable;
         private DataGridView dvUser;
-        private UcAccFlowStat ucAccFlowStat;
+        private Tally.UcStatRecList ucAccFlowStat;
         private Label lblSDate;
         private DataGridViewTextBoxColumn colAccName;
         private DataGridViewTextBoxColumn colMoney;
@@ -484,7 +484,9 @@ namespace Selvetix.Tally.WinUI.Stat
             ucAccFlowStat.SelectDate = cmsDate.SelectDate;
             // The column picks the detail category: 4 shows all flows, 2 inflows, 3 outflows.
             ucAccFlowStat.CateId = colI == 4 ? "all" : colI == 2 ? "in" : "out";
-            ucAccFlowStat.BindData();
+            ucAccFlowStat.IncDebt = true;
+            ucAccFlowStat.IncAccOut = true;
+            ucAccFlowStat.BindList();
             if (stc.Panel2Collapsed) { stc.Panel2Collapsed = false; }
         }
         #endregion
@@ -559,7 +561,7 @@ namespace Selvetix.Tally.WinUI.Stat
             this.dataGridViewLinkColumn2 = new DataGridViewLinkColumn();
             this.colBalance = new DataGridViewLinkColumn();
             this.colMainAccId = new DataGridViewTextBoxColumn();
-            this.ucAccFlowStat = new UcAccFlowStat();
+            this.ucAccFlowStat = new Tally.UcStatRecList();
             this.toolTip1 = new ToolTip(this.components);
             panelColor1 = new PanelColor();
             panel2 = new Panel();

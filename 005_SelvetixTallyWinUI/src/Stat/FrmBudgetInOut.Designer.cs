@@ -275,7 +275,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             this.cmsOut.Name = "cmsOut";
             this.cmsOut.OwnerItem = 导出ToolStripMenuItem;
-            this.cmsOut.SelectType = Selvetix.Tally.DataInfo.emOutType.Excel;
+            this.cmsOut.SelectType = Selvetix.Tally.WinUI.emOutType.Excel;
             this.cmsOut.ShowImageMargin = false;
             this.cmsOut.Size = new System.Drawing.Size(118, 70);
             this.cmsOut.Text = "Excel";

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Selvetix.Tally.DataInfo;
+using Selvetix.Comm.SysComm;
+using AdvancedDataGridView;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.WinUI.Comm;
 using System.Linq;

@@ -759,7 +759,7 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             this.cmsOut.Name = "cmsOut";
             this.cmsOut.OwnerItem = this.tsbtnOut;
-            this.cmsOut.SelectType = Selvetix.Tally.WinUI.Module.emOutType.Excel;
+            this.cmsOut.SelectType = Selvetix.Tally.WinUI.emOutType.Excel;
             this.cmsOut.ShowImageMargin = false;
             this.cmsOut.Size = new System.Drawing.Size(118, 70);
             this.cmsOut.Text = "Excel";

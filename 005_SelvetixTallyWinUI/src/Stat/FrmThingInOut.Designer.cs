@@ -170,7 +170,7 @@ namespace Selvetix.Tally.WinUI.Stat
             this.lblMsg.AutoSize = true;
             this.lblMsg.BackColor = System.Drawing.Color.Yellow;
             this.lblMsg.BackColorMsg = System.Drawing.Color.Yellow;
-            this.lblMsg.DisSec = ((uint)(3u));
+            this.lblMsg.DisSec = 3;
             this.lblMsg.Location = new System.Drawing.Point(7, 4);
             this.lblMsg.Name = "lblMsg";
             this.lblMsg.Padding = new System.Windows.Forms.Padding(2);

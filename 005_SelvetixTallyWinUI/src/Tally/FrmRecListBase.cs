@@ -93,6 +93,22 @@ namespace Selvetix.Tally.WinUI.Tally
             }
             this.Edit();
         }
+        void _dvMain_CellContentClickClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // A click on the star in colFlag switches the record's flag (for example a
+            // reconciliation point) between 0 and 1; GetFlagImg keeps the flag in the image's Tag.
+            if (e.RowIndex < 0 || this._dvMain.Columns[e.ColumnIndex].Name != "colFlag")
+            {
+                return;
+            }
+            DataGridViewRow row = this._dvMain.Rows[e.RowIndex];
+            Image img = row.Cells[e.ColumnIndex].Value as Image;
+            byte flag = (byte)(img != null && (byte)img.Tag != 0 ? 0 : 1);
+            if (new RecSys().SetRecFlag(row.Cells["colId"].Value.ToString(), flag))
+            {
+                row.Cells[e.ColumnIndex].Value = this.GetFlagImg(flag);
+            }
+        }
 
 
         protected DataGridViewMy DvMain

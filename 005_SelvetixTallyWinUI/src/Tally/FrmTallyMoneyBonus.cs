@@ -181,7 +181,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
             if (_isEdit)
             {
-                ((Form)TopLevelControl).Close();
+                ((System.Windows.Forms.Form)TopLevelControl).Close();
                 return;
             }
 

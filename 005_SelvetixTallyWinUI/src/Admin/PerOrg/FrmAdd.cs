@@ -35,7 +35,7 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
 
             // Selecting the item raises cbxType_SelectedIndexChanged, which sets _type from the
             // item, enables or disables panBir, and clears chkBir.
-            cbxType.SelectedIndex = cbxType.FindString(Business.PerOrgType.All[_type]);
+            cbxType.SelectedIndex = cbxType.FindString(PerOrgType.All[_type]);
 
             // Save stays disabled until txtName_TextChanged sees a non-blank name.
             btnOk.Enabled = false;
@@ -207,7 +207,7 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
             // Setting SelectedIndex raises cbxType_SelectedIndexChanged, which clears chkBir. So
             // the reminder state must be loaded after this line, as it is below.
             cbxType.SelectedIndex = 
-                cbxType.FindString(Business.PerOrgType.All[per.TheType]);
+                cbxType.FindString(PerOrgType.All[per.TheType]);
             cbxType.Enabled = false;
             _type = per.TheType;
 

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Text;
+using Selvetix.Tally.Business;
+using Selvetix.Tally.DataInfo;
+using Selvetix.Tally.WinUI.Comm;
+
+namespace Selvetix.Tally.WinUI.Tally
+{
+    /// <summary>
+    /// 项目（事物）收支列表
+    /// </summary>
+    [ToolboxItem(false)]
+    public sealed partial class UcStatThingRecList : Selvetix.Tally.WinUI.Tally.UcStatRecListBase
+    {
+        /// <summary>
+        /// 项目名称
+        /// </summary>
+        public string Thing { get; set; }
+
+        /// <summary>
+        /// all：全部收支，in：收入，out：支出
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public string CateId { get; set; }
+
+        /// <summary>
+        /// 为空，指非指人，为all，指全部人
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public string PerId { get; set; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public emRecType RecType { get; set; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public string RecTypeName { get; set; }
+
+        /// <summary>
+        /// 是否包含债权债务
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public bool IncDebt { get; set; }
+
+        public UcStatThingRecList()
+        {
+            InitializeComponent();
+            Thing = "";
+            CateId = "all";
+            PerId = "all";
+            RecType = emRecType.All;
+            RecTypeName = "全部";
+            DvMain = dvUser;
+            base.OutFileName = "项目收支列表";
+        }
+
+        private void lnkPrint_Click(object sender, EventArgs e)
+        {
+            Print_Click(sender, e);
+        }
+
+        private void lnkOut_Click(object sender, EventArgs e)
+        {
+            cmsMain.Show(lnkOut, lnkOut.Width, 0);
+        }
+
+        private void btnCloseM_Click(object sender, EventArgs e)
+        {
+            Colose_Click(sender, e);
+        }
+
+        public override void BindList()
+        {
+            lblMoney.Text = "合计（按" + MoneySys.MoneyDef.Name + ")";
+            lblDate.Text = "时段:" + SelectDate[0].ToString("yyyy-MM-dd") + " - " + SelectDate[1].ToString("yyyy-MM-dd");
+            WinUIComm.SetStatus("正在读取数据....");
+
+            dvUser.SuspendLayout();
+            dvUser.Rows.Clear();
+
+            decimal allIn = 0;
+            decimal allOut = 0;
+            IList<RecInfoExt> recList = new RecSys().GetThingInOutRec(Thing, SelectDate, PerId, CateId, RecType, IncDebt, IncAccOut);
+            foreach (RecInfoExt bi in recList)
+            {
+                if (bi.InDef != null)
+                    allIn += bi.InDef.Value;
+                else
+                    allOut += bi.OutDef.Value;
+
+                // 顺序与列colDate至colId一致
+                dvUser.Rows.Add(bi.OccuDate, bi.OccuPerName, bi.CateName, bi.AccName, bi.Remark, bi.InDef, bi.OutDef, bi.Id);
+            }
+            dvUser.ResumeLayout();
+            lblIn.Text = "收入：" + allIn.ToString("N");
+            lblOut.Text = "支出：" + allOut.ToString("N");
+            WinUIComm.SetStatus("就绪");
+            dvUser.CurrentCell = null;
+            base.BindList();
+        }
+
+        protected override void DisMsg(string s)
+        {
+            lblMsg.DisMsg(s);
+        }
+
+        protected override string GetHtml()
+        {
+            string per = PerId == "" ? "非特定人" : PerId == "all" ? "全部人员" : PerOrgSys.GetFinanceName(PerId);
+            string cate = CateId == "in" ? "收入" : CateId == "out" ? "支出" : "收入与支出";
+            StringBuilder html = new StringBuilder();
+            html.AppendLine("<div style='text-align:center;font-size:12px'><div style='width:950px'><div>" + Thing + "&nbsp;" + per + "&nbsp;"
+                + (RecType == emRecType.All ? "" : RecTypeName + "&nbsp;") + cate + "&nbsp;收支列表</div><br/>");
+            int allColCount;
+            string tableHtml = dvUser.GetHtmlTable(out allColCount);
+            html.Append("<table width='100%'  style='font-size:12px' border='0'>");
+            html.Append("<tr><td>时段：" + SelectDate[0].ToString("yyyy-MM-dd") + " - " + SelectDate[1].ToString("yyyy-MM-dd") + "</td><td colspan='" + (allColCount - 1) + "' align='right'>制表日期：" + DateTime.Now.ToString("yyyy-MM-dd") + "</td></tr>" + "</table>");
+            html.AppendLine(tableHtml);
+            html.AppendLine("<div  style='padding-top:5px;text-align:left'>" + lblMoney.Text + "&nbsp;&nbsp;&nbsp;&nbsp;" + lblIn.Text + "&nbsp;&nbsp;&nbsp;&nbsp;" + lblOut.Text + "</div>");
+            html.AppendLine("<br/><br/><div>" + ProductName + "</div>");
+            html.AppendLine("</div></div>");
+            return html.ToString();
+        }
+    }
+}
