@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
+using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 
@@ -34,10 +35,13 @@ namespace Selvetix.Tally.WinUI.Acc
             foreach (AccInfo info in infoList)
             {
                 AccTypeItem t = AccSys.GetAccTypeByType(info.AccType, AccUIType.All);
-                // Values must follow the designer's column order.
-                rowindex = dvUser.Rows.Add(new object[]{ GetStateImg(info.State), info.Name, info.BeginDate, info.MoneyName,
+                // Values must follow the designer's column order. The row is filled before it is
+                // added: adding may select it, and the selection handler reads its colId.
+                DataGridViewRow row = new DataGridViewRow();
+                row.CreateCells(dvUser, GetStateImg(info.State), info.Name, info.BeginDate, info.MoneyName,
                     PerOrgSys.GetFinanceName(info.OwnerId), info.OrgName, t == null ? "" : t.Name, info.Balance,
-                    info.Id, info.SortNO});
+                    info.Id, info.SortNO);
+                rowindex = dvUser.Rows.Add(row);
                 if (info.State == emAccState.Logout)
                 {
                     this.dvUser.Rows[rowindex].Cells[0].ToolTipText = this.dvUser.Rows[rowindex].Cells[1].ToolTipText = "已销户";

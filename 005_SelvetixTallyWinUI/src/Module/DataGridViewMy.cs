@@ -39,6 +39,8 @@ namespace Selvetix.Tally.WinUI.Module
             DefaultCellStyle = new DataGridViewCellStyle
             {
                 Alignment = DataGridViewContentAlignment.MiddleLeft,
+                // Mono takes a cell's font only from the styles; .NET falls back to the grid's Font.
+                Font = this.Font,
                 BackColor = SystemColors.Window,
                 ForeColor = SystemColors.ControlText,
                 SelectionBackColor = SystemColors.Highlight,

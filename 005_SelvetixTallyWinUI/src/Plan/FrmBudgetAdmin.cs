@@ -420,7 +420,9 @@ namespace Selvetix.Tally.WinUI.Plan
             // leaving the row saves it once again.
             this._isSave = false;
             DataGridViewRow dr = this.dgvUser.Rows[e.RowIndex];
-            string id = dr.Cells["colId"].Value.ToString();
+            // Mono raises RowEnter for the first row inside Rows.Add, before the row's values are
+            // set, so the id can still be empty here.
+            string id = Convert.ToString(dr.Cells["colId"].Value);
             // Selection is synced even for total rows, because both grids use the ids "in" and
             // "out" for them.
             this.SetStatSelect(id);
@@ -782,8 +784,9 @@ namespace Selvetix.Tally.WinUI.Plan
                 return;
             }
             this.panTool.Visible = false;
-            // Keeps the budget grid on the same category or total row.
-            this.SetBudgeSelect(this.dvStat.Rows[e.RowIndex].Cells["colCateId"].Value.ToString());
+            // Keeps the budget grid on the same category or total row. As in dgvUser_CellClick,
+            // Mono may raise this before the new row's values are set.
+            this.SetBudgeSelect(Convert.ToString(this.dvStat.Rows[e.RowIndex].Cells["colCateId"].Value));
         }
         #endregion
 

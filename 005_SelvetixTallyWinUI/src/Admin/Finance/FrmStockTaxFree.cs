@@ -13,9 +13,9 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
         {
             InitializeComponent();
             // Drops the designer's alternating row colour so every row uses the default cell
-            // style.
-            dvUser.AlternatingRowsDefaultCellStyle = null;
-            dvOther.AlternatingRowsDefaultCellStyle = null;
+            // style (an empty style: Mono's grid cannot paint with a null one).
+            dvUser.AlternatingRowsDefaultCellStyle = new DataGridViewCellStyle();
+            dvOther.AlternatingRowsDefaultCellStyle = new DataGridViewCellStyle();
 
         }
 

@@ -1,0 +1,40 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Selvetix.Tally.Business;
+using Selvetix.Tally.DataInfo;
+using Selvetix.Tally.WinUI;
+using Selvetix.Tally.WinUI.Comm;
+using Selvetix.Tally.WinUI.Tally;
+using Xunit;
+
+namespace Selvetix.Tests
+{
+    /// <summary>The records screen (收支记录) on a new account book (BusinessTests' setup).</summary>
+    [Collection("WinForms")]
+    public class RecListUITests : IDisposable
+    {
+        readonly BusinessTests _db = new BusinessTests();
+
+        public void Dispose() { _db.Dispose(); }
+
+        [Fact]
+        public void AccountOpensWithItsRecordsAndBalances()
+        {
+            string msg;
+            AccInfo acc = new AccInfo { Name = "工资卡", MoneyName = "人民币", Balance = 100, BeginDate = DateTime.Today };
+            Assert.Equal(1, new AccDepositCurrSys().Add(ref acc, null, "开户", null, out msg));
+            Assert.True(TallySys.Out(new RecInfo { AccId = acc.Id, CateId = CateIDSys.其它支出, Out = 20, OccuDate = DateTime.Today, RecType = emRecType.General, Remark = "午饭" }, out msg), msg);
+
+            // As the account list opens it (FrmAccList); the lists write to the main form's status bar.
+            WinUIConfig.MainForm = new FrmMain();
+            using (FrmRecList f = new FrmRecList(acc.Id))
+            {
+                f.Show();
+                DataGridView dv = (DataGridView)f.Controls.Find("dvUser", true).Single();
+                Assert.Equal(new[] { "开户", "其它支出" }, dv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["colCate"].Value));
+                Assert.Equal(80m, dv.Rows[1].Cells["colBalance"].Value);
+            }
+        }
+    }
+}
