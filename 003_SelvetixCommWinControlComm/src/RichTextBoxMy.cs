@@ -72,7 +72,9 @@ namespace Selvetix.Comm.WinControlComm
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public string Rtf
         {
-            get { return rtxtMain.Rtf; }
+            // Mono's RichTextBox writes a character outside the code page as \'XXXX (its UTF-16
+            // code), which no reader takes back; written as \uN? it reads back everywhere.
+            get { return System.Text.RegularExpressions.Regex.Replace(rtxtMain.Rtf, @"\\'([0-9a-fA-F]{4})", m => "\\u" + (short)Convert.ToUInt16(m.Groups[1].Value, 16) + "?"); }
             set { rtxtMain.Rtf = value; }
         }
 

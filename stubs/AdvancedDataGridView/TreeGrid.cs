@@ -3,6 +3,7 @@
 // statistics screens use: a DataGridView whose rows are nodes, a node's child nodes shown as rows under
 // it while it is expanded, and a tree column drawn indented by the node's level with a +/- box that
 // expands or collapses the node. Nodes start collapsed; top nodes are Level 1.
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -53,10 +54,17 @@ namespace AdvancedDataGridView
                 base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
                 return;
             }
-            Padding pad = cellStyle.Padding;
-            cellStyle.Padding = new Padding(pad.Left + node.Level * Indent, pad.Top, pad.Right, pad.Bottom);
-            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
-            cellStyle.Padding = pad;
+            // The text is drawn here, after the node's indent and box; the base draws the rest of the cell.
+            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
+            if ((paintParts & DataGridViewPaintParts.ContentForeground) != 0 && formattedValue != null)
+            {
+                int left = cellStyle.Padding.Left + node.Level * Indent;
+                Rectangle text = new Rectangle(cellBounds.X + left, cellBounds.Y, Math.Max(cellBounds.Width - left - 2, 0), cellBounds.Height - 1);
+                bool selected = (cellState & DataGridViewElementStates.Selected) != 0;
+                TextRenderer.DrawText(graphics, formattedValue.ToString(), cellStyle.Font ?? DataGridView.Font, text,
+                    selected ? cellStyle.SelectionForeColor : cellStyle.ForeColor,
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+            }
             if (node.Nodes.Count == 0)
                 return;
             Rectangle box = new Rectangle(cellBounds.Left + (node.Level - 1) * Indent + 4, cellBounds.Top + cellBounds.Height / 2 - 4, 8, 8);

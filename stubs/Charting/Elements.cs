@@ -14,19 +14,20 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum Docking { Top, Right, Bottom }
     public enum ChartElementType { Nothing, DataPoint, DataPointLabel, LegendItem }
     public enum ChartDashStyle { NotSet, Dash }
-    public enum LegendStyle { Column, Row, Table }
-    public enum LegendTableStyle { Auto, Wide, Tall }
+    public enum LegendStyle { Row }
+    public enum LegendTableStyle { Wide, Tall }
     public enum MarkerStyle { None, Square, Circle }
     public enum LineAnchorCapStyle { None, Diamond }
     public enum LabelCalloutStyle { None }
     public enum BreakLineStyle { None }
     public enum BorderSkinStyle { None, FrameTitle6 }
     public enum PointSortOrder { Ascending, Descending }
-    [Flags] public enum LabelAlignmentStyles { Top = 1, Bottom = 2, Right = 4, Left = 8, TopLeft = 16, TopRight = 32, BottomLeft = 64, BottomRight = 128 }
+    [Flags] public enum LabelAlignmentStyles { Top = 1, Right = 2, Left = 4, TopLeft = 8, TopRight = 16, BottomLeft = 32, BottomRight = 64 }
 
     /// <summary>An element the chart finds by name (chart.Series["serIn"]).</summary>
     public class ChartNamedElement
     {
+        internal static readonly Font DefaultFont = new Font(FontFamily.GenericSansSerif, 8F);
         public string Name { get; set; }
         internal Chart chart;
         internal virtual Chart Owner => chart;
@@ -63,7 +64,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public int BorderWidth { get; set; } = 1;
         public int MarkerSize { get; set; } = 5;
         public MarkerStyle MarkerStyle { get; set; }
-        public Font Font { get; set; } = new Font(FontFamily.GenericSansSerif, 8F);
+        public Font Font { get; set; } = ChartNamedElement.DefaultFont;
         public int LabelAngle { get; set; }
         public int LabelBorderWidth { get; set; }
         public string this[string name]
@@ -215,7 +216,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Color BackColor { get; set; }
         public Color BorderColor { get; set; }
         public Color ForeColor { get; set; } = Color.Black;
-        public Font Font { get; set; } = new Font(FontFamily.GenericSansSerif, 8F);
+        public Font Font { get; set; } = ChartNamedElement.DefaultFont;
         public LegendStyle LegendStyle { get; set; }
         public LegendTableStyle TableStyle { get; set; }
         public bool IsTextAutoFit { get; set; } = true;
@@ -225,7 +226,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Title : ChartNamedElement
     {
         public string Text { get; set; }
-        public Font Font { get; set; } = new Font(FontFamily.GenericSansSerif, 8F);
+        public Font Font { get; set; } = ChartNamedElement.DefaultFont;
         public Color ForeColor { get; set; } = Color.Black;
         public Docking Docking { get; set; }
         public ContentAlignment Alignment { get; set; } = ContentAlignment.MiddleCenter;

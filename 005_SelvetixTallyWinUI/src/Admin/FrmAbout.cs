@@ -20,7 +20,7 @@ namespace Selvetix.Tally.WinUI.Admin
         private void FrmAbout_Load(object sender, EventArgs e)
         {
             lblTitle.Text = Application.ProductName + " " + Application.ProductVersion + " 版";
-            lblMsg.Text = (WinUIComm.IsOk == 1 ? "系统已注册。" : "系统未注册。") + "\r\n" + WinUIComm.GetFnRegMsg();
+            lblMsg.Text = (WinUIComm.IsOk == 1 ? "系统已注册。" : "系统未注册。") + "\r\n" + (WinUIComm.IsOk == -3 ? "" : WinUIComm.GetFnRegMsg());
         }
 
         private void lnk_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -64,7 +64,7 @@ namespace Selvetix.Tally.WinUI.Admin
             this.lnkContact.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnk_LinkClicked);
             this.btnClose.DialogResult = DialogResult.Cancel;
             this.btnClose.Location = new Point(270, 135);
-            this.btnClose.Size = new Size(75, 23);
+            this.btnClose.Size = new Size(75, 25);
             this.btnClose.Text = "关  闭";
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.White;

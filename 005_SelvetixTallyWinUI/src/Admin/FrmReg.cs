@@ -34,7 +34,8 @@ namespace Selvetix.Tally.WinUI.Admin
             openDg.Title = "选择" + Application.ProductName + "注册文件";
             lblTitle.Text = Application.ProductName + " " + Application.ProductVersion + " 版";
             lblRegStr.Text = "";
-            string regMsg = WinUIComm.GetFnRegMsg();
+            // -3 means the licence file could not be read (WinUIComm.Chk), so it has no message.
+            string regMsg = WinUIComm.IsOk == -3 ? "" : WinUIComm.GetFnRegMsg();
             // 0 means verification has not finished yet and 1 means registered. Any other value is
             // treated as unregistered.
             switch (WinUIComm.IsOk)

@@ -66,7 +66,7 @@ namespace Selvetix.Tally.WinUI.Admin
             this.btnClose.DialogResult = DialogResult.Cancel;
             this.btnClose.Enabled = false;
             this.btnClose.Location = new Point(140, 82);
-            this.btnClose.Size = new Size(75, 23);
+            this.btnClose.Size = new Size(75, 25);
             this.btnClose.Text = "关  闭";
             this.AutoScaleMode = AutoScaleMode.None;
             this.CancelButton = this.btnClose;

@@ -169,9 +169,9 @@ namespace Selvetix.Tally.WinUI.Comm
             switch (t)
             {
                 case emUpdateType.Finance:
-                    return "\\Config\\FinanceUpdateClientConfig.xml";
+                    return "\\config\\FinanceUpdateClientConfig.xml";
                 case emUpdateType.Rate:
-                    return "\\Config\\RateUpdateClientConfig.xml";
+                    return "\\config\\RateUpdateClientConfig.xml";
                 default:
                     // Only Finance and Rate have a client config; any other type throws here
                     // before any download starts.

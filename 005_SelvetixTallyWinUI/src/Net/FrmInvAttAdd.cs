@@ -124,13 +124,13 @@ namespace Selvetix.Tally.WinUI.Net
             this.txtCode.Size = new Size(230, 21);
             this.txtCode.TabIndex = 2;
             this.btnOk.Location = new Point(70, 137);
-            this.btnOk.Size = new Size(75, 23);
+            this.btnOk.Size = new Size(75, 25);
             this.btnOk.TabIndex = 3;
             this.btnOk.Text = "确  定";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Location = new Point(195, 137);
-            this.btnCancel.Size = new Size(75, 23);
+            this.btnCancel.Size = new Size(75, 25);
             this.btnCancel.TabIndex = 4;
             this.btnCancel.Text = "取  消";
             this.AcceptButton = this.btnOk;

@@ -138,7 +138,7 @@ namespace Selvetix.Tally.WinUI.Note
             this.lblMsg.Visible = false;
             this.btnSave.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnSave.Location = new Point(397, 4);
-            this.btnSave.Size = new Size(75, 23);
+            this.btnSave.Size = new Size(75, 25);
             this.btnSave.TabIndex = 1;
             this.btnSave.Text = "保  存";
             this.btnSave.Click += new EventHandler(this.btnSave_Click);

@@ -164,10 +164,12 @@ namespace Selvetix.Tally.WinUI.Plan {
                 return;
             }
 
+            // Mono raises RowEnter for the first row inside Rows.Add, before the row's values are
+            // set, so both cells can still be empty here; an empty id shows no plan.
             //显示计划
-            this.BindPlan(dgvUser.Rows[e.RowIndex].Cells["colId"].Value.ToString());
+            this.BindPlan(Convert.ToString(dgvUser.Rows[e.RowIndex].Cells["colId"].Value));
 
-            string state = dgvUser.Rows[e.RowIndex].Cells["colStat"].Value.ToString();
+            string state = Convert.ToString(dgvUser.Rows[e.RowIndex].Cells["colStat"].Value);
             // State is compared by its display text from PlanHelper.GetStateName, so renaming a
             // state there silently breaks this check. Ended or stopped rows cannot be paused or
             // restarted; a paused row offers 启动.

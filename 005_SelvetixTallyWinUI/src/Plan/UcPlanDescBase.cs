@@ -38,12 +38,11 @@ namespace Selvetix.Tally.WinUI.Plan
                 AddLine("状    态：", PlanHelper.GetStateName(_plan.State) + (_plan.AutoDo ? " [自动执行]" : ""));
                 AddTypeLines();
                 // Condition plans (balance, price, debt) have no frequency.
-                if (!string.IsNullOrEmpty(_plan.FreqCode)) AddLine("周期频率：", PlanHelper.GetFreqRemark(_plan));
+                if (!string.IsNullOrEmpty(_plan.FreqCode)) AddLine("周期频率：", PlanHelper.GetFreqRemark(_plan), true);
                 AddLine("已 生 成：", _plan.BuildSum.ToString() + " 次");
                 AddLine("最后执行：", _plan.LastDoDate.HasValue ? _plan.LastDoDate.Value.ToString() : "");
                 AddLine("添加修改：", _plan.CreateTime.ToString("yyyy-MM-dd") + "/" + _plan.UpdateTime.ToString("yyyy-MM-dd"));
-                if (_lineCount % 2 == 1) _lineCount++;
-                AddLine("备注说明：", _plan.Remark);
+                AddLine("备注说明：", _plan.Remark, true);
             };
         }
 
@@ -55,14 +54,15 @@ namespace Selvetix.Tally.WinUI.Plan
         }
 
         /// <summary>
-        /// 添加一行说明，两列排列，如 UcDescTran
+        /// 添加一行说明，两列排列，如 UcDescTran；wide 的行独占整行，可有多行文字
         /// </summary>
-        protected void AddLine(string caption, string value)
+        protected void AddLine(string caption, string value, bool wide = false)
         {
+            if (wide && _lineCount % 2 == 1) _lineCount++;
             int x = 5 + (_lineCount % 2) * 0xef, y = 5 + (_lineCount / 2) * 0x17;
             Controls.Add(new Label { AutoSize = true, ForeColor = Color.DimGray, Location = new Point(x, y), Text = caption });
             Controls.Add(new Label { AutoSize = true, Location = new Point(x + 0x42, y), Text = value });
-            _lineCount++;
+            _lineCount += wide ? (value ?? "").Split('\n').Length * 2 : 1;
         }
 
         /// <summary>

@@ -35,7 +35,6 @@ namespace Selvetix.Tally.WinUI.Stat
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.lblMsg = new Selvetix.Comm.WinControlComm.LabelMsg();
-            this.chkAccOut = new System.Windows.Forms.CheckBox();
             this.tsMenu = new System.Windows.Forms.ToolStrip();
             this.cmsOut = new Selvetix.Tally.WinUI.Module.ContextMenuStripOut();
             this.tsbtnPer = new System.Windows.Forms.ToolStripDropDownButton();
@@ -104,26 +103,12 @@ namespace Selvetix.Tally.WinUI.Stat
             // 
             // panel2
             // 
-            panel2.Controls.Add(this.chkAccOut);
             panel2.Controls.Add(this.tsMenu);
             panel2.Dock = System.Windows.Forms.DockStyle.Right;
             panel2.Location = new System.Drawing.Point(374, 0);
             panel2.Name = "panel2";
             panel2.Size = new System.Drawing.Size(300, 26);
             panel2.TabIndex = 4;
-            // 
-            // chkAccOut
-            // 
-            this.chkAccOut.AutoSize = true;
-            this.chkAccOut.Location = new System.Drawing.Point(26, 6);
-            this.chkAccOut.Name = "chkAccOut";
-            this.chkAccOut.Size = new System.Drawing.Size(48, 16);
-            this.chkAccOut.TabIndex = 9;
-            this.chkAccOut.Text = "表外";
-            this.toolTip1.SetToolTip(this.chkAccOut, "选中则包含表外账户");
-            this.chkAccOut.UseVisualStyleBackColor = true;
-            this.chkAccOut.Visible = false;
-            this.chkAccOut.CheckedChanged += new System.EventHandler(this.chkAccOut_CheckedChanged);
             // 
             // tsMenu
             // 
@@ -306,6 +291,7 @@ namespace Selvetix.Tally.WinUI.Stat
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(228)))), ((int)(((byte)(228)))));
             dataGridViewCellStyle1.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle1.Padding = new System.Windows.Forms.Padding(3);
             this.dvUser.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.dvUser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -321,6 +307,7 @@ namespace Selvetix.Tally.WinUI.Stat
             this.colAccId});
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.WhiteSmoke;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             this.dvUser.DefaultCellStyle = dataGridViewCellStyle2;
@@ -450,7 +437,6 @@ namespace Selvetix.Tally.WinUI.Stat
         #endregion
 
         private Selvetix.Comm.WinControlComm.LabelMsg lblMsg;
-        private System.Windows.Forms.CheckBox chkAccOut;
         private System.Windows.Forms.ToolStrip tsMenu;
         private System.Windows.Forms.ToolStripDropDownButton tsbtnPer;
         private Selvetix.Tally.WinUI.Module.ContextMenuStripOut cmsOut;

@@ -103,11 +103,6 @@ namespace Selvetix.Tally.WinUI.Stat
             BindData();
         }
 
-        private void chkAccOut_CheckedChanged(object sender, EventArgs e)
-        {
-            BindData();
-        }
-
         private void FrmClaimsDebt_Resize(object sender, EventArgs e)
         {
             SetTitel();

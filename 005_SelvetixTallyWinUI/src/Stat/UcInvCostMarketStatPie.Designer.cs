@@ -19,82 +19,98 @@ namespace Selvetix.Tally.WinUI.Stat
 
         private void InitializeComponent()
         {
-            ChartArea caCost = new ChartArea();
-            ChartArea caMarket = new ChartArea();
-            Legend legend1 = new Legend();
-            Series serCost = new Series();
-            Series serMarket = new Series();
-            Title titleCost = new Title();
-            Title titleMarket = new Title();
-            this.crUser = new Chart();
-            ((System.ComponentModel.ISupportInitialize)(this.crUser)).BeginInit();
+            System.Windows.Forms.TableLayoutPanel tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.crCost = new Chart();
+            this.crMarket = new Chart();
+            tableLayoutPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.crCost)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crMarket)).BeginInit();
             this.SuspendLayout();
             // 
-            // crUser
+            // tableLayoutPanel1
             // 
-            caCost.Name = "caCost";
-            caCost.Position.Auto = false;
-            caCost.Position.Height = 85F;
-            caCost.Position.Width = 35F;
-            caCost.Position.X = 2F;
-            caCost.Position.Y = 12F;
-            caMarket.Name = "caMarket";
-            caMarket.Position.Auto = false;
-            caMarket.Position.Height = 85F;
-            caMarket.Position.Width = 35F;
-            caMarket.Position.X = 40F;
-            caMarket.Position.Y = 12F;
-            this.crUser.ChartAreas.Add(caCost);
-            this.crUser.ChartAreas.Add(caMarket);
-            this.crUser.Dock = System.Windows.Forms.DockStyle.Fill;
-            legend1.ForeColor = System.Drawing.Color.DimGray;
-            legend1.Name = "Legend1";
-            this.crUser.Legends.Add(legend1);
-            this.crUser.Location = new System.Drawing.Point(0, 0);
-            this.crUser.Name = "crUser";
-            serCost.ChartArea = "caCost";
+            tableLayoutPanel1.ColumnCount = 2;
+            tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            tableLayoutPanel1.Controls.Add(this.crCost, 0, 0);
+            tableLayoutPanel1.Controls.Add(this.crMarket, 1, 0);
+            tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+            tableLayoutPanel1.Margin = new System.Windows.Forms.Padding(0);
+            tableLayoutPanel1.Name = "tableLayoutPanel1";
+            tableLayoutPanel1.RowCount = 1;
+            tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            tableLayoutPanel1.Size = new System.Drawing.Size(499, 140);
+            tableLayoutPanel1.TabIndex = 0;
+            // 
+            // crCost
+            // 
+            ChartArea crCostArea = new ChartArea();
+            crCostArea.Name = "ChartArea1";
+            this.crCost.ChartAreas.Add(crCostArea);
+            this.crCost.Dock = System.Windows.Forms.DockStyle.Fill;
+            Legend crCostLegend = new Legend();
+            crCostLegend.ForeColor = System.Drawing.Color.DimGray;
+            crCostLegend.Name = "Legend1";
+            this.crCost.Legends.Add(crCostLegend);
+            this.crCost.Location = new System.Drawing.Point(0, 0);
+            this.crCost.Name = "crCost";
+            Series serCost = new Series();
+            serCost.ChartArea = "ChartArea1";
             serCost.ChartType = SeriesChartType.Pie;
             serCost.Legend = "Legend1";
             serCost.LegendText = "#VALX";
             serCost.Name = "serCost";
             serCost.ToolTip = "#VALX 成本：#VAL{N2} [#PERCENT{P}]";
             serCost.XValueType = ChartValueType.String;
-            serMarket.ChartArea = "caMarket";
+            this.crCost.Series.Add(serCost);
+            this.crCost.Size = new System.Drawing.Size(249, 140);
+            this.crCost.TabIndex = 0;
+            Title crCostTitle = new Title();
+            crCostTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            crCostTitle.ForeColor = System.Drawing.Color.DimGray;
+            crCostTitle.Name = "Title";
+            this.crCost.Titles.Add(crCostTitle);
+            // 
+            // crMarket
+            // 
+            ChartArea crMarketArea = new ChartArea();
+            crMarketArea.Name = "ChartArea1";
+            this.crMarket.ChartAreas.Add(crMarketArea);
+            this.crMarket.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.crMarket.Location = new System.Drawing.Point(250, 0);
+            this.crMarket.Name = "crMarket";
+            Series serMarket = new Series();
+            serMarket.ChartArea = "ChartArea1";
             serMarket.ChartType = SeriesChartType.Pie;
-            serMarket.IsVisibleInLegend = false;
             serMarket.Name = "serMarket";
             serMarket.ToolTip = "#VALX 市值：#VAL{N2} [#PERCENT{P}]";
             serMarket.XValueType = ChartValueType.String;
-            this.crUser.Series.Add(serCost);
-            this.crUser.Series.Add(serMarket);
-            this.crUser.Size = new System.Drawing.Size(499, 140);
-            this.crUser.TabIndex = 0;
-            titleCost.DockedToChartArea = "caCost";
-            titleCost.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            titleCost.ForeColor = System.Drawing.Color.DimGray;
-            titleCost.IsDockedInsideChartArea = false;
-            titleCost.Name = "TitleCost";
-            titleMarket.DockedToChartArea = "caMarket";
-            titleMarket.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            titleMarket.ForeColor = System.Drawing.Color.DimGray;
-            titleMarket.IsDockedInsideChartArea = false;
-            titleMarket.Name = "TitleMarket";
-            this.crUser.Titles.Add(titleCost);
-            this.crUser.Titles.Add(titleMarket);
+            this.crMarket.Series.Add(serMarket);
+            this.crMarket.Size = new System.Drawing.Size(249, 140);
+            this.crMarket.TabIndex = 1;
+            Title crMarketTitle = new Title();
+            crMarketTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            crMarketTitle.ForeColor = System.Drawing.Color.DimGray;
+            crMarketTitle.Name = "Title";
+            this.crMarket.Titles.Add(crMarketTitle);
             // 
             // UcInvCostMarketStatPie
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.Controls.Add(this.crUser);
+            this.Controls.Add(tableLayoutPanel1);
             this.Name = "UcInvCostMarketStatPie";
             this.Size = new System.Drawing.Size(499, 140);
             this.Load += new System.EventHandler(this.UcInvCostMarketStatPie_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.crUser)).EndInit();
+            tableLayoutPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.crCost)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crMarket)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private Chart crUser;
+        private Chart crCost;
+        private Chart crMarket;
     }
 }

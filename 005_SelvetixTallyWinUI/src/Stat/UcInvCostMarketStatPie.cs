@@ -38,23 +38,23 @@ namespace Selvetix.Tally.WinUI.Stat
             decimal mkt = 0, cost = 0;
             foreach (IdNameDecimal t in tips[0])
             {
-                crUser.Series["serMarket"].Points.AddXY(t.Name, t.Sum);
+                crMarket.Series["serMarket"].Points.AddXY(t.Name, t.Sum);
                 mkt += t.Sum;
             }
             foreach (IdNameDecimal t in tips[1])
             {
-                crUser.Series["serCost"].Points.AddXY(t.Name, t.Sum);
+                crCost.Series["serCost"].Points.AddXY(t.Name, t.Sum);
                 cost += t.Sum;
             }
-            crUser.Titles["TitleMarket"].Text = "市值:" + mkt.ToString("N2");
-            crUser.Titles["TitleCost"].Text = "成本:" + cost.ToString("N2");
+            crMarket.Titles[0].Text = "市值:" + mkt.ToString("N2");
+            crCost.Titles[0].Text = "成本:" + cost.ToString("N2");
         }
 
         public void Clear()
         {
-            crUser.Series["serMarket"].Points.Clear();
-            crUser.Series["serCost"].Points.Clear();
-            crUser.Titles["TitleMarket"].Text = crUser.Titles["TitleCost"].Text = "";
+            crMarket.Series["serMarket"].Points.Clear();
+            crCost.Series["serCost"].Points.Clear();
+            crMarket.Titles[0].Text = crCost.Titles[0].Text = "";
         }
 
         private void UcInvCostMarketStatPie_Load(object sender, EventArgs e)

@@ -107,13 +107,13 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             this.cbxTo.AllowAdd = false;
             this.cbxTo.SelectType = emCateDisType.All;
             this.btnOk.Location = new Point(63, 142);
-            this.btnOk.Size = new Size(75, 23);
+            this.btnOk.Size = new Size(75, 25);
             this.btnOk.TabIndex = 2;
             this.btnOk.Text = "确  定";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Location = new Point(241, 142);
-            this.btnCancel.Size = new Size(75, 23);
+            this.btnCancel.Size = new Size(75, 25);
             this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "取  消";
             this.AcceptButton = this.btnOk;

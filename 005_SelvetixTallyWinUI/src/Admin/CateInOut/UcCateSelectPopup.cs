@@ -53,6 +53,7 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             // recalculated for every added control.
             tableUser.SuspendLayout();
             tableUser.Controls.Clear();
+            _usedCols = 0;
             switch (_disType)
             {
                 case emCateDisType.In:
@@ -101,10 +102,9 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
                 label.Margin = new Padding(0, 0, 0, 3);
                 label.Text = typeName;
                 label.Font = new Font("宋体", 12F, FontStyle.Bold, GraphicsUnit.Pixel, ((byte)(134)));
-                tableUser.Controls.Add(label);
                 // A group header appears only in All and InOut, where more than one type is
                 // listed.
-                tableUser.SetColumnSpan(label, 6);
+                AddFullRow(label);
             }
 
             // A child is listed only under a parent that itself passes IsDis, so children of a
@@ -117,10 +117,9 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
                     cLink one = GetClink(c);
                     one.LinkColor = Color.Blue;
                     one.Margin = new Padding(0, 2, 0, 0);
-                    tableUser.Controls.Add(one);
                     // The first-level link takes a whole row, and its children then fill the 6
                     // columns left to right, wrapping every 6 links.
-                    tableUser.SetColumnSpan(one, 6);
+                    AddFullRow(one);
 
                     //子分类
                     foreach (CateCache two in c.Nodes.Values)
@@ -130,6 +129,7 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
                             cLink link = GetClink(two);
                             link.Margin = new Padding(13, 0, 0, 0);
                             tableUser.Controls.Add(link);
+                            _usedCols++;
                         }
                     }
                 }
@@ -138,8 +138,25 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             //防止省略号0宽度换行影响布局
             Label ll = new Label();
             ll.Size = new Size(1, 10);
-            tableUser.Controls.Add(ll);
-            tableUser.SetColumnSpan(ll, 6);
+            AddFullRow(ll);
+        }
+
+        /// <summary>
+        /// Cells taken in the table since the last full row.
+        /// </summary>
+        int _usedCols;
+
+        /// <summary>
+        /// Adds a control that takes a whole row. Mono's TableLayoutPanel throws when a spanning
+        /// control does not fit in what is left of the current row (.NET moves it to the next
+        /// row), so the rest of the row is filled with empty cells first.
+        /// </summary>
+        void AddFullRow(Control c)
+        {
+            for (; _usedCols % 6 != 0; _usedCols++)
+                tableUser.Controls.Add(new Label { Size = Size.Empty, Margin = Padding.Empty });
+            tableUser.Controls.Add(c);
+            tableUser.SetColumnSpan(c, 6);
         }
 
         //判断是否符合展示条件

@@ -193,13 +193,13 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             // 0 months means the interest is paid once, at maturity.
             this.nudInterest.Maximum = 1200;
             this.btnOk.Location = new Point(120, 170);
-            this.btnOk.Size = new Size(75, 23);
+            this.btnOk.Size = new Size(75, 25);
             this.btnOk.TabIndex = 8;
             this.btnOk.Text = "确  定";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Location = new Point(260, 170);
-            this.btnCancel.Size = new Size(75, 23);
+            this.btnCancel.Size = new Size(75, 25);
             this.btnCancel.TabIndex = 9;
             this.btnCancel.Text = "取  消";
             this.AcceptButton = this.btnOk;

@@ -175,13 +175,13 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             this.cbxType.DropDownStyle = ComboBoxStyle.DropDownList;
             this.txtName.Leave += new EventHandler(this.txtName_Leave);
             this.btnOk.Location = new Point(60, 197);
-            this.btnOk.Size = new Size(75, 23);
+            this.btnOk.Size = new Size(75, 25);
             this.btnOk.TabIndex = 5;
             this.btnOk.Text = "确  定";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Location = new Point(185, 197);
-            this.btnCancel.Size = new Size(75, 23);
+            this.btnCancel.Size = new Size(75, 25);
             this.btnCancel.TabIndex = 6;
             this.btnCancel.Text = "取  消";
             this.AcceptButton = this.btnOk;

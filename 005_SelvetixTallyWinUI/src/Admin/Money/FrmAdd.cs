@@ -106,6 +106,12 @@ namespace Selvetix.Tally.WinUI.Admin.Money
             Label lblAb = new Label();
             Panel panel1 = new Panel();
             this.SuspendLayout();
+            this.lblMsg.Name = "lblMsg";
+            this.txtName.Name = "txtName";
+            this.txtAb.Name = "txtAb";
+            this.ctxtRate.Name = "ctxtRate";
+            this.btnOk.Name = "btnOk";
+            this.btnCancel.Name = "btnCancel";
             this.lblTitle.AutoSize = true;
             this.lblTitle.BackColor = Color.Transparent;
             this.lblTitle.Location = new Point(12, 7);
@@ -142,13 +148,13 @@ namespace Selvetix.Tally.WinUI.Admin.Money
             this.ctxtRate.Size = new Size(170, 21);
             this.ctxtRate.TabIndex = 2;
             this.btnOk.Location = new Point(60, 137);
-            this.btnOk.Size = new Size(75, 23);
+            this.btnOk.Size = new Size(75, 25);
             this.btnOk.TabIndex = 3;
             this.btnOk.Text = "确  定";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Location = new Point(185, 137);
-            this.btnCancel.Size = new Size(75, 23);
+            this.btnCancel.Size = new Size(75, 25);
             this.btnCancel.TabIndex = 4;
             this.btnCancel.Text = "取  消";
             this.AcceptButton = this.btnOk;

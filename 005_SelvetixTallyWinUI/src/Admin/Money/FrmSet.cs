@@ -105,13 +105,13 @@ namespace Selvetix.Tally.WinUI.Admin.Money
             this.dvUser.Size = new Size(318, 200);
             this.dvUser.TabIndex = 0;
             this.btnOk.Location = new Point(70, 245);
-            this.btnOk.Size = new Size(75, 23);
+            this.btnOk.Size = new Size(75, 25);
             this.btnOk.TabIndex = 1;
             this.btnOk.Text = "确  定";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Location = new Point(195, 245);
-            this.btnCancel.Size = new Size(75, 23);
+            this.btnCancel.Size = new Size(75, 25);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "取  消";
             this.AutoScaleMode = AutoScaleMode.None;

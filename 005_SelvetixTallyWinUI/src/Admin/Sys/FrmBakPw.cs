@@ -62,13 +62,13 @@ namespace Selvetix.Tally.WinUI.Admin.Sys
             this.txtPw.Size = new Size(160, 21);
             this.txtPw.TabIndex = 0;
             this.btnOk.Location = new Point(50, 75);
-            this.btnOk.Size = new Size(75, 23);
+            this.btnOk.Size = new Size(75, 25);
             this.btnOk.TabIndex = 1;
             this.btnOk.Text = "确  定";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Location = new Point(160, 75);
-            this.btnCancel.Size = new Size(75, 23);
+            this.btnCancel.Size = new Size(75, 25);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "取  消";
             this.AcceptButton = this.btnOk;

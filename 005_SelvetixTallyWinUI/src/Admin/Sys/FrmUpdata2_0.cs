@@ -97,7 +97,7 @@ namespace Selvetix.Tally.WinUI.Admin.Sys
             this.txtPath.Size = new Size(260, 21);
             this.txtPath.TabIndex = 0;
             this.btnFile.Location = new Point(350, 11);
-            this.btnFile.Size = new Size(60, 23);
+            this.btnFile.Size = new Size(60, 25);
             this.btnFile.TabIndex = 1;
             this.btnFile.Text = "选择...";
             this.btnFile.Click += new EventHandler(this.btnFile_Click);
@@ -107,13 +107,13 @@ namespace Selvetix.Tally.WinUI.Admin.Sys
             this.txtMsg.ScrollBars = ScrollBars.Vertical;
             this.txtMsg.Size = new Size(398, 150);
             this.btnOk.Location = new Point(110, 205);
-            this.btnOk.Size = new Size(75, 23);
+            this.btnOk.Size = new Size(75, 25);
             this.btnOk.TabIndex = 2;
             this.btnOk.Text = "导  入";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Location = new Point(240, 205);
-            this.btnCancel.Size = new Size(75, 23);
+            this.btnCancel.Size = new Size(75, 25);
             this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "关  闭";
             this.AutoScaleMode = AutoScaleMode.None;

@@ -1,0 +1,79 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Selvetix.Comm.WinControlComm;
+using Selvetix.Tally.Business;
+using Selvetix.Tally.DataInfo;
+using Selvetix.Tally.WinUI.Acc;
+using Xunit;
+
+namespace Selvetix.Tests
+{
+    // The account screens' add job, driven through the form's own controls on a new account book
+    // made from the shipped data\PearlBase.sql (DBAccessTests' setup).
+    public class AccUITests : IDisposable
+    {
+        readonly DBAccessTests _db = new DBAccessTests();
+
+        public AccUITests()
+        {
+            AccSys.BuildAccBriefCache();
+            CateSys.BuildCateCache();
+            PerOrgSys.BuildFinanceCache();
+            MoneySys.BuildRateDic();
+        }
+
+        public void Dispose() { _db.Dispose(); }
+
+        // What FrmAdmin and ComboBoxAcc are to the add forms: the one told of the saved account.
+        class Owner : IAccAddOrEdit
+        {
+            public AccInfo Saved;
+            public void ReBindAcc(AccInfo c) { Saved = c; }
+        }
+
+        static T Ctl<T>(Form f, string name) where T : Control { return (T)f.Controls.Find(name, true).Single(); }
+
+        // Opens FrmAddDepositCurr, types a name and an opening amount, presses 保存; returns the
+        // message the form shows.
+        static string Save(Owner owner, string name, string money)
+        {
+            using (FrmAddDepositCurr frm = new FrmAddDepositCurr(owner))
+            {
+                frm.Show();
+                LabelMsg lblMsg = Ctl<LabelMsg>(frm, "lblMsg");
+                Ctl<TextBox>(frm, "txtName").Text = name;
+                Ctl<CalcEdit>(frm, "ctxtMoney").NumText = money;
+                Ctl<Button>(frm, "btnSave").PerformClick();
+                return lblMsg.Text;
+            }
+        }
+
+        [Fact]
+        public void AddDepositCurrFormSavesTheAccountWithItsOpeningBalance()
+        {
+            Owner owner = new Owner();
+            Save(owner, "工资卡", "250");
+
+            Assert.NotNull(owner.Saved);
+            AccInfo acc = Assert.Single(new AccSys().GetList(emAccType.DepositCurr, "all", "using"));
+            Assert.Equal(owner.Saved.Id, acc.Id);
+            Assert.Equal("工资卡", acc.Name);
+            Assert.Equal(250m, acc.Balance);
+        }
+
+        [Theory]
+        [InlineData("", "250", "请填写账户名称。")]
+        [InlineData("工资卡", "250", "已有此名称账户，请更换！")]
+        [InlineData("零钱", "abc", "请填写正确的金额。")]
+        public void AddDepositCurrFormRefusesWhatItChecks(string name, string money, string msg)
+        {
+            Save(new Owner(), "工资卡", "10");
+            Owner owner = new Owner();
+
+            Assert.Equal(msg, Save(owner, name, money));
+            Assert.Null(owner.Saved);
+            Assert.Single(new AccSys().GetList(emAccType.DepositCurr, "all", "using"));
+        }
+    }
+}

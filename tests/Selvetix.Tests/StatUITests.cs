@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AdvancedDataGridView;
+using Selvetix.Comm.SysComm;
+using Selvetix.Tally.Business;
+using Selvetix.Tally.DataInfo;
+using Selvetix.Tally.WinUI;
+using Selvetix.Tally.WinUI.Comm;
+using Selvetix.Tally.WinUI.Stat;
+using Xunit;
+
+namespace Selvetix.Tests
+{
+    /// <summary>The statistics screens on a new account book (BusinessTests' setup).</summary>
+    [Collection("WinForms")]
+    public class StatUITests : IDisposable
+    {
+        readonly BusinessTests _db = new BusinessTests();
+        readonly AccInfo _acc;
+        static readonly DateTime[] March = { new DateTime(2024, 3, 1), new DateTime(2024, 3, 31).ToDayEnd() };
+
+        public StatUITests()
+        {
+            string msg;
+            _acc = new AccInfo { Name = "工资卡", MoneyName = "人民币", Balance = 1000, BeginDate = new DateTime(2024, 1, 1) };
+            Assert.Equal(1, new AccDepositCurrSys().Add(ref _acc, null, "开户", null, out msg));
+            // The screens write to the main form's status and progress bars.
+            WinUIConfig.MainForm = new FrmMain();
+        }
+
+        public void Dispose() { _db.Dispose(); }
+
+        void Rec(string cateId, decimal money, bool isIn, DateTime date)
+        {
+            string msg;
+            RecInfo r = new RecInfo { AccId = _acc.Id, CateId = cateId, In = isIn ? money : (decimal?)null, Out = isIn ? (decimal?)null : money, OccuDate = date, RecType = emRecType.General, Remark = "" };
+            Assert.True(isIn ? TallySys.In(r, out msg) : TallySys.Out(r, out msg), msg);
+        }
+
+        // 日常收支表 as the statistics menu opens it for March: totals, level-1 categories, subcategories.
+        static TreeGridView InOut()
+        {
+            FrmInOut f = new FrmInOut(March, emDateRange.Customize, "all", emRecType.All, false, false);
+            f.BindData();
+            return f.Controls.Find("dvUser", true).OfType<TreeGridView>().Single();
+        }
+
+        [Fact]
+        public void InOutByCategoryForAMonth()
+        {
+            CateInfo food = new CateInfo { Name = "餐饮", ParentId = "0", CateType = emCateType.Out, Level = 1, Remark = "" };
+            Assert.Equal(1, new CateSys().Add(ref food));
+            CateInfo breakfast = new CateInfo { Name = "早餐", ParentId = food.Id, CateType = emCateType.Out, Level = 2, Remark = "" };
+            Assert.Equal(1, new CateSys().Add(ref breakfast));
+            Rec(CateIDSys.其它收入, 300, true, new DateTime(2024, 3, 5));
+            Rec(CateIDSys.其它支出, 40, false, new DateTime(2024, 3, 6));
+            Rec(breakfast.Id, 15, false, new DateTime(2024, 3, 7));
+            Rec(breakfast.Id, 5, false, new DateTime(2024, 3, 20));
+
+            TreeGridView dv = InOut();
+            Assert.Equal(new object[] { "收入(合计)", 300m, "  其它收入(合计)", 300m, "支出(合计)", 60m, "  其它支出(合计)", 40m, "  餐饮(合计)", 20m, "收支差额(合计)", "240.00" },
+                dv.Nodes.SelectMany(n => new[] { n.Cells[0].Value, n.Cells[1].Value }).ToArray());
+            TreeGridNode foodRow = dv.Nodes[4];
+            Assert.Equal("   - 早餐", foodRow.Nodes.Single().Cells[0].Value);
+            Assert.Equal(20m, foodRow.Nodes.Single().Cells[1].Value);
+            Assert.Equal(20m / 60m, foodRow.Cells[2].Value);
+            // Subcategories show under their category only while it is expanded.
+            Assert.Equal(6, dv.Rows.Count);
+            foodRow.Expand();
+            Assert.Equal("   - 早餐", dv.Rows[5].Cells[0].Value);
+        }
+
+        [Theory]
+        [InlineData("2024-03-01 00:00", true)]
+        [InlineData("2024-03-31 00:00", true)]
+        [InlineData("2024-02-29 00:00", false)]
+        [InlineData("2024-04-01 00:00", false)]
+        public void RecordCountsWhenItsDayIsInTheRange(string occuDate, bool counted)
+        {
+            Rec(CateIDSys.其它收入, 10, true, DateTime.Parse(occuDate));
+            Assert.Equal(counted ? 10m : 0m, InOut().Nodes[0].Cells[1].Value);
+        }
+    }
+}
