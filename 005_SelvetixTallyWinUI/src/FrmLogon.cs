@@ -31,6 +31,7 @@ namespace Selvetix.Tally.WinUI
             UserInfo u = new UserSys().GetDefLogonUser(CryptKey);
             txtLogName.Text = u.LogonName;
             if (WinUIConfig.IsSavePw) txtPw.Text = u.Pw;
+            if (u.LogonName != "") ActiveControl = txtPw;
             chkSavePw.Checked = WinUIConfig.IsSavePw;
             chkAutoLogon.Checked = WinUIConfig.IsAutoLogon;
         }

@@ -9,7 +9,6 @@ using Xunit;
 namespace Selvetix.Tests
 {
     /// <summary>The start: FrmInit's first-run setup (AdminHelper.SysInit) on a fresh database, then the log-on.</summary>
-    [Collection("FirstDayMonth")]
     public class StartTests : IDisposable
     {
         readonly string _dir = Path.Combine(Path.GetTempPath(), "start" + Guid.NewGuid().ToString("N"));

@@ -43,8 +43,9 @@ namespace Selvetix.Tally.WinUI.Acc
     {
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // 不调用文本框格的设置：Mono 会把它自己的文本框换成表格的编辑控件
             DataGridViewAccEditingControl ctl = DataGridView.EditingControl as DataGridViewAccEditingControl;
+            ctl.ApplyCellStyleToEditingControl(dataGridViewCellStyle);
             List<emAccType> range = ((DataGridViewAccColumn)OwningColumn).AccTypeRange;
             ctl.SelectRange = range ?? new List<emAccType>();
             ctl.SelectedAcc = (AccBrief)Value;

@@ -60,7 +60,7 @@ namespace Selvetix.Tally.WinUI.Tally
         private void cbxGoods_TextChanged(object sender, EventArgs e)
         {
             var good = cbxGoods.SelectGoods;
-            ctxtNow.NumText = good.Cost.ToString("N2");
+            ctxtNow.NumText = good == null ? "0" : good.Cost.ToString("N2");
             SetRemark();
 
             ucStatGood.Goods = good;

@@ -32,7 +32,7 @@ namespace Selvetix.Tally.WinUI.Tally
         private void cbxGoods_TextChanged(object sender, EventArgs e)
         {
             GoodsInfo g = cbxGoods.SelectGoods;
-            ctxtNow.NumText = g.Cost.ToString("N2");
+            ctxtNow.NumText = g == null ? "0" : g.Cost.ToString("N2");
             SetRemark();
 
             ucStatGood.Goods = g;

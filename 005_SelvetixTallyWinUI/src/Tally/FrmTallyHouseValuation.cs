@@ -30,7 +30,7 @@ namespace Selvetix.Tally.WinUI.Tally
         private void cbxGoods_TextChanged(object sender, EventArgs e)
         {
             Selvetix.Tally.DataInfo.GoodsInfo g = this.cbxGoods.SelectGoods;
-            this.ctxtNow.NumText = g.Valuation.ToString("N2");
+            this.ctxtNow.NumText = g == null ? "0" : g.Valuation.ToString("N2");
             this.SetRemark();
             this.ucStatGood.Goods = g;
             this.ucStatGood.BindData();

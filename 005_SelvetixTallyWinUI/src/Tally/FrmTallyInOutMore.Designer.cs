@@ -195,6 +195,7 @@ namespace Selvetix.Tally.WinUI.Tally
             this.dvUser.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dvUser.Size = new System.Drawing.Size(588, 248);
             this.dvUser.TabIndex = 2;
+            this.dvUser.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dvUser_CellBeginEdit);
             this.dvUser.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dvUser_CellContentClick);
             this.dvUser.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dvUser_CellValueChanged);
             this.dvUser.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dvUser_RowsAdded);

@@ -251,6 +251,16 @@ namespace Selvetix.Tally.WinUI.Tally
             dvUser.Rows[e.RowIndex - 1].Cells["colImg"].Value = Selvetix.Tally.WinUI.Properties.Resources.delete;
         }
 
+        private void dvUser_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            // Mono leaves the row that was the new row with empty cells where .NET fills in their
+            // new-row values; they are filled before the first edit, last columns first so the
+            // totals never meet an empty amount.
+            DataGridViewRow row = dvUser.Rows[e.RowIndex];
+            if (row.IsNewRow) return;
+            for (int i = row.Cells.Count - 1; i >= 0; i--) if (row.Cells[i].Value == null && row.Cells[i].DefaultNewRowValue != null) row.Cells[i].Value = row.Cells[i].DefaultNewRowValue;
+        }
+
         private void dvUser_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // The last row is the uncommitted new row, which the grid will not remove.

@@ -24,10 +24,10 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
         /// <param name="dataGridViewCellStyle">样式</param>
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            // The base call creates and positions the editing control first, so EditingControl is
-            // populated before the cast below.
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // The text-box cell's own setup is not called: under Mono it puts its own text box in
+            // the grid's EditingControl in place of the category box.
             DataGridViewCateEditingControl ctl = DataGridView.EditingControl as DataGridViewCateEditingControl;
+            ctl.ApplyCellStyleToEditingControl(dataGridViewCellStyle);
             // Value must be a CateInfo or null; any other type throws here, and a cast miss on the
             // control throws on the assignment.
             ctl.SelectedCate = (CateInfo)Value;

@@ -1,0 +1,239 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Selvetix.Comm.WinControlComm;
+using Selvetix.Stubs.NetHosts;
+using Selvetix.Tally.Business;
+using Selvetix.Tally.DataInfo;
+using Selvetix.Tally.WinUI;
+using Selvetix.Tally.WinUI.Admin;
+using Selvetix.Tally.WinUI.Admin.CateInOut;
+using Selvetix.Tally.WinUI.Comm;
+using Selvetix.Tally.WinUI.Net;
+using Selvetix.Tally.WinUI.Note;
+using Selvetix.Tally.WinUI.Plan;
+using Selvetix.Tally.WinUI.Properties;
+using Xunit;
+
+namespace Selvetix.Tests
+{
+    /// <summary>
+    /// The jobs of the plan, note, settings, info and registration screens, driven through the
+    /// forms' own controls on a new account book (BusinessTests' setup).
+    /// </summary>
+    [Collection("WinForms")]
+    public class AdminPlanUITests : IDisposable
+    {
+        readonly BusinessTests _db = new BusinessTests();
+
+        public AdminPlanUITests()
+        {
+            // The forms write to the main form's status bar and log under the user's name.
+            WinUIConfig.MainForm = new FrmMain();
+            WinUIConfig.UserName = "张三";
+        }
+
+        public void Dispose() { _db.Dispose(); }
+
+        static T Ctl<T>(Control f, string name) where T : Control { return (T)f.Controls.Find(name, true).Single(); }
+
+        // What the plan list and ComboBoxCate are to the add forms: the one told of the saved item.
+        class Owner : IPlanAddOrEdit, ICateAddOrEdit
+        {
+            public PlanInfo Plan;
+            public CateInfo Cate;
+            public void ReBindPlan(PlanInfo p) { Plan = p; }
+            public void ReBindCate(CateInfo c) { Cate = c; }
+        }
+
+        // Pumps the message loop until the condition holds (the screens load in the background).
+        static bool Wait(Func<bool> done)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(15); DateTime.Now < end; Thread.Sleep(50))
+            {
+                Application.DoEvents();
+                if (done()) return true;
+            }
+            return false;
+        }
+
+        // Adds a spending plan through FrmAddIn as the plan screen's add menu opens it; returns the
+        // message the form shows.
+        static string AddOutPlan(Owner owner, string name, string money)
+        {
+            AccInfo acc = new AccInfo { Name = "现金", MoneyName = "人民币", Balance = 100, BeginDate = DateTime.Today };
+            string msg;
+            Assert.Equal(1, new AccDepositCurrSys().Add(ref acc, null, "开户", null, out msg));
+            using (FrmAddIn f = new FrmAddIn { AdminFrm = owner, PlanType = emPlanType.OutPlan })
+            {
+                f.Show();
+                LabelMsg lblMsg = Ctl<LabelMsg>(f, "lblMsg");
+                Ctl<Selvetix.Tally.WinUI.Acc.ComboBoxAcc>(f, "cbxAcc").SelectedAcc = AccSys.AccBriefCache[acc.Id];
+                Ctl<ComboBoxCate>(f, "cbxCate").SelectedCate = CateSys.GetCateCache(CateIDSys.其它支出);
+                Ctl<TextBox>(f, "txtName").Text = name;
+                Ctl<CalcEdit>(f, "ctxtMoney").NumText = money;
+                Ctl<Button>(f, "btnSave").PerformClick();
+                return lblMsg.Text;
+            }
+        }
+
+        [Fact]
+        public void PlanAddFormSavesThePlanThatThePlanListShows()
+        {
+            Owner owner = new Owner();
+            AddOutPlan(owner, "房租", "1500");
+
+            PlanInfo p = Assert.Single(new PlanSys().Get(emPlanType.OutPlan, "all"));
+            Assert.Equal(owner.Plan.Id, p.Id);
+            p = new PlanSys().GetOne(p.Id);
+            Assert.Equal("房租", p.Name);
+            Assert.Equal(1500m, p.Amount);
+            Assert.Equal(CateIDSys.其它支出, p.CateId);
+        }
+
+        [Theory]
+        [InlineData("", "1500", "请填写计划名称！")]
+        [InlineData("房租", "abc", null)]
+        public void PlanAddFormRefusesWhatItChecks(string name, string money, string msg)
+        {
+            Owner owner = new Owner();
+            string shown = AddOutPlan(owner, name, money);
+
+            if (msg != null) Assert.Equal(msg, shown);
+            Assert.Null(owner.Plan);
+            Assert.Empty(new PlanSys().Get(emPlanType.OutPlan, "all"));
+        }
+
+        [Theory]
+        [InlineData("买菜 35 元", true)]
+        [InlineData("", false)]
+        public void NoteScreenSavesTheDaysNoteAndReadsItBack(string text, bool stored)
+        {
+            using (FrmNote f = new FrmNote())
+            {
+                f.Show();
+                Application.DoEvents();
+                Ctl<RichTextBoxMy>(f, "rtxtMain").Text = text;
+                f.Save();
+            }
+            NoteInfo n = NoteSys.GetOne(DateTime.Today);
+            Assert.Equal(stored, n != null);
+            if (!stored) return;
+            Assert.Equal(text, n.Text.Trim());
+            using (FrmNote f = new FrmNote())
+            {
+                f.Show();
+                Application.DoEvents();
+                Assert.Equal(text, Ctl<RichTextBoxMy>(f, "rtxtMain").Text.Trim());
+            }
+        }
+
+        // Types a name into the category add form (CateInOut.FrmAdd) and presses 确定; returns
+        // the message the form shows, or null when 确定 can't be pressed.
+        static string AddCate(Owner owner, string name)
+        {
+            using (Selvetix.Tally.WinUI.Admin.CateInOut.FrmAdd f = new Selvetix.Tally.WinUI.Admin.CateInOut.FrmAdd(owner, emCateType.Out, false))
+            {
+                f.Show();
+                LabelMsg lblMsg = Ctl<LabelMsg>(f, "lblMsg");
+                Button ok = Ctl<Button>(f, "btnOk");
+                Ctl<TextBox>(f, "txtName").Text = name;
+                if (!ok.Enabled) return null;
+                ok.PerformClick();
+                return lblMsg.Text;
+            }
+        }
+
+        [Theory]
+        [InlineData("宠物", "")]
+        [InlineData("其它支出", "已有此名称分类，请更换！")]
+        [InlineData(" ", null)]
+        public void CategoryAddFormAddsAnExpenseCategoryUnderANewName(string name, string msg)
+        {
+            Owner owner = new Owner();
+            string shown = AddCate(owner, name);
+
+            Assert.Equal(msg == "", owner.Cate != null);
+            if (msg != "")
+            {
+                Assert.Equal(msg, shown);
+                return;
+            }
+            CateCache c = CateSys.Cate.Nodes.Values.Single(x => x.Name == "宠物");
+            Assert.Equal(owner.Cate.Id, c.Id);
+            Assert.Equal(emCateType.Out, c.CateType);
+        }
+
+        [Theory]
+        [InlineData("美元", "6.5", null)]
+        [InlineData("人民币", "1", "此货币名称已存在！")]
+        [InlineData("欧元", "0", "汇率须大于0")]
+        public void CurrencyAddFormAddsACurrencyWithItsRate(string name, string rate, string msg)
+        {
+            using (Selvetix.Tally.WinUI.Admin.Money.FrmAdd f = new Selvetix.Tally.WinUI.Admin.Money.FrmAdd())
+            {
+                f.Show();
+                LabelMsg lblMsg = Ctl<LabelMsg>(f, "lblMsg");
+                Ctl<TextBox>(f, "txtName").Text = name;
+                Ctl<CalcEdit>(f, "ctxtRate").NumText = rate;
+                Ctl<Button>(f, "btnOk").PerformClick();
+                Assert.Equal(msg == null ? DialogResult.OK : DialogResult.None, f.DialogResult);
+                if (msg != null) Assert.Equal(msg, lblMsg.Text);
+            }
+            if (msg == null) Assert.Equal(6.5m, new MoneySys().Get("美元").Rate);
+        }
+
+        [Fact]
+        public void NetworkScreensShowTheStandInsAnswers()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "adminplan" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "feeds"));
+            File.WriteAllText(Path.Combine(dir, "feeds", "f.xml"), "<rss><channel><item><title>央行公布存贷款利率</title><link>http://x/1</link>"
+                + "<description>d</description><pubDate>Fri, 08 Mar 2024 09:00:00 +0800</pubDate></item></channel></rss>");
+            // FrmInfo reads the navigation outline from the program folder (here the test host's).
+            string conf = Path.Combine(Application.StartupPath, "config"), opml = Path.Combine(conf, "InfoNaviSysOpml.xml");
+            bool madeDir = !Directory.Exists(conf), made = !File.Exists(opml);
+            Directory.CreateDirectory(conf);
+            if (made) File.WriteAllText(opml, "<opml><body><outline id=\"zh\" text=\"综合\" /></body></opml>");
+            string url = Settings.Default.Selvetix_Tally_WinUI_SysWebVerify_FnUpdateVerify;
+            string page = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "htm", "rss.htm");
+            File.Delete(page);
+            try
+            {
+                using (NetHosts.Start(dir, 18900))
+                {
+                    // The registration screen asks the licence service when the licence file can't
+                    // be read (there is none here), and shows its refusal.
+                    Settings.Default["Selvetix_Tally_WinUI_SysWebVerify_FnUpdateVerify"] = "http://127.0.0.1:18904/FnUpdateVerify.asmx";
+                    string msg;
+                    Assert.Equal(-3, WinUIComm.Chk(out msg));
+                    using (FrmReg f = new FrmReg())
+                    {
+                        f.Show();
+                        Label lbl = Ctl<Label>(f, "lblRegStr");
+                        Assert.True(Wait(() => lbl.Text != ""));
+                        Assert.Contains("在线验证被拒绝", lbl.Text);
+                    }
+                    // The info screen lists the items of the feed it is opened on.
+                    NaviInfo feed = new NaviInfo { Id = "zh01", Name = "财经要闻", Url = "http://127.0.0.1:18903/f.xml", IsRss = true };
+                    using (FrmInfo f = new FrmInfo(feed))
+                    {
+                        f.Show();
+                        Assert.True(Wait(() => File.Exists(page)));
+                        Assert.Contains(System.Net.WebUtility.HtmlEncode("央行公布存贷款利率"), File.ReadAllText(page));
+                    }
+                }
+            }
+            finally
+            {
+                Settings.Default["Selvetix_Tally_WinUI_SysWebVerify_FnUpdateVerify"] = url;
+                if (made) File.Delete(opml);
+                if (madeDir) Directory.Delete(conf);
+                File.Delete(page);
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
