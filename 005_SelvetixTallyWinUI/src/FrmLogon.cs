@@ -13,8 +13,6 @@ namespace Selvetix.Tally.WinUI
     /// </summary>
     public class FrmLogon : Form
     {
-        /// <summary>用户密码的密钥，与 AdminHelper 的相同</summary>
-        private const string CryptKey = "<crypt-key>";
         private TextBox txtLogName;
         private TextBox txtPw;
         private CheckBox chkSavePw;
@@ -28,7 +26,7 @@ namespace Selvetix.Tally.WinUI
             InitializeComponent();
             Text = ProductName + " 登录";
             // 上次登录的用户（AdminHelper.Logon 保存），保存了密码时一并填入
-            UserInfo u = new UserSys().GetDefLogonUser(CryptKey);
+            UserInfo u = new UserSys().GetDefLogonUser(AdminHelper.CryptKey);
             txtLogName.Text = u.LogonName;
             if (WinUIConfig.IsSavePw) txtPw.Text = u.Pw;
             if (u.LogonName != "") ActiveControl = txtPw;

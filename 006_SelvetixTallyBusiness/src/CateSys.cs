@@ -152,20 +152,25 @@ namespace Selvetix.Tally.Business
 
         public static void BuildCateCache()
         {
-                // A fresh tree replaces _root before it is filled. Each parent must appear in
-                // GetAll before its children, or the parent lookup fails.
+            // The screens' background threads build the cache too: one builds at a time, and the
+            // fresh tree replaces _root once it is filled. Each parent must appear in GetAll before
+            // its children, or the parent lookup fails.
+            lock (lockCache)
+            {
                 CateInfo root = new CateInfo();
                 root.Id = "0";
                 root.Name = "root";
                 root.ParentId = "";
-                _root = new CateCache(null, root);
+                CateCache tree = new CateCache(null, root);
 
                 IList<CateInfo> ls = new CateDAL().GetAll();
                 foreach (CateInfo i in ls)
                 {
-                    if (i.Level == 1) _root.AddChild(i);
-                    else GetCateCache(_root, i.ParentId).AddChild(i);
+                    if (i.Level == 1) tree.AddChild(i);
+                    else GetCateCache(tree, i.ParentId).AddChild(i);
                 }
+                _root = tree;
+            }
         }
 
         public static CateCache GetCateCache(CateCache c, string id)

@@ -34,10 +34,14 @@ namespace Selvetix.Tally.WinUI.Acc
             {
                 // Values must follow the designer's column order; the cell and column indexes
                 // below rely on it.
-                rowindex = dvUser.Rows.Add(new object[]{   GetStateImg(info.State),
+                // The row is filled before it is added: adding may select it (Mono), and the
+                // selection handler reads its colId.
+                DataGridViewRow row = new DataGridViewRow();
+                row.CreateCells(dvUser, new object[]{   GetStateImg(info.State),
                             info.Name,                                 info.BeginDate,                               info.MoneyName,
                             PerOrgSys.GetFinanceName(info.OwnerId),    info.OrgName,  info.IoMode.ToString(),        info.Balance,
                             info.Id,info.SortNO});
+                rowindex = dvUser.Rows.Add(row);
                 if (info.State == emAccState.Logout)
                 {
                     this.dvUser.Rows[rowindex].Cells[0].ToolTipText = this.dvUser.Rows[rowindex].Cells[1].ToolTipText = "已销户";

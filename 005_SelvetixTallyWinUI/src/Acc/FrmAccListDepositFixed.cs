@@ -17,6 +17,7 @@ namespace Selvetix.Tally.WinUI.Acc
         private DataGridViewTextBoxColumn colCount;
         private DataGridViewTextBoxColumn colDate;
         private DataGridViewTextBoxColumn colId;
+        private DataGridViewTextBoxColumn colSort;
         private DataGridViewTextBoxColumn colMoney;
         private DataGridViewTextBoxColumn colName;
         private DataGridViewImageColumn colState;
@@ -50,7 +51,11 @@ namespace Selvetix.Tally.WinUI.Acc
                 int num2;
                 // Values map to the grid's columns by position, so this order must match the order
                 // of the Columns.AddRange call.
-                num2 = this.dvUser.Rows.Add(new object[] { base.GetStateImg(info.State), info.Name, info.AccFixType, info.MoneyName, info.Balance, AccDepositFixedSys.GetToDate(info), bx, info.Id, info.SortNO });
+                // Filled before it is added: adding may select it (Mono), and the selection handler
+                // reads its colId.
+                DataGridViewRow row = new DataGridViewRow();
+                row.CreateCells(this.dvUser, new object[] { base.GetStateImg(info.State), info.Name, info.AccFixType, info.MoneyName, info.Balance, AccDepositFixedSys.GetToDate(info), bx, info.Id, info.SortNO });
+                num2 = this.dvUser.Rows.Add(row);
                 if ((int) info.State == 0xc9)
                 {
                     this.dvUser.Rows[num2].Cells[0].ToolTipText = this.dvUser.Rows[num2].Cells[1].ToolTipText = "已销户";
@@ -109,6 +114,7 @@ namespace Selvetix.Tally.WinUI.Acc
             this.colDate = new DataGridViewTextBoxColumn();
             this.colCount = new DataGridViewTextBoxColumn();
             this.colId = new DataGridViewTextBoxColumn();
+            this.colSort = new DataGridViewTextBoxColumn();
             Panel panel = new Panel();
             Panel panel2 = new Panel();
             Label label = new Label();
@@ -139,7 +145,7 @@ namespace Selvetix.Tally.WinUI.Acc
             style2.Padding = new Padding(2, 3, 2, 2);
             this.dvUser.ColumnHeadersDefaultCellStyle = style2;
             this.dvUser.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dvUser.Columns.AddRange(new DataGridViewColumn[] { this.colState, this.colName, this.colType, this.colMoney, this.colBalance, this.colDate, this.colCount, this.colId });
+            this.dvUser.Columns.AddRange(new DataGridViewColumn[] { this.colState, this.colName, this.colType, this.colMoney, this.colBalance, this.colDate, this.colCount, this.colId, this.colSort });
             this.dvUser.Dock = DockStyle.Fill;
             this.dvUser.GridColor = Color.Gainsboro;
             this.dvUser.Location = new Point(0, 0);
@@ -239,6 +245,11 @@ namespace Selvetix.Tally.WinUI.Acc
             this.colId.Name = "colId";
             this.colId.ReadOnly = true;
             this.colId.Visible = false;
+            // SortUp/SortDown read the sort number from colSort, as in the other account lists.
+            this.colSort.HeaderText = "sort";
+            this.colSort.Name = "colSort";
+            this.colSort.ReadOnly = true;
+            this.colSort.Visible = false;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(710, 300);

@@ -39,7 +39,12 @@ namespace Selvetix.Tally.WinUI.Acc
         /// <param name="incGoods">是否包括物品账户</param>
         public void BindAcc(List<emAccType> range, bool allowAdd, bool incLogout, bool allowClear, string allowMoney, bool incGoods)
         {
-            _range = range ?? new List<emAccType>();
+            _range = new List<emAccType>(range ?? new List<emAccType>());
+            // emAccType's range members: InOutRange and InvMoneyRange stand for their account types,
+            // All for no limit.
+            if (_range.Contains(emAccType.InOutRange)) _range.AddRange(AccSys.InOutAccTypeRange);
+            if (_range.Contains(emAccType.InvMoneyRange)) _range.AddRange(AccSys.InvMoneyAccTypeRange);
+            if (_range.Contains(emAccType.All)) _range.Clear();
             _incLogout = incLogout;
             _allowMoney = allowMoney;
             _incGoods = incGoods;
@@ -54,6 +59,11 @@ namespace Selvetix.Tally.WinUI.Acc
             ll.Size = new Size(1, 10);
             tableUser.Controls.Add(ll);
             tableUser.SetColumnSpan(ll, 4);
+            // Mono's table layout throws instead of adding a row when a 4-column label does not fit
+            // in the last row: one row per control is always enough. Without row styles Mono gives
+            // the spare height to the last, empty row instead of the first.
+            tableUser.RowCount = tableUser.Controls.Count + 1;
+            tableUser.RowStyles.Clear();
             tableUser.ResumeLayout();
             tableUser.Controls[0].Select();
         }

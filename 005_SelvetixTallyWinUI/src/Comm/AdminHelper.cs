@@ -20,7 +20,7 @@ namespace Selvetix.Tally.WinUI.Comm
     /// </summary>
     public sealed class AdminHelper
     {
-        private const string CryptKey = "<crypt-key>";
+        internal const string CryptKey = "<crypt-key>";
 
         /// <summary>
         /// 压缩access的数据库

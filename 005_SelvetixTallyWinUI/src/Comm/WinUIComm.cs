@@ -201,6 +201,8 @@ namespace Selvetix.Tally.WinUI.Comm
 		/// <summary>设置试用版的初始日期</summary>
 		public static bool SetInitDate()
 		{
+			// 没有序列号文件时没有可写的日期，授权状态仍由 Chk 判定
+			if (!File.Exists(fnPath)) return false;
 			string[] fns = File.ReadAllLines(fnPath);
 			string fn = Selvetix.Comm.SysComm.Security.Encryption.StringDecryptRij(fns[0], _RJ);
 			// Only trial files get dates; other editions report success untouched.

@@ -470,7 +470,9 @@ namespace Selvetix.Tally.WinUI.Tally
             this.tdBtnTallyType.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.tdBtnTallyType.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tdBtnTallyType.Name = "tdBtnTallyType";
-            this.tdBtnTallyType.Size = new System.Drawing.Size(130, 25);
+            // Mono widens a drop-down button by its arrow (9 px); at 121 it still fits the 130-pixel
+            // strips of the entry forms instead of going to the overflow.
+            this.tdBtnTallyType.Size = new System.Drawing.Size(121, 25);
             this.tdBtnTallyType.Text = "支 出";
             this.tdBtnTallyType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.tdBtnTallyType.ToolTipText = "选择记账类型";
