@@ -8,7 +8,14 @@ namespace Selvetix.Tally.TallyNet {
     /// 实时信息
     /// </summary>
     sealed class RealTimePriceSina {
-        static readonly string sina_url = System.Configuration.ConfigurationManager.AppSettings["RealTimePriceUrl"] ?? "http://hq.sinajs.cn/list=";
+        // The setting is read from the program's config file itself: on Mono, once the web-service
+        // client has run, ConfigurationManager.AppSettings no longer holds the program's appSettings.
+        static string sina_url {
+            get {
+                var url = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["RealTimePriceUrl"];
+                return url != null ? url.Value : "http://hq.sinajs.cn/list=";
+            }
+        }
 
         /// <summary>
         /// Keys are security codes, values their type names; the same collection is filled with

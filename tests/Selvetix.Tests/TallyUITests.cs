@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Specialized;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Selvetix.Comm.WinControlComm;
+using Selvetix.Tally.Business;
+using Selvetix.Tally.DataInfo;
+using Selvetix.Tally.WinUI;
+using Selvetix.Tally.WinUI.Acc;
+using Selvetix.Tally.WinUI.Admin.CateInOut;
+using Selvetix.Tally.WinUI.Admin;
+using Selvetix.Tally.WinUI.Comm;
+using Selvetix.Tally.WinUI.Tally;
+using Selvetix.Tally.WinUI.Tally.Stock;
+using Xunit;
+
+namespace Selvetix.Tests
+{
+    /// <summary>
+    /// Entries made through the tally screen's own entry forms, with FrmTally opened inside the main
+    /// window as FrmMain does when it is shown, on a new account book (BusinessTests' setup).
+    /// </summary>
+    [Collection("WinForms")]
+    public class TallyUITests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+        readonly BusinessTests _db = new BusinessTests();
+        readonly FrmMain _main;
+        readonly FrmTally _tally;
+        readonly AccInfo _cash, _card;
+
+        public TallyUITests()
+        {
+            // What InitConfig reads from the program's App.config: the start page and the empty
+            // tallyStatModule section; no downloads on open.
+            WinUIConfig.TallyFrmDef = "Out,Out,";
+            typeof(WinUIConfig).GetField("_tallyStatModuleConfig", Any).SetValue(null, new NameValueCollection());
+            WinUIConfig.IsUpdateNaviToolSys = true;
+            // The licence check as the program runs it at start: with no licence file it fails.
+            string msg;
+            Assert.Equal(-3, WinUIComm.Chk(out msg));
+            WinUIConfig.WinSize = new System.Drawing.Size(1000, 700);
+            _cash = AddAcc("现金", 500);
+            _card = AddAcc("银行卡", 1000);
+
+            WinUIConfig.MainForm = _main = new FrmMain();
+            _main.Show();
+            Application.DoEvents();
+            _tally = Assert.IsType<FrmTally>(WinUIConfig.InnerForm);
+            Assert.Same(_main.panMain, _tally.Parent);
+        }
+
+        public void Dispose()
+        {
+            // The screen's statistics run in the background; they finish before the book goes.
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(30); }
+            _main.Dispose();
+            WinUIConfig.InnerForm = null;
+            _db.Dispose();
+        }
+
+        static AccInfo AddAcc(string name, decimal balance)
+        {
+            AccInfo acc = new AccInfo { Name = name, MoneyName = "人民币", Balance = balance, BeginDate = DateTime.Today.AddDays(-10) };
+            string msg;
+            Assert.Equal(1, new AccDepositCurrSys().Add(ref acc, null, name + " 开户", null, out msg));
+            return acc;
+        }
+
+        static decimal Balance(AccInfo acc) { return new AccSys().GetOne(acc.Id).Balance; }
+
+        static T Ctl<T>(Control f, string name) where T : Control { return (T)f.Controls.Find(name, true).Single(); }
+
+        // Opens the entry form of a toolbar tag in FrmTally, as its buttons and menus do.
+        FrmTallyBase Open(string tag)
+        {
+            _tally.SetTallyType(tag);
+            Application.DoEvents();
+            return (FrmTallyBase)typeof(FrmTally).GetField("_frmTally", Any).GetValue(_tally);
+        }
+
+        // Chooses the account as a person does: opens the account popup and clicks its link.
+        static void Pick(ComboBoxAcc cb, AccInfo acc)
+        {
+            cb.ShowDropDown();
+            Control popup = (Control)typeof(ComboBoxAcc).GetField("_selectAccPopup", Any).GetValue(cb);
+            LinkLabel link = Ctl<TableLayoutPanel>(popup, "tableUser").Controls.OfType<LinkLabel>().Single(l => (string)l.Tag == acc.Id);
+            typeof(Control).GetMethod("OnClick", Any).Invoke(link, new object[] { EventArgs.Empty });
+        }
+
+        static string Ok(FrmTallyBase frm)
+        {
+            // Unregistered, each saved entry shows the registration screen; it is closed as a person would.
+            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                t.Tick += delegate { foreach (Form f in Application.OpenForms.OfType<FrmReg>().ToList()) f.Close(); };
+                t.Start();
+                Ctl<Button>(frm, "btnOk").PerformClick();
+            }
+            Application.DoEvents();
+            return Ctl<Label>(frm, "lblTitle").Text;
+        }
+
+        FrmTallyBase InOut(string tag, AccInfo acc, string cateId, string money)
+        {
+            FrmTallyBase frm = Open(tag);
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), acc);
+            Ctl<ComboBoxCate>(frm, "cbxCate").SelectedCate = CateSys.GetCateCache(cateId);
+            Ctl<CalcEdit>(frm, "ceMoney").NumText = money;
+            return frm;
+        }
+
+        FrmTallyBase Tran(AccInfo from, AccInfo to, string money)
+        {
+            FrmTallyBase frm = Open("Tran");
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAccOut"), from);
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAccIn"), to);
+            Ctl<CalcEdit>(frm, "ctxtMoney").NumText = money;
+            return frm;
+        }
+
+        [Theory]
+        [InlineData("Out", CateIDSys.其它支出, "30", 470, "lnkBotOut", "30.00")]
+        [InlineData("In", CateIDSys.其它收入, "45.5", 545.5, "lnkBotIn", "45.50")]
+        public void ExpenseOrIncomeThroughFrmTallyOut(string tag, string cateId, string money, decimal balance, string monthLink, string monthSum)
+        {
+            FrmTallyBase frm = InOut(tag, _cash, cateId, money);
+            Assert.IsType<FrmTallyOut>(frm);
+            Assert.Equal("添加成功 1 笔", Ok(frm));
+            Assert.Equal(balance, Balance(_cash));
+            Assert.Equal(1000m, Balance(_card));
+            // The month's figures below the form follow the new record (worked out in the background).
+            LinkLabel sum = Ctl<LinkLabel>(_tally, monthLink);
+            for (DateTime end = DateTime.Now.AddSeconds(10); sum.Text != monthSum && DateTime.Now < end; Thread.Sleep(20)) Application.DoEvents();
+            Assert.Equal(monthSum, sum.Text);
+        }
+
+        [Fact]
+        public void TransferThroughFrmTallyTran()
+        {
+            Assert.StartsWith("添加成功", Ok(Tran(_card, _cash, "200")));
+            Assert.Equal(800m, Balance(_card));
+            Assert.Equal(700m, Balance(_cash));
+        }
+
+        [Fact]
+        public void StockPurchaseThroughFrmTallyStockIn()
+        {
+            // The securities and tax database the program ships beside the account book.
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "FinanceInfo.sql"), Path.Combine(SysConfigInfo.AppPath, "data", "FinanceInfo.sql"));
+            AccInvInfo inv = new AccInvInfo { Name = "证券账户", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10),
+                AccType = emAccType.Stock, InvType = emAccInvType.Stock_A, MoneyAccId = _card.Id };
+            string msg;
+            Assert.Equal(1, new AccInvSys().Add(ref inv, null, "证券账户 开户", null, out msg));
+            FinanceInfo stock = new FinanceInfo { Code = "600000", Name = "浦发银行", PyCode = "pfyh", Price = 10, ProType = emFinanceProType.沪A股, ProClass = emFinanceProClass.Stock };
+            Assert.Equal(1, new FinanceInfoSys().Add(ref stock));
+
+            FrmTallyBase frm = Open("StockIn");
+            Assert.IsType<FrmTallyStockIn>(frm);
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), inv);
+            // The stock account brings its money account.
+            Assert.Equal(_card.Id, Ctl<ComboBoxAcc>(frm, "cbxAccMoney").SelectedAcc.Id);
+            Ctl<ComboBoxStock>(frm, "cbxStock").SelectFinance = FinanceInfoSys.GetStackFormCache(stock.ProId);
+            Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "10";
+            Ctl<CalcEdit>(frm, "ctxtNum").NumText = "50";
+            decimal fees = new[] { "ctxtCms", "ctxtStamp", "ctxtOtherFee" }.Sum(n => Ctl<CalcEdit>(frm, n).Value);
+            Assert.StartsWith("添加成功", Ok(frm));
+            Assert.Equal(50m, StatSys.GetInvProStat(inv.Id, stock.ProId).Quantity);
+            // 50 at 10 plus the fees from the account's tax settings are paid from its money account.
+            Assert.Equal(1000m - 500m - fees, Balance(_card));
+        }
+
+        [Fact]
+        public void FormsRefuseAnEmptyAmountAndATransferToTheSameAccount()
+        {
+            Ok(InOut("Out", _cash, CateIDSys.其它支出, ""));
+            Assert.Equal("转账账户不能相同，请重新选择！", Ok(Tran(_cash, _cash, "10")));
+            Assert.Equal(500m, Balance(_cash));
+            Assert.Equal(1000m, Balance(_card));
+        }
+    }
+}
