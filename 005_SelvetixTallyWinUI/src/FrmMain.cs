@@ -55,6 +55,12 @@ namespace Selvetix.Tally.WinUI
         private void FrmMain_Shown(object sender, EventArgs e)
         {
             WinUIComm.SetInnerForm("Selvetix.Tally.WinUI.Tally.FrmTally");
+            // 资讯弹出窗口，切换界面时关闭（WinUIComm.CloseFrmRssMsg）
+            if (WinUIConfig.IsDisRssMsg)
+            {
+                WinUIConfig.FrmRssMsg = new Net.FrmRssMin(new Business.NetSys().GetAll(Application.StartupPath + "\\config\\InfoNaviSysOpml.xml"));
+                WinUIConfig.FrmRssMsg.Show(this);
+            }
         }
 
         private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
