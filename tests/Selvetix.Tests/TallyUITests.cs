@@ -35,10 +35,11 @@ namespace Selvetix.Tests
         public TallyUITests()
         {
             // What InitConfig reads from the program's App.config: the start page and the empty
-            // tallyStatModule section; no downloads on open.
+            // tallyStatModule section; no downloads and no news popup on open.
             WinUIConfig.TallyFrmDef = "Out,Out,";
             typeof(WinUIConfig).GetField("_tallyStatModuleConfig", Any).SetValue(null, new NameValueCollection());
             WinUIConfig.IsUpdateNaviToolSys = true;
+            WinUIConfig.IsDisRssMsg = false;
             // The licence check as the program runs it at start: with no licence file it fails.
             string msg;
             Assert.Equal(-3, WinUIComm.Chk(out msg));
