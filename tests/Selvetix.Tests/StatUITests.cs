@@ -8,6 +8,7 @@ using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.WinUI.Stat;
+using Selvetix.Tally.WinUI.Tally;
 using Xunit;
 
 namespace Selvetix.Tests
@@ -80,6 +81,21 @@ namespace Selvetix.Tests
         {
             Rec(CateIDSys.其它收入, 10, true, DateTime.Parse(occuDate));
             Assert.Equal(counted ? 10m : 0m, InOut().Nodes[0].Cells[1].Value);
+        }
+
+        // 项目收支 list as FrmThingInOut fills it for March: only the records of that project.
+        [Fact]
+        public void ThingListShowsOnlyThatProjectsRecords()
+        {
+            string msg;
+            Assert.True(TallySys.Out(new RecInfo { AccId = _acc.Id, CateId = CateIDSys.其它支出, Out = 40, OccuDate = new DateTime(2024, 3, 6), RecType = emRecType.General, Remark = "", Thing = "装修" }, out msg), msg);
+            Rec(CateIDSys.其它支出, 15, false, new DateTime(2024, 3, 7));
+
+            UcStatThingRecList uc = new UcStatThingRecList { Thing = "装修", SelectDate = March };
+            uc.BindList();
+            DataGridView dv = uc.Controls.Find("dvUser", true).OfType<DataGridView>().Single();
+            Assert.Equal(new object[] { 40m }, dv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colOut"].Value).ToArray());
+            Assert.Equal("支出：40.00", uc.Controls.Find("lblOut", true).Single().Text);
         }
     }
 }

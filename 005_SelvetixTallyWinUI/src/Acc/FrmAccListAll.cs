@@ -6,18 +6,27 @@ using Selvetix.Tally.DataInfo;
 
 namespace Selvetix.Tally.WinUI.Acc
 {
-    internal partial class FrmAccListAll : FrmAccList
+    /// <summary>
+    /// 账户列表（按所选账户类别或类型）：借贷明细的列表，列头按一般账户
+    /// </summary>
+    internal class FrmAccListAll : FrmAccListDebt
     {
         public FrmAccListAll()
         {
-            this.InitializeComponent();
-            DvMain = this.dvUser;
-            this.lblMoney.Text = "合计（按" + MoneySys.MoneyDef.Name + ")";
+            this.Name = "FrmAccListAll";
+            DvMain.Columns[2].HeaderText = "开户日期";
+            DvMain.Columns[4].HeaderText = "所有者";
+            DvMain.Columns[5].HeaderText = "开户机构";
+            DvMain.Columns[6].HeaderText = "类型";
+            DvMain.Columns[6].Name = "colType";
+            DvMain.Columns[7].HeaderText = "余额";
         }
 
         public override void BindList()
         {
-            base.BindList();
+            // 不取借贷明细，只同 FrmAccList.BindList 去掉排序箭头
+            if (DvMain.SortedColumn != null)
+                DvMain.SortedColumn.HeaderCell.SortGlyphDirection = SortOrder.None;
 
             IList<AccInfo> infoList;
             if (!DisAccType.IsDir)
@@ -29,8 +38,8 @@ namespace Selvetix.Tally.WinUI.Acc
 
             decimal balan = 0.0M;
             string moneyName = MoneySys.MoneyDef.Name;
-            this.dvUser.SuspendLayout();
-            dvUser.Rows.Clear();
+            this.DvMain.SuspendLayout();
+            DvMain.Rows.Clear();
             int rowindex;
             foreach (AccInfo info in infoList)
             {
@@ -38,13 +47,13 @@ namespace Selvetix.Tally.WinUI.Acc
                 // Values must follow the designer's column order. The row is filled before it is
                 // added: adding may select it, and the selection handler reads its colId.
                 DataGridViewRow row = new DataGridViewRow();
-                row.CreateCells(dvUser, GetStateImg(info.State), info.Name, info.BeginDate, info.MoneyName,
+                row.CreateCells(DvMain, GetStateImg(info.State), info.Name, info.BeginDate, info.MoneyName,
                     PerOrgSys.GetFinanceName(info.OwnerId), info.OrgName, t == null ? "" : t.Name, info.Balance,
                     info.Id, info.SortNO);
-                rowindex = dvUser.Rows.Add(row);
+                rowindex = DvMain.Rows.Add(row);
                 if (info.State == emAccState.Logout)
                 {
-                    this.dvUser.Rows[rowindex].Cells[0].ToolTipText = this.dvUser.Rows[rowindex].Cells[1].ToolTipText = "已销户";
+                    this.DvMain.Rows[rowindex].Cells[0].ToolTipText = this.DvMain.Rows[rowindex].Cells[1].ToolTipText = "已销户";
                 }
                 if (info.Balance < 0)
                 {
@@ -53,7 +62,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 //余额合计：负债类账户的余额为负，直接相加即为净额
                 balan += info.MoneyName != moneyName ? MoneySys.GetDefConvert(info.MoneyName, info.Balance) : info.Balance;
             }
-            this.dvUser.ResumeLayout();
+            this.DvMain.ResumeLayout();
             this.lblBalan.Text = "余额合计：" + balan.ToString("N2");
         }
 

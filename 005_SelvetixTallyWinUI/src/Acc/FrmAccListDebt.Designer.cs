@@ -6,11 +6,11 @@ namespace Selvetix.Tally.WinUI.Acc
     /// <summary>
     /// 借贷明细，应收应付
     /// </summary>
-    internal sealed partial class FrmAccListDebt : FrmAccList
+    internal partial class FrmAccListDebt : FrmAccList
     {
         private IContainer components = null;
         private Module.DataGridViewMy dvUser;
-        private Label lblBalan;
+        protected Label lblBalan;
         private Label lblMoney;
         private DataGridViewImageColumn colState;
         private DataGridViewTextBoxColumn colName;

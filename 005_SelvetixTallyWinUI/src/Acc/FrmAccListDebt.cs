@@ -5,7 +5,7 @@ using Selvetix.Tally.DataInfo;
 
 namespace Selvetix.Tally.WinUI.Acc
 {
-    internal sealed partial class FrmAccListDebt : FrmAccList
+    internal partial class FrmAccListDebt : FrmAccList
     {
         public FrmAccListDebt()
         {

@@ -15,17 +15,21 @@ using Selvetix.Tally.WinUI.Admin.Money;
 namespace Selvetix.Tally.WinUI.Acc
 {
     /// <summary>
-    /// 添加外汇账户
+    /// 添加外汇账户；其它投资、固定资产账户的窗体由此派生
     /// </summary>
-    public sealed partial class FrmAddForeignCurrency : Form
+    public partial class FrmAddForeignCurrency : Form
     {
         IAccAddOrEdit _fromFrm = null;
         private string _oldFinanceName = WinUIConfig.UserName;
         private string _oldOrgName = "";
         private string _accId;
-        private bool _isEdit = false;
+        protected bool _isEdit = false;
 
-        AccInvInfo _oldAcc = null;
+        protected AccInfo _oldAcc = null;
+        //账户类型、投资类型和名称，派生的窗体改之
+        protected emAccType _accType = emAccType.ForeignCurrency;
+        protected emAccInvType _invType = emAccInvType.ForeignCurrency;
+        protected string _typeName = "外汇账户";
 
         /// <summary>
         /// 添加账户
@@ -49,7 +53,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private void FrmAddForeignCurrency_Load(object sender, EventArgs e)
         {
-            lblRemark.Text = AccUIType.GetRemark(emAccType.ForeignCurrency);
+            lblRemark.Text = AccUIType.GetRemark(_accType);
             if (_isEdit)
             {
                 EditBind();
@@ -57,21 +61,21 @@ namespace Selvetix.Tally.WinUI.Acc
             else
             {
                 cbxFinance.Text = WinUIConfig.UserName;
-                txtName.Text = (new AccSys()).GetValidName(WinUIConfig.UserName + "外汇账户");
+                txtName.Text = (new AccSys()).GetValidName(WinUIConfig.UserName + _typeName);
                 txtName.Select(); txtName.SelectionStart = int.MaxValue;//调到合适位置
             }
         }
 
         private void EditBind()
         {
-            _oldAcc = new AccInvSys().GetOne(_accId);
+            _oldAcc = GetAcc(_accId);
             if (_oldAcc == null)
             {
                 MessageBoxMy.WinMsg(this, "未能取得账户资料，请查对是否已删除！", MessageBoxIcon.Error);
                 Close();
                 return;
             }
-            Text = "修改外汇账户";
+            Text = "修改" + _typeName;
             txtName.Text = _oldAcc.Name;
             txtNO.Text = _oldAcc.AccNO;
             txtRemark.Text = _oldAcc.Remark;
@@ -138,7 +142,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 return;
             }
             //构造账户
-            AccInvInfo item = new AccInvInfo();
+            AccInfo item = NewItem();
             if (_isEdit) { item.Id = _oldAcc.Id; }
             item.Name = txtName.Text.Trim();
             item.AccNO = txtNO.Text.Trim();
@@ -147,14 +151,9 @@ namespace Selvetix.Tally.WinUI.Acc
             item.OrganId = cbxOrg.SelectedID;
             item.MoneyName = cbxMoney.Text;
             item.BeginDate = dtpStartDate.Value;
-            item.AccType = DataInfo.emAccType.ForeignCurrency;
-            item.InvType = DataInfo.emAccInvType.ForeignCurrency;
 
             //保存账户
-            string errMsg;
-            int result = _isEdit
-                ? (new AccInvSys()).Edit(item, _oldAcc.Name)
-                : (new AccInvSys()).Add(ref item, null, item.Name + " 开户", null, out errMsg);
+            int result = Save(ref item);
             switch (result)
             {
                 case -2://账户名存在
@@ -162,7 +161,7 @@ namespace Selvetix.Tally.WinUI.Acc
                     break;
                 case 1:
                     _fromFrm.ReBindAcc(item);
-                    LogSys.Add((_isEdit ? "修改" : "添加") + "外汇账户：" + item.Name, WinUIConfig.UserName);//日志
+                    LogSys.Add((_isEdit ? "修改" : "添加") + _typeName + "：" + item.Name, WinUIConfig.UserName);//日志
                     this.Close();
                     break;
                 default:
@@ -172,5 +171,31 @@ namespace Selvetix.Tally.WinUI.Acc
         }
         #endregion
 
+        protected virtual AccInfo GetAcc(string accId)
+        {
+            return new AccInvSys().GetOne(accId);
+        }
+
+        protected virtual AccInfo NewItem()
+        {
+            AccInvInfo item = new AccInvInfo();
+            item.AccType = _accType;
+            item.InvType = _invType;
+            return item;
+        }
+
+        /// <summary>
+        /// 添加或修改账户，返回 -2 账户名存在，1 成功
+        /// </summary>
+        protected virtual int Save(ref AccInfo item)
+        {
+            AccInvInfo inv = (AccInvInfo)item;
+            string errMsg;
+            int result = _isEdit
+                ? (new AccInvSys()).Edit(inv, _oldAcc.Name)
+                : (new AccInvSys()).Add(ref inv, null, inv.Name + " 开户", null, out errMsg);
+            item = inv;
+            return result;
+        }
     }
 }

@@ -17,7 +17,7 @@ namespace Selvetix.Tally.WinUI.Acc
     /// <summary>
     /// 添加贵金属账户
     /// </summary>
-    public sealed class FrmAddGold : Form
+    public class FrmAddGold : Form
     {
         private IContainer components = null;
         private LabelMsg lblMsg;
@@ -45,7 +45,11 @@ namespace Selvetix.Tally.WinUI.Acc
         private string _accId;
         private bool _isEdit = false;
 
-        AccInvInfo _oldAcc = null;
+        protected AccInvInfo _oldAcc = null;
+        //账户类型、投资类型和名称，同样添加的其它投资账户窗体改之
+        protected emAccType _accType = emAccType.Gold;
+        protected emAccInvType _invType = emAccInvType.Gold;
+        protected string _typeName = "贵金属投资账户";
 
         /// <summary>
         /// 添加账户
@@ -529,7 +533,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private void FrmAddStock_Load(object sender, EventArgs e)
         {
-            lblRemark.Text = AccUIType.GetRemark(emAccType.Gold);
+            lblRemark.Text = AccUIType.GetRemark(_accType);
             cbxAccOther.SetNullAsText("<无>");
             cbxAccOther.AllowMoney = MoneySys.MoneyDef.Name;
             if (_isEdit)
@@ -539,7 +543,7 @@ namespace Selvetix.Tally.WinUI.Acc
             else
             {
                 cbxFinance.Text = WinUIConfig.UserName;
-                txtName.Text = (new AccSys()).GetValidName(WinUIConfig.UserName + "贵金属投资账户");
+                txtName.Text = (new AccSys()).GetValidName(WinUIConfig.UserName + _typeName);
                 txtName.Select(); txtName.SelectionStart = int.MaxValue;//调到合适位置
             }
         }
@@ -553,7 +557,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 Close();
                 return;
             }
-            Text = "修改贵金属投资账户";
+            Text = "修改" + _typeName;
             txtName.Text = _oldAcc.Name;
             txtNO.Text = _oldAcc.AccNO;
             txtRemark.Text = _oldAcc.Remark;
@@ -659,9 +663,10 @@ namespace Selvetix.Tally.WinUI.Acc
             item.MoneyName = cbxMoney.Text;
             item.Balance = rbtnOwner.Checked ? decimal.Parse(ctxtMoney.NumText) : 0;
             item.BeginDate = dtpStartDate.Value;
-            item.AccType = DataInfo.emAccType.Gold;
-            item.InvType = DataInfo.emAccInvType.Gold;
+            item.AccType = _accType;
+            item.InvType = _invType;
             item.MoneyAccId = rbtnOwner.Checked ? "" : (cbxAccOther.SelectedAcc == null ? "" : cbxAccOther.SelectedAcc.Id);
+            FillItem(item);
 
             //保存账户
             string errMsg;
@@ -675,7 +680,7 @@ namespace Selvetix.Tally.WinUI.Acc
                     break;
                 case 1:
                     _fromFrm.ReBindAcc(item);
-                    LogSys.Add((_isEdit ? "修改" : "添加") + "贵金属投资账户：" + item.Name, WinUIConfig.UserName);//日志
+                    LogSys.Add((_isEdit ? "修改" : "添加") + _typeName + "：" + item.Name, WinUIConfig.UserName);//日志
                     this.Close();
                     break;
                 default:
@@ -685,5 +690,9 @@ namespace Selvetix.Tally.WinUI.Acc
         }
         #endregion
 
+        /// <summary>
+        /// 子类窗体在保存前填入自己的账户内容
+        /// </summary>
+        protected virtual void FillItem(AccInvInfo item) { }
     }
 }

@@ -1,174 +1,48 @@
-using System;
-using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using Selvetix.Tally.Business;
-using Selvetix.Tally.WinUI;
 using Selvetix.Tally.DataInfo;
-using Selvetix.Comm.WinControlComm;
-using Selvetix.Tally.WinUI.Comm;
-using Selvetix.Tally.WinUI.Admin.PerOrg;
-using Selvetix.Tally.WinUI.Admin.Money;
 
 namespace Selvetix.Tally.WinUI.Acc
 {
     /// <summary>
-    /// 添加固定资产账户
+    /// 添加固定资产账户：外汇账户的窗体，账户按资金账户保存
     /// </summary>
-    public sealed partial class FrmAddGoodsAssets : Form
+    public sealed class FrmAddGoodsAssets : FrmAddForeignCurrency
     {
-        IAccAddOrEdit _fromFrm = null;
-        private string _oldFinanceName = WinUIConfig.UserName;
-        private string _oldOrgName = "";
-        private string _accId;
-        private bool _isEdit = false;
-
-        AccInfo _oldAcc = null;
-
         /// <summary>
         /// 添加账户
         /// </summary>
-        public FrmAddGoodsAssets(IAccAddOrEdit from)
-        {
-            InitializeComponent();
-            _fromFrm = from;
-        }
+        public FrmAddGoodsAssets(IAccAddOrEdit from) : base(from) { SetType(); }
 
         /// <summary>
         /// 编辑账户
         /// </summary>
-        public FrmAddGoodsAssets(IAccAddOrEdit from, string accId)
+        public FrmAddGoodsAssets(IAccAddOrEdit from, string accId) : base(from, accId) { SetType(); }
+
+        private void SetType()
         {
-            InitializeComponent();
-            _fromFrm = from;
-            _accId = accId;
-            _isEdit = true;
+            _accType = emAccType.GoodsAssets;
+            _typeName = "固定资产账户";
+            Name = "FrmAddGoodsAssets";
+            Text = "添加固定资产账户";
         }
 
-        private void FrmAddGoodsAssets_Load(object sender, EventArgs e)
+        protected override AccInfo GetAcc(string accId)
         {
-            lblRemark.Text = AccUIType.GetRemark(emAccType.GoodsAssets);
-            if (_isEdit)
-            {
-                EditBind();
-            }
-            else
-            {
-                cbxFinance.Text = WinUIConfig.UserName;
-                txtName.Text = (new AccSys()).GetValidName(WinUIConfig.UserName + "固定资产账户");
-                txtName.Select(); txtName.SelectionStart = int.MaxValue;//调到合适位置
-            }
+            return new AccSys().GetOne(accId);
         }
 
-        private void EditBind()
+        protected override AccInfo NewItem()
         {
-            _oldAcc = new AccSys().GetOne(_accId);
-            if (_oldAcc == null)
-            {
-                MessageBoxMy.WinMsg(this, "未能取得账户资料，请查对是否已删除！", MessageBoxIcon.Error);
-                Close();
-                return;
-            }
-            Text = "修改固定资产账户";
-            txtName.Text = _oldAcc.Name;
-            txtNO.Text = _oldAcc.AccNO;
-            txtRemark.Text = _oldAcc.Remark;
-            _oldFinanceName = PerOrgSys.GetFinanceName(_oldAcc.OwnerId);
-            cbxFinance.SelectedID = _oldAcc.OwnerId;
-            _oldOrgName = (_oldAcc.OrganId == "") ? "" : (new PerOrgSys()).GetOne(_oldAcc.OrganId).Name;
-            cbxOrg.SelectedID = _oldAcc.OrganId;
-            dtpStartDate.Value = _oldAcc.BeginDate;
-            cbxMoney.Text = _oldAcc.MoneyName;
-
-            cbxMoney.Enabled = false;
-            txtName.Select(); txtName.SelectionStart = int.MaxValue;//调到合适位置
+            return new AccInfo();
         }
 
-        private void cbxFinance_SelectedChange(object sender, EventArgs e)
+        //保存账户：余额由登记的物品计算，开户时为0
+        protected override int Save(ref AccInfo item)
         {
-            string financeName = cbxFinance.SelectedName;
-            if (_oldFinanceName == financeName) { return; }
-            //修改账户名称
-            AccHelper accHelper = new AccHelper();
-            txtName.Text = accHelper.GetAccName(txtName.Text.Trim(), _oldFinanceName, financeName, _oldFinanceName == string.Empty ? 0 : -1);
-            _oldFinanceName = financeName;
-        }
-
-        private void cbxOrg_SelectedChange(object sender, EventArgs e)
-        {
-            string orgName = cbxOrg.SelectedName;
-            if (_oldOrgName == orgName) { return; }
-            //修改账户名称
-            AccHelper accHelper = new AccHelper();
-            txtName.Text = accHelper.GetAccName(txtName.Text.Trim(), _oldOrgName, orgName, _oldOrgName == string.Empty ? _oldFinanceName.Length : -1);
-            _oldOrgName = orgName;
-        }
-
-        private void txtName_Leave(object sender, EventArgs e)
-        {
-            if (btnCancel.Focused || btnSave.Focused || btnHelp.Focused) { return; }
-            string accName = txtName.Text.Trim();
-            if (accName == string.Empty) { return; }
-            if (_isEdit && accName == _oldAcc.Name) { return; }
-            //检查名字是否已存在
-            AccSys accSys = new AccSys();
-            if (accSys.HaveName(accName)) { SetHaveNameMsg(); return; }
-        }
-
-        #region 按钮操作
-
-        private void SetHaveNameMsg()
-        {
-            lblMsg.DisMsg("已有此名称账户，请更换！");
-            txtName.Select();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void btnSave_Click(object sender, EventArgs e)
-        {
-            if (txtName.Text.Trim() == string.Empty)
-            {
-                lblMsg.DisMsg("请填写账户名称"); txtName.Select();
-                return;
-            }
-            //构造账户
-            AccInfo item = new AccInfo();
-            if (_isEdit) { item.Id = _oldAcc.Id; }
-            item.Name = txtName.Text.Trim();
-            item.AccNO = txtNO.Text.Trim();
-            item.Remark = txtRemark.Text.Trim();
-            item.OwnerId = cbxFinance.SelectedID;
-            item.OrganId = cbxOrg.SelectedID;
-            item.MoneyName = cbxMoney.Text;
-            item.BeginDate = dtpStartDate.Value;
-
-            //保存账户：余额由登记的物品计算，开户时为0
             string errMsg;
-            int result = _isEdit
+            return _isEdit
                 ? (new AccMoneySys()).Edit(ref item, null, null, _oldAcc.Name)
                 : (new AccMoneySys()).Add(ref item, null, item.Name + " 开户", null, emAccType.GoodsAssets, out errMsg);
-            switch (result)
-            {
-                case -2://账户名存在
-                    SetHaveNameMsg();
-                    break;
-                case 1:
-                    _fromFrm.ReBindAcc(item);
-                    LogSys.Add((_isEdit ? "修改" : "添加") + "固定资产账户：" + item.Name, WinUIConfig.UserName);//日志
-                    this.Close();
-                    break;
-                default:
-                    lblMsg.DisMsg((_isEdit ? "保存" : "添加") + "失败"); break;
-
-            }
         }
-        #endregion
-
     }
 }

@@ -13,7 +13,7 @@ namespace Selvetix.Tally.WinUI.Acc
     /// <summary>
     /// 添加其他资金账
     /// </summary>
-    public sealed partial class FrmAddOtherFunds : Form
+    public partial class FrmAddOtherFunds : Form
     {
         private IAccAddOrEdit _fromFrm;//调用此新增的窗体
         private AccInfo _acc; //编辑的账户
@@ -31,6 +31,10 @@ namespace Selvetix.Tally.WinUI.Acc
         private IList<PlanInfo> _oldPlanLs;//原计划提醒
         private bool _isTran;
         private AccBrief _tranAcc;
+        //账户类型、名称和新账户名的结尾，同样添加的现金账户窗体改之
+        protected emAccType _accType = emAccType.OtherFunds;
+        protected string _typeName = "其他资金账户";
+        protected string _nameEnd = "账户";
 
         public FrmAddOtherFunds(IAccAddOrEdit from)
         {
@@ -63,7 +67,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private void FrmMoneyAdd_Load(object sender, EventArgs e)
         {
-            lblRemark.Text = AccUIType.GetRemark(emAccType.OtherFunds);
+            lblRemark.Text = AccUIType.GetRemark(_accType);
             if (this._isEdit||_isTran)
             {
                 this.EditBind();
@@ -71,7 +75,7 @@ namespace Selvetix.Tally.WinUI.Acc
             }
             cbxMoney.Text = MoneySys.MoneyDef.Name;
             cbxFinance.Text = WinUIConfig.UserName;
-            this.txtName.Text = new AccSys().GetValidName(WinUIConfig.UserName + MoneySys.MoneyDef.Name + "账户");
+            this.txtName.Text = new AccSys().GetValidName(WinUIConfig.UserName + MoneySys.MoneyDef.Name + _nameEnd);
             // TextBox clamps SelectionStart to the text length, so this puts the caret at the end
             // of the name.
             txtName.SelectionStart = int.MaxValue;
@@ -92,7 +96,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 this.Close();
                 return;
             }
-            Text = this._isTran ? "转换为其他资金账户" : "编辑其他资金账户";
+            Text = this._isTran ? "转换为其他资金账户" : "编辑" + _typeName;
             this.txtName.Text = _acc.Name;
             this.txtRemark.Text = _acc.Remark;
             this.cbxMoney.Text = _acc.MoneyName;
@@ -207,7 +211,7 @@ namespace Selvetix.Tally.WinUI.Acc
             string staId;
             // Same return codes as TranAcc: -2 duplicate name, 1 success.
             int m = new AccMoneySys().Add(ref acc, cbxAccTran.SelectedAcc, acc.Name + " 开户",
-            GetPlanLs(acc), emAccType.OtherFunds, out staId);
+            GetPlanLs(acc), _accType, out staId);
             if (m==-2)
             {
                 this.SetHaveNameMsg();
@@ -216,7 +220,7 @@ namespace Selvetix.Tally.WinUI.Acc
             if (m == 1)
             {
                 _fromFrm.ReBindAcc(acc);
-                LogSys.Add("添加其他资金账户：" + acc.Name, WinUIConfig.UserName);
+                LogSys.Add("添加" + _typeName + "：" + acc.Name, WinUIConfig.UserName);
                 Close();
                 return;
             }
@@ -272,7 +276,7 @@ namespace Selvetix.Tally.WinUI.Acc
             if (m == 1)
             {
                 _fromFrm.ReBindAcc(acc);
-                LogSys.Add("修改其他资金账户：" + acc.Name, WinUIConfig.UserName);Close();
+                LogSys.Add("修改" + _typeName + "：" + acc.Name, WinUIConfig.UserName);Close();
                 return;
             }
 

@@ -1,215 +1,85 @@
 using System;
-using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using Selvetix.Tally.Business;
-using Selvetix.Tally.WinUI;
 using Selvetix.Tally.DataInfo;
-using Selvetix.Comm.WinControlComm;
-using Selvetix.Tally.WinUI.Comm;
-using Selvetix.Tally.WinUI.Admin.PerOrg;
-using Selvetix.Tally.WinUI.Admin.Money;
 
 namespace Selvetix.Tally.WinUI.Acc
 {
     /// <summary>
-    /// 添加股票证劵账户
+    /// 添加股票证劵账户：贵金属投资账户的窗体，币种下多一行市场和沪、深股东代码
     /// </summary>
-    public sealed partial class FrmAddStock : Form
+    public sealed class FrmAddStock : FrmAddGold
     {
-        IAccAddOrEdit _fromFrm = null;
-        private string _oldFinanceName = WinUIConfig.UserName;
-        private string _oldOrgName = "";
-        private string _accId;
-        private bool _isEdit = false;
-
-        AccInvInfo _oldAcc = null;
+        private ComboBox cbxInvType;
+        private TextBox txtShCode;
+        private TextBox txtSzCode;
 
         /// <summary>
         /// 添加账户
         /// </summary>
-        public FrmAddStock(IAccAddOrEdit from)
-        {
-            InitializeComponent();
-            _fromFrm = from;
-        }
+        public FrmAddStock(IAccAddOrEdit from) : base(from) { InitStock(); }
 
         /// <summary>
         /// 编辑账户
         /// </summary>
-        public FrmAddStock(IAccAddOrEdit from, string accId)
+        public FrmAddStock(IAccAddOrEdit from, string accId) : base(from, accId) { InitStock(); }
+
+        private void InitStock()
         {
-            InitializeComponent();
-            _fromFrm = from;
-            _accId = accId;
-            _isEdit = true;
+            _accType = emAccType.Stock;
+            _typeName = "股票证劵账户";
+            Name = "FrmAddStock";
+            Text = "添加股票证劵账户";
+            // 币种以下的控件下移一行，让出市场和股东代码
+            Control panelBorder1 = Controls["panelBorder1"];
+            foreach (Control c in panelBorder1.Controls)
+            {
+                if (c.Top > 110) c.Top += 50;
+            }
+            panelBorder1.Height += 50;
+            ClientSize = new Size(549, 356);
+            this.cbxInvType = new ComboBox();
+            this.cbxInvType.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cbxInvType.FormattingEnabled = true;
+            this.cbxInvType.Items.AddRange(new object[] { "A股", "深B股", "沪B股", "H股", "NASDAQ", "其它股票" });
+            this.cbxInvType.Location = new Point(90, 114);
+            this.cbxInvType.Name = "cbxInvType";
+            this.cbxInvType.Size = new Size(119, 20);
+            this.cbxInvType.TabIndex = 6;
+            this.txtShCode = new TextBox();
+            this.txtShCode.Location = new Point(296, 114);
+            this.txtShCode.Name = "txtShCode";
+            this.txtShCode.Size = new Size(130, 21);
+            this.txtShCode.TabIndex = 7;
+            this.txtSzCode = new TextBox();
+            this.txtSzCode.Location = new Point(296, 140);
+            this.txtSzCode.Name = "txtSzCode";
+            this.txtSzCode.Size = new Size(130, 21);
+            this.txtSzCode.TabIndex = 8;
+            panelBorder1.Controls.AddRange(new Control[] {
+                new Label { AutoSize = true, Location = new Point(12, 118), Name = "lblInvType", Text = "市场" }, this.cbxInvType,
+                new Label { AutoSize = true, Location = new Point(222, 118), Name = "lblShCode", Text = "沪股东代码" }, this.txtShCode,
+                new Label { AutoSize = true, Location = new Point(222, 144), Name = "lblSzCode", Text = "深股东代码" }, this.txtSzCode });
         }
 
-        private void FrmAddStock_Load(object sender, EventArgs e)
+        protected override void OnLoad(EventArgs e)
         {
-            lblRemark.Text = AccUIType.GetRemark(emAccType.Stock);
-            cbxAccOther.SetNullAsText("<无>");
-            cbxAccOther.AllowMoney = MoneySys.MoneyDef.Name;
-            if (_isEdit)
-            {
-                EditBind();
-            }
-            else
-            {
-                cbxInvType.SelectedIndex = 0;
-                cbxFinance.Text = WinUIConfig.UserName;
-                txtName.Text = (new AccSys()).GetValidName(WinUIConfig.UserName + "股票证劵账户");
-                txtName.Select(); txtName.SelectionStart = int.MaxValue;//调到合适位置
-            }
-        }
-
-        private void EditBind()
-        {
-            _oldAcc = new AccInvSys().GetOne(_accId);
+            base.OnLoad(e);
             if (_oldAcc == null)
             {
-                MessageBoxMy.WinMsg(this, "未能取得账户资料，请查对是否已删除！", MessageBoxIcon.Error);
-                Close();
+                cbxInvType.SelectedIndex = 0;
                 return;
             }
-            Text = "修改股票证劵账户";
-            txtName.Text = _oldAcc.Name;
-            txtNO.Text = _oldAcc.AccNO;
             cbxInvType.Text = AccHelper.GetInvName(_oldAcc.InvType);
             txtShCode.Text = _oldAcc.ShHolderCode;
             txtSzCode.Text = _oldAcc.SzHolderCode;
-            txtRemark.Text = _oldAcc.Remark;
-            _oldFinanceName = PerOrgSys.GetFinanceName(_oldAcc.OwnerId);
-            cbxFinance.SelectedID = _oldAcc.OwnerId;
-            _oldOrgName = (_oldAcc.OrganId == "") ? "" : (new PerOrgSys()).GetOne(_oldAcc.OrganId).Name;
-            cbxOrg.SelectedID = _oldAcc.OrganId;
-            dtpStartDate.Value = _oldAcc.BeginDate;
-            cbxMoney.Text = _oldAcc.MoneyName;
-            cbxAccOther.AllowMoney = _oldAcc.MoneyName;
-
-            cbxMoney.Enabled = false;
-            ctxtMoney.Enabled = false;
-
-            if (_oldAcc.MoneyAccId != _oldAcc.Id)
-            {//有绑定币种账户
-                rbtnOther.Checked = true;//绑定账户
-                cbxAccOther.SelectedAcc = AccSys.AccBriefCache[_oldAcc.MoneyAccId];
-            }
-            ctxtMoney.NumText = _oldAcc.Balance.ToString("N2");
-            txtName.Select(); txtName.SelectionStart = int.MaxValue;//调到合适位置
         }
 
-        private void cbxMoney_SelectedChange(object sender, EventArgs e)
+        protected override void FillItem(AccInvInfo item)
         {
-            lblOwnerMoneyName.Text = cbxMoney.Text;
-            //绑定其它账户
-            cbxAccOther.SelectedAcc = null;
-            cbxAccOther.AllowMoney = cbxMoney.Text;
-        }
-
-        private void cbxAccOther_SelectedChange(object sender, EventArgs e)
-        {
-            if (cbxAccOther.SelectedAcc == null) { cbxAccOther.SetNullAsText("<无>"); }
-        }
-
-        private void rbtnOwner_CheckedChanged(object sender, EventArgs e)
-        {
-            lblOwnerMoneyName.Visible = lblOwnerYe.Visible = ctxtMoney.Visible = rbtnOwner.Checked;
-            cbxAccOther.Visible = rbtnOther.Checked;
-        }
-
-        private void cbxFinance_SelectedChange(object sender, EventArgs e)
-        {
-            string financeName = cbxFinance.SelectedName;
-            if (_oldFinanceName == financeName) { return; }
-            //修改账户名称
-            AccHelper accHelper = new AccHelper();
-            txtName.Text = accHelper.GetAccName(txtName.Text.Trim(), _oldFinanceName, financeName, _oldFinanceName == string.Empty ? 0 : -1);
-            _oldFinanceName = financeName;
-        }
-
-        private void cbxOrg_SelectedChange(object sender, EventArgs e)
-        {
-            string orgName = cbxOrg.SelectedName;
-            if (_oldOrgName == orgName) { return; }
-            //修改账户名称
-            AccHelper accHelper = new AccHelper();
-            txtName.Text = accHelper.GetAccName(txtName.Text.Trim(), _oldOrgName, orgName, _oldOrgName == string.Empty ? _oldFinanceName.Length : -1);
-            _oldOrgName = orgName;
-        }
-
-        private void txtName_Leave(object sender, EventArgs e)
-        {
-            if (btnCancel.Focused || btnSave.Focused || btnHelp.Focused) { return; }
-            string accName = txtName.Text.Trim();
-            if (accName == string.Empty) { return; }
-            if (_isEdit && accName == _oldAcc.Name) { return; }
-            //检查名字是否已存在
-            AccSys accSys = new AccSys();
-            if (accSys.HaveName(accName)) { SetHaveNameMsg(); return; }
-        }
-
-        #region 按钮操作
-
-        private void SetHaveNameMsg()
-        {
-            lblMsg.DisMsg("已有此名称账户，请更换！");
-            txtName.Select();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void btnSave_Click(object sender, EventArgs e)
-        {
-            if (txtName.Text.Trim() == string.Empty)
-            {
-                lblMsg.DisMsg("请填写账户名称"); txtName.Select();
-                return;
-            }
-            if (rbtnOther.Checked && cbxAccOther.ValidIsNull()) return;
-            //构造账户
-            AccInvInfo item = new AccInvInfo();
-            if (_isEdit) { item.Id = _oldAcc.Id; }
-            item.Name = txtName.Text.Trim();
-            item.AccNO = txtNO.Text.Trim();
-            item.Remark = txtRemark.Text.Trim();
-            item.OwnerId = cbxFinance.SelectedID;
-            item.OrganId = cbxOrg.SelectedID;
-            item.MoneyName = cbxMoney.Text;
-            item.Balance = rbtnOwner.Checked ? decimal.Parse(ctxtMoney.NumText) : 0;
-            item.BeginDate = dtpStartDate.Value;
-            item.AccType = DataInfo.emAccType.Stock;
             item.InvType = AccHelper.GetInvType(cbxInvType.Text);
             item.ShHolderCode = txtShCode.Text.Trim();
             item.SzHolderCode = txtSzCode.Text.Trim();
-            item.MoneyAccId = rbtnOwner.Checked ? "" : (cbxAccOther.SelectedAcc == null ? "" : cbxAccOther.SelectedAcc.Id);
-
-            //保存账户
-            string errMsg;
-            int result = _isEdit
-                ? (new AccInvSys()).Edit(item, _oldAcc.Name)
-                : (new AccInvSys()).Add(ref item, null, item.Name + " 开户", null, out errMsg);
-            switch (result)
-            {
-                case -2://账户名存在
-                    SetHaveNameMsg();
-                    break;
-                case 1:
-                    _fromFrm.ReBindAcc(item);
-                    LogSys.Add((_isEdit ? "修改" : "添加") + "股票证劵账户：" + item.Name, WinUIConfig.UserName);//日志
-                    this.Close();
-                    break;
-                default:
-                    lblMsg.DisMsg((_isEdit ? "保存" : "添加") + "失败"); break;
-
-            }
         }
-        #endregion
-
     }
 }

@@ -10,7 +10,7 @@ namespace Selvetix.Tally.WinUI.Acc
     /// 实体设置详细 输出
     /// </summary>
     [ToolboxItem(false)]
-    public sealed partial class UcAccMsgCreditCard : UcAccMsgBase
+    public partial class UcAccMsgCreditCard : UcAccMsgBase
     {
         public UcAccMsgCreditCard()
         {

@@ -10,11 +10,19 @@ namespace Selvetix.Tally.WinUI.Acc
     /// 资金账户信息（现金、其它资金、活期存款、投资账户共用）
     /// </summary>
     [ToolboxItem(false)]
-    public partial class UcAccMsgMoney : UcAccMsgBase
+    public class UcAccMsgMoney : UcAccMsgCreditCard
     {
+        /// <summary>
+        /// 信用卡信息的控件，去掉透支限额、账单日和还款日；自动还款一行显示投资账户的资金账户
+        /// </summary>
         public UcAccMsgMoney()
         {
-            InitializeComponent();
+            foreach (string name in new string[] { "label5", "lblLimit", "label11", "lblNoteDate", "label13", "lblPayDate" })
+            {
+                Controls[name].Dispose();
+            }
+            this.lblAutoPay.Text = "";
+            this.Name = "UcAccMsgMoney";
         }
 
         public override void BindData()
@@ -53,10 +61,10 @@ namespace Selvetix.Tally.WinUI.Acc
             {
                 AccInvInfo inv = new AccInvSys().GetOne(Acc.Id);
                 if (inv == null) return;
-                this.lblExtra.Text = inv.MoneyAccId == "" || inv.MoneyAccId == inv.Id ? "资金账户：自身"
+                this.lblAutoPay.Text = inv.MoneyAccId == "" || inv.MoneyAccId == inv.Id ? "资金账户：自身"
                     : "资金账户：" + AccSys.AccBriefCache[inv.MoneyAccId].Name;
                 if (inv.AccType == emAccType.Stock)
-                    this.lblExtra.Text += "  沪:" + inv.ShHolderCode + " 深:" + inv.SzHolderCode;
+                    this.lblAutoPay.Text += "  沪:" + inv.ShHolderCode + " 深:" + inv.SzHolderCode;
             }
         }
     }

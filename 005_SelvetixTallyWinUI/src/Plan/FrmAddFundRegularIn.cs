@@ -6,7 +6,6 @@ using Selvetix.Comm.WinControlComm.Plan;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Acc;
-using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.WinUI.Tally.Stock;
 
 namespace Selvetix.Tally.WinUI.Plan
@@ -14,7 +13,7 @@ namespace Selvetix.Tally.WinUI.Plan
     /// <summary>
     /// 添加、修改基金定投计划
     /// </summary>
-    public sealed class FrmAddFundRegularIn : FromPlanAddBase
+    public sealed class FrmAddFundRegularIn : FrmPlanAddDlg
     {
         public FrmAddFundRegularIn()
         {
@@ -30,7 +29,6 @@ namespace Selvetix.Tally.WinUI.Plan
 
         private void FrmAddFundRegularIn_Load(object sender, EventArgs e)
         {
-            Text = lblTitle.Text = (_isAdd ? "添加" : "修改") + PlanHelper.GetTypeName(PlanType);
             cbxFinance.FinanceClass = emFinanceProClass.Fund;
             if (_isAdd)
             {
@@ -50,12 +48,7 @@ namespace Selvetix.Tally.WinUI.Plan
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (txtName.Text.Trim() == string.Empty)
-            {
-                lblMsg.DisMsg("请填写计划名称！");
-                txtName.Focus();
-                return;
-            }
+            if (!ValidName("请填写计划名称！")) return;
             if (cbxAcc.ValidIsNull() || cbxFinance.ValidIsNull() || cbxAccMoney.ValidIsNull()) return;
             if (!ctxtMoney.ValidNumText()) return;
             PlanSys planSys = new PlanSys();
@@ -72,79 +65,24 @@ namespace Selvetix.Tally.WinUI.Plan
             plan.FreqCode = ucPlanFreq.FreqCode;
             planSys.SetInfoByDateCode(ucPlanFreq.TimeRangeCode, ref plan);
             ok = _isAdd ? planSys.Add(ref plan) : planSys.Edit(plan, false);
-            if (!ok)
-            {
-                lblMsg.DisMsg(_isAdd ? "添加失败！" : "保存失败！");
-                return;
-            }
-            string msg = lblTitle.Text + "：" + plan.Name;
-            LogSys.Add(msg, WinUIConfig.UserName);
-            AdminFrm.ReBindPlan(plan);
-            WinUIComm.SetStatus(msg);
-            Close();
-        }
-
-        private void btnHelp_Click(object sender, EventArgs e)
-        {
-            OpenHelp("");
+            SaveEnd(plan, ok);
         }
 
         #region 窗体设计器生成的代码
 
-        private LabelMsg lblMsg;
-        private Label lblTitle;
-        private TextBox txtName;
         private UcPlanFreq ucPlanFreq;
         private ComboBoxAcc cbxAcc;
         private ComboBoxStock cbxFinance;
         private ComboBoxAcc cbxAccMoney;
         private CalcEdit ctxtMoney;
-        private TextBox txtRemark;
-        private Button btnSave;
-        private Button btnCancel;
-        private Button btnHelp;
 
         private void InitializeComponent()
         {
-            this.lblMsg = new LabelMsg();
-            this.lblTitle = new Label();
-            this.txtName = new TextBox();
             this.ucPlanFreq = new UcPlanFreq();
             this.cbxAcc = new ComboBoxAcc();
             this.cbxFinance = new ComboBoxStock();
             this.cbxAccMoney = new ComboBoxAcc();
             this.ctxtMoney = new CalcEdit();
-            this.txtRemark = new TextBox();
-            this.btnSave = new Button();
-            this.btnCancel = new Button();
-            this.btnHelp = new Button();
-            Label lblName = new Label();
-            Label lblRemark = new Label();
-            Panel panel1 = new Panel();
-            this.SuspendLayout();
-            this.lblTitle.AutoSize = true;
-            this.lblTitle.BackColor = Color.Transparent;
-            this.lblTitle.Location = new Point(12, 7);
-            this.lblMsg.AutoSize = true;
-            this.lblMsg.BackColor = Color.Yellow;
-            this.lblMsg.BackColorMsg = Color.Yellow;
-            this.lblMsg.DisSec = 5;
-            this.lblMsg.Location = new Point(150, 3);
-            this.lblMsg.Padding = new Padding(2);
-            this.lblMsg.Visible = false;
-            panel1.BackgroundImage = global::Selvetix.Tally.WinUI.Properties.Resources.headBack;
-            panel1.BackgroundImageLayout = ImageLayout.Stretch;
-            panel1.Controls.Add(this.lblMsg);
-            panel1.Controls.Add(this.lblTitle);
-            panel1.Dock = DockStyle.Top;
-            panel1.Size = new Size(485, 25);
-            lblName.AutoSize = true;
-            lblName.Location = new Point(12, 41);
-            lblName.Text = "名    称";
-            this.txtName.Location = new Point(79, 38);
-            this.txtName.MaxLength = 50;
-            this.txtName.Size = new Size(300, 21);
-            this.txtName.TabIndex = 0;
             string[] captions = { "基金账户", "基    金", "付款账户", "每次金额" };
             Control[] inputs = { this.cbxAcc, this.cbxFinance, this.cbxAccMoney, this.ctxtMoney };
             for (int i = 0; i < inputs.Length; i++)
@@ -163,44 +101,9 @@ namespace Selvetix.Tally.WinUI.Plan
             this.cbxAccMoney.SelectRange.Add(emAccType.InOutRange);
             this.ucPlanFreq.Location = new Point(7, 128);
             this.ucPlanFreq.TabIndex = 5;
-            lblRemark.AutoSize = true;
-            lblRemark.Location = new Point(12, 220);
-            lblRemark.Text = "备    注";
-            this.txtRemark.Location = new Point(79, 217);
-            this.txtRemark.MaxLength = 200;
-            this.txtRemark.Multiline = true;
-            this.txtRemark.Size = new Size(390, 50);
-            this.txtRemark.TabIndex = 6;
-            this.btnHelp.Location = new Point(12, 280);
-            this.btnHelp.Size = new Size(60, 25);
-            this.btnHelp.Text = "帮助";
-            this.btnHelp.Click += new EventHandler(this.btnHelp_Click);
-            this.btnSave.Location = new Point(300, 280);
-            this.btnSave.Size = new Size(75, 25);
-            this.btnSave.TabIndex = 3;
-            this.btnSave.Text = "保  存";
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            this.btnCancel.DialogResult = DialogResult.Cancel;
-            this.btnCancel.Location = new Point(394, 280);
-            this.btnCancel.Size = new Size(75, 25);
-            this.btnCancel.TabIndex = 4;
-            this.btnCancel.Text = "取  消";
-            this.AcceptButton = this.btnSave;
-            this.AutoScaleMode = AutoScaleMode.None;
-            this.CancelButton = this.btnCancel;
-            this.ClientSize = new Size(485, 315);
-            this.Controls.AddRange(new Control[] { lblName, this.txtName, this.ucPlanFreq, lblRemark, this.txtRemark, this.btnHelp, this.btnSave, this.btnCancel, panel1 });
-            this.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
-            this.FormBorderStyle = FormBorderStyle.FixedSingle;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "FrmAddFundRegularIn";
-            this.ShowIcon = false;
-            this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
             this.Load += new EventHandler(this.FrmAddFundRegularIn_Load);
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            SetDlg("FrmAddFundRegularIn", 6, 7, 60, this.ucPlanFreq);
         }
 
         #endregion

@@ -8,11 +8,11 @@ namespace Selvetix.Tally.WinUI.Stat
     /// <summary>
     /// Window that hosts FrmClaimsDebt filling its client area.
     /// </summary>
-    public sealed class FrmClaimDebtFm : Form
+    public class FrmClaimDebtFm : Form
     {
         private IContainer components;
         private Button btnCancel;
-        private string _perId;
+        protected string _perId;
 
         protected override void Dispose(bool disposing)
         {
@@ -35,7 +35,7 @@ namespace Selvetix.Tally.WinUI.Stat
             this.Close();
         }
 
-        private void FrmMoneyFm_Load(object sender, EventArgs e)
+        protected virtual void FrmMoneyFm_Load(object sender, EventArgs e)
         {
             // TopLevel must be false before Parent is set, since a top-level form cannot become a
             // child control.

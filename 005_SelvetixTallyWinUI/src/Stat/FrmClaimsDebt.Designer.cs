@@ -24,7 +24,6 @@ namespace Selvetix.Tally.WinUI.Stat
             System.Windows.Forms.Panel panel2;
             System.Windows.Forms.ToolStripButton tsBtnPrint;
             System.Windows.Forms.ToolStripDropDownButton tsbtnOut;
-            Selvetix.Comm.WinControlComm.LabelPic lblAllTitle;
             Selvetix.Comm.WinControlComm.PanelSkin panAll;
             System.Windows.Forms.Panel panMain;
             System.Windows.Forms.ToolStripMenuItem 打印ToolStripMenuItem;
@@ -437,16 +436,16 @@ namespace Selvetix.Tally.WinUI.Stat
         #endregion
 
         private Selvetix.Comm.WinControlComm.LabelMsg lblMsg;
-        private System.Windows.Forms.ToolStrip tsMenu;
+        protected System.Windows.Forms.ToolStrip tsMenu;
         private System.Windows.Forms.ToolStripDropDownButton tsbtnPer;
         private Selvetix.Tally.WinUI.Module.ContextMenuStripOut cmsOut;
-        private Selvetix.Tally.WinUI.Module.ContextMenuStripFinance cmsFinance;
+        protected Selvetix.Tally.WinUI.Module.ContextMenuStripFinance cmsFinance;
         private System.Windows.Forms.ContextMenuStrip cmsMain;
         private System.Windows.Forms.Panel panTitle;
         private System.Windows.Forms.Label lblSDate;
         private System.Windows.Forms.Label lblStatDate;
         private System.Windows.Forms.Label lblTitle;
-        private Selvetix.Tally.WinUI.Module.DataGridViewMy dvUser;
+        protected Selvetix.Tally.WinUI.Module.DataGridViewMy dvUser;
         private System.Windows.Forms.DataGridViewTextBoxColumn colAccName;
         private System.Windows.Forms.DataGridViewTextBoxColumn colPer;
         private System.Windows.Forms.DataGridViewTextBoxColumn colOrg;
@@ -456,6 +455,7 @@ namespace Selvetix.Tally.WinUI.Stat
         private System.Windows.Forms.DataGridViewTextBoxColumn colBalance;
         private System.Windows.Forms.DataGridViewTextBoxColumn colDefBalance;
         private System.Windows.Forms.DataGridViewTextBoxColumn colAccId;
-        private System.Windows.Forms.ToolTip toolTip1;
+        protected System.Windows.Forms.ToolTip toolTip1;
+        private Selvetix.Comm.WinControlComm.LabelPic lblAllTitle;
     }
 }

@@ -11,28 +11,37 @@ namespace Selvetix.Tally.WinUI.Stat
 {
     /// <summary>
     /// 债权债务表：使用中的债权、债务账户及其本金余额，合计折算为默认币种。
+    /// 按所属人列出账户的表（保险一览表）由此派生，只换列和行。
     /// </summary>
-    public sealed partial class FrmClaimsDebt : FrmStat
+    public partial class FrmClaimsDebt : FrmStat
     {
         public FrmClaimsDebt()
         {
             InitializeComponent();
             cmsFinance.BindItem();
+            colDefBalance.HeaderText = MoneySys.MoneyDef.Name + "本金";
         }
 
         /// <param name="perId">指定账户所属人</param>
         public FrmClaimsDebt(string perId)
+            : this()
         {
-            InitializeComponent();
-            cmsFinance.BindItem();
             cmsFinance.SelectId = perId;
             tsbtnPer.Text = cmsFinance.Text;
+        }
+
+        /// <summary>
+        /// 表名：标题、打印和导出用
+        /// </summary>
+        protected string TableName
+        {
+            get { return lblAllTitle.TextTitle; }
+            set { lblAllTitle.TextTitle = value; }
         }
 
         private void FrmClaimsDebt_Load(object sender, EventArgs e)
         {
             dvUser.Columns[0].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            dvUser.Columns[7].HeaderText = MoneySys.MoneyDef.Name + "本金";
             lblStatDate.Text = "制表日期：" + DateTime.Now.ToString("yyyy-MM-dd");
             BindData();
         }
@@ -47,13 +56,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
             dvUser.SuspendLayout();
             dvUser.Rows.Clear();
-            IList<AccDebtInfo> ls = new AccDebtSys().GetList(cmsFinance.SelectId, "using");
-            WinUIComm.InitProbar(ls.Count);
-            // 债务账户的余额为负，总计即为净债权。
-            decimal total = AddTypeAcc(ls, "债权(待收本金)", emAccType.Claims) + AddTypeAcc(ls, "债务(待还本金)", emAccType.Debt);
-            int r = dvUser.Rows.Add("净债权总计", null, null, null, null, null, null, total, "acc");
-            dvUser.Rows[r].DefaultCellStyle.ForeColor = Color.DarkCyan;
-            if (total < 0) WinUIComm.SetDvCellFontRed(dvUser, r, 7);
+            AddRows();
             dvUser.ResumeLayout();
 
             dvUser.Focus();
@@ -61,6 +64,20 @@ namespace Selvetix.Tally.WinUI.Stat
             WinUIComm.CloseProBar();
             WinUIComm.SetStatus("就绪");
             Cursor = Cursors.Default;
+        }
+
+        /// <summary>
+        /// 加入表的各行，按账户数起进度条
+        /// </summary>
+        protected virtual void AddRows()
+        {
+            IList<AccDebtInfo> ls = new AccDebtSys().GetList(cmsFinance.SelectId, "using");
+            WinUIComm.InitProbar(ls.Count);
+            // 债务账户的余额为负，总计即为净债权。
+            decimal total = AddTypeAcc(ls, "债权(待收本金)", emAccType.Claims) + AddTypeAcc(ls, "债务(待还本金)", emAccType.Debt);
+            int r = dvUser.Rows.Add("净债权总计", null, null, null, null, null, null, total, "acc");
+            dvUser.Rows[r].DefaultCellStyle.ForeColor = Color.DarkCyan;
+            if (total < 0) WinUIComm.SetDvCellFontRed(dvUser, r, 7);
         }
 
         /// <summary>
@@ -93,7 +110,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
         private void SetTitel()
         {
-            lblTitle.Text = tsbtnPer.Text + " 债权债务表";
+            lblTitle.Text = tsbtnPer.Text + " " + TableName;
             lblTitle.Left = (panTitle.Width - lblTitle.Width) / 2;
         }
 
@@ -113,7 +130,8 @@ namespace Selvetix.Tally.WinUI.Stat
             StringBuilder sb = new StringBuilder();
             sb.Append("<div style='width:100%;text-align:center'>" + lblTitle.Text + "</div><br/></br>");
             sb.Append("<table width='100%'  style='font-size:12px' border='0'>");
-            sb.Append("<tr><td align='left'>" + lblSDate.Text + "</td><td colspan='6' align='right'>" + lblStatDate.Text + "</td></tr></table>");
+            // colspan is the column count less 3: 6 here, 8 in the insurance table.
+            sb.Append("<tr><td align='left'>" + lblSDate.Text + "</td><td colspan='" + (dvUser.Columns.Count - 3) + "' align='right'>" + lblStatDate.Text + "</td></tr></table>");
             return sb.ToString();
         }
 
@@ -124,12 +142,12 @@ namespace Selvetix.Tally.WinUI.Stat
 
         private void tsBtnPrint_Click(object sender, EventArgs e)
         {
-            Print(dvUser, GetTitle(), "", "债权债务表");
+            Print(dvUser, GetTitle(), "", TableName);
         }
 
         private void cmsOut_SelectedChange(object sender, EventArgs e)
         {
-            DoOut(dvUser, GetTitle(), "", "债权债务表", cmsOut.SelectType);
+            DoOut(dvUser, GetTitle(), "", TableName, cmsOut.SelectType);
         }
 
         private void 刷新ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Text;
 using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
@@ -12,31 +11,31 @@ namespace Selvetix.Tally.WinUI.Stat
     /// <summary>
     /// 保险一览表：使用中的保险账户（社保目录下列其各险种），已缴保费与现金价值合计折算为默认币种。
     /// </summary>
-    public sealed partial class FrmInsure : FrmStat
+    public sealed class FrmInsure : FrmClaimsDebt
     {
+        private readonly CheckBox chkAccOut = new CheckBox { AutoSize = true, Location = new Point(26, 6), Name = "chkAccOut", TabIndex = 9, Text = "表外", UseVisualStyleBackColor = true };
+
         public FrmInsure()
         {
-            InitializeComponent();
-            cmsFinance.BindItem();
+            Name = Text = "FrmInsure";
+            TableName = "保险一览表";
+            toolTip1.SetToolTip(chkAccOut, "选中则包含表外账户");
+            chkAccOut.CheckedChanged += delegate { BindData(); };
+            tsMenu.Parent.Controls.Add(chkAccOut);
+            // 债权债务表的列改作保险的列，另加到期日期、现金价值两列
+            DataGridViewColumnCollection c = dvUser.Columns;
+            c[0].HeaderText = "保险";
+            c[2].Name = "colIsePer"; c[2].HeaderText = "被保险人";
+            c[3].Name = "colType"; c[3].HeaderText = "险种";
+            c[4].Name = "colStart"; c[4].HeaderText = "起保日期";
+            c[6].Name = "colAmount"; c[6].HeaderText = "保额";
+            c[7].Name = "colPaid"; c[7].HeaderText = "已缴保费";
+            c.Insert(5, new DataGridViewTextBoxColumn { Name = "colEnd", HeaderText = "到期日期", Width = 80, ReadOnly = true, SortMode = DataGridViewColumnSortMode.NotSortable, DefaultCellStyle = c[4].DefaultCellStyle });
+            c.Insert(9, new DataGridViewTextBoxColumn { Name = "colValue", HeaderText = "现金价值", Width = 90, ReadOnly = true, SortMode = DataGridViewColumnSortMode.NotSortable, DefaultCellStyle = c[8].DefaultCellStyle });
         }
 
-        private void FrmInsure_Load(object sender, EventArgs e)
+        protected override void AddRows()
         {
-            dvUser.Columns[0].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            lblStatDate.Text = "制表日期：" + DateTime.Now.ToString("yyyy-MM-dd");
-            BindData();
-        }
-
-        public override void BindData()
-        {
-            Cursor = Cursors.WaitCursor;
-            WinUIComm.SetStatus("正在统计数据...");
-            Application.DoEvents();
-            lblSDate.Text = "统计时间:" + DateTime.Now.ToString();
-            SetTitel();
-
-            dvUser.SuspendLayout();
-            dvUser.Rows.Clear();
             IList<AccInsureInfo> ls = AccInsureSys.GetList(cmsFinance.SelectId, "using");
             WinUIComm.InitProbar(ls.Count);
             // [0] 已缴保费 [1] 现金价值，折算为默认币种
@@ -56,13 +55,6 @@ namespace Selvetix.Tally.WinUI.Stat
             }
             int r = dvUser.Rows.Add("总计(" + MoneySys.MoneyDef.Name + ")", null, null, null, null, null, null, null, total[0], total[1], "acc");
             dvUser.Rows[r].DefaultCellStyle.BackColor = Color.WhiteSmoke;
-            dvUser.ResumeLayout();
-
-            dvUser.Focus();
-            dvUser.CurrentCell = null;
-            WinUIComm.CloseProBar();
-            WinUIComm.SetStatus("就绪");
-            Cursor = Cursors.Default;
         }
 
         private void AddAcc(AccInsureInfo acc, string indent, decimal[] total)
@@ -79,57 +71,6 @@ namespace Selvetix.Tally.WinUI.Stat
             total[1] += MoneySys.GetDefConvert(acc.MoneyName, acc.MoneyValue);
             dvUser.Rows.Add(indent + acc.Name, PerOrgSys.GetFinanceName(acc.OwnerId), acc.IsePerName, acc.IseType.ToString(),
                 acc.StartDate, acc.EndDate, acc.MoneyName, acc.IseAmount, acc.PaidMoney, acc.MoneyValue, acc.Id);
-        }
-
-        private void SetTitel()
-        {
-            lblTitle.Text = tsbtnPer.Text + " 保险一览表";
-            lblTitle.Left = (panTitle.Width - lblTitle.Width) / 2;
-        }
-
-        private void cmsFinance_SelectedChange(object sender, EventArgs e)
-        {
-            tsbtnPer.Text = cmsFinance.Text;
-            BindData();
-        }
-
-        private void chkAccOut_CheckedChanged(object sender, EventArgs e)
-        {
-            BindData();
-        }
-
-        private void FrmInsure_Resize(object sender, EventArgs e)
-        {
-            SetTitel();
-        }
-
-        private string GetTitle()
-        {
-            StringBuilder sb = new StringBuilder();
-            sb.Append("<div style='width:100%;text-align:center'>" + lblTitle.Text + "</div><br/></br>");
-            sb.Append("<table width='100%'  style='font-size:12px' border='0'>");
-            sb.Append("<tr><td align='left'>" + lblSDate.Text + "</td><td colspan='8' align='right'>" + lblStatDate.Text + "</td></tr></table>");
-            return sb.ToString();
-        }
-
-        public override void DisMsg(string s)
-        {
-            lblMsg.DisMsg(s);
-        }
-
-        private void tsBtnPrint_Click(object sender, EventArgs e)
-        {
-            Print(dvUser, GetTitle(), "", "保险一览表");
-        }
-
-        private void cmsOut_SelectedChange(object sender, EventArgs e)
-        {
-            DoOut(dvUser, GetTitle(), "", "保险一览表", cmsOut.SelectType);
-        }
-
-        private void 刷新ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            BindData();
         }
     }
 }

@@ -1,69 +1,23 @@
 namespace Selvetix.Tally.WinUI.Stat
 {
     using System;
-    using System.ComponentModel;
-    using System.Drawing;
     using System.Windows.Forms;
 
     /// <summary>
     /// Window that hosts FrmInvLook filling its client area.
     /// </summary>
-    public sealed class FrmInvFm : Form
+    public sealed class FrmInvFm : FrmClaimDebtFm
     {
-        private IContainer components;
-        private Button btnCancel;
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         public FrmInvFm()
+            : base(null)
         {
-            this.InitializeComponent();
+            base.Name = "FrmInvFm";
             this.Text = "投资概况 - " + base.ProductName;
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
+        protected override void FrmMoneyFm_Load(object sender, EventArgs e)
         {
-            this.Close();
-        }
-
-        private void FrmInvFm_Load(object sender, EventArgs e)
-        {
-            // TopLevel must be false before Parent is set, since a top-level form cannot become a
-            // child control.
             new FrmInvLook() { Size = this.Size, TopLevel = false, Dock = DockStyle.Fill, Parent = this }.Show();
-        }
-
-        /// <summary>
-        /// The 1x1 button is the CancelButton, so Esc closes the window.
-        /// </summary>
-        private void InitializeComponent()
-        {
-            this.btnCancel = new Button();
-            base.SuspendLayout();
-            this.btnCancel.DialogResult = DialogResult.Cancel;
-            this.btnCancel.FlatAppearance.BorderSize = 0;
-            this.btnCancel.FlatStyle = FlatStyle.Flat;
-            this.btnCancel.Location = new System.Drawing.Point(0, 0);
-            this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new System.Drawing.Size(1, 1);
-            this.btnCancel.TabIndex = 0;
-            this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            base.AutoScaleMode = AutoScaleMode.None;
-            base.CancelButton = this.btnCancel;
-            base.ClientSize = new System.Drawing.Size(0x385, 0x1bd);
-            base.Controls.Add(this.btnCancel);
-            base.Font = new System.Drawing.Font("宋体", 12f, FontStyle.Regular, GraphicsUnit.Pixel, 0x86);
-            base.Name = "FrmInvFm";
-            this.Text = "FrmInvFm";
-            base.Load += new EventHandler(this.FrmInvFm_Load);
-            base.ResumeLayout(false);
         }
     }
 }

@@ -142,7 +142,7 @@ namespace Selvetix.Tally.WinUI.Stat
 
         #endregion
 
-        private System.Windows.Forms.DataVisualization.Charting.Chart chartUser;
-        private Selvetix.Comm.WinControlComm.UcTranTitle tanPanl;
+        protected System.Windows.Forms.DataVisualization.Charting.Chart chartUser;
+        protected Selvetix.Comm.WinControlComm.UcTranTitle tanPanl;
     }
 }

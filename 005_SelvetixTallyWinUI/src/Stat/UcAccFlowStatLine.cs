@@ -15,7 +15,7 @@ namespace Selvetix.Tally.WinUI.Stat
     /// 每日现金流入流出统计折线图。
     /// </summary>
     [ToolboxItem(false)]
-    public sealed partial class UcAccFlowStatLine : UserControl, IUcChartInFrame
+    public partial class UcAccFlowStatLine : UserControl, IUcChartInFrame
     {
         /// <summary>
         /// 是否大模式（True表示统计窗口，False表示统计选项卡）。
@@ -134,7 +134,7 @@ namespace Selvetix.Tally.WinUI.Stat
         /// <summary>
         /// 绑定数据。
         /// </summary>
-        public void BindData()
+        public virtual void BindData()
         {
             // Clearing first means a null account leaves an empty chart with its caption hidden.
             Clear();

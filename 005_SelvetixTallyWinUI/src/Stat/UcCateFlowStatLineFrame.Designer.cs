@@ -310,10 +310,10 @@ namespace Selvetix.Tally.WinUI.Stat
         #endregion
 
         private UcCateFlowStatLine ucCateFlowStat;
-        private System.Windows.Forms.Label lblCateInOut;
-        private Selvetix.Comm.WinControlComm.LabelPic lblCateTitle;
-        private System.Windows.Forms.SplitContainer sptMain;
-        private Selvetix.Tally.WinUI.Module.DataGridViewMy dvUser;
+        protected System.Windows.Forms.Label lblCateInOut;
+        protected Selvetix.Comm.WinControlComm.LabelPic lblCateTitle;
+        protected System.Windows.Forms.SplitContainer sptMain;
+        protected Selvetix.Tally.WinUI.Module.DataGridViewMy dvUser;
         private System.Windows.Forms.DataGridViewTextBoxColumn colDate;
         private System.Windows.Forms.DataGridViewTextBoxColumn colPer;
         private System.Windows.Forms.DataGridViewTextBoxColumn colCate;

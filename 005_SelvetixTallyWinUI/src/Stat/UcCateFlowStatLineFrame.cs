@@ -13,7 +13,7 @@ namespace Selvetix.Tally.WinUI.Stat
     /// 收支分类(趋势图)
     /// </summary>
     [ToolboxItem(false)]
-    public sealed partial class UcCateFlowStatLineFrame : UcStatFrame
+    public partial class UcCateFlowStatLineFrame : UcStatFrame
     {
         /// <summary>
         /// 初始化控件

@@ -10,18 +10,19 @@ using Selvetix.Tally.DataInfo;
 namespace Selvetix.Tally.WinUI.Stat
 {
     /// <summary>
-    /// 人员收支(趋势图)
+    /// 人员收支(趋势图)：框架同收支分类趋势图，图换作人员收支图
     /// </summary>
     [ToolboxItem(false)]
-    public sealed partial class UcPerInOutStatLineFrame : UcStatFrame
+    public sealed class UcPerInOutStatLineFrame : UcCateFlowStatLineFrame
     {
+        private ucPerInOutStatLine ucPerInOutStat;
+
         /// <summary>
         /// 初始化控件
         /// </summary>
         public UcPerInOutStatLineFrame()
         {
-            InitializeComponent();
-            SetMouseSlide(ucPerInOutStat.StatChart);
+            Init();
         }
 
         /// <summary>
@@ -31,8 +32,17 @@ namespace Selvetix.Tally.WinUI.Stat
         public UcPerInOutStatLineFrame(bool isBig)
             : base(isBig)
         {
-            InitializeComponent();
+            Init();
+        }
+
+        private void Init()
+        {
+            ucPerInOutStat = new ucPerInOutStatLine { Dock = DockStyle.Fill, Margin = new Padding(0), Name = "ucPerInOutStat", Size = new System.Drawing.Size(629, 275) };
+            sptMain.Panel1.Controls.Clear();
+            sptMain.Panel1.Controls.Add(ucPerInOutStat);
             SetMouseSlide(ucPerInOutStat.StatChart);
+            Name = "UcPerInOutStatLineFrame";
+            lblCateTitle.TextTitle = "人员收支";
         }
 
         private string _perId;
@@ -88,16 +98,14 @@ namespace Selvetix.Tally.WinUI.Stat
         /// </summary>
         public override void BindData()
         {
+            // With no category set the base only hides the list and clears, so entries from an
+            // earlier period or person never stay visible.
             base.BindData();
-
-            // The list is hidden on every rebind so entries from an earlier period or person
-            // never stay visible.
-            sptMain.Panel2Collapsed = true;
             if (PerId == null)
             {
                 ucPerInOutStat.Clear();
-                lblPerTitle.TextTitle = "人员收支";
-                lblPerInOut.Text = "收支";
+                lblCateTitle.TextTitle = "人员收支";
+                lblCateInOut.Text = "收支";
                 return;
             }
 
@@ -105,11 +113,11 @@ namespace Selvetix.Tally.WinUI.Stat
             ucPerInOutStat.StatDate = StatDate;
             ucPerInOutStat.BindData();
 
-            lblPerTitle.TextTitle = PerName
+            lblCateTitle.TextTitle = PerName
                 + (IsBig ? " " + StatDate[0].ToString("yyyy-MM-dd") + " - " + StatDate[1].ToString("yyyy-MM-dd") : "")
                 + " 收支统计";
             // The sums are read after ucPerInOutStat.BindData so they match the period just bound.
-            lblPerInOut.Text = "收入：" + ucPerInOutStat.InSum.ToString("N2") + "  支出：" + ucPerInOutStat.OutSum.ToString("N2");
+            lblCateInOut.Text = "收入：" + ucPerInOutStat.InSum.ToString("N2") + "  支出：" + ucPerInOutStat.OutSum.ToString("N2");
         }
 
         /// <summary>

@@ -13,35 +13,18 @@ namespace Selvetix.Tally.WinUI.Tally
     /// <summary>
     /// 分摊收支：把一笔已记的收入/支出改为从发生日起按频率分次记入，如 FrmTallyShareOut 的分摊计划
     /// </summary>
-    public sealed class FrmSharePay : Form
+    public sealed class FrmSharePay : FrmRecPayBase
     {
-        private readonly RecInfo _rec;
-        private readonly bool _isOut;
-
         public FrmSharePay(string recId)
+            : base(recId, "分摊")
         {
             InitializeComponent();
-            _rec = new RecSys().GetOne(recId);
-            _isOut = _rec != null && _rec.Out != null;
         }
 
-        private void FrmSharePay_Load(object sender, EventArgs e)
+        protected override void BindRec()
         {
-            if (_rec == null || (_rec.DoType != emTallyType.In && _rec.DoType != emTallyType.Out))
-            {
-                MessageBoxMy.WinMsg(this, "只能分摊收入、支出记录！", MessageBoxIcon.Information);
-                Close();
-                return;
-            }
             cbxFreq.SelectedIndex = cbxFreq.Items.IndexOf("每月");
-            lblRec.Text = _rec.OccuDate.ToString("yyyy-MM-dd") + " " + AccSys.AccBriefCache[_rec.AccId].Name + " "
-                + CateSys.GetCateCache(_rec.CateId).Name + " " + (_isOut ? "支出" : "收入") + "：" + Money.ToString("N2");
             numNum_ValueChanged(this, EventArgs.Empty);
-        }
-
-        private decimal Money
-        {
-            get { return (_isOut ? _rec.Out : _rec.In).Value; }
         }
 
         private void numNum_ValueChanged(object sender, EventArgs e)
@@ -49,7 +32,7 @@ namespace Selvetix.Tally.WinUI.Tally
             lblEveryMoney.Text = (Money / numNum.Value).ToString("N2");
         }
 
-        private void btnOk_Click(object sender, EventArgs e)
+        protected override void btnOk_Click(object sender, EventArgs e)
         {
             AccBrief acc = AccSys.AccBriefCache[_rec.AccId];
             string cateName = CateSys.GetCateCache(_rec.CateId).Name;
@@ -80,31 +63,19 @@ namespace Selvetix.Tally.WinUI.Tally
             DialogResult = DialogResult.OK;
         }
 
-        private Label lblRec;
         private ComboBoxFreq cbxFreq;
         private NumericUpDown numNum;
         private Label lblEveryMoney;
         private CheckBox chkAuto;
-        private LabelMsg lblMsg;
-        private Button btnOk;
-        private Button btnCancel;
 
         private void InitializeComponent()
         {
-            this.lblRec = new Label();
             this.cbxFreq = new ComboBoxFreq();
             this.numNum = new NumericUpDown();
             this.lblEveryMoney = new Label();
             this.chkAuto = new CheckBox();
-            this.lblMsg = new LabelMsg();
-            this.btnOk = new Button();
-            this.btnCancel = new Button();
             ((System.ComponentModel.ISupportInitialize)(this.numNum)).BeginInit();
             this.SuspendLayout();
-            this.lblRec.AutoSize = true;
-            this.lblRec.ForeColor = Color.DimGray;
-            this.lblRec.Location = new Point(15, 15);
-            this.lblRec.Name = "lblRec";
             this.Controls.Add(new Label { AutoSize = true, Location = new Point(15, 44), Text = "分摊频率" });
             this.cbxFreq.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbxFreq.Items.AddRange(new object[] { "每天", "每周", "每两周", "每月", "每两月", "每季度", "每半年", "每年" });
@@ -131,42 +102,12 @@ namespace Selvetix.Tally.WinUI.Tally
             this.chkAuto.Name = "chkAuto";
             this.chkAuto.TabIndex = 2;
             this.chkAuto.Text = "到期自动执行";
-            this.lblMsg.Location = new Point(15, 126);
-            this.lblMsg.Name = "lblMsg";
-            this.lblMsg.Size = new Size(280, 16);
-            this.btnOk.Location = new Point(134, 150);
-            this.btnOk.Name = "btnOk";
-            this.btnOk.Size = new Size(75, 23);
-            this.btnOk.TabIndex = 3;
-            this.btnOk.Text = "确 定";
-            this.btnOk.Click += new EventHandler(this.btnOk_Click);
-            this.btnCancel.DialogResult = DialogResult.Cancel;
-            this.btnCancel.Location = new Point(215, 150);
-            this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new Size(75, 23);
-            this.btnCancel.TabIndex = 4;
-            this.btnCancel.Text = "取 消";
-            this.AcceptButton = this.btnOk;
-            this.AutoScaleMode = AutoScaleMode.None;
-            this.CancelButton = this.btnCancel;
-            this.ClientSize = new Size(310, 186);
-            this.Controls.Add(this.lblRec);
             this.Controls.Add(this.cbxFreq);
             this.Controls.Add(this.numNum);
             this.Controls.Add(this.lblEveryMoney);
             this.Controls.Add(this.chkAuto);
-            this.Controls.Add(this.lblMsg);
-            this.Controls.Add(this.btnOk);
-            this.Controls.Add(this.btnCancel);
-            this.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "FrmSharePay";
-            this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "分摊收支";
-            this.Load += new EventHandler(this.FrmSharePay_Load);
             ((System.ComponentModel.ISupportInitialize)(this.numNum)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

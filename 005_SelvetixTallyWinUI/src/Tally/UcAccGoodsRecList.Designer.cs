@@ -1,6 +1,6 @@
 namespace Selvetix.Tally.WinUI.Tally
 {
-    sealed partial class UcAccGoodsRecList
+    partial class UcAccGoodsRecList
     {
         /// <summary> 
         /// 必需的设计器变量。
@@ -362,13 +362,13 @@ namespace Selvetix.Tally.WinUI.Tally
 
         #endregion
 
-        private System.Windows.Forms.Label lblOut;
-        private System.Windows.Forms.Label lblIn;
-        private System.Windows.Forms.Label lblDate;
+        protected System.Windows.Forms.Label lblOut;
+        protected System.Windows.Forms.Label lblIn;
+        protected System.Windows.Forms.Label lblDate;
         private Selvetix.Comm.WinControlComm.ContextMenuStripDate cmsDate;
         private System.Windows.Forms.LinkLabel lnkDate;
         private System.Windows.Forms.ContextMenuStrip cmsMain;
-        private Selvetix.Tally.WinUI.Module.DataGridViewMy dvUser;
+        protected Selvetix.Tally.WinUI.Module.DataGridViewMy dvUser;
         private Selvetix.Comm.WinControlComm.LabelMsg lblMsg;
         private System.Windows.Forms.DataGridViewTextBoxColumn colDate;
         private System.Windows.Forms.DataGridViewTextBoxColumn colPer;

@@ -7,7 +7,7 @@ namespace Selvetix.Tally.WinUI.Tally
     /// 会计类科目流水记录显示
     /// </summary>
     [System.ComponentModel.ToolboxItem(false)]
-    public sealed partial class UcAccGoodsRecList : UcRecListBase
+    public partial class UcAccGoodsRecList : UcRecListBase
     {
         public UcAccGoodsRecList()
             : base()

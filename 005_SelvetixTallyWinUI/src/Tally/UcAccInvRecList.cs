@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
@@ -7,17 +6,41 @@ using Selvetix.Tally.WinUI.Comm;
 namespace Selvetix.Tally.WinUI.Tally
 {
     /// <summary>
-    /// 投资账户流水记录显示
+    /// 投资账户流水记录显示：表格、菜单与合计栏同物品账户的列表，只换列和取数
     /// </summary>
     [System.ComponentModel.ToolboxItem(false)]
-    public sealed partial class UcAccInvRecList : UcRecListBase
+    public class UcAccInvRecList : UcAccGoodsRecList
     {
         public UcAccInvRecList()
-            : base()
         {
-            InitializeComponent();
+            Name = "UcAccInvRecList";
+            const DataGridViewContentAlignment r = DataGridViewContentAlignment.MiddleRight;
+            dvUser.Columns.Clear();
+            dvUser.Columns.AddRange(Col("colDate", "日期", 70, "d", DataGridViewContentAlignment.MiddleCenter), Col("colCate", "交易", 70, "", 0),
+                Col("colPrName", "产品", 0, "", 0), Col("colIn", "流入", 70, "N2", r), Col("colOut", "流出", 70, "N2", r),
+                Col("colQuan", "数量", 60, "", r), Col("colPrice", "单价", 60, "", r), Col("colBalance", "资金余额", 80, "N2", r),
+                Col("colHeldQuan", "持仓", 60, "", r), Col("colRemark", "摘要", 0, "", 0), Col("colId", "colId", 100, "", 0));
+            dvUser.Columns["colId"].Visible = false;
+        }
 
-            this.DvMain = dvUser;
+        /// <summary>
+        /// 只读文本列；宽度为 0 的列填满余下的宽度
+        /// </summary>
+        static DataGridViewColumn Col(string name, string header, int width, string format, DataGridViewContentAlignment align)
+        {
+            DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn { Name = name, HeaderText = header, ReadOnly = true, Width = width == 0 ? 100 : width };
+            if (width == 0) col.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            col.DefaultCellStyle.Format = format;
+            col.DefaultCellStyle.Alignment = align;
+            return col;
+        }
+
+        /// <summary>
+        /// “单价”列的值
+        /// </summary>
+        protected virtual object PriceOf(RecInvInfoExt rec)
+        {
+            return rec.Price;
         }
 
         /// <summary>
@@ -40,9 +63,9 @@ namespace Selvetix.Tally.WinUI.Tally
             {
                 if (rec.In != null) inSum += rec.In.Value;
                 if (rec.Out != null) outSum += rec.Out.Value;
-                // Values follow the designer column order; Id goes last into the hidden colId.
+                // Values follow the column order set above; Id goes last into the hidden colId.
                 int row = dvUser.Rows.Add(rec.OccuDate, rec.CateName, rec.ProName, rec.In, rec.Out,
-                    rec.Quantity, rec.Price, rec.AccBalance, rec.ProQuantiey, rec.Remark, rec.Id);
+                    rec.Quantity, PriceOf(rec), rec.AccBalance, rec.ProQuantiey, rec.Remark, rec.Id);
                 if (rec.AccBalance <= 0 && rec.AccBalance != null)
                     WinUIComm.SetDvCellFontRed(dvUser, row, 7);
             }
@@ -53,39 +76,9 @@ namespace Selvetix.Tally.WinUI.Tally
             lblOut.Text = "流出合计：" + outSum.ToString("N2");
             WinUIComm.SetStatus("就绪");
 
-            base.BindData();
-        }
-
-        protected override void DisMsg(string s)
-        {
-            base.DisMsg(s);
-            lblMsg.DisMsg(s);
-        }
-
-        private void 编辑ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Edit();
-        }
-
-        private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Del();
-        }
-
-        private void 刷新ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            BindData();
-        }
-
-        private void cmsDate_SelectedChange(object sender, EventArgs e)
-        {
-            SelectDate = cmsDate.SelectDate;
-            BindData();
-        }
-
-        private void lnkDate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            cmsMain.Show(lnkDate, lnkDate.Width, 0);
+            // The sort arrow is cleared as UcRecListBase.BindData does; the goods list's BindData
+            // would read goods records into this grid, so it is not called.
+            if (dvUser.SortedColumn != null) dvUser.SortedColumn.HeaderCell.SortGlyphDirection = SortOrder.None;
         }
     }
 }

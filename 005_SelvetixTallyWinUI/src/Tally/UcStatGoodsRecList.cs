@@ -1,10 +1,7 @@
-using System;
 using System.ComponentModel;
 using System.Linq;
-using System.Text;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
-using Selvetix.Tally.WinUI.Comm;
 
 namespace Selvetix.Tally.WinUI.Tally
 {
@@ -12,25 +9,16 @@ namespace Selvetix.Tally.WinUI.Tally
     /// 房产、其他投资账户中某一物品的出入列表
     /// </summary>
     [ToolboxItem(false)]
-    public sealed partial class UcStatGoodsRecList : UcStatRecListBase
+    public sealed class UcStatGoodsRecList : UcStatInvRecList
     {
         public UcStatGoodsRecList()
+            : base("物品出入列表", "colDate", "colPer", "colCate", "colRemark", "colIn", "colOut", "colQuantity:数量", "colCost:成本", "colId")
         {
-            InitializeComponent();
-            DvMain = dvUser;
-            OutFileName = "物品出入列表";
+            Name = "UcStatGoodsRecList";
         }
 
-        public override void BindList()
+        protected override void AddRows(ref decimal inSum, ref decimal outSum)
         {
-            if (Acc == null)
-                return;
-            lblMoney.Text = "合计（按" + Acc.MoneyName + ")";
-            lblDate.Text = "时段:" + SelectDate[0].ToString("yyyy-MM-dd") + " - " + SelectDate[1].ToString("yyyy-MM-dd");
-            WinUIComm.SetStatus("正在读取数据....");
-            dvUser.SuspendLayout();
-            dvUser.Rows.Clear();
-            decimal inSum = 0, outSum = 0;
             foreach (RecGoodsInfoExt r in new GoodsSys().GetFlowRecGoodsByAcc(SelectDate, "all", Acc.Id, emRecType.All).Where(a => a.ProId == ProId))
             {
                 if (r.In != null) inSum += r.In.Value;
@@ -38,47 +26,6 @@ namespace Selvetix.Tally.WinUI.Tally
                 // 顺序与列colDate至colId一致
                 dvUser.Rows.Add(r.OccuDate, r.OccuPerName, r.CateName, r.Remark, r.In, r.Out, r.Quantity, r.Cost, r.Id);
             }
-            dvUser.CurrentCell = null;
-            dvUser.ResumeLayout();
-            lblIn.Text = "流入：" + inSum.ToString("N");
-            lblOut.Text = "流出：" + outSum.ToString("N");
-            WinUIComm.SetStatus("就绪");
-            base.BindList();
-        }
-
-        protected override void DisMsg(string s)
-        {
-            lblMsg.DisMsg(s);
-        }
-
-        protected override string GetHtml()
-        {
-            StringBuilder html = new StringBuilder();
-            html.AppendLine("<div style='text-align:center;font-size:12px'><div style='width:950px'><div>" + Acc.Name + "&nbsp;" + ProName + "&nbsp;出入列表</div><br/>");
-            int len;
-            string table = dvUser.GetHtmlTable(out len);
-            html.Append("<table width='100%'  style='font-size:12px' border='0'>");
-            html.Append("<tr><td>时段：" + SelectDate[0].ToString("yyyy-MM-dd") + " - " + SelectDate[1].ToString("yyyy-MM-dd") + "</td><td colspan='" + (len - 1) + "' align='right'>制表日期：" + DateTime.Now.ToString("yyyy-MM-dd") + "</td></tr></table>");
-            html.AppendLine(table);
-            html.AppendLine("<div  style='padding-top:5px;text-align:left'>" + lblMoney.Text + "&nbsp;&nbsp;&nbsp;&nbsp;" + lblIn.Text + "&nbsp;&nbsp;&nbsp;&nbsp;" + lblOut.Text + "</div>");
-            html.AppendLine("<br/><br/><div>" + ProductName + "</div>");
-            html.AppendLine("</div></div>");
-            return html.ToString();
-        }
-
-        private void lnkPrint_Click(object sender, EventArgs e)
-        {
-            Print_Click(sender, e);
-        }
-
-        private void lnkOut_Click(object sender, EventArgs e)
-        {
-            cmsMain.Show(lnkOut, lnkOut.Width, 0);
-        }
-
-        private void btnCloseM_Click(object sender, EventArgs e)
-        {
-            Colose_Click(sender, e);
         }
     }
 }

@@ -11,8 +11,8 @@ namespace Selvetix.Tally.WinUI.Tally
         public UcStatInvBondsRecList()
         {
             OutFileName = "债券理财出入列表";
-            colQuantity.HeaderText = "份额";
-            colPrice.HeaderText = "净价";
+            dvUser.Columns["colQuantity"].HeaderText = "份额";
+            dvUser.Columns["colPrice"].HeaderText = "净价";
         }
     }
 }

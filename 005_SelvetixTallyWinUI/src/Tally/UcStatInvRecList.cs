@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Comm;
@@ -8,16 +10,53 @@ using Selvetix.Tally.WinUI.Comm;
 namespace Selvetix.Tally.WinUI.Tally
 {
     /// <summary>
-    /// 投资账户中某一产品的出入列表
+    /// 投资账户中某一产品的出入列表：界面同收支列表，只换列和取数；物品出入列表由此派生
     /// </summary>
     [ToolboxItem(false)]
-    public partial class UcStatInvRecList : UcStatRecListBase
+    public class UcStatInvRecList : UcStatRecList
     {
         public UcStatInvRecList()
+            : this("投资出入列表", "colDate", "colCate", "colPro:产品:colCate", "colIn", "colOut",
+                "colQuantity:数量", "colPrice:价格", "colProQuantity:持有数量", "colRemark", "colId")
         {
-            InitializeComponent();
-            DvMain = dvUser;
-            OutFileName = "投资出入列表";
+            Name = "UcStatInvRecList";
+        }
+
+        /// <param name="outFileName">导出文件名称</param>
+        /// <param name="cols">列名，依此排列：收支列表已有的列照用；“列名:标题[:样式列]”为新列，照样式列（默认 colOut）建</param>
+        protected UcStatInvRecList(string outFileName, params string[] cols)
+        {
+            OutFileName = outFileName;
+            DataGridViewColumnCollection c = dvUser.Columns;
+            c["colCate"].HeaderText = "类型";
+            c["colCate"].MinimumWidth = 80;
+            c["colIn"].HeaderText = "流入";
+            c["colOut"].HeaderText = "流出";
+            DataGridViewColumn[] ls = cols.Select(s => s.Split(':')).Select(p => c[p[0]] ?? NewCol(p[0], p[1], c[p.Length > 2 ? p[2] : "colOut"])).ToArray();
+            c.Clear();
+            c.AddRange(ls);
+            // Columns taken over keep their old display place unless it is set again.
+            foreach (DataGridViewColumn col in c) col.DisplayIndex = col.Index;
+        }
+
+        static DataGridViewColumn NewCol(string name, string header, DataGridViewColumn like)
+        {
+            return new DataGridViewTextBoxColumn { Name = name, HeaderText = header, ReadOnly = true, Width = like.Width, MinimumWidth = like.MinimumWidth,
+                AutoSizeMode = like.AutoSizeMode, DefaultCellStyle = new DataGridViewCellStyle(like.DefaultCellStyle) };
+        }
+
+        /// <summary>
+        /// 按列的顺序加入该产品的记录行，累计流入、流出
+        /// </summary>
+        protected virtual void AddRows(ref decimal inSum, ref decimal outSum)
+        {
+            foreach (RecInvInfoExt r in new InvSys().GetFlowRecInvByAccPro(SelectDate, Acc.Id, ProId))
+            {
+                if (r.In != null) inSum += r.In.Value;
+                if (r.Out != null) outSum += r.Out.Value;
+                // 顺序与列colDate至colId一致
+                dvUser.Rows.Add(r.OccuDate, r.CateName, r.ProName, r.In, r.Out, r.Quantity, r.Price, r.ProQuantiey, r.Remark, r.Id);
+            }
         }
 
         public override void BindList()
@@ -30,24 +69,15 @@ namespace Selvetix.Tally.WinUI.Tally
             dvUser.SuspendLayout();
             dvUser.Rows.Clear();
             decimal inSum = 0, outSum = 0;
-            foreach (RecInvInfoExt r in new InvSys().GetFlowRecInvByAccPro(SelectDate, Acc.Id, ProId))
-            {
-                if (r.In != null) inSum += r.In.Value;
-                if (r.Out != null) outSum += r.Out.Value;
-                // 顺序与列colDate至colId一致
-                dvUser.Rows.Add(r.OccuDate, r.CateName, r.ProName, r.In, r.Out, r.Quantity, r.Price, r.ProQuantiey, r.Remark, r.Id);
-            }
+            AddRows(ref inSum, ref outSum);
             dvUser.CurrentCell = null;
             dvUser.ResumeLayout();
             lblIn.Text = "流入：" + inSum.ToString("N");
             lblOut.Text = "流出：" + outSum.ToString("N");
             WinUIComm.SetStatus("就绪");
-            base.BindList();
-        }
-
-        protected override void DisMsg(string s)
-        {
-            lblMsg.DisMsg(s);
+            // The sort arrow is cleared as UcStatRecListBase.BindList does; UcStatRecList's own
+            // BindList would list all records, so it is not called.
+            if (dvUser.SortedColumn != null) dvUser.SortedColumn.HeaderCell.SortGlyphDirection = SortOrder.None;
         }
 
         protected override string GetHtml()
@@ -63,21 +93,6 @@ namespace Selvetix.Tally.WinUI.Tally
             html.AppendLine("<br/><br/><div>" + ProductName + "</div>");
             html.AppendLine("</div></div>");
             return html.ToString();
-        }
-
-        private void lnkPrint_Click(object sender, EventArgs e)
-        {
-            Print_Click(sender, e);
-        }
-
-        private void lnkOut_Click(object sender, EventArgs e)
-        {
-            cmsMain.Show(lnkOut, lnkOut.Width, 0);
-        }
-
-        private void btnCloseM_Click(object sender, EventArgs e)
-        {
-            Colose_Click(sender, e);
         }
     }
 }

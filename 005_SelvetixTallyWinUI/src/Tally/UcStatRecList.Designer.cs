@@ -18,13 +18,13 @@ namespace Selvetix.Tally.WinUI.Tally
 
 
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label lblOut;
-        private System.Windows.Forms.Label lblIn;
-        private System.Windows.Forms.Label lblMoney;
-        private Selvetix.Tally.WinUI.Module.DataGridViewMy dvUser;
+        protected System.Windows.Forms.Label lblOut;
+        protected System.Windows.Forms.Label lblIn;
+        protected System.Windows.Forms.Label lblMoney;
+        protected Selvetix.Tally.WinUI.Module.DataGridViewMy dvUser;
         private Selvetix.Comm.WinControlComm.LabelMsg lblMsg;
         private System.Windows.Forms.LinkLabel lnkOut;
-        private System.Windows.Forms.Label lblDate;
+        protected System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.DataGridViewTextBoxColumn colDate;
         private System.Windows.Forms.DataGridViewTextBoxColumn colPer;
         private System.Windows.Forms.DataGridViewTextBoxColumn colCate;

@@ -11,7 +11,7 @@ using System.ComponentModel;
 namespace Selvetix.Tally.WinUI.Tally
 {
     [ToolboxItem(false)]
-    public sealed partial class UcStatRecList : Selvetix.Tally.WinUI.Tally.UcStatRecListBase
+    public partial class UcStatRecList : Selvetix.Tally.WinUI.Tally.UcStatRecListBase
     {
 
         private string _cateId = "all";

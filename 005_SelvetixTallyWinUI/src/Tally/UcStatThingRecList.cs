@@ -9,70 +9,21 @@ using Selvetix.Tally.WinUI.Comm;
 namespace Selvetix.Tally.WinUI.Tally
 {
     /// <summary>
-    /// 项目（事物）收支列表
+    /// 项目（事物）收支列表：同收支列表，只按项目取记录
     /// </summary>
     [ToolboxItem(false)]
-    public sealed partial class UcStatThingRecList : Selvetix.Tally.WinUI.Tally.UcStatRecListBase
+    public sealed class UcStatThingRecList : UcStatRecList
     {
         /// <summary>
         /// 项目名称
         /// </summary>
         public string Thing { get; set; }
 
-        /// <summary>
-        /// all：全部收支，in：收入，out：支出
-        /// </summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [Browsable(false)]
-        public string CateId { get; set; }
-
-        /// <summary>
-        /// 为空，指非指人，为all，指全部人
-        /// </summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [Browsable(false)]
-        public string PerId { get; set; }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [Browsable(false)]
-        public emRecType RecType { get; set; }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [Browsable(false)]
-        public string RecTypeName { get; set; }
-
-        /// <summary>
-        /// 是否包含债权债务
-        /// </summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [Browsable(false)]
-        public bool IncDebt { get; set; }
-
         public UcStatThingRecList()
         {
-            InitializeComponent();
+            Name = "UcStatThingRecList";
             Thing = "";
-            CateId = "all";
-            PerId = "all";
-            RecType = emRecType.All;
-            RecTypeName = "全部";
-            DvMain = dvUser;
-            base.OutFileName = "项目收支列表";
-        }
-
-        private void lnkPrint_Click(object sender, EventArgs e)
-        {
-            Print_Click(sender, e);
-        }
-
-        private void lnkOut_Click(object sender, EventArgs e)
-        {
-            cmsMain.Show(lnkOut, lnkOut.Width, 0);
-        }
-
-        private void btnCloseM_Click(object sender, EventArgs e)
-        {
-            Colose_Click(sender, e);
+            OutFileName = "项目收支列表";
         }
 
         public override void BindList()
@@ -102,12 +53,9 @@ namespace Selvetix.Tally.WinUI.Tally
             lblOut.Text = "支出：" + allOut.ToString("N");
             WinUIComm.SetStatus("就绪");
             dvUser.CurrentCell = null;
-            base.BindList();
-        }
-
-        protected override void DisMsg(string s)
-        {
-            lblMsg.DisMsg(s);
+            // The sort arrow is cleared as UcStatRecListBase.BindList does; UcStatRecList's own
+            // BindList would list all records, so it is not called.
+            if (dvUser.SortedColumn != null) dvUser.SortedColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.None;
         }
 
         protected override string GetHtml()
