@@ -8,13 +8,13 @@ namespace Selvetix.Tally.TallyNet {
     /// 实时信息
     /// </summary>
     sealed class RealTimePriceSina {
-        // The setting is read from the program's config file itself: on Mono, once the web-service
+        // The setting is read once, from the program's config file itself: on Mono, once the web-service
         // client has run, ConfigurationManager.AppSettings no longer holds the program's appSettings.
-        static string sina_url {
-            get {
-                var url = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["RealTimePriceUrl"];
-                return url != null ? url.Value : "http://hq.sinajs.cn/list=";
-            }
+        static readonly string sina_url = ReadSinaUrl();
+
+        static string ReadSinaUrl() {
+            var url = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["RealTimePriceUrl"];
+            return url != null ? url.Value : "http://hq.sinajs.cn/list=";
         }
 
         /// <summary>
