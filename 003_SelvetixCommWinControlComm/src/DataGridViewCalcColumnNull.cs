@@ -28,7 +28,7 @@ namespace Selvetix.Comm.WinControlComm
     }
 
     [ToolboxItem(false)]
-    public class DataGridViewCalcCellNull : DataGridViewTextBoxCell
+    public class DataGridViewCalcCellNull : DataGridViewCalcCell
     {
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
@@ -37,16 +37,6 @@ namespace Selvetix.Comm.WinControlComm
             ctl.ApplyCellStyleToEditingControl(dataGridViewCellStyle);
             object v = GetValue(rowIndex);
             ctl.NumText = v == null || v == DBNull.Value ? "" : v.ToString();
-        }
-
-        public override Type EditType
-        {
-            get { return typeof(DataGridViewCalcEditingControl); }
-        }
-
-        public override Type ValueType
-        {
-            get { return typeof(decimal); }
         }
 
         public override object DefaultNewRowValue
