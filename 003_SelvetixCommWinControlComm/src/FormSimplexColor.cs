@@ -46,12 +46,11 @@ namespace Selvetix.Comm.WinControlComm
             if (IsFixed) return;
             if (e.Button == MouseButtons.Left && _resize != 0)
             {
-                // 1 为右边框，2 为下边框，3 为右下角
                 Size = new Size(Math.Max(MinimumSize.Width, _downSize.Width + ((_resize & 1) != 0 ? e.X - _downPoint.X : 0)),
                                 Math.Max(MinimumSize.Height, _downSize.Height + ((_resize & 2) != 0 ? e.Y - _downPoint.Y : 0)));
                 return;
             }
-            int edge = (e.X >= Width - BorderWidth * 3 ? 1 : 0) | (e.Y >= Height - BorderWidth * 3 ? 2 : 0);
+            int edge = EdgeAt(e.Location);
             Cursor = edge == 3 ? Cursors.SizeNWSE : edge == 1 ? Cursors.SizeWE : edge == 2 ? Cursors.SizeNS : Cursors.Default;
         }
 
@@ -59,9 +58,15 @@ namespace Selvetix.Comm.WinControlComm
         {
             base.OnMouseDown(e);
             if (IsFixed || e.Button != MouseButtons.Left) return;
-            _resize = (e.X >= Width - BorderWidth * 3 ? 1 : 0) | (e.Y >= Height - BorderWidth * 3 ? 2 : 0);
+            _resize = EdgeAt(e.Location);
             _downPoint = e.Location;
             _downSize = Size;
+        }
+
+        // 1 为右边框，2 为下边框，3 为右下角，0 为不在边框上
+        private int EdgeAt(Point p)
+        {
+            return (p.X >= Width - BorderWidth * 3 ? 1 : 0) | (p.Y >= Height - BorderWidth * 3 ? 2 : 0);
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
