@@ -61,8 +61,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 string f = m.Groups[3].Success ? m.Groups[3].Value : null;
                 if (m.Groups[1].Value == "VAL") return p.YValues[0].ToString(f);
                 if (m.Groups[1].Value == "PERCENT") return (p.YValues[0] / Math.Max(double.Epsilon, s.Points.Sum(q => q.YValues[0]))).ToString(f ?? "P2");
-                return !string.IsNullOrEmpty(p.AxisLabel) ? p.AxisLabel : s.XValueType == ChartValueType.Date ? DateTime.FromOADate(p.XValue).ToString(f ?? "d") : p.XValue.ToString(f);
+                return XText(s, p, p.XValue, f);
             });
+        }
+
+        /// <summary>A point's x as text: its axis label, else its date, else the number x, in format f.</summary>
+        static string XText(Series s, DataPoint p, double x, string f)
+        {
+            return !string.IsNullOrEmpty(p.AxisLabel) ? p.AxisLabel : s.XValueType == ChartValueType.Date ? DateTime.FromOADate(p.XValue).ToString(string.IsNullOrEmpty(f) ? "d" : f) : x.ToString(f);
         }
 
         static string LabelOf(Series s, DataPoint p)
@@ -242,8 +248,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             // One x label per position, from the point's axis label, else its date or number in the axis format; overlapping ones are left out.
             string f = a.AxisX.LabelStyle.Format;
             float lastRight = float.MinValue;
-            foreach (var l in ss.SelectMany(s => s.Points.Select((p, i) => Tuple.Create(xOf(p, i), !string.IsNullOrEmpty(p.AxisLabel) ? p.AxisLabel
-                : s.XValueType == ChartValueType.Date ? DateTime.FromOADate(p.XValue).ToString(string.IsNullOrEmpty(f) ? "d" : f) : xOf(p, i).ToString(f))))
+            foreach (var l in ss.SelectMany(s => s.Points.Select((p, i) => Tuple.Create(xOf(p, i), XText(s, p, xOf(p, i), f))))
                 .GroupBy(l => l.Item1).OrderBy(l => l.Key).Select(l => l.First()))
             {
                 SizeF ts = g.MeasureString(l.Item2, font);
