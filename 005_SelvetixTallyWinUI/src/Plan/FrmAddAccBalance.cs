@@ -48,13 +48,10 @@ namespace Selvetix.Tally.WinUI.Plan
             if (!ValidName("请填写提醒名称！")) return;
             if (cbxAcc.ValidIsNull()) return;
             if (!ctxtMoney.ValidNumText()) return;
-            PlanSys planSys = new PlanSys();
             PlanInfo plan;
-            bool ok;
             if (_isAdd)
             {
-                plan = planSys.BuildAccBalanInfo(txtName.Text.Trim(), cbxAcc.SelectedAcc.Id, ctxtMoney.Value, PlanType, txtRemark.Text.Trim(), false);
-                ok = planSys.Add(ref plan);
+                plan = new PlanSys().BuildAccBalanInfo(txtName.Text.Trim(), cbxAcc.SelectedAcc.Id, ctxtMoney.Value, PlanType, txtRemark.Text.Trim(), false);
             }
             else
             {
@@ -63,9 +60,8 @@ namespace Selvetix.Tally.WinUI.Plan
                 plan.Remark = txtRemark.Text.Trim();
                 plan.AccMainId = cbxAcc.SelectedAcc.Id;
                 plan.Amount = ctxtMoney.Value;
-                ok = planSys.Edit(plan, false);
             }
-            SaveEnd(plan, ok);
+            Save(plan);
         }
 
         #region 窗体设计器生成的代码

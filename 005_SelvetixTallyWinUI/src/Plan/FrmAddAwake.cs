@@ -41,11 +41,9 @@ namespace Selvetix.Tally.WinUI.Plan
             if (!ValidName("请填写提醒名称！")) return;
             PlanSys planSys = new PlanSys();
             PlanInfo plan;
-            bool ok;
             if (_isAdd)
             {
                 plan = planSys.BuildAwake(txtName.Text.Trim(), "", ucPlanFreq.FreqCode, ucPlanFreq.TimeRangeCode, txtRemark.Text.Trim(), false);
-                ok = planSys.Add(ref plan);
             }
             else
             {
@@ -54,9 +52,8 @@ namespace Selvetix.Tally.WinUI.Plan
                 plan.Remark = txtRemark.Text.Trim();
                 plan.FreqCode = ucPlanFreq.FreqCode;
                 planSys.SetInfoByDateCode(ucPlanFreq.TimeRangeCode, ref plan);
-                ok = planSys.Edit(plan, false);
             }
-            SaveEnd(plan, ok);
+            Save(plan);
         }
 
         #region 窗体设计器生成的代码

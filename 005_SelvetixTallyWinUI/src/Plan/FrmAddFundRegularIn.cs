@@ -51,10 +51,7 @@ namespace Selvetix.Tally.WinUI.Plan
             if (!ValidName("请填写计划名称！")) return;
             if (cbxAcc.ValidIsNull() || cbxFinance.ValidIsNull() || cbxAccMoney.ValidIsNull()) return;
             if (!ctxtMoney.ValidNumText()) return;
-            PlanSys planSys = new PlanSys();
-            PlanInfo plan;
-            bool ok;
-            plan = _isAdd ? new PlanInfo { PlanType = emPlanType.FundRegularIn, RecType = emRecType.General } : _planInfoEdit;
+            PlanInfo plan = _isAdd ? new PlanInfo { PlanType = emPlanType.FundRegularIn, RecType = emRecType.General } : _planInfoEdit;
             plan.Name = txtName.Text.Trim();
             plan.Remark = txtRemark.Text.Trim();
             plan.AccMainId = cbxAcc.SelectedAcc.Id;
@@ -63,9 +60,8 @@ namespace Selvetix.Tally.WinUI.Plan
             plan.CateId = cbxFinance.SelectFinance.ProId;
             plan.Amount = ctxtMoney.Value;
             plan.FreqCode = ucPlanFreq.FreqCode;
-            planSys.SetInfoByDateCode(ucPlanFreq.TimeRangeCode, ref plan);
-            ok = _isAdd ? planSys.Add(ref plan) : planSys.Edit(plan, false);
-            SaveEnd(plan, ok);
+            new PlanSys().SetInfoByDateCode(ucPlanFreq.TimeRangeCode, ref plan);
+            Save(plan);
         }
 
         #region 窗体设计器生成的代码

@@ -55,10 +55,7 @@ namespace Selvetix.Tally.WinUI.Plan
             }
             if ((ctxtMax.Text.Trim() != string.Empty && !ctxtMax.ValidNumText())
                 || (ctxtMin.Text.Trim() != string.Empty && !ctxtMin.ValidNumText())) return;
-            PlanSys planSys = new PlanSys();
-            PlanInfo plan;
-            bool ok;
-            plan = _isAdd ? new PlanInfo { PlanType = PlanType, BeginDate = DateTime.Now.Date } : _planInfoEdit;
+            PlanInfo plan = _isAdd ? new PlanInfo { PlanType = PlanType, BeginDate = DateTime.Now.Date } : _planInfoEdit;
             plan.Name = txtName.Text.Trim();
             plan.Remark = txtRemark.Text.Trim();
             // The price check sends CateId as the code and AccOutId as the product type name.
@@ -68,8 +65,7 @@ namespace Selvetix.Tally.WinUI.Plan
             plan.AccOutId = f.ProType.ToString();
             plan.Amount = ctxtMax.Text.Trim() == string.Empty ? -1 : ctxtMax.Value;
             plan.Amount1 = ctxtMin.Text.Trim() == string.Empty ? -1 : ctxtMin.Value;
-            ok = _isAdd ? planSys.Add(ref plan) : planSys.Edit(plan, false);
-            SaveEnd(plan, ok);
+            Save(plan);
         }
 
         #region 窗体设计器生成的代码

@@ -52,11 +52,12 @@ namespace Selvetix.Tally.WinUI.Plan
         }
 
         /// <summary>
-        /// 保存之后：失败则提示；成功则记日志、重新绑定计划并关闭
+        /// 添加或保存修改的计划：失败则提示；成功则记日志、重新绑定计划并关闭
         /// </summary>
-        protected void SaveEnd(PlanInfo plan, bool ok)
+        protected void Save(PlanInfo plan)
         {
-            if (!ok)
+            PlanSys planSys = new PlanSys();
+            if (!(_isAdd ? planSys.Add(ref plan) : planSys.Edit(plan, false)))
             {
                 lblMsg.DisMsg(_isAdd ? "添加失败！" : "保存失败！");
                 return;
