@@ -146,16 +146,12 @@ namespace Selvetix.Tally.WinUI
         }
 
         /// <summary>
-        /// 用填入的登录名和密码登录，登录上后保存两个选项
+        /// 用填入的登录名和密码登录
         /// </summary>
         internal bool Logon()
         {
             // FrmInit 保存的密码去掉了首尾空格，这里也一样
-            if (!new AdminHelper().Logon(txtLogName.Text.Trim(), txtPw.Text.Trim(), chkSavePw.Checked))
-                return false;
-            WinUIConfig.IsSavePw = chkSavePw.Checked;
-            WinUIConfig.IsAutoLogon = chkAutoLogon.Checked;
-            return true;
+            return new AdminHelper().Logon(txtLogName.Text.Trim(), txtPw.Text.Trim(), chkSavePw.Checked);
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -167,6 +163,9 @@ namespace Selvetix.Tally.WinUI
                 txtPw.SelectAll();
                 return;
             }
+            // 登录上后保存两个选项；自动登录时两个选项就是读出的设置，不用再写
+            WinUIConfig.IsSavePw = chkSavePw.Checked;
+            WinUIConfig.IsAutoLogon = chkAutoLogon.Checked;
             DialogResult = DialogResult.OK;
             Close();
         }
