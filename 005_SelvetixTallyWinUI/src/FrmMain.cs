@@ -58,7 +58,7 @@ namespace Selvetix.Tally.WinUI
             // 资讯弹出窗口，切换界面时关闭（WinUIComm.CloseFrmRssMsg）
             if (WinUIConfig.IsDisRssMsg)
             {
-                WinUIConfig.FrmRssMsg = new Net.FrmRssMin(new Business.NetSys().GetAll(Application.StartupPath + "\\config\\InfoNaviSysOpml.xml"));
+                WinUIConfig.FrmRssMsg = new Net.FrmRssMin(new Business.NetSys().GetAll(Application.StartupPath + WinUIConfig.NaviInfoXmlPath));
                 WinUIConfig.FrmRssMsg.Show(this);
             }
         }
