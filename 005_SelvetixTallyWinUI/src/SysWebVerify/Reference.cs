@@ -31,8 +31,6 @@ namespace Selvetix.Tally.WinUI.SysWebVerify {
         
         private System.Threading.SendOrPostCallback GetRegStrOperationCompleted;
         
-        private System.Threading.SendOrPostCallback VerifySysUpdateOperationCompleted;
-        
         /// <remarks/>
         public FnUpdateVerify() {
             this.Url = global::Selvetix.Tally.WinUI.Properties.Settings.Default.Selvetix_Tally_WinUI_SysWebVerify_FnUpdateVerify;
@@ -40,9 +38,6 @@ namespace Selvetix.Tally.WinUI.SysWebVerify {
         
         /// <remarks/>
         public event GetRegStrCompletedEventHandler GetRegStrCompleted;
-        
-        /// <remarks/>
-        public event VerifySysUpdateCompletedEventHandler VerifySysUpdateCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetRegStr", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -77,27 +72,6 @@ namespace Selvetix.Tally.WinUI.SysWebVerify {
             object[] results = this.Invoke("VerifySysUpdate", new object[] {
                         info});
             return ((string)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void VerifySysUpdateAsync(string info) {
-            this.VerifySysUpdateAsync(info, null);
-        }
-        
-        /// <remarks/>
-        public void VerifySysUpdateAsync(string info, object userState) {
-            if ((this.VerifySysUpdateOperationCompleted == null)) {
-                this.VerifySysUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnVerifySysUpdateOperationCompleted);
-            }
-            this.InvokeAsync("VerifySysUpdate", new object[] {
-                        info}, this.VerifySysUpdateOperationCompleted, userState);
-        }
-        
-        private void OnVerifySysUpdateOperationCompleted(object arg) {
-            if ((this.VerifySysUpdateCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifySysUpdateCompleted(this, new VerifySysUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
     }
     
