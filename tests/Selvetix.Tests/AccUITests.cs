@@ -1,27 +1,19 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Acc;
 using Xunit;
+using static Selvetix.Tests.BusinessTests;
 
 namespace Selvetix.Tests
 {
     // The account screens' add job, driven through the form's own controls on a new account book
-    // made from the shipped data\PearlBase.sql (DBAccessTests' setup).
+    // (BusinessTests' setup).
     public class AccUITests : IDisposable
     {
-        readonly DBAccessTests _db = new DBAccessTests();
-
-        public AccUITests()
-        {
-            AccSys.BuildAccBriefCache();
-            CateSys.BuildCateCache();
-            PerOrgSys.BuildFinanceCache();
-            MoneySys.BuildRateDic();
-        }
+        readonly BusinessTests _db = new BusinessTests();
 
         public void Dispose() { _db.Dispose(); }
 
@@ -31,8 +23,6 @@ namespace Selvetix.Tests
             public AccInfo Saved;
             public void ReBindAcc(AccInfo c) { Saved = c; }
         }
-
-        static T Ctl<T>(Form f, string name) where T : Control { return (T)f.Controls.Find(name, true).Single(); }
 
         // Opens FrmAddDepositCurr, types a name and an opening amount, presses 保存; returns the
         // message the form shows.

@@ -16,6 +16,7 @@ using Selvetix.Tally.WinUI.Note;
 using Selvetix.Tally.WinUI.Plan;
 using Selvetix.Tally.WinUI.Properties;
 using Xunit;
+using static Selvetix.Tests.BusinessTests;
 
 namespace Selvetix.Tests
 {
@@ -36,8 +37,6 @@ namespace Selvetix.Tests
         }
 
         public void Dispose() { _db.Dispose(); }
-
-        static T Ctl<T>(Control f, string name) where T : Control { return (T)f.Controls.Find(name, true).Single(); }
 
         // What the plan list and ComboBoxCate are to the add forms: the one told of the saved item.
         class Owner : IPlanAddOrEdit, ICateAddOrEdit
@@ -63,9 +62,7 @@ namespace Selvetix.Tests
         // message the form shows.
         static string AddOutPlan(Owner owner, string name, string money)
         {
-            AccInfo acc = new AccInfo { Name = "现金", MoneyName = "人民币", Balance = 100, BeginDate = DateTime.Today };
-            string msg;
-            Assert.Equal(1, new AccDepositCurrSys().Add(ref acc, null, "开户", null, out msg));
+            AccInfo acc = AddAcc("现金", 100, DateTime.Today);
             using (FrmAddIn f = new FrmAddIn { AdminFrm = owner, PlanType = emPlanType.OutPlan })
             {
                 f.Show();

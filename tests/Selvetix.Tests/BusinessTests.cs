@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Xunit;
@@ -7,7 +8,8 @@ using Xunit;
 namespace Selvetix.Tests
 {
     // The business jobs that the screens call, each on a new account book made from the shipped
-    // data\PearlBase.sql (DBAccessTests' setup).
+    // data\PearlBase.sql (DBAccessTests' setup). The screen tests run on this book and share its
+    // helpers.
     public class BusinessTests : IDisposable
     {
         readonly DBAccessTests _db = new DBAccessTests();
@@ -25,17 +27,20 @@ namespace Selvetix.Tests
 
         static DateTime D(int month, int day) { return new DateTime(2024, month, day); }
 
-        static AccInfo AddAcc(string name, decimal balance, string money = "人民币")
+        // A current account with its opening record, as FrmAddDepositCurr saves it.
+        internal static AccInfo AddAcc(string name, decimal balance, DateTime begin, string money = "人民币")
         {
-            AccInfo acc = new AccInfo { Name = name, MoneyName = money, Balance = balance, BeginDate = D(3, 1) };
+            AccInfo acc = new AccInfo { Name = name, MoneyName = money, Balance = balance, BeginDate = begin };
             string msg;
             Assert.Equal(1, new AccDepositCurrSys().Add(ref acc, null, name + " 开户", null, out msg));
             return acc;
         }
 
-        static decimal Balance(AccInfo acc) { return new AccSys().GetOne(acc.Id).Balance; }
+        internal static decimal Balance(AccInfo acc) { return new AccSys().GetOne(acc.Id).Balance; }
 
-        static RecInfo Rec(AccInfo acc, string cateId, decimal? money, bool isIn, DateTime date)
+        internal static T Ctl<T>(Control f, string name) where T : Control { return (T)f.Controls.Find(name, true).Single(); }
+
+        internal static RecInfo Rec(AccInfo acc, string cateId, decimal? money, bool isIn, DateTime date)
         {
             return new RecInfo { AccId = acc.Id, CateId = cateId, In = isIn ? money : null, Out = isIn ? null : money, OccuDate = date, RecType = emRecType.General };
         }
@@ -43,7 +48,7 @@ namespace Selvetix.Tests
         [Fact]
         public void AddedAccountHoldsItsOpeningBalance()
         {
-            AccInfo acc = AddAcc("工资卡", 100);
+            AccInfo acc = AddAcc("工资卡", 100, D(3, 1));
             Assert.Equal(100m, Balance(acc));
             AccBrief brief = AccSys.AccBriefCache[acc.Id];
             Assert.Equal(emAccType.DepositCurr, brief.AccType);
@@ -57,7 +62,7 @@ namespace Selvetix.Tests
         [Fact]
         public void TallyAndTransfersChangeTheBalances()
         {
-            AccInfo a = AddAcc("现金", 100), b = AddAcc("银行卡", 50);
+            AccInfo a = AddAcc("现金", 100, D(3, 1)), b = AddAcc("银行卡", 50, D(3, 1));
             string msg;
             Assert.True(TallySys.In(Rec(a, CateIDSys.其它收入, 30, true, D(3, 2)), out msg), msg);
             Assert.True(TallySys.Out(Rec(b, CateIDSys.其它支出, 20, false, D(3, 3)), out msg), msg);
@@ -68,7 +73,7 @@ namespace Selvetix.Tests
             // Between currencies the paying side gives money * rate / 100 of its own currency.
             MoneyInfo usd = new MoneyInfo("美元", "USD", 700, false, 0, DateTime.Now);
             Assert.Equal(1, new MoneySys().Add(ref usd));
-            AccInfo u = AddAcc("美元卡", 0, "美元");
+            AccInfo u = AddAcc("美元卡", 0, D(3, 1), "美元");
             Assert.True(TallySys.Trans(null, AccSys.AccBriefCache[u.Id], AccSys.AccBriefCache[a.Id], 10, 700, D(3, 5), emRecType.General, "", out msg), msg);
             Assert.Equal(10m, Balance(u));
             Assert.Equal(20m, Balance(a));
@@ -78,7 +83,7 @@ namespace Selvetix.Tests
         [Fact]
         public void RepeatingPlanPostsItsDueRecords()
         {
-            AccInfo acc = AddAcc("现金", 100);
+            AccInfo acc = AddAcc("现金", 100, D(3, 1));
             PlanSys ps = new PlanSys();
             DateTime begin = DateTime.Today.AddDays(-10);
             PlanInfo p = new PlanInfo { Name = "房租", PlanType = emPlanType.OutPlan, FreqCode = "D1", AutoDo = true, Amount = 10,
@@ -100,7 +105,7 @@ namespace Selvetix.Tests
         [Fact]
         public void MonthlyStatSumsInAndOutPerMonth()
         {
-            AccInfo acc = AddAcc("现金", 100);
+            AccInfo acc = AddAcc("现金", 100, D(3, 1));
             string msg;
             TallySys.Out(Rec(acc, CateIDSys.其它支出, 20, false, D(3, 10)), out msg);
             TallySys.Out(Rec(acc, CateIDSys.其它支出, 5, false, D(3, 20)), out msg);
@@ -115,7 +120,7 @@ namespace Selvetix.Tests
         [Fact]
         public void JobsRefuseWhatTheirChecksForbid()
         {
-            AccInfo acc = AddAcc("现金", 100);
+            AccInfo acc = AddAcc("现金", 100, D(3, 1));
             string msg;
             TallySys.Out(Rec(acc, CateIDSys.其它支出, 20, false, D(3, 10)), out msg);
 

@@ -15,13 +15,20 @@ namespace Selvetix.Tests
 
         public DBAccessTests()
         {
-            Directory.CreateDirectory(Path.Combine(_dir, "data"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "PearlBase.sql"), Path.Combine(_dir, "data", "PearlBase.sql"));
+            ShipScript(_dir, "PearlBase.sql");
             SysConfigInfo.InitConfigInfo(_dir);
             new DALHelper().InitDAL();
         }
 
         public void Dispose() { Directory.Delete(_dir, true); }
+
+        // Puts the schema script of a blank database, as the program ships it, in dir\data; the
+        // stand-in makes the database from it when it is first opened.
+        internal static void ShipScript(string dir, string name)
+        {
+            Directory.CreateDirectory(Path.Combine(dir, "data"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", name), Path.Combine(dir, "data", name));
+        }
 
         static DateTime D(int month, int day) { return new DateTime(2024, month, day); }
 

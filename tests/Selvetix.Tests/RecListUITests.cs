@@ -7,6 +7,7 @@ using Selvetix.Tally.WinUI;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.WinUI.Tally;
 using Xunit;
+using static Selvetix.Tests.BusinessTests;
 
 namespace Selvetix.Tests
 {
@@ -21,9 +22,8 @@ namespace Selvetix.Tests
         [Fact]
         public void AccountOpensWithItsRecordsAndBalances()
         {
+            AccInfo acc = AddAcc("工资卡", 100, DateTime.Today);
             string msg;
-            AccInfo acc = new AccInfo { Name = "工资卡", MoneyName = "人民币", Balance = 100, BeginDate = DateTime.Today };
-            Assert.Equal(1, new AccDepositCurrSys().Add(ref acc, null, "开户", null, out msg));
             Assert.True(TallySys.Out(new RecInfo { AccId = acc.Id, CateId = CateIDSys.其它支出, Out = 20, OccuDate = DateTime.Today, RecType = emRecType.General, Remark = "午饭" }, out msg), msg);
 
             // As the account list opens it (FrmAccList); the lists write to the main form's status bar.
@@ -31,7 +31,7 @@ namespace Selvetix.Tests
             using (FrmRecList f = new FrmRecList(acc.Id))
             {
                 f.Show();
-                DataGridView dv = (DataGridView)f.Controls.Find("dvUser", true).Single();
+                DataGridView dv = Ctl<DataGridView>(f, "dvUser");
                 Assert.Equal(new[] { "开户", "其它支出" }, dv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["colCate"].Value));
                 Assert.Equal(80m, dv.Rows[1].Cells["colBalance"].Value);
             }

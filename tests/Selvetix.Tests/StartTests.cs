@@ -16,8 +16,7 @@ namespace Selvetix.Tests
         public StartTests()
         {
             // A fresh program folder: the stand-in makes data\PearlBase.dbk from the shipped script.
-            Directory.CreateDirectory(Path.Combine(_dir, "data"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "PearlBase.sql"), Path.Combine(_dir, "data", "PearlBase.sql"));
+            DBAccessTests.ShipScript(_dir, "PearlBase.sql");
             new ConfigSys().InitConfig(_dir);
         }
 

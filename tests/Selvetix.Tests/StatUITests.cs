@@ -23,9 +23,7 @@ namespace Selvetix.Tests
 
         public StatUITests()
         {
-            string msg;
-            _acc = new AccInfo { Name = "工资卡", MoneyName = "人民币", Balance = 1000, BeginDate = new DateTime(2024, 1, 1) };
-            Assert.Equal(1, new AccDepositCurrSys().Add(ref _acc, null, "开户", null, out msg));
+            _acc = BusinessTests.AddAcc("工资卡", 1000, new DateTime(2024, 1, 1));
             // The screens write to the main form's status and progress bars.
             WinUIConfig.MainForm = new FrmMain();
         }
@@ -35,7 +33,7 @@ namespace Selvetix.Tests
         void Rec(string cateId, decimal money, bool isIn, DateTime date)
         {
             string msg;
-            RecInfo r = new RecInfo { AccId = _acc.Id, CateId = cateId, In = isIn ? money : (decimal?)null, Out = isIn ? (decimal?)null : money, OccuDate = date, RecType = emRecType.General, Remark = "" };
+            RecInfo r = BusinessTests.Rec(_acc, cateId, money, isIn, date);
             Assert.True(isIn ? TallySys.In(r, out msg) : TallySys.Out(r, out msg), msg);
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Specialized;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -16,6 +15,7 @@ using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.WinUI.Tally;
 using Selvetix.Tally.WinUI.Tally.Stock;
 using Xunit;
+using static Selvetix.Tests.BusinessTests;
 
 namespace Selvetix.Tests
 {
@@ -44,8 +44,8 @@ namespace Selvetix.Tests
             string msg;
             Assert.Equal(-3, WinUIComm.Chk(out msg));
             WinUIConfig.WinSize = new System.Drawing.Size(1000, 700);
-            _cash = AddAcc("现金", 500);
-            _card = AddAcc("银行卡", 1000);
+            _cash = AddAcc("现金", 500, DateTime.Today.AddDays(-10));
+            _card = AddAcc("银行卡", 1000, DateTime.Today.AddDays(-10));
 
             WinUIConfig.MainForm = _main = new FrmMain();
             _main.Show();
@@ -62,18 +62,6 @@ namespace Selvetix.Tests
             WinUIConfig.InnerForm = null;
             _db.Dispose();
         }
-
-        static AccInfo AddAcc(string name, decimal balance)
-        {
-            AccInfo acc = new AccInfo { Name = name, MoneyName = "人民币", Balance = balance, BeginDate = DateTime.Today.AddDays(-10) };
-            string msg;
-            Assert.Equal(1, new AccDepositCurrSys().Add(ref acc, null, name + " 开户", null, out msg));
-            return acc;
-        }
-
-        static decimal Balance(AccInfo acc) { return new AccSys().GetOne(acc.Id).Balance; }
-
-        static T Ctl<T>(Control f, string name) where T : Control { return (T)f.Controls.Find(name, true).Single(); }
 
         // Opens the entry form of a toolbar tag in FrmTally, as its buttons and menus do.
         FrmTallyBase Open(string tag)
@@ -151,7 +139,7 @@ namespace Selvetix.Tests
         public void StockPurchaseThroughFrmTallyStockIn()
         {
             // The securities and tax database the program ships beside the account book.
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "FinanceInfo.sql"), Path.Combine(SysConfigInfo.AppPath, "data", "FinanceInfo.sql"));
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
             AccInvInfo inv = new AccInvInfo { Name = "证券账户", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10),
                 AccType = emAccType.Stock, InvType = emAccInvType.Stock_A, MoneyAccId = _card.Id };
             string msg;
