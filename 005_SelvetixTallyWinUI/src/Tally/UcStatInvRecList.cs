@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
-using Selvetix.Tally.WinUI.Comm;
 
 namespace Selvetix.Tally.WinUI.Tally
 {
@@ -48,7 +47,7 @@ namespace Selvetix.Tally.WinUI.Tally
         /// <summary>
         /// 按列的顺序加入该产品的记录行，累计流入、流出
         /// </summary>
-        protected virtual void AddRows(ref decimal inSum, ref decimal outSum)
+        protected override void AddRows(ref decimal inSum, ref decimal outSum)
         {
             foreach (RecInvInfoExt r in new InvSys().GetFlowRecInvByAccPro(SelectDate, Acc.Id, ProId))
             {
@@ -61,23 +60,9 @@ namespace Selvetix.Tally.WinUI.Tally
 
         public override void BindList()
         {
-            if (Acc == null)
-                return;
-            lblMoney.Text = "合计（按" + Acc.MoneyName + ")";
-            lblDate.Text = "时段:" + SelectDate[0].ToString("yyyy-MM-dd") + " - " + SelectDate[1].ToString("yyyy-MM-dd");
-            WinUIComm.SetStatus("正在读取数据....");
-            dvUser.SuspendLayout();
-            dvUser.Rows.Clear();
-            decimal inSum = 0, outSum = 0;
-            AddRows(ref inSum, ref outSum);
-            dvUser.CurrentCell = null;
-            dvUser.ResumeLayout();
-            lblIn.Text = "流入：" + inSum.ToString("N");
-            lblOut.Text = "流出：" + outSum.ToString("N");
-            WinUIComm.SetStatus("就绪");
-            // The sort arrow is cleared as UcStatRecListBase.BindList does; UcStatRecList's own
-            // BindList would list all records, so it is not called.
-            if (dvUser.SortedColumn != null) dvUser.SortedColumn.HeaderCell.SortGlyphDirection = SortOrder.None;
+            // The rows are read by account and product, so nothing is listed without an account.
+            if (Acc != null)
+                base.BindList();
         }
 
         protected override string GetHtml()

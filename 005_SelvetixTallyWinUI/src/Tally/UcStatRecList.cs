@@ -108,10 +108,27 @@ namespace Selvetix.Tally.WinUI.Tally
 
             decimal allIn = 0;
             decimal allOut = 0;
+            AddRows(ref allIn, ref allOut);
+            dvUser.ResumeLayout();
+            // With an account chosen, the totals are labelled as flows (流入/流出) instead of income
+            // and expense.
+            lblIn.Text = ((isAcc) ? "流" : "收") + "入：" + allIn.ToString("N");            
+             lblOut.Text = ((isAcc) ? "流" : "支") + "出：" + allOut.ToString("N");
+            WinUIComm.SetStatus("就绪");
+            // Leaves no row selected after loading.
+            dvUser.CurrentCell = null;
+            // The base call comes last, after the rows and totals are in place.
+            base.BindList();
+        }
 
+        /// <summary>
+        /// 按列的顺序加入记录行，累计收入（流入）、支出（流出）
+        /// </summary>
+        protected virtual void AddRows(ref decimal allIn, ref decimal allOut)
+        {
             // An empty account id means no account filter. PerId and CateId use "all" for
             // everything and "" for records without a person or category.
-            IList<RecInfoExt> recList = RecSys.GetInOutRec(SelectDate, (isAcc ? acc.Id : ""), PerId, CateId, RecType, IncDebt, IncAccOut);
+            IList<RecInfoExt> recList = RecSys.GetInOutRec(SelectDate, (Acc != null ? Acc.Id : ""), PerId, CateId, RecType, IncDebt, IncAccOut);
 
             foreach (RecInfoExt bi in recList)
             {
@@ -135,16 +152,6 @@ namespace Selvetix.Tally.WinUI.Tally
                                       bi.Id
                                 );              
             }
-            dvUser.ResumeLayout();
-            // With an account chosen, the totals are labelled as flows (流入/流出) instead of income
-            // and expense.
-            lblIn.Text = ((isAcc) ? "流" : "收") + "入：" + allIn.ToString("N");            
-             lblOut.Text = ((isAcc) ? "流" : "支") + "出：" + allOut.ToString("N");
-            WinUIComm.SetStatus("就绪");
-            // Leaves no row selected after loading.
-            dvUser.CurrentCell = null;
-            // The base call comes last, after the rows and totals are in place.
-            base.BindList();
         }
         protected override void DisMsg(string s)
         {

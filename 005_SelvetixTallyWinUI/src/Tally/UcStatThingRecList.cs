@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
-using Selvetix.Tally.WinUI.Comm;
 
 namespace Selvetix.Tally.WinUI.Tally
 {
@@ -26,19 +24,9 @@ namespace Selvetix.Tally.WinUI.Tally
             OutFileName = "项目收支列表";
         }
 
-        public override void BindList()
+        protected override void AddRows(ref decimal allIn, ref decimal allOut)
         {
-            lblMoney.Text = "合计（按" + MoneySys.MoneyDef.Name + ")";
-            lblDate.Text = "时段:" + SelectDate[0].ToString("yyyy-MM-dd") + " - " + SelectDate[1].ToString("yyyy-MM-dd");
-            WinUIComm.SetStatus("正在读取数据....");
-
-            dvUser.SuspendLayout();
-            dvUser.Rows.Clear();
-
-            decimal allIn = 0;
-            decimal allOut = 0;
-            IList<RecInfoExt> recList = new RecSys().GetThingInOutRec(Thing, SelectDate, PerId, CateId, RecType, IncDebt, IncAccOut);
-            foreach (RecInfoExt bi in recList)
+            foreach (RecInfoExt bi in new RecSys().GetThingInOutRec(Thing, SelectDate, PerId, CateId, RecType, IncDebt, IncAccOut))
             {
                 if (bi.InDef != null)
                     allIn += bi.InDef.Value;
@@ -48,14 +36,6 @@ namespace Selvetix.Tally.WinUI.Tally
                 // 顺序与列colDate至colId一致
                 dvUser.Rows.Add(bi.OccuDate, bi.OccuPerName, bi.CateName, bi.AccName, bi.Remark, bi.InDef, bi.OutDef, bi.Id);
             }
-            dvUser.ResumeLayout();
-            lblIn.Text = "收入：" + allIn.ToString("N");
-            lblOut.Text = "支出：" + allOut.ToString("N");
-            WinUIComm.SetStatus("就绪");
-            dvUser.CurrentCell = null;
-            // The sort arrow is cleared as UcStatRecListBase.BindList does; UcStatRecList's own
-            // BindList would list all records, so it is not called.
-            if (dvUser.SortedColumn != null) dvUser.SortedColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.None;
         }
 
         protected override string GetHtml()
