@@ -125,6 +125,22 @@ namespace Selvetix.Tally.WinUI.Stat
         }
 
         /// <summary>
+        /// 点选日期的图
+        /// </summary>
+        protected virtual Chart StatChart
+        {
+            get { return ucCateFlowStat.StatChart; }
+        }
+
+        /// <summary>
+        /// 点选日期的记录
+        /// </summary>
+        protected virtual IList<RecInfoExt> GetDayRecs(DateTime[] selectDate)
+        {
+            return RecSys.GetInOutRec(selectDate, "", "all", this.Cate.Id, emRecType.All, true, false);
+        }
+
+        /// <summary>
         /// 用户选择Rec
         /// </summary>
         /// <param name="e"></param>
@@ -132,7 +148,7 @@ namespace Selvetix.Tally.WinUI.Stat
         {
             if (e.Button != MouseButtons.Left) { return; }
 
-            Chart chart = ucCateFlowStat.StatChart;
+            Chart chart = StatChart;
             HitTestResult result = chart.HitTest(e.X, e.Y, true);
             ChartElementType elemType = result.ChartElementType;
 
@@ -162,7 +178,7 @@ namespace Selvetix.Tally.WinUI.Stat
             dvUser.SuspendLayout();
             dvUser.Rows.Clear();
 
-            IList<RecInfoExt> lst = RecSys.GetInOutRec(selectDate, "", "all", this.Cate.Id, emRecType.All, true, false);
+            IList<RecInfoExt> lst = GetDayRecs(selectDate);
             foreach (RecInfoExt item in lst)
             {
                 dvUser.Rows.Add(new object[] { item.OccuDate, item.OccuPerName 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using Selvetix.Comm.SysComm;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 
@@ -130,44 +129,14 @@ namespace Selvetix.Tally.WinUI.Stat
             new FrmStatUcFrame(this).Show();
         }
 
-        /// <summary>
-        /// 用户选择Rec
-        /// </summary>
-        public override void DisList(MouseEventArgs e)
+        protected override Chart StatChart
         {
-            if (e.Button != MouseButtons.Left) { return; }
-
-            HitTestResult result = ucPerInOutStat.StatChart.HitTest(e.X, e.Y, true);
-            if (result.ChartElementType == ChartElementType.DataPoint || result.ChartElementType == ChartElementType.DataPointLabel)
-            {
-                // Each chart point carries its day as a DateTime in Tag.
-                DateTime day = (DateTime)result.Series.Points[result.PointIndex].Tag;
-                BindList(new DateTime[] { day.Date, day.ToDayEnd() });
-            }
-            else
-            {
-                sptMain.Panel2Collapsed = true;
-            }
+            get { return ucPerInOutStat.StatChart; }
         }
 
-        private void BindList(DateTime[] selectDate)
+        protected override IList<RecInfoExt> GetDayRecs(DateTime[] selectDate)
         {
-            if (dvUser.SortedColumn != null) { dvUser.SortedColumn.HeaderCell.SortGlyphDirection = SortOrder.None; }
-
-            sptMain.Panel2Collapsed = false;
-            dvUser.SuspendLayout();
-            dvUser.Rows.Clear();
-
-            IList<RecInfoExt> lst = RecSys.GetInOutRec(selectDate, "all", PerId, "all", emRecType.All, false, false);
-            foreach (RecInfoExt item in lst)
-            {
-                dvUser.Rows.Add(new object[] { item.OccuDate, item.OccuPerName
-                    , item.CateName, item.AccName, item.Remark, item.InDef, item.OutDef
-                    ,item.Id });
-            }
-
-            dvUser.ResumeLayout();
-            dvUser.CurrentCell = null;
+            return RecSys.GetInOutRec(selectDate, "", PerId, "all", emRecType.All, false, false);
         }
     }
 }
