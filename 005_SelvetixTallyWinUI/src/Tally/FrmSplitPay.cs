@@ -46,19 +46,20 @@ namespace Selvetix.Tally.WinUI.Tally
                 OccuPerId = _rec.OccuPerId, OccuPerName = _rec.OccuPerName, RecType = _rec.RecType,
                 Thing = _rec.Thing, Remark = txtRemark.Text.Trim() == "" ? _rec.Remark : txtRemark.Text.Trim()
             };
-            RecInfo oldRec = new RecSys().GetOne(_rec.Id);
+            // The record read on opening is the old one; its copy carries the reduced amount.
+            RecInfo editRec = _rec.Clone();
             string msg;
             if (_isOut)
             {
                 newRec.Out = part;
-                _rec.Out = Money - part;
+                editRec.Out = Money - part;
             }
             else
             {
                 newRec.In = part;
-                _rec.In = Money - part;
+                editRec.In = Money - part;
             }
-            if (!new TallySys().InOutEdit(oldRec, _rec, out msg) || !(_isOut ? TallySys.Out(newRec, out msg) : TallySys.In(newRec, out msg)))
+            if (!new TallySys().InOutEdit(_rec, editRec, out msg) || !(_isOut ? TallySys.Out(newRec, out msg) : TallySys.In(newRec, out msg)))
             {
                 lblMsg.DisMsg("拆分失败。" + msg);
                 return;
