@@ -136,22 +136,7 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
 
         public void Next(bool isUp)
         {
-            if (dvUser.SelectedRows.Count < 1)
-            {
-                return;
-            }
-            int i = dvUser.SelectedRows[0].Index;
-            // Stays on the first or last row; it does not wrap.
-            i = isUp ? --i : ++i;
-            if (i < 0)
-                i = 0;
-            if (i >= dvUser.Rows.Count)
-                i = dvUser.Rows.Count - 1;
-            dvUser.Rows[i].Selected = true;
-            if (!dvUser.Rows[i].Displayed)
-            {
-                dvUser.FirstDisplayedScrollingRowIndex = i;
-            }
+            UcStockPopup.Next(dvUser, isUp);
         }
 
         public void SetSelect()

@@ -202,6 +202,14 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
         }
         public void Next(bool isUp)
         {
+            Next(dvUser, isUp);
+        }
+
+        /// <summary>
+        /// 选择上一行或下一行（债券的选择列表同用）
+        /// </summary>
+        internal static void Next(DataGridView dvUser, bool isUp)
+        {
             if (dvUser.SelectedRows.Count < 1)
             {
                 return;
