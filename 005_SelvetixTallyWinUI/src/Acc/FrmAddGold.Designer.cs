@@ -43,7 +43,7 @@ namespace Selvetix.Tally.WinUI.Acc
         private string _oldFinanceName = WinUIConfig.UserName;
         private string _oldOrgName = "";
         private string _accId;
-        private bool _isEdit = false;
+        protected bool _isEdit = false;
 
         protected AccInvInfo _oldAcc = null;
         //账户类型、投资类型和名称，同样添加的其它投资账户窗体改之
@@ -550,7 +550,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private void EditBind()
         {
-            _oldAcc = new AccInvSys().GetOne(_accId);
+            _oldAcc = GetAcc(_accId);
             if (_oldAcc == null)
             {
                 MessageBoxMy.WinMsg(this, "未能取得账户资料，请查对是否已删除！", MessageBoxIcon.Error);
@@ -572,7 +572,7 @@ namespace Selvetix.Tally.WinUI.Acc
             cbxMoney.Enabled = false;
             ctxtMoney.Enabled = false;
 
-            if (_oldAcc.MoneyAccId != _oldAcc.Id)
+            if (_oldAcc.MoneyAccId != "" && _oldAcc.MoneyAccId != _oldAcc.Id)
             {//有绑定币种账户
                 rbtnOther.Checked = true;//绑定账户
                 cbxAccOther.SelectedAcc = AccSys.AccBriefCache[_oldAcc.MoneyAccId];
@@ -669,10 +669,7 @@ namespace Selvetix.Tally.WinUI.Acc
             FillItem(item);
 
             //保存账户
-            string errMsg;
-            int result = _isEdit
-                ? (new AccInvSys()).Edit(item, _oldAcc.Name)
-                : (new AccInvSys()).Add(ref item, null, item.Name + " 开户", null, out errMsg);
+            int result = Save(ref item);
             switch (result)
             {
                 case -2://账户名存在
@@ -694,5 +691,24 @@ namespace Selvetix.Tally.WinUI.Acc
         /// 子类窗体在保存前填入自己的账户内容
         /// </summary>
         protected virtual void FillItem(AccInvInfo item) { }
+
+        /// <summary>
+        /// 取得编辑的账户，没有时为 null
+        /// </summary>
+        protected virtual AccInvInfo GetAcc(string accId)
+        {
+            return new AccInvSys().GetOne(accId);
+        }
+
+        /// <summary>
+        /// 添加或修改账户，返回 -2 账户名存在，1 成功
+        /// </summary>
+        protected virtual int Save(ref AccInvInfo item)
+        {
+            string errMsg;
+            return _isEdit
+                ? (new AccInvSys()).Edit(item, _oldAcc.Name)
+                : (new AccInvSys()).Add(ref item, null, item.Name + " 开户", null, out errMsg);
+        }
     }
 }

@@ -26,23 +26,20 @@ namespace Selvetix.Tally.WinUI.Acc
             Text = "添加固定资产账户";
         }
 
-        protected override AccInfo GetAcc(string accId)
+        protected override AccInvInfo GetAcc(string accId)
         {
-            return new AccSys().GetOne(accId);
-        }
-
-        protected override AccInfo NewItem()
-        {
-            return new AccInfo();
+            AccInfo acc = new AccSys().GetOne(accId);
+            return acc == null ? null : new AccInvInfo(acc);
         }
 
         //保存账户：余额由登记的物品计算，开户时为0
-        protected override int Save(ref AccInfo item)
+        protected override int Save(ref AccInvInfo item)
         {
+            AccInfo acc = item;
             string errMsg;
             return _isEdit
-                ? (new AccMoneySys()).Edit(ref item, null, null, _oldAcc.Name)
-                : (new AccMoneySys()).Add(ref item, null, item.Name + " 开户", null, emAccType.GoodsAssets, out errMsg);
+                ? (new AccMoneySys()).Edit(ref acc, null, null, _oldAcc.Name)
+                : (new AccMoneySys()).Add(ref acc, null, item.Name + " 开户", null, emAccType.GoodsAssets, out errMsg);
         }
     }
 }
