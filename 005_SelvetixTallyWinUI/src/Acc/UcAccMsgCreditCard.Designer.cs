@@ -403,19 +403,19 @@ namespace Selvetix.Tally.WinUI.Acc {
         }
         #endregion
 
-        protected System.Windows.Forms.Label lblUpdata;
-        protected System.Windows.Forms.Label lblCreate;
-        protected System.Windows.Forms.Label lblName;
-        protected System.Windows.Forms.Label lblBeginDate;
-        protected System.Windows.Forms.Label lblRemark;
-        protected System.Windows.Forms.Label lblOwnerPer;
-        protected System.Windows.Forms.Label lblState;
+        private System.Windows.Forms.Label lblUpdata;
+        private System.Windows.Forms.Label lblCreate;
+        private System.Windows.Forms.Label lblName;
+        private System.Windows.Forms.Label lblBeginDate;
+        private System.Windows.Forms.Label lblRemark;
+        private System.Windows.Forms.Label lblOwnerPer;
+        private System.Windows.Forms.Label lblState;
         private System.Windows.Forms.Label lblLimit;
-        protected System.Windows.Forms.Label lblMoney;
-        protected System.Windows.Forms.ToolTip toolTip1;
-        protected System.Windows.Forms.Label lblNo;
-        protected System.Windows.Forms.Label lblOrg;
-        protected System.Windows.Forms.Label lblBalance;
+        private System.Windows.Forms.Label lblMoney;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Label lblNo;
+        private System.Windows.Forms.Label lblOrg;
+        private System.Windows.Forms.Label lblBalance;
         private System.Windows.Forms.Label lblNoteDate;
         private System.Windows.Forms.Label lblPayDate;
         protected System.Windows.Forms.Label lblAutoPay;

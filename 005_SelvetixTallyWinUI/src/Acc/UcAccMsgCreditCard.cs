@@ -25,6 +25,24 @@ namespace Selvetix.Tally.WinUI.Acc
 
             if (info == null) return;//无法获取数据
 
+            BindInfo(info);
+            this.lblLimit.Text = info.LimitMoney.ToString("N2");
+
+            // The repayment account is looked up only when auto-repayment is on.
+            this.lblAutoPay.Text = info.IsAutoTran ? "自动还款记账。还款账户：" + AccSys.AccBriefCache[info.AccDeopsitId].Name : "";
+            // The payment day is either a fixed day of the month or a count of days after the bill
+            // date; for example, 20 shows as "每月 20日" or "账单日后：20日".
+            this.lblPayDate.Text = (info.IsFixPaymentDate ? "每月 " : "账单日后：") + info.PaymentDate.ToString() + "日";
+            // When the bill date is not fixed, BillDate is ignored and the last day of the month
+            // is shown.
+            this.lblNoteDate.Text = info.IsFixBillDate ? "每月 " + info.BillDate.ToString() + "日" : "每月最后一天";
+        }
+
+        /// <summary>
+        /// 显示账户的基本信息：余额、日期、币种、机构、所有者、备注、状态
+        /// </summary>
+        protected void BindInfo(AccInfo info)
+        {
             this.lblBalance.Text = info.Balance.ToString("N2");
             this.lblBeginDate.Text = info.BeginDate.ToString("yyyy-MM-dd");
             // Appends to the designer's caption prefix instead of replacing it.
@@ -57,16 +75,6 @@ namespace Selvetix.Tally.WinUI.Acc
             {
                 this.lblState.ForeColor = Color.Red;
             } 
-            this.lblLimit.Text = info.LimitMoney.ToString("N2");
-
-            // The repayment account is looked up only when auto-repayment is on.
-            this.lblAutoPay.Text = info.IsAutoTran ? "自动还款记账。还款账户：" + AccSys.AccBriefCache[info.AccDeopsitId].Name : "";
-            // The payment day is either a fixed day of the month or a count of days after the bill
-            // date; for example, 20 shows as "每月 20日" or "账单日后：20日".
-            this.lblPayDate.Text = (info.IsFixPaymentDate ? "每月 " : "账单日后：") + info.PaymentDate.ToString() + "日";
-            // When the bill date is not fixed, BillDate is ignored and the last day of the month
-            // is shown.
-            this.lblNoteDate.Text = info.IsFixBillDate ? "每月 " + info.BillDate.ToString() + "日" : "每月最后一天";
 
         }
 

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
@@ -32,28 +31,7 @@ namespace Selvetix.Tally.WinUI.Acc
             AccInfo info = new AccSys().GetOne(Acc.Id);
             if (info == null) return;//无法获取数据
 
-            this.lblBalance.Text = info.Balance.ToString("N2");
-            this.lblBeginDate.Text = info.BeginDate.ToString("yyyy-MM-dd");
-            // Appends to the designer's caption prefix instead of replacing it.
-            this.lblCreate.Text += info.CreateTime.ToString("yyyy-MM-dd");
-            this.lblUpdata.Text += info.UpdateTime.ToString("yyyy-MM-dd");
-            this.lblMoney.Text = info.MoneyName;
-            this.lblName.Text = info.Name;
-            this.lblNo.Text = info.AccNO;
-            this.toolTip1.SetToolTip(this.lblNo, info.AccNO);
-            this.lblOrg.Text = info.OrganId == string.Empty ? "" : new PerOrgSys().GetOne(info.OrganId).Name;
-            this.lblOwnerPer.Text = Admin.PerOrg.PerOrgHelper.GetFinanceName(info.OwnerId);
-            this.lblRemark.Text = info.Remark;
-            this.toolTip1.SetToolTip(this.lblRemark, info.Remark);
-            this.lblState.Text = info.State == emAccState.Logout ? "已注销" : "正常";
-            if (info.Balance <= 0)
-            {
-                this.lblBalance.ForeColor = Color.Red;
-            }
-            if (info.State == emAccState.Logout)
-            {
-                this.lblState.ForeColor = Color.Red;
-            }
+            BindInfo(info);
 
             // Investment accounts also show the account that holds their money, and stock
             // accounts their holder codes.
