@@ -161,14 +161,16 @@ namespace Selvetix.Tally.WinUI.Acc
                     // followed by a comma.
                     str.Append(((int)si.AccType).ToString("D") + ",");                    
                 }else{
-                    str.Append(GetClassInterTypeIDStr(si.TypeClass));
+                    // A sub-directory's codes come without a trailing comma, so one is added
+                    // after them; an empty sub-directory adds nothing.
+                    string sub = GetClassInterTypeIDStr(si.TypeClass);
+                    if (sub != "") str.Append(sub + ",");
                 }
             }
             // Returns "" for an empty builder, where the Remove below would be called with start
             // -1 and throw.
             if (str.Length <= 0) return "";
-            // Drops the last character, which is the trailing comma when the final entry was a
-            // leaf.
+            // Drops the trailing comma.
             return str.Remove(str.Length - 1,1).ToString();
         }
         #endregion

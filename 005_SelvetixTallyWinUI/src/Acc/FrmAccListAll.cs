@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Text;
 using System.Windows.Forms;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
@@ -34,10 +33,9 @@ namespace Selvetix.Tally.WinUI.Acc
             else if (DisAccType.TypeClass == emAccTypeClass.All)
                 infoList = AccSys.GetList(DisPerId, DisAccStatu);
             else
-                infoList = new AccSys().GetList(GetTypeStr(DisAccType), DisPerId, DisAccStatu);
+                infoList = new AccSys().GetList(AccUIType.GetClassInterTypeIDStr(DisAccType.TypeClass), DisPerId, DisAccStatu);
 
             decimal balan = 0.0M;
-            string moneyName = MoneySys.MoneyDef.Name;
             this.DvMain.SuspendLayout();
             DvMain.Rows.Clear();
             int rowindex;
@@ -60,24 +58,10 @@ namespace Selvetix.Tally.WinUI.Acc
                     SetDvMainCellFontColorRed(rowindex, 7);
                 }
                 //余额合计：负债类账户的余额为负，直接相加即为净额
-                balan += info.MoneyName != moneyName ? MoneySys.GetDefConvert(info.MoneyName, info.Balance) : info.Balance;
+                balan += MoneySys.GetDefConvert(info.MoneyName, info.Balance);
             }
             this.DvMain.ResumeLayout();
             this.lblBalan.Text = "余额合计：" + balan.ToString("N2");
-        }
-
-        /// <summary>
-        /// 类别目录下全部账户类型的数值串，如 "11,16,21"
-        /// </summary>
-        private static string GetTypeStr(AccTypeItem dir)
-        {
-            StringBuilder strB = new StringBuilder();
-            foreach (AccTypeItem item in dir.Items)
-            {
-                string s = item.IsDir ? GetTypeStr(item) : item.AccType.ToString("D");
-                if (s != "") strB.Append((strB.Length > 0 ? "," : "") + s);
-            }
-            return strB.ToString();
         }
     }
 
