@@ -53,7 +53,6 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             // recalculated for every added control.
             tableUser.SuspendLayout();
             tableUser.Controls.Clear();
-            _usedCols = 0;
             switch (_disType)
             {
                 case emCateDisType.In:
@@ -87,6 +86,11 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             // BindType always adds at least the trailing spacer label, so Controls[0] exists even
             // when no category passes the filter.
             tableUser.ScrollControlIntoView(tableUser.Controls[0]);
+            // Mono's table layout throws instead of adding a row when a 6-column control does not
+            // fit in the last row: one row per control is always enough. Without row styles Mono
+            // gives the spare height to the last, empty row instead of the first.
+            tableUser.RowCount = tableUser.Controls.Count + 1;
+            tableUser.RowStyles.Clear();
             tableUser.ResumeLayout();
             tableUser.Controls[0].Select();
         }
@@ -102,9 +106,10 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
                 label.Margin = new Padding(0, 0, 0, 3);
                 label.Text = typeName;
                 label.Font = new Font("宋体", 12F, FontStyle.Bold, GraphicsUnit.Pixel, ((byte)(134)));
+                tableUser.Controls.Add(label);
                 // A group header appears only in All and InOut, where more than one type is
                 // listed.
-                AddFullRow(label);
+                tableUser.SetColumnSpan(label, 6);
             }
 
             // A child is listed only under a parent that itself passes IsDis, so children of a
@@ -117,9 +122,10 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
                     cLink one = GetClink(c);
                     one.LinkColor = Color.Blue;
                     one.Margin = new Padding(0, 2, 0, 0);
+                    tableUser.Controls.Add(one);
                     // The first-level link takes a whole row, and its children then fill the 6
                     // columns left to right, wrapping every 6 links.
-                    AddFullRow(one);
+                    tableUser.SetColumnSpan(one, 6);
 
                     //子分类
                     foreach (CateCache two in c.Nodes.Values)
@@ -129,7 +135,6 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
                             cLink link = GetClink(two);
                             link.Margin = new Padding(13, 0, 0, 0);
                             tableUser.Controls.Add(link);
-                            _usedCols++;
                         }
                     }
                 }
@@ -138,25 +143,8 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             //防止省略号0宽度换行影响布局
             Label ll = new Label();
             ll.Size = new Size(1, 10);
-            AddFullRow(ll);
-        }
-
-        /// <summary>
-        /// Cells taken in the table since the last full row.
-        /// </summary>
-        int _usedCols;
-
-        /// <summary>
-        /// Adds a control that takes a whole row. Mono's TableLayoutPanel throws when a spanning
-        /// control does not fit in what is left of the current row (.NET moves it to the next
-        /// row), so the rest of the row is filled with empty cells first.
-        /// </summary>
-        void AddFullRow(Control c)
-        {
-            for (; _usedCols % 6 != 0; _usedCols++)
-                tableUser.Controls.Add(new Label { Size = Size.Empty, Margin = Padding.Empty });
-            tableUser.Controls.Add(c);
-            tableUser.SetColumnSpan(c, 6);
+            tableUser.Controls.Add(ll);
+            tableUser.SetColumnSpan(ll, 6);
         }
 
         //判断是否符合展示条件
