@@ -333,12 +333,14 @@ namespace Selvetix.Tally.WinUI.Acc
             this._infoFrm = frmInner;
         }
 
-        public void BindAccInfo(string accId)
+        /// <summary>
+        /// 账户类型对应的账户信息界面（"FrmAccInfo" + 返回值）
+        /// </summary>
+        internal static string GetInfoFrmName(emAccType accType)
         {
-            AccBrief accbrief = AccSys.AccBriefCache[accId];
             string fName;
 
-            switch (accbrief.AccType)
+            switch (accType)
             {
                 case emAccType.Gold:
                 case emAccType.Stock:
@@ -381,10 +383,15 @@ namespace Selvetix.Tally.WinUI.Acc
                     // Any account type not mapped here throws, so a new type needs a case and a
                     // matching "FrmAccInfo…" class. This mapping differs from the list's: bonds
                     // get InvBonds, not Inv.
-                    throw new Exception("not exist " + accbrief.AccType.ToString() + " accType!");
+                    throw new Exception("not exist " + accType.ToString() + " accType!");
             }
+            return fName;
+        }
 
-            this.SetInfo("FrmAccInfo" + fName, accbrief);
+        public void BindAccInfo(string accId)
+        {
+            AccBrief accbrief = AccSys.AccBriefCache[accId];
+            this.SetInfo("FrmAccInfo" + GetInfoFrmName(accbrief.AccType), accbrief);
 
             this.SetBtn(accbrief);
         }

@@ -24,27 +24,8 @@ namespace Selvetix.Tally.WinUI.Stat
 
         protected override void FrmMoneyFm_Load(object sender, EventArgs e)
         {
-            string name;
-            switch (this._acc.AccType)
-            {
-                case emAccType.Gold:
-                case emAccType.Stock:
-                case emAccType.Fund:
-                case emAccType.Futures: name = "Inv"; break;
-                case emAccType.Bonds:
-                case emAccType.BankFinancing: name = "InvBonds"; break;
-                case emAccType.MoreAccCard: name = "MoreAccCard"; break;
-                case emAccType.House: name = "House"; break;
-                case emAccType.OtherInvest:
-                case emAccType.GoodsAssets: name = "Goods"; break;
-                case emAccType.ForeignCurrency: name = "ForCurr"; break;
-                case emAccType.Insure: name = "Insure"; break;
-                case emAccType.Debt:
-                case emAccType.Claims: name = "Debt"; break;
-                default: name = "Base"; break;
-            }
-            // The same screens, by the same names, as Acc.FrmAdmin.BindAccInfo opens.
-            FrmAccInfo frm = (FrmAccInfo)Activator.CreateInstance(Type.GetType("Selvetix.Tally.WinUI.Acc.FrmAccInfo" + name));
+            // The same screen as Acc.FrmAdmin.BindAccInfo opens for the account's type.
+            FrmAccInfo frm = (FrmAccInfo)Activator.CreateInstance(Type.GetType("Selvetix.Tally.WinUI.Acc.FrmAccInfo" + Acc.FrmAdmin.GetInfoFrmName(this._acc.AccType)));
             frm.Acc = this._acc;
             frm.Size = this.ClientSize;
             frm.TopLevel = false;
