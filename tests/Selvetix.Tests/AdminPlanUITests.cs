@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -7,9 +8,12 @@ using Selvetix.Comm.WinControlComm;
 using Selvetix.Stubs.NetHosts;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
+using Selvetix.Tally.DBAccess;
 using Selvetix.Tally.WinUI;
 using Selvetix.Tally.WinUI.Admin;
 using Selvetix.Tally.WinUI.Admin.CateInOut;
+using Selvetix.Tally.WinUI.Admin.PerOrg;
+using Selvetix.Tally.WinUI.Admin.Sys;
 using Selvetix.Tally.WinUI.Comm;
 using Selvetix.Tally.WinUI.Net;
 using Selvetix.Tally.WinUI.Note;
@@ -39,12 +43,14 @@ namespace Selvetix.Tests
         public void Dispose() { _db.Dispose(); }
 
         // What the plan list and ComboBoxCate are to the add forms: the one told of the saved item.
-        class Owner : IPlanAddOrEdit, ICateAddOrEdit
+        class Owner : IPlanAddOrEdit, ICateAddOrEdit, IPerOrgAddOrEdit
         {
             public PlanInfo Plan;
             public CateInfo Cate;
+            public PerOrgInfo Per;
             public void ReBindPlan(PlanInfo p) { Plan = p; }
             public void ReBindCate(CateInfo c) { Cate = c; }
+            public void ReBindPerOrg(PerOrgInfo p) { Per = p; }
         }
 
         // Pumps the message loop until the condition holds (the screens load in the background).
@@ -161,6 +167,100 @@ namespace Selvetix.Tests
             CateCache c = CateSys.Cate.Nodes.Values.Single(x => x.Name == "宠物");
             Assert.Equal(owner.Cate.Id, c.Id);
             Assert.Equal(emCateType.Out, c.CateType);
+        }
+
+        [Theory]
+        [InlineData("李四", null)]
+        [InlineData("王五", "已有此名称人员或单位，请更换！")]
+        public void PersonAddFormAddsAPersonWithABirthdayReminder(string name, string msg)
+        {
+            PerOrgInfo wang = new PerOrgInfo { Name = "王五", TheType = emPerOrgType.OtherPer, Contact = "", Web = "", Remark = "" };
+            Assert.Equal(1, new PerOrgSys().Add(ref wang, null));
+            Owner owner = new Owner();
+            using (Selvetix.Tally.WinUI.Admin.PerOrg.FrmAdd f = new Selvetix.Tally.WinUI.Admin.PerOrg.FrmAdd(owner, emPerOrgType.OtherPer, emPerOrgSelectType.All))
+            {
+                f.Show();
+                Ctl<TextBox>(f, "txtName").Text = name;
+                Ctl<CheckBox>(f, "chkBir").Checked = true;
+                Ctl<DateTimePicker>(f, "dtpBirthday").Value = new DateTime(1990, 5, 20);
+                Ctl<Button>(f, "btnOk").PerformClick();
+                if (msg != null) Assert.Equal(msg, Ctl<LabelMsg>(f, "lblMsg").Text);
+            }
+            IList<PlanInfo> awake = new PlanSys().Get(emPlanType.AwakeBirth, "all");
+            Assert.Equal(msg == null, owner.Per != null);
+            if (msg != null)
+            {
+                Assert.Empty(awake);
+                return;
+            }
+            PerOrgInfo p = new PerOrgSys().GetOne(owner.Per.Id);
+            Assert.Equal(new DateTime(1990, 5, 20), p.Birthday.Value.Date);
+            PlanInfo plan = new PlanSys().GetOne(Assert.Single(awake).Id);
+            Assert.Equal(p.Id, plan.AccMainId);
+            Assert.Equal("Y1.5.17", plan.FreqCode);
+        }
+
+        // Backup and restore (FrmDataBak) read and write the database in the program folder
+        // (Application.StartupPath, here the test host's), so the book is made there. The restore
+        // asks for the password of an encrypted backup (FrmBakPw): pw is typed there.
+        [Theory]
+        [InlineData("bak-pw", true)]
+        [InlineData("wrong", false)]
+        public void EncryptedBackupRestoresOnlyWithItsPassword(string pw, bool restored)
+        {
+            string app = Application.StartupPath, data = Path.Combine(app, "data"), temp = Path.Combine(app, "temp");
+            string bakDir = Path.Combine(Path.GetTempPath(), "bak" + Guid.NewGuid().ToString("N")), bak = Path.Combine(bakDir, "Finance.bak");
+            bool madeTemp = !Directory.Exists(temp);
+            if (Directory.Exists(data)) Directory.Delete(data, true);
+            Directory.CreateDirectory(temp);
+            Directory.CreateDirectory(bakDir);
+            DBAccessTests.ShipScript(app, "PearlBase.sql");
+            SysConfigInfo.InitConfigInfo(app);
+            new DALHelper().InitDAL();
+            AccSys.BuildAccBriefCache();
+            WinUIConfig.BakPath = bakDir;
+            string said = null;
+            try
+            {
+                AddAcc("现金", 100, DateTime.Today);
+                using (FrmDataBak f = new FrmDataBak())
+                using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    f.Show();
+                    LabelMsg lblMsg = Ctl<LabelMsg>(f, "lblMsg");
+                    Ctl<CheckBox>(f, "chkBakPw").Checked = true;
+                    Ctl<TextBox>(f, "txtBakPw").Text = "bak-pw";
+                    Ctl<TextBox>(f, "txtBakPath").Text = bak;
+                    Ctl<Button>(f, "btnBak").PerformClick();
+                    Assert.Equal("备份成功！", lblMsg.Text);
+                    Assert.NotEqual("", new AdminHelper().GetBakFilePw(bak));
+
+                    AddAcc("工资卡", 50, DateTime.Today);
+                    answer.Tick += (s, e) =>
+                    {
+                        FrmBakPw p = Application.OpenForms.OfType<FrmBakPw>().FirstOrDefault(x => x.Visible);
+                        if (p == null) return;
+                        answer.Stop();
+                        p.Controls.OfType<TextBox>().Single().Text = pw;
+                        ((Button)p.AcceptButton).PerformClick();
+                        said = p.Controls.OfType<LabelMsg>().Single().Text;
+                        if (p.Visible) ((Button)p.CancelButton).PerformClick();
+                    };
+                    answer.Start();
+                    Ctl<TextBox>(f, "txtRePath").Text = bak;
+                    Ctl<Button>(f, "btnRe").PerformClick();
+                    if (restored) Assert.Equal("恢复数据成功！", lblMsg.Text);
+                }
+                Assert.Equal(restored ? "" : "密码错误！", said);
+                Assert.True(new AccSys().HaveName("现金"));
+                Assert.Equal(!restored, new AccSys().HaveName("工资卡"));
+            }
+            finally
+            {
+                Directory.Delete(data, true);
+                if (madeTemp) Directory.Delete(temp, true);
+                Directory.Delete(bakDir, true);
+            }
         }
 
         [Theory]
