@@ -50,6 +50,8 @@ namespace Selvetix.Tally.WinUI
         private void FrmMain_Load(object sender, EventArgs e)
         {
             new UpdateSys().UpdateOnOpen();
+            // 每次打开时生成到期的计划任务（计划管理里执行）
+            new Business.PlanSys().BuildDuePlanItem();
         }
 
         private void FrmMain_Shown(object sender, EventArgs e)

@@ -109,6 +109,46 @@ namespace Selvetix.Tests
             Assert.Empty(new PlanSys().Get(emPlanType.OutPlan, "all"));
         }
 
+        // Opens a plan item in FrmDo as the plan screen's item list does (UcPlanOne, canStop false).
+        static FrmDo OpenDo(PlanItemInfo item)
+        {
+            FrmDo f = new FrmDo(new PlanSys().GetOne(item.PlanId), new PlanSys().GetItmeOne(item.ItemId), false);
+            f.Show();
+            return f;
+        }
+
+        [Fact]
+        public void RunFormPostsTheDuePlanItemOnce()
+        {
+            Owner owner = new Owner();
+            AddOutPlan(owner, "房租", "30");
+            PlanSys ps = new PlanSys();
+            // The main form makes the due items when it opens.
+            Assert.True(ps.BuildDuePlanItem());
+            PlanItemInfo item = Assert.Single(ps.GetItem(owner.Plan.Id));
+            Assert.False(item.IsDo);
+            AccInfo acc = new AccSys().GetOne(owner.Plan.AccMainId);
+
+            using (FrmDo f = OpenDo(item))
+            {
+                Assert.False(Ctl<Button>(f, "btnDel").Enabled);
+                Ctl<Button>(f, "btnDo").PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal(70m, Balance(acc));
+            RecInfoExt rec = new RecSys().GetFlowRecByAcc(new[] { DateTime.Today, DateTime.Today }, "all", "all", acc.Id, emRecType.All).Single(r => r.Out == 30m);
+            Assert.Equal(CateSys.GetCateCache(CateIDSys.其它支出).Name, rec.CateName);
+            Assert.Equal("Do: 房租", rec.Remark);
+            Assert.True(ps.GetItmeOne(item.ItemId).IsDo);
+            Assert.Equal(item.DoDate.Date, ps.GetOne(owner.Plan.Id).LastDoDate.Value.Date);
+            Assert.DoesNotContain(ps.GetPlanItemNoDo(), i => i.ItemId == item.ItemId);
+
+            // The done item opens with its run button off, so it is not posted twice.
+            using (FrmDo f = OpenDo(item))
+                Assert.False(Ctl<Button>(f, "btnDo").Enabled);
+            Assert.Equal(70m, Balance(acc));
+        }
+
         [Theory]
         [InlineData("买菜 35 元", true)]
         [InlineData("", false)]
