@@ -63,6 +63,23 @@ namespace Selvetix.Tally.WinUI
                 WinUIConfig.FrmRssMsg = new Net.FrmRssMin(new Business.NetSys().GetAll(Application.StartupPath + WinUIConfig.NaviInfoXmlPath));
                 WinUIConfig.FrmRssMsg.Show(this);
             }
+            ShowDue();
+        }
+
+        /// <summary>
+        /// 逐个弹出未执行的计划任务（可删除、暂停）和到期的记事提醒
+        /// </summary>
+        internal void ShowDue()
+        {
+            foreach (DataInfo.PlanItemInfo i in new Business.PlanSys().GetPlanItemNoDo())
+            {
+                DataInfo.PlanInfo p = new Business.PlanSys().GetOne(i.PlanId);
+                using (Form f = p.PlanType == DataInfo.emPlanType.FundRegularIn ? (Form)new Plan.FrmDoExt(p, i, true) : new Plan.FrmDo(p, i, true))
+                    f.ShowDialog(this);
+            }
+            foreach (DataInfo.NoteInfo n in Business.NoteSys.GetAwokeByDate(DateTime.Now))
+                using (Form f = new Plan.FrmDo(n.NoteTime))
+                    f.ShowDialog(this);
         }
 
         private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)

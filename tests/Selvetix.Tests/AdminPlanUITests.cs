@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Selvetix.Comm.WinControlComm;
@@ -147,6 +148,85 @@ namespace Selvetix.Tests
             using (FrmDo f = OpenDo(item))
                 Assert.False(Ctl<Button>(f, "btnDo").Enabled);
             Assert.Equal(70m, Balance(acc));
+        }
+
+        // The month grid's row of the category on the budget screen as the main menu opens it.
+        static DataGridViewRow BudgetRow(FrmBudgetAdmin f, string cateId)
+        {
+            f.Show();
+            Application.DoEvents();
+            return Ctl<DataGridView>(f, "dgvUser").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colID"].Value == cateId);
+        }
+
+        [Theory]
+        [InlineData("1500", 1500.0)]
+        [InlineData("12a.5.", 12.5)]
+        [InlineData("abc", null)]
+        public void BudgetScreenStoresTheTypedMonthAndShowsItAgain(string typed, double? stored)
+        {
+            decimal? want = (decimal?)stored;
+            using (FrmBudgetAdmin f = new FrmBudgetAdmin())
+            {
+                DataGridViewRow row = BudgetRow(f, CateIDSys.其它支出);
+                DataGridView dgv = row.DataGridView;
+                // Types into March's cell key by key (the screen lets only digits and one dot
+                // through), then leaves the row, which saves it.
+                dgv.CurrentCell = row.Cells["colM3"];
+                dgv.BeginEdit(true);
+                TextBox ed = (TextBox)dgv.EditingControl;
+                MethodInfo press = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (char c in typed)
+                {
+                    KeyPressEventArgs k = new KeyPressEventArgs(c);
+                    press.Invoke(ed, new object[] { k });
+                    if (!k.Handled) ed.AppendText(c.ToString());
+                }
+                dgv.CurrentCell = dgv.Rows[row.Index == 1 ? 2 : 1].Cells["colM3"];
+                Application.DoEvents();
+                // The 支出(合计) row on top adds up the stored month at once.
+                Assert.Equal(want ?? 0, (decimal)dgv.Rows[0].Cells["colM3"].Value);
+            }
+            // Stored for the year on the screen (a non-number leaves the month unset), and shown
+            // again when the screen is reopened.
+            BudgetInfo b = BudgetSys.GetByYear(DateTime.Now.Year).Single(x => x.BCateId == CateIDSys.其它支出);
+            Assert.Equal(want, b.M3);
+            Assert.Null(b.M4);
+            using (FrmBudgetAdmin f = new FrmBudgetAdmin())
+                Assert.Equal(want, (decimal?)BudgetRow(f, CateIDSys.其它支出).Cells["colM3"].Value);
+        }
+
+        [Fact]
+        public void MainFormRemindsOfTheDuePlanItemsAndNotes()
+        {
+            Owner owner = new Owner();
+            AddOutPlan(owner, "房租", "30");
+            new PlanSys().BuildDuePlanItem();
+            using (FrmNote f = new FrmNote())
+            {
+                f.Show();
+                Application.DoEvents();
+                Ctl<RichTextBoxMy>(f, "rtxtMain").Text = "交电费";
+                Ctl<CheckBox>(f, "chkAwoke").Checked = true;
+                f.Save();
+            }
+            // Each reminder opens as a dialog; the answer presses its run or 知道了 button.
+            var shown = new System.Collections.Generic.List<string>();
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    FrmDo d = Application.OpenForms.OfType<FrmDo>().FirstOrDefault(x => x.Visible);
+                    if (d == null) return;
+                    shown.Add(d.Text);
+                    Ctl<Button>(d, "btnDo").PerformClick();
+                };
+                answer.Start();
+                WinUIConfig.MainForm.ShowDue();
+            }
+            Assert.Equal(2, shown.Count);
+            Assert.Equal("记事提醒 " + DateTime.Today.ToString("d"), shown[1]);
+            Assert.Empty(new PlanSys().GetPlanItemNoDo());
+            Assert.Empty(NoteSys.GetAwokeByDate(DateTime.Now));
         }
 
         [Theory]

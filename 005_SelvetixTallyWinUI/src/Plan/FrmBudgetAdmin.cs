@@ -1142,6 +1142,8 @@ namespace Selvetix.Tally.WinUI.Plan
             this.dgvUser.EditingControlShowing += this.dgvUser_EditingControlShowing;
             this.dgvUser.RowEnter += this.dgvUser_CellClick;
             this.dgvUser.RowValidated += this.dgvUser_RowValidated;
+            // Mono's grid never raises RowValidated; RowLeave saves there (_isSave keeps it to once).
+            this.dgvUser.RowLeave += this.dgvUser_RowValidated;
             this.dgvUser.Scroll += this.dgvUser_Scroll;
             // colCate
             this.colCate.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
