@@ -3,8 +3,13 @@ using System.IO;
 using Selvetix.Comm.SysComm;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
+using System.Windows.Forms;
+using Selvetix.Comm.WinControlComm;
+using Selvetix.Tally.WinUI;
+using Selvetix.Tally.WinUI.Admin.User;
 using Selvetix.Tally.WinUI.Comm;
 using Xunit;
+using static Selvetix.Tests.BusinessTests;
 
 namespace Selvetix.Tests
 {
@@ -40,6 +45,27 @@ namespace Selvetix.Tests
             WinUIConfig.UserName = "";
             Assert.Equal(ok, new AdminHelper().Logon("zs", pw, false));
             Assert.Equal(ok ? "张三" : "", WinUIConfig.UserName);
+        }
+
+        // The settings page 修改密码 (User.FrmRePw) shows the first user's password and saves a new one
+        // that the log-on takes.
+        [Fact]
+        public void PasswordChangedOnTheSettingsPageLogsOn()
+        {
+            string msg;
+            UserInfo u = new UserInfo { PerName = "张三", LogonName = "zs", Pw = "pw1234" };
+            Assert.True(new AdminHelper().SysInit(u, _dir, 5, "人民币", 100m, out msg), msg);
+            WinUIConfig.MainForm = new FrmMain();
+            using (FrmRePw f = new FrmRePw())
+            {
+                f.Show();
+                Assert.Equal("pw1234", Ctl<TextBox>(f, "txtPw1").Text);
+                Ctl<TextBox>(f, "txtPw1").Text = Ctl<TextBox>(f, "txtPw2").Text = "new-pw";
+                Ctl<Button>(f, "btnSave").PerformClick();
+                Assert.Equal("修改成功", Ctl<LabelMsg>(f, "lblMsg").Text);
+            }
+            Assert.False(new AdminHelper().Logon("zs", "pw1234", false));
+            Assert.True(new AdminHelper().Logon("zs", "new-pw", false));
         }
     }
 }

@@ -292,7 +292,7 @@ namespace Selvetix.Tally.WinUI.Comm
 
             PerOrgInfo per = new PerOrgInfo(); 
             per.Name = u.PerName;
-            per.TheType = emPerOrgType.OtherPer;
+            per.TheType = emPerOrgType.Finance;
             per.Remark = "初始设置人员";
             if (new PerOrgSys().Add(ref per, null) != 1)
             {

@@ -45,7 +45,7 @@ namespace Selvetix.Tally.WinUI.Admin.User
         /// </summary>
         private void Bind()
         {
-            UserInfo userInfo = new UserSys().GetOne(_perId, "USER_DATA_KEY_PLACEHOLDER");
+            UserInfo userInfo = new UserSys().GetOne(_perId, AdminHelper.CryptKey);
             if (userInfo == null)
             {
                 MessageBoxMy.WinMsg(this, "未能取得用户资料！", MessageBoxIcon.Error);
@@ -86,7 +86,7 @@ namespace Selvetix.Tally.WinUI.Admin.User
             user.LogonName = this.txtLogName.Text.Trim();
             user.Pw = this.txtPw1.Text.Trim();
 
-            int nR = _isAdd ? new UserSys().Add(user, "USER_DATA_KEY_PLACEHOLDER") : new UserSys().Edit(user, "USER_DATA_KEY_PLACEHOLDER");
+            int nR = _isAdd ? new UserSys().Add(user, AdminHelper.CryptKey) : new UserSys().Edit(user, AdminHelper.CryptKey);
             switch (nR)
             {
                 case -2:
@@ -180,7 +180,7 @@ namespace Selvetix.Tally.WinUI.Admin.User
             if (id == "")
                 return;
 
-            if (new UserSys().GetOne(id, "USER_DATA_KEY_PLACEHOLDER") != null)
+            if (new UserSys().GetOne(id, AdminHelper.CryptKey) != null)
             {
                 this.lblMsg.DisMsg("此家庭成员已设置登录用户！请重新选择");
                 this.cbxFinance.DroppedDown = true;

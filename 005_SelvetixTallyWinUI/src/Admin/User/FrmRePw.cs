@@ -34,7 +34,7 @@ namespace Selvetix.Tally.WinUI.Admin.User
 
             _perId = PerOrgSys.GetFinanceId(loginName);
 
-            UserInfo info = new UserSys().GetOne(_perId, "USER_DATA_KEY_PLACEHOLDER");
+            UserInfo info = new UserSys().GetOne(_perId, AdminHelper.CryptKey);
             if (info == null)
             {
                 lblMsg.Text = "未能取得用户信息";
@@ -69,7 +69,7 @@ namespace Selvetix.Tally.WinUI.Admin.User
             info.LogonName = logName;
             info.Pw = pw1;
 
-            int nR = new UserSys().Edit(info, "USER_DATA_KEY_PLACEHOLDER");
+            int nR = new UserSys().Edit(info, AdminHelper.CryptKey);
             switch (nR)
             {
                 case -2:
