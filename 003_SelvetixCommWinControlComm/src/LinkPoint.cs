@@ -6,27 +6,34 @@ using System.Windows.Forms;
 namespace Selvetix.Comm.WinControlComm
 {
     /// <summary>
-    /// 前面带圆点的链接文字，鼠标移上时加下划线
+    /// 前面带圆点的链接文字，鼠标移上时加下划线（用户控件：FrmSet.link_Click 按 UserControl 取 Tag）
     /// </summary>
     [DefaultEvent("Click")]
-    public class LinkPoint : Label
+    public class LinkPoint : UserControl
     {
         private const int PointWidth = 10;
         private Color _pointColor = Color.Red;
         private Color _txtColor = Color.Blue;
+        private string _linkText = string.Empty;
 
         public LinkPoint()
         {
             Cursor = Cursors.Hand;
-            Padding = new Padding(PointWidth, 0, 0, 0);
             ForeColor = _txtColor;
+            SetStyle(ControlStyles.ResizeRedraw, true);
         }
 
         [Description("链接文字")]
         public string LinkText
         {
-            get { return Text; }
-            set { Text = value; }
+            get { return _linkText; }
+            set { _linkText = value ?? string.Empty; Invalidate(); }
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size s = TextRenderer.MeasureText(_linkText, Font);
+            return new Size(s.Width + PointWidth, s.Height);
         }
 
         [Description("圆点颜色")]
@@ -61,6 +68,8 @@ namespace Selvetix.Comm.WinControlComm
             int y = (Height - 5) / 2;
             using (SolidBrush b = new SolidBrush(_pointColor))
                 e.Graphics.FillEllipse(b, 2, y, 5, 5);
+            TextRenderer.DrawText(e.Graphics, _linkText, Font, new Rectangle(PointWidth, 0, Width - PointWidth, Height), ForeColor,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
         }
     }
 }

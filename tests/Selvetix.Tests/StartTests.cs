@@ -1,11 +1,14 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using Selvetix.Comm.SysComm;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using System.Windows.Forms;
 using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.WinUI;
+using Selvetix.Tally.WinUI.Admin;
 using Selvetix.Tally.WinUI.Admin.User;
 using Selvetix.Tally.WinUI.Comm;
 using Xunit;
@@ -47,7 +50,7 @@ namespace Selvetix.Tests
             Assert.Equal(ok ? "张三" : "", WinUIConfig.UserName);
         }
 
-        // The settings page 修改密码 (User.FrmRePw) shows the first user's password and saves a new one
+        // The settings screen's page 修改密码 (User.FrmRePw) shows the first user's password and saves a new one
         // that the log-on takes.
         [Fact]
         public void PasswordChangedOnTheSettingsPageLogsOn()
@@ -56,9 +59,11 @@ namespace Selvetix.Tests
             UserInfo u = new UserInfo { PerName = "张三", LogonName = "zs", Pw = "pw1234" };
             Assert.True(new AdminHelper().SysInit(u, _dir, 5, "人民币", 100m, out msg), msg);
             WinUIConfig.MainForm = new FrmMain();
-            using (FrmRePw f = new FrmRePw())
+            using (FrmSet set = new FrmSet())
             {
-                f.Show();
+                set.Show();
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Ctl<LinkPoint>(set, "linkPoint7"), new object[] { EventArgs.Empty });
+                FrmRePw f = Ctl<Panel>(set, "panMain").Controls.OfType<FrmRePw>().Single();
                 Assert.Equal("pw1234", Ctl<TextBox>(f, "txtPw1").Text);
                 Ctl<TextBox>(f, "txtPw1").Text = Ctl<TextBox>(f, "txtPw2").Text = "new-pw";
                 Ctl<Button>(f, "btnSave").PerformClick();
