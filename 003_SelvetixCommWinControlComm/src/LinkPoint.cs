@@ -21,13 +21,19 @@ namespace Selvetix.Comm.WinControlComm
             Cursor = Cursors.Hand;
             ForeColor = _txtColor;
             SetStyle(ControlStyles.ResizeRedraw, true);
+            AutoSize = true;
         }
 
         [Description("链接文字")]
         public string LinkText
         {
             get { return _linkText; }
-            set { _linkText = value ?? string.Empty; Invalidate(); }
+            set
+            {
+                _linkText = value ?? string.Empty;
+                if (AutoSize) Size = GetPreferredSize(Size.Empty);
+                Invalidate();
+            }
         }
 
         public override Size GetPreferredSize(Size proposedSize)
