@@ -89,5 +89,11 @@ namespace Selvetix.Tally.DataInfo
             _createTime = createTime;
             _updateTime = updateTime;
         }
+
+        /// <summary>The name, as a grid cell or list shows the category.</summary>
+        public override string ToString()
+        {
+            return _name;
+        }
     }
 }

@@ -2,12 +2,12 @@
 // program's Access databases need and which exists only on Windows. The file that "Data Source=" names
 // is opened as a SQLite database (Mono.Data.Sqlite); a missing file is created from the SQL script of
 // the same name beside it (data\PearlBase.dbk from data\PearlBase.sql), as the blank database that
-// ships with the program. The workgroup file, user and password parts of the connection string are
-// not used. Sql() rewrites the Jet dialect that the program sends, and only that: #date# literals,
-// TOP n, DELETE and UPDATE over a join, Jet's "alias.column" names for a column that two joined
-// sources share, the Jet types of count/sum/max/min and CLng results, MSysObjects, text + 'text',
-// byte columns and ALTER COLUMN in DDL, and the functions Now(), Year(), Month(), CStr(), CLng(),
-// Len() and Format(date, 'yyyymm').
+// ships with the program. The workgroup file, user and password parts of the connection string are not
+// used. Sql() rewrites the Jet dialect that the program sends, and only that: #date# literals, TOP n,
+// DELETE and UPDATE over a join, Jet's "alias.column" names for a column that two joined sources share,
+// the Jet types of count/sum/max/min and CLng results, MSysObjects, text + 'text', byte columns and
+// ALTER COLUMN in DDL, Yes/No columns in ORDER BY (Jet's True is -1), and the functions Now(), Year(),
+// Month(), CStr(), CLng(), Len() and Format(date, 'yyyymm').
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -99,6 +99,11 @@ namespace Selvetix.Stubs.JetOleDb
                     + m.Groups[1] + " as " + m.Groups[2] + " " + m.Groups[3] + " where " + m.Groups[5] + ")";
             if (!Regex.IsMatch(s, @"^select\s", I))
                 return s;
+            // Jet's True is -1, so ordered by a Yes/No column its True rows come first; SQLite's 1 sorts them last.
+            m = Regex.Match(s, @"\border\s+by\s+([^()]*)$", I);
+            if (m.Success)
+                s = s.Substring(0, m.Groups[1].Index) + Regex.Replace(m.Groups[1].Value, @"(?<![\w.])\w+(?=\s+(?:asc|desc)\b|\s*(?:,|$))",
+                    x => ColType(c, x.Value) == "bit" ? "-" + x.Value : x.Value);
             m = Regex.Match(s, @"^select\s+top\s+(\d+)\s+", I);
             if (m.Success)
                 s = "select " + s.Substring(m.Length) + " limit " + m.Groups[1].Value;
@@ -160,10 +165,15 @@ namespace Selvetix.Stubs.JetOleDb
             if (!m.Success) return "";
             string fn = m.Groups[1].Value.ToLowerInvariant();
             if (fn == "count" || fn == "clng") return "int";
+            return ColType(c, m.Groups[2].Value);
+        }
+
+        static string ColType(SqliteConnection c, string column)
+        {
             using (SqliteCommand cmd = new SqliteCommand("select p.type from sqlite_master m join pragma_table_info(m.name) p"
                 + " where m.type='table' and p.name=? collate nocase", c))
             {
-                cmd.Parameters.Add(new SqliteParameter { Value = m.Groups[2].Value });
+                cmd.Parameters.Add(new SqliteParameter { Value = column });
                 return Regex.Replace(Convert.ToString(cmd.ExecuteScalar()), @"\(.*", "");
             }
         }

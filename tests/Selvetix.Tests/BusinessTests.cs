@@ -69,6 +69,11 @@ namespace Selvetix.Tests
             Assert.True(TallySys.Trans(null, AccSys.AccBriefCache[b.Id], AccSys.AccBriefCache[a.Id], 40, 100, D(3, 4), emRecType.General, "", out msg), msg);
             Assert.Equal(90m, Balance(a));
             Assert.Equal(70m, Balance(b));
+            // The edit forms take the first record of a transfer as its main one (Jet sorts True first).
+            RecInfoExt tran = new RecSys().GetFlowRecByAcc(new[] { D(3, 4), D(3, 4) }, "all", "all", a.Id, emRecType.All).Single();
+            System.Collections.Generic.IList<RecInfo> about = new RecSys().GetAboutByID(tran.Id);
+            Assert.Equal(2, about.Count);
+            Assert.True(about[0].IsMain);
 
             // Between currencies the paying side gives money * rate / 100 of its own currency.
             MoneyInfo usd = new MoneyInfo("美元", "USD", 700, false, 0, DateTime.Now);

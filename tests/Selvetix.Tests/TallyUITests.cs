@@ -136,6 +136,39 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void SeveralEntriesThroughFrmTallyInOutMore()
+        {
+            FrmTallyBase frm = Open("InOutMore");
+            DataGridView dv = (DataGridView)typeof(FrmTallyInOutMore).GetField("dvUser", Any).GetValue(frm);
+            // One row typed in cell by cell; its type (常规/偶然) is left as it is.
+            dv.CurrentCell = dv.Rows[0].Cells["colAcc"];
+            ((ComboBoxAcc)dv.EditingControl).SelectedAcc = AccSys.AccBriefCache[_cash.Id];
+            dv.CurrentCell = dv.Rows[0].Cells["colCate"];
+            ((ComboBoxCate)dv.EditingControl).SelectedCate = CateSys.GetCateCache(CateIDSys.其它支出);
+            dv.CurrentCell = dv.Rows[0].Cells["colMoney"];
+            dv.EditingControl.Text = "45";
+            dv.NotifyCurrentCellDirty(true);
+            dv.CurrentCell = dv.Rows[0].Cells["colRemark"];
+            Assert.Equal("添加成功 1 笔", Ok(frm));
+            Assert.Equal(455m, Balance(_cash));
+            Assert.Equal(45m, new RecSys().GetFlowRecByAcc(new[] { DateTime.Today, DateTime.Today }, "all", _cash.Id, emRecType.General).Single().Out);
+        }
+
+        [Theory]
+        [InlineData("ShareOut", CateIDSys.其它支出, 380)]
+        [InlineData("ShareIn", CateIDSys.其它收入, 620)]
+        public void ShareThroughFrmTallyShareOut(string tag, string cateId, decimal balance)
+        {
+            FrmTallyBase frm = InOut(tag, _cash, cateId, "120");
+            Assert.IsType<FrmTallyShareOut>(frm);
+            Assert.Equal("添加成功 1 笔", Ok(frm));   // monthly, 12 times, as the form opens
+            Assert.Equal(balance, Balance(_cash));
+            PlanInfo plan = new PlanSys().GetOne(Assert.Single(new PlanSys().Get(tag == "ShareOut" ? emPlanType.ShareOut : emPlanType.ShareIn, "all")).Id);
+            Assert.Equal(10m, plan.Amount);
+            Assert.Equal("M1." + DateTime.Today.Day, plan.FreqCode);
+        }
+
+        [Fact]
         public void StockPurchaseThroughFrmTallyStockIn()
         {
             // The securities and tax database the program ships beside the account book.

@@ -88,9 +88,9 @@ namespace Selvetix.Tally.WinUI.Tally
 
             info.OccuPerName = row.Cells[3].Value.ToString();
             info.OccuPerId = info.OccuPerName == "" ? "" : Selvetix.Tally.Business.PerOrgSys.GetFinanceId(info.OccuPerName);
-            // An untouched type cell has a null value but displays the column's null value 常规, so
-            // the formatted value is read. Any other text is saved as 偶然.
-            info.RecType = row.Cells[6].EditedFormattedValue.ToString() == "常规" ? Selvetix.Tally.DataInfo.emRecType.General : Selvetix.Tally.DataInfo.emRecType.Chance; 
+            // An untouched type cell has a null value and displays the column's null value 常规, so
+            // the formatted value is read. Only 偶然 is saved as a chance record.
+            info.RecType = row.Cells[6].EditedFormattedValue.ToString() == "偶然" ? Selvetix.Tally.DataInfo.emRecType.Chance : Selvetix.Tally.DataInfo.emRecType.General; 
 
             decimal money = decimal.Parse(row.Cells[4].Value.ToString());
             if (isOut)

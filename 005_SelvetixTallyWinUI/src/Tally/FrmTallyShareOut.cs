@@ -32,6 +32,7 @@ namespace Selvetix.Tally.WinUI.Tally
             _isOut = TallyType == emTallyType.ShareOut;
             lblMainAcc.Text = (_isOut ? "支出" : "收入") + "账户";
             SetDate();
+            cbxFreq.SelectedIndex = cbxFreq.Items.IndexOf("每月");
             ceMoney.Focus();
             if (_isOut)
                 return;

@@ -58,11 +58,11 @@ namespace Selvetix.Tally.WinUI.Tally
         public bool AllowDropDown
         {
             get { return _allowDropDown; }
-            // The drop-down and tooltip are updated here, before the field. Setting false clears
+            // The drop-down and tooltip are updated here, before the field. Setting false empties
             // both, but any context menu that Load already put on Parent.Parent stays in place.
             set
             {
-                tdBtnTallyType.DropDown = value ? TallyHelper.CmsTally : null;
+                tdBtnTallyType.DropDown = value ? TallyHelper.CmsTally : new ToolStripDropDownMenu();
                 tdBtnTallyType.ToolTipText = value ? "选择记账类型" : "";
                 _allowDropDown = value;
             }
