@@ -10,18 +10,10 @@ namespace Selvetix.Tally.Business
         /// <summary>添加外币账户</summary>
         public int Add(ref AccInfo acc, AccBrief tranAcc, string inRemark, List<PlanInfo> planList, emAccType accType, out string msg)
         {
-            // Cash and deposit accounts get no opening income record; every other type gets one
-            // carrying inRemark.
             acc.AccType = accType;
             acc.State = emAccState.Normol;
-            RecInfo inRec = null;
-            switch (accType)
-            {
-                case emAccType.Money:
-                case emAccType.DepositCurr:
-                    break;
-                default: inRec = new RecInfo(); inRec.Remark = inRemark; break;
-            }
+            RecInfo inRec = new RecInfo();
+            inRec.Remark = inRemark;
             RecInfo outRec = null;
             // SetRecInOutOfAdd may fill inRec and outRec from tranAcc before they are saved with
             // the account.

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.Business;
@@ -64,6 +65,36 @@ namespace Selvetix.Tests
             Assert.Equal(msg, Save(owner, name, money));
             Assert.Null(owner.Saved);
             Assert.Single(new AccSys().GetList(emAccType.DepositCurr, "all", "using"));
+        }
+
+        // Cash accounts added on the account screen take their opening money from the source
+        // account, and merging two cash accounts adds their balances.
+        [Fact]
+        public void CashAccountsTakeTheirSourceAndMergeToTheSum()
+        {
+            AccInfo a = AddAcc("工资卡", 100, DateTime.Today);
+            using (FrmAdmin admin = new FrmAdmin())
+            {
+                admin.Show();
+                foreach (string m in new[] { "30", "50" })
+                    using (FrmAddMoney f = new FrmAddMoney(admin))
+                    {
+                        f.Show();
+                        Ctl<CalcEdit>(f, "ctxtMoney").NumText = m;
+                        Ctl<ComboBoxAcc>(f, "cbxAccTran").SelectedAcc = AccSys.AccBriefCache[a.Id];
+                        Ctl<Button>(f, "btnSave").PerformClick();
+                    }
+            }
+            Assert.Equal(20m, Balance(a));
+            AccInfo[] cash = new AccSys().GetList(emAccType.Money, "all", "using").ToArray();
+            using (FrmUnite f = new FrmUnite())
+            {
+                f.Show();
+                Ctl<ComboBoxAcc>(f, "cbxFrom").SelectedAcc = AccSys.AccBriefCache[cash[0].Id];
+                Ctl<ComboBoxAcc>(f, "cbxTo").SelectedAcc = AccSys.AccBriefCache[cash[1].Id];
+                Ctl<Button>(f, "btnOk").PerformClick();
+            }
+            Assert.Equal(80m, Balance(cash[1]));
         }
     }
 }

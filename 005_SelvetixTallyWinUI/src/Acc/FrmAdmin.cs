@@ -328,7 +328,7 @@ namespace Selvetix.Tally.WinUI.Acc
             // never left empty between the two.
             if (this._infoFrm != null)
             {
-                this._infoFrm.Close();
+                this._infoFrm.Dispose();
             }
             this._infoFrm = frmInner;
         }

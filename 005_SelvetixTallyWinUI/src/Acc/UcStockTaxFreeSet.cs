@@ -18,8 +18,8 @@ namespace Selvetix.Tally.WinUI.Acc
         {
             InitializeComponent();
             //去掉隔行变色
-            this.dvUser.AlternatingRowsDefaultCellStyle = null;
-            this.dvOther.AlternatingRowsDefaultCellStyle = null;
+            this.dvUser.AlternatingRowsDefaultCellStyle = new DataGridViewCellStyle();
+            this.dvOther.AlternatingRowsDefaultCellStyle = new DataGridViewCellStyle();
         }
 
         [System.ComponentModel.Browsable(false)]
