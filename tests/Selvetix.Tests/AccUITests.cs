@@ -73,6 +73,8 @@ namespace Selvetix.Tests
         public void CashAccountsTakeTheirSourceAndMergeToTheSum()
         {
             AccInfo a = AddAcc("工资卡", 100, DateTime.Today);
+            // The account screen writes to the main form's status bar.
+            Selvetix.Tally.WinUI.Comm.WinUIConfig.MainForm = new Selvetix.Tally.WinUI.FrmMain();
             using (FrmAdmin admin = new FrmAdmin())
             {
                 admin.Show();

@@ -95,5 +95,19 @@ namespace Selvetix.Tests
             Assert.Equal(new object[] { 40m }, dv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colOut"].Value).ToArray());
             Assert.Equal("支出：40.00", uc.Controls.Find("lblOut", true).Single().Text);
         }
+
+        // The account title of the flow chart links to the account only while it shows one.
+        [Fact]
+        public void AccountTitleIsNoLinkOnceTheAccountIsCleared()
+        {
+            UcAccFlowStatLineFrame uc = new UcAccFlowStatLineFrame { Acc = AccSys.AccBriefCache[_acc.Id] };
+            uc.BindData();
+            LinkLabel title = (LinkLabel)uc.Controls.Find("lnkAccTitle", true).Single();
+            Assert.NotEqual(0, title.LinkArea.Length);
+            uc.Acc = null;
+            uc.BindData();
+            Assert.Equal("账户", title.Text);
+            Assert.Equal(0, title.LinkArea.Length);
+        }
     }
 }

@@ -121,6 +121,7 @@ namespace Selvetix.Tally.WinUI.Stat
         {
             ucAccFlowStat.Clear();
             lnkAccTitle.Text = "账户";
+            lnkAccTitle.LinkArea = new LinkArea(0, 0);
             lblAccMoney.Text = "币种";
             lblAccBalan.Text = "余额";
             lblAccBalan.ForeColor = Color.DimGray;
