@@ -196,6 +196,52 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void PlanItemMenuRunsAgainAfterAFundPlanWasShown()
+        {
+            Owner owner = new Owner();
+            AddOutPlan(owner, "房租", "30");
+            PlanSys ps = new PlanSys();
+            PlanInfo fund = ps.BuildAwake("定投", "", "M1.1", DateTime.Today.ToString("yyyy-MM-dd") + "|C|1", "", false);
+            fund.PlanType = emPlanType.FundRegularIn;
+            Assert.True(ps.Add(ref fund));
+            ps.BuildDuePlanItem();
+            using (Form f = new Form())
+            {
+                UcPlanOne one = new UcPlanOne();
+                f.Controls.Add(one);
+                f.Show();
+                DataGridView items = Ctl<DataGridView>(one, "dgvItem");
+                ToolStripItem run = items.ContextMenuStrip.Items["tmiDo"];
+                one.PlanId = fund.Id; one.BindData();
+                Assert.False(run.Enabled);
+                one.PlanId = owner.Plan.Id; one.BindData();
+                items.Rows[0].Cells[0].Value = true;
+                run.PerformClick();
+                Assert.Equal("已执行", items.Rows[0].Cells[2].Value);
+            }
+            Assert.True(ps.GetItem(owner.Plan.Id).Single().IsDo);
+        }
+
+        [Fact]
+        public void BudgetClearRowEmptiesTheMonthBeingEdited()
+        {
+            int year = DateTime.Now.Year;
+            Assert.True(BudgetSys.Save(new BudgetInfo(CateIDSys.其它支出) { BYear = year, M3 = 300, M4 = 400, UpdateTime = DateTime.Now }));
+            using (FrmBudgetAdmin f = new FrmBudgetAdmin())
+            {
+                DataGridViewRow row = BudgetRow(f, CateIDSys.其它支出);
+                DataGridView dgv = row.DataGridView;
+                dgv.CurrentCell = row.Cells["colM3"];
+                Ctl<ToolStrip>(f, "toolStrip2").Items["tsbtnClear"].PerformClick();
+                dgv.CurrentCell = dgv.Rows[row.Index == 1 ? 2 : 1].Cells["colM3"];
+                Application.DoEvents();
+            }
+            BudgetInfo b = BudgetSys.GetByYear(year).Single(x => x.BCateId == CateIDSys.其它支出);
+            Assert.Null(b.M3);
+            Assert.Null(b.M4);
+        }
+
+        [Fact]
         public void MainFormRemindsOfTheDuePlanItemsAndNotes()
         {
             Owner owner = new Owner();

@@ -366,10 +366,10 @@ namespace Selvetix.Tally.WinUI.Net
 
                 tvMain.SelectedNode.Remove();
                 lblMsg.DisMsg("删除成功");
-                // If the home page was deleted, the setting falls back to the "sh" entry.
+                // If the home page was deleted, the setting falls back to the "zh" entry.
                 if(ni.Id == WinUIConfig.InfoDefId)
                 {
-                    WinUIConfig.InfoDefId = "sh";
+                    WinUIConfig.InfoDefId = "zh";
                 }
                 // Reloaded so that later lookups such as tmiSetDef_Click see the file without the
                 // deleted entry.

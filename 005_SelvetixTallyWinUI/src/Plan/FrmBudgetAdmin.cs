@@ -527,6 +527,7 @@ namespace Selvetix.Tally.WinUI.Plan
             // RowValidated writes all twelve months when the row is left.
             dr.Cells[colIndex < 2 || colIndex > 11 ? 2 : colIndex + 1].Selected = true;
             dr.Cells[colIndex].Value = "";
+            this.dgvUser.RefreshEdit();
         }
         /// <summary>
         /// 复制到全年

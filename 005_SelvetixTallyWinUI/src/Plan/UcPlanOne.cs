@@ -78,7 +78,7 @@ namespace Selvetix.Tally.WinUI.Plan
             _plan = planSys.GetOne(_planId);
 
             //禁止执行
-            if (_plan.PlanType == emPlanType.FundRegularIn) { tmiDo.Enabled = false; }
+            tmiDo.Enabled = _plan.PlanType != emPlanType.FundRegularIn;
 
             BindDescription(_plan);
             BindPlanItem(planSys.GetItem(_planId));//绑定任务条目

@@ -130,7 +130,7 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
             else
             {
                 DisMsg("修改成功。");
-                dvUser.SelectedRows[0].SetValues(p.Id, p.Name, p.Contact, p.Web, p.Remark, p.Birthday, p.BirRemind ? Resources.dui : Resources.tm, p.SortNO);
+                dvUser.SelectedRows[0].SetValues(p.Id, p.Name, p.Contact, p.Web, p.Remark, p.Birthday, p.BirRemind ? Resources.dui : Resources.tm, dvUser.SelectedRows[0].Cells["colSort"].Value);
             }
         }
         private void edit_Click(object sender, EventArgs e)
