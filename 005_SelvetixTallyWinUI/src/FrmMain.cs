@@ -71,9 +71,10 @@ namespace Selvetix.Tally.WinUI
         /// </summary>
         internal void ShowDue()
         {
-            foreach (DataInfo.PlanItemInfo i in new Business.PlanSys().GetPlanItemNoDo())
+            Business.PlanSys plans = new Business.PlanSys();
+            foreach (DataInfo.PlanItemInfo i in plans.GetPlanItemNoDo())
             {
-                DataInfo.PlanInfo p = new Business.PlanSys().GetOne(i.PlanId);
+                DataInfo.PlanInfo p = plans.GetOne(i.PlanId);
                 using (Form f = p.PlanType == DataInfo.emPlanType.FundRegularIn ? (Form)new Plan.FrmDoExt(p, i, true) : new Plan.FrmDo(p, i, true))
                     f.ShowDialog(this);
             }
