@@ -242,6 +242,21 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void StatusFromAnUpdateThreadIsWrittenOnTheUIThread()
+        {
+            // The updates started on open report through WinUIComm.SetStatus from worker threads.
+            FrmMain main = WinUIConfig.MainForm;
+            Assert.NotEqual(IntPtr.Zero, main.Handle);
+            string before = main.lblStatusMsg.Text;
+            Thread t = new Thread(() => WinUIComm.SetStatus("更新利率及周末证券收盘价..."));
+            t.Start();
+            t.Join();
+            Assert.Equal(before, main.lblStatusMsg.Text);
+            Assert.True(Wait(() => main.lblStatusMsg.Text == "更新利率及周末证券收盘价..."));
+            main.Dispose();
+        }
+
+        [Fact]
         public void MainFormRemindsOfTheDuePlanItemsAndNotes()
         {
             Owner owner = new Owner();

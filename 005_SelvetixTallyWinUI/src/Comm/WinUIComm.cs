@@ -345,6 +345,13 @@ namespace Selvetix.Tally.WinUI.Comm
 		}
 		public static void SetStatus(string msg)
 		{
+			// The updates started on open report from worker threads; the label is set on the UI thread.
+			FrmMain main = WinUIConfig.MainForm;
+			if (main.InvokeRequired && main.IsHandleCreated)
+			{
+				main.BeginInvoke(new Action<string>(SetStatus), msg);
+				return;
+			}
 			lock (lockStatuMsg)
 			{
 				WinUIConfig.MainForm.lblStatusMsg.Text = msg;

@@ -74,7 +74,8 @@ namespace Selvetix.Tally.WinUI.Net
             if (this._isShown)
             {
                 this._isShown = false;
-                ThreadPool.QueueUserWorkItem(new WaitCallback(this.LoadNaviOnLoad));
+                // The menus are built on the UI thread, after the window is shown.
+                base.BeginInvoke(new WaitCallback(this.LoadNaviOnLoad), new object[] { null });
             }
         }
 

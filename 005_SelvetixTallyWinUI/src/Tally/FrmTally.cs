@@ -1427,7 +1427,8 @@ namespace Selvetix.Tally.WinUI.Tally
             try
             {
 
-                SetlnkStatAll(sum, inOut, budget);
+                // The labels are written on the UI thread; Invoke hands their errors back to this catch.
+                Invoke(new Action<decimal[], decimal[], decimal>(SetlnkStatAll), sum, inOut, budget);
             }
             catch
             {               
