@@ -42,6 +42,8 @@ namespace Selvetix.Comm.WinControlComm {
             // only once.
             var timer = new System.Timers.Timer(_disSec * 1000);
             timer.AutoReset = false;
+            // Elapsed runs on the label's thread once its window exists.
+            timer.SynchronizingObject = this;
             timer.Elapsed += OnMsgTimedEvent;
             Text = msg;
             Visible = true;

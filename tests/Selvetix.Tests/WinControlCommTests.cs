@@ -85,6 +85,30 @@ namespace Selvetix.Tests
     }
 
     [Collection("WinForms")]
+    public class WinControlCommLabelMsgTests
+    {
+        [Fact]
+        public void MessageIsClearedOnTheLabelsThreadAfterItsSeconds()
+        {
+            using (Form f = new Form())
+            {
+                LabelMsg lbl = new LabelMsg { DisSec = 1 };
+                f.Controls.Add(lbl);
+                f.Show();
+                lbl.DisMsg("保存成功");
+                Assert.True(lbl.Visible);
+                // Nothing touches the label while its thread is busy; its message loop then clears it.
+                System.Threading.Thread.Sleep(1500);
+                Assert.Equal("保存成功", lbl.Text);
+                for (DateTime end = DateTime.Now.AddSeconds(5); lbl.Visible && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+                    Application.DoEvents();
+                Assert.Equal("", lbl.Text);
+                Assert.False(lbl.Visible);
+            }
+        }
+    }
+
+    [Collection("WinForms")]
     public class WinControlCommWizardTests
     {
         [Fact]
