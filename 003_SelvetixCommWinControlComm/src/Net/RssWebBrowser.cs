@@ -58,12 +58,12 @@ namespace Selvetix.Comm.WinControlComm.Net
         public void LoadRss()
         {
             IList<string> urls = _urls;
+            SynchronizationContext ui = SynchronizationContext.Current;
             ThreadPool.QueueUserWorkItem(delegate
             {
                 string html = BuildHtml(ReadItems(urls));
-                if (IsDisposed) return;
-                if (IsHandleCreated && InvokeRequired)
-                    BeginInvoke(new Action<string>(ShowHtml), html);
+                if (ui != null)
+                    ui.Post(delegate { ShowHtml(html); }, null);
                 else
                     ShowHtml(html);
             });
