@@ -88,6 +88,7 @@ namespace Selvetix.Tally.DBAccess
         /// <param name="oldName"></param>
         public int Edit(string oldName,MoneyInfo m)
         {
+            string oldValue = oldName;
             oldName = DAHelper.FilterStr(oldName);
             string nowName = DAHelper.FilterStr(m.Name);
 
@@ -124,6 +125,12 @@ namespace Selvetix.Tally.DBAccess
             if (n != 1)
             {
                 return 0;
+            }
+            if (oldName != nowName)
+            {
+                // Accounts and bank products name their currency too.
+                DAHelper.ExecNonQuery("update TBAccount set MoneyName=? where MoneyName=?", m.Name, oldValue);
+                DAHelper.ExecNonQuery("update tbFinanceBondsInfo set MoneyName=? where MoneyName=?", m.Name, oldValue);
             }
 
 

@@ -84,7 +84,7 @@ namespace Selvetix.Stubs.JetOleDb
             {
                 t = Regex.Replace(t, @"#([\d :/-]+)#", "'$1'");
                 t = Regex.Replace(t, @"\[(\w+)\.(\w+)\]", "$1.$2 as [$1.$2]");
-                t = Regex.Replace(t, @"\bMSysObjects\b", "(select name as Name, 1 as Type, 0 as Flags from sqlite_master where type='table')", I);
+                t = Regex.Replace(t, @"\bMSysObjects\b", "(select name collate nocase as Name, 1 as Type, 0 as Flags from sqlite_master where type='table')", I);
                 t = Regex.Replace(t, @"\+\s*$", "||");
                 return ddl ? Regex.Replace(t, @"\bbyte\b", "tinyint", I) : t;
             });

@@ -44,7 +44,7 @@ namespace Selvetix.Tests
         public void Dispose() { _db.Dispose(); }
 
         // What the plan list and ComboBoxCate are to the add forms: the one told of the saved item.
-        class Owner : IPlanAddOrEdit, ICateAddOrEdit, IPerOrgAddOrEdit
+        class Owner : IPlanAddOrEdit, ICateAddOrEdit, IPerOrgAddOrEdit, IThingReBind
         {
             public PlanInfo Plan;
             public CateInfo Cate;
@@ -52,6 +52,7 @@ namespace Selvetix.Tests
             public void ReBindPlan(PlanInfo p) { Plan = p; }
             public void ReBindCate(CateInfo c) { Cate = c; }
             public void ReBindPerOrg(PerOrgInfo p) { Per = p; }
+            public void ReBindThing(string t) { }
         }
 
         // Pumps the message loop until the condition holds (the screens load in the background).
@@ -461,6 +462,35 @@ namespace Selvetix.Tests
                 if (msg != null) Assert.Equal(msg, lblMsg.Text);
             }
             if (msg == null) Assert.Equal(6.5m, new MoneySys().Get("美元").Rate);
+        }
+
+        [Fact]
+        public void ThingScreenListsEveryItemByName()
+        {
+            new ThingSys().Add("旅行");
+            new ThingSys().Add("装修");
+            using (Selvetix.Tally.WinUI.Admin.Thing.FrmThingAdmin f = new Selvetix.Tally.WinUI.Admin.Thing.FrmThingAdmin(new Owner()))
+            {
+                f.Show();
+                Application.DoEvents();
+                Assert.Equal(new[] { "旅行", "装修" }, Ctl<DataGridView>(f, "dgThing").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value));
+            }
+        }
+
+        [Fact]
+        public void CurrencyRenamedInItsEditFormStaysOnItsAccounts()
+        {
+            MoneyInfo m = new MoneyInfo("美元", "USD", 6.5m, false, 0, DateTime.Now);
+            Assert.Equal(1, new MoneySys().Add(ref m));
+            AccInfo acc = AddAcc("美元卡", 100, DateTime.Today, "美元");
+            using (Selvetix.Tally.WinUI.Admin.Money.FrmAdd f = new Selvetix.Tally.WinUI.Admin.Money.FrmAdd("美元"))
+            {
+                f.Show();
+                Ctl<TextBox>(f, "txtName").Text = "USD";
+                Ctl<Button>(f, "btnOk").PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal("USD", new AccSys().GetOne(acc.Id).MoneyName);
         }
 
         [Fact]

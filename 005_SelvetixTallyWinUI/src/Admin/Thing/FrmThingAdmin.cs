@@ -37,6 +37,7 @@ namespace Selvetix.Tally.WinUI.Admin.Thing
         private void BindData()
         {
             dgThing.Rows.Clear();
+            dgThing.EditMode = DataGridViewEditMode.EditProgrammatically;
             IList<string> listThing = ThingSys.ThingAll;
             foreach (string thing in listThing)
             {
@@ -45,6 +46,7 @@ namespace Selvetix.Tally.WinUI.Admin.Thing
             // With EditOnEnter, a current cell would open the first name for editing, so clearing
             // it leaves nothing selected.
             dgThing.CurrentCell = null;
+            dgThing.EditMode = DataGridViewEditMode.EditOnEnter;
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
