@@ -86,6 +86,7 @@ namespace Selvetix.Stubs.JetOleDb
                 t = Regex.Replace(t, @"\[(\w+)\.(\w+)\]", "$1.$2 as [$1.$2]");
                 t = Regex.Replace(t, @"\bMSysObjects\b", "(select name collate nocase as Name, 1 as Type, 0 as Flags from sqlite_master where type='table')", I);
                 t = Regex.Replace(t, @"\+\s*$", "||");
+                t = t.Replace("--", "- -"); // Jet has no comments: Balance--5 subtracts a negative amount
                 return ddl ? Regex.Replace(t, @"\bbyte\b", "tinyint", I) : t;
             });
             if (Regex.IsMatch(s, @"^alter\s+table\s+\S+\s+alter\s+column\s", I))

@@ -128,6 +128,27 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void DeletingADebtTopUpTakesItsAmountBack()
+        {
+            PerOrgInfo wang = new PerOrgInfo { Name = "王五", TheType = emPerOrgType.OtherPer, Contact = "", Web = "", Remark = "" };
+            new PerOrgSys().Add(ref wang, null);
+            PerOrgSys.BuildFinanceCache();
+            AccDebtInfo d = new AccDebtInfo { Name = "借款", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-5), DebtType = emDebtType.借款,
+                IoMode = emDebtIOMode.不定, OrganId = wang.Id, OwnerId = "", Balance = 1000, PrnpCount = 1000, Remark = "" };
+            string msg;
+            Assert.Equal(1, new AccDebtSys().AddDebt(ref d, null, "借款 开户", null, out msg));
+            FrmTallyBase frm = Open("DebtAdd");
+            Ctl<ComboBoxAcc>(frm, "cbxAccClaims").SelectedAcc = AccSys.AccBriefCache[d.Id];
+            Ctl<CalcEdit>(frm, "ctxtMoney").NumText = "300";
+            Assert.StartsWith("添加成功", Ok(frm));
+            Assert.Equal(-1300m, Balance(d));
+            // A debt keeps its amounts negative; the record list's 删除 (and FrmEdit's save) take them back.
+            RecInfo top = new RecSys().GetOne(new RecSys().GetFlowRecByAcc(new[] { DateTime.Today, DateTime.Today }, "all", "all", d.Id, emRecType.All).Single().Id);
+            Assert.True(new RecSys().DelOne(top, out msg));
+            Assert.Equal(-1000m, Balance(d));
+        }
+
+        [Fact]
         public void TransferThroughFrmTallyTran()
         {
             Assert.StartsWith("添加成功", Ok(Tran(_card, _cash, "200")));
