@@ -741,8 +741,8 @@ namespace Selvetix.Tally.DBAccess
                 info.Out = (decimal)r["RecOut"];
                 info.OutDef = (decimal)r["RecOutDef"];
             }
-            info.Cost = (decimal)r[R_Cost_FD];
-            info.Quantity = (decimal)int.Parse(r[R_Quan_FD].ToString());
+            info.Cost = r[R_Cost_FD] is DBNull ? 0 : (decimal)r[R_Cost_FD];
+            info.Quantity = r[R_Quan_FD] is DBNull ? 0 : (decimal)int.Parse(r[R_Quan_FD].ToString());
             info.ProId = r[R_ProId_FD].ToString();
             info.FlagBit = (byte)r["FlagBit"];
             return info;

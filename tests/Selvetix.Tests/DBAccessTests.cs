@@ -18,6 +18,8 @@ namespace Selvetix.Tests
             ShipScript(_dir, "PearlBase.sql");
             SysConfigInfo.InitConfigInfo(_dir);
             new DALHelper().InitDAL();
+            // The securities database is opened lazily, beside this book.
+            typeof(DALHelper).GetField("_daHelpOther", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
         }
 
         public void Dispose() { Directory.Delete(_dir, true); }

@@ -36,5 +36,21 @@ namespace Selvetix.Tests
                 Assert.Equal(80m, dv.Rows[1].Cells["colBalance"].Value);
             }
         }
+
+        [Fact]
+        public void GoodsAccountOpensWithItsOpeningRecord()
+        {
+            // The opening record of a goods account carries no goods.
+            AccInfo acc = new AccInfo { Name = "家具", MoneyName = "人民币", BeginDate = DateTime.Today };
+            string msg;
+            Assert.Equal(1, new AccMoneySys().Add(ref acc, null, "家具 开户", null, emAccType.GoodsAssets, out msg));
+            WinUIConfig.MainForm = new FrmMain();
+            using (FrmRecList f = new FrmRecList(acc.Id))
+            {
+                f.Show();
+                DataGridView dv = Ctl<DataGridView>(f, "dvUser");
+                Assert.Equal("家具 开户", Assert.Single(dv.Rows.Cast<DataGridViewRow>()).Cells["colRemark"].Value);
+            }
+        }
     }
 }

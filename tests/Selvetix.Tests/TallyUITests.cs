@@ -217,6 +217,51 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void FundPlanOffersFundsNotStocks()
+        {
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
+            FinanceInfo stock = new FinanceInfo { Code = "600000", Name = "浦发银行", PyCode = "pfyh", Price = 10, ProType = emFinanceProType.沪A股, ProClass = emFinanceProClass.Stock };
+            FinanceInfo fund = new FinanceInfo { Code = "110011", Name = "易方达", PyCode = "yfd", Price = 1.5m, ProType = emFinanceProType.开放基金, ProClass = emFinanceProClass.Fund };
+            new FinanceInfoSys().Add(ref stock);
+            new FinanceInfoSys().Add(ref fund);
+            using (var f = new Selvetix.Tally.WinUI.Plan.FrmAddFundRegularIn { PlanType = emPlanType.FundRegularIn })
+            {
+                f.Show();
+                Application.DoEvents();
+                var cb = (ComboBoxStock)f.GetType().GetField("cbxFinance", Any).GetValue(f);
+                cb.ShowDropDown();
+                Control pop = (Control)typeof(ComboBoxStock).GetField("_ucStock", Any).GetValue(cb);
+                Assert.Equal(new object[] { "110011" }, Ctl<DataGridView>(pop, "dvUser").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                cb.Close();
+            }
+        }
+
+        [Fact]
+        public void BondBoughtThroughTheTallyScreenIsInTheHeldInvestmentList()
+        {
+            AccInvInfo acc = new AccInvInfo { Name = "债券账户", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10), AccType = emAccType.Bonds, InvType = emAccInvType.Bonds, MoneyAccId = _card.Id };
+            string msg;
+            Assert.Equal(1, new AccInvSys().Add(ref acc, null, "债券账户 开户", null, out msg));
+            FinanceBondsInfo bonds = new FinanceBondsInfo { ProName = "国债2026", ProType = emFinanceProType.债卷, MoneyName = "人民币", BeginDate = DateTime.Today, EndDate = DateTime.Today.AddYears(1), Period = 1, Rates = 3 };
+            Assert.True(new FinanceBondsInfoSys().Add(ref bonds));
+            FrmTallyBase frm = Open("BondsIn");
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), acc);
+            ((ComboBoxBonds)frm.GetType().GetField("cbxFinance", Any).GetValue(frm)).SelectFinance = bonds;
+            Ctl<CalcEdit>(frm, "ctxtMoney").NumText = "10000";
+            Ctl<CalcEdit>(frm, "ctxtOut").NumText = "9900";
+            Assert.StartsWith("添加成功", Ok(frm));
+            using (Form host = new Form())
+            using (Selvetix.Tally.WinUI.Stat.FrmInvLook look = new Selvetix.Tally.WinUI.Stat.FrmInvLook { TopLevel = false, Parent = host })
+            {
+                host.Show();
+                look.Show();
+                Application.DoEvents();
+                DataGridViewRow row = Ctl<DataGridView>(look, "dvUser").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "  国债2026");
+                Assert.Equal(new object[] { 10000m, 9900m, 10000m }, new[] { row.Cells[1].Value, row.Cells[2].Value, row.Cells[3].Value });
+            }
+        }
+
+        [Fact]
         public void FormsRefuseAnEmptyAmountAndATransferToTheSameAccount()
         {
             Ok(InOut("Out", _cash, CateIDSys.其它支出, ""));

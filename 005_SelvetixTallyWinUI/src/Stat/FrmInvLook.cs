@@ -57,6 +57,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 AddInvAcc(ls, lsInv, emAccType.Gold, ref invDef);
                 AddInvAcc(ls, lsInv, emAccType.Stock, ref invDef);
                 AddInvAcc(ls, lsInv, emAccType.Fund, ref invDef);
+                AddInvAcc(ls, lsInv, emAccType.Bonds, ref invDef);
                 AddInvAcc(ls, lsInv, emAccType.BankFinancing, ref invDef);
                AddForCurrInv(ls, ref invDef);
                AddHouse(ls, ref invDef);

@@ -280,6 +280,7 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
                 _financeClass = value;
                 if (DesignMode) return;
                 _ucStock.FinanceClass = value;
+                BindData();
             }
         }
         /// <summary>
