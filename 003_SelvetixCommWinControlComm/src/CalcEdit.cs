@@ -87,9 +87,23 @@ namespace Selvetix.Comm.WinControlComm
             decimal val;
             string text = NumText;
             if (text.Length == 0 || IsNum(text, out val) || !TryCalc(text, out val))
+            {
+                RaiseValueChanged();
                 return;
+            }
             Text = val.ToString("0.##########", CultureInfo.InvariantCulture);
             SelectionStart = Text.Length;
+            RaiseValueChanged();
+        }
+
+        // 数值变了才触发 ValueChanged；未算出的算式不改变数值，空为 0
+        private void RaiseValueChanged()
+        {
+            decimal val = 0;
+            if (NumText.Length > 0 && !IsNum(NumText, out val)) return;
+            if (val == _lastValue) return;
+            _lastValue = val;
+            if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
         }
 
         #region 计算
@@ -202,12 +216,8 @@ namespace Selvetix.Comm.WinControlComm
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            // 未算出的算式不改变数值；空为 0
-            decimal val = 0;
-            if (NumText.Length > 0 && !IsNum(NumText, out val)) return;
-            if (val == _lastValue) return;
-            _lastValue = val;
-            if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+            // 输入中不触发：回车、离开或按“=”时（CalcText）才触发，处理程序就不会改写正在输入的文本
+            if (!Focused) RaiseValueChanged();
         }
         #endregion
 

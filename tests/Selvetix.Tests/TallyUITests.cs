@@ -87,6 +87,8 @@ namespace Selvetix.Tests
             {
                 t.Tick += delegate { foreach (Form f in Application.OpenForms.OfType<FrmReg>().ToList()) f.Close(); };
                 t.Start();
+                // A click takes the focus first, so the amount box being typed in is left.
+                Ctl<Button>(frm, "btnOk").Focus();
                 Ctl<Button>(frm, "btnOk").PerformClick();
             }
             Application.DoEvents();
@@ -248,6 +250,8 @@ namespace Selvetix.Tests
             Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), acc);
             ((ComboBoxBonds)frm.GetType().GetField("cbxFinance", Any).GetValue(frm)).SelectFinance = bonds;
             Ctl<CalcEdit>(frm, "ctxtMoney").NumText = "10000";
+            // Leaving the face value fills in the amount spent, which is then typed over.
+            Ctl<CalcEdit>(frm, "ctxtOut").Focus();
             Ctl<CalcEdit>(frm, "ctxtOut").NumText = "9900";
             Assert.StartsWith("添加成功", Ok(frm));
             using (Form host = new Form())

@@ -41,6 +41,29 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void TypedValueIsReportedWhenTheBoxIsLeft()
+        {
+            using (var f = new Form())
+            {
+                var c = new CalcEdit();
+                var other = new TextBox();
+                f.Controls.Add(c);
+                f.Controls.Add(other);
+                f.Show();
+                int changed = 0;
+                c.ValueChanged += delegate { changed++; };
+                c.Focus();
+                // Handlers that rewrite other boxes (FrmTallyFundRedeem) don't run while it is typed.
+                c.NumText = "1.6";
+                Assert.Equal(0, changed);
+                other.Focus();
+                Application.DoEvents();
+                Assert.Equal(1, changed);
+                Assert.Equal(1.6m, c.Value);
+            }
+        }
+
+        [Fact]
         public void EnterAndLeaveEvaluateAndEmptyBecomesZeroWithNullSet0()
         {
             using (var f = new Form())
