@@ -86,13 +86,11 @@ namespace Selvetix.Comm.WinControlComm
         {
             decimal val;
             string text = NumText;
-            if (text.Length == 0 || IsNum(text, out val) || !TryCalc(text, out val))
+            if (text.Length > 0 && !IsNum(text, out val) && TryCalc(text, out val))
             {
-                RaiseValueChanged();
-                return;
+                Text = val.ToString("0.##########", CultureInfo.InvariantCulture);
+                SelectionStart = Text.Length;
             }
-            Text = val.ToString("0.##########", CultureInfo.InvariantCulture);
-            SelectionStart = Text.Length;
             RaiseValueChanged();
         }
 
