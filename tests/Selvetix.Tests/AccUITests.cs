@@ -5,6 +5,7 @@ using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Acc;
+using Selvetix.Tally.WinUI.Comm;
 using Xunit;
 using static Selvetix.Tests.BusinessTests;
 
@@ -65,6 +66,25 @@ namespace Selvetix.Tests
             Assert.Equal(msg, Save(owner, name, money));
             Assert.Null(owner.Saved);
             Assert.Single(new AccSys().GetList(emAccType.DepositCurr, "all", "using"));
+        }
+
+        // A name typed before the creditor is chosen gets the creditor's name at its end.
+        [Fact]
+        public void AddDebtFormTakesTheCreditorAfterAShortTypedName()
+        {
+            WinUIConfig.UserName = "张三";
+            PerOrgInfo wang = new PerOrgInfo { Name = "小王", TheType = emPerOrgType.OtherPer, Contact = "", Web = "", Remark = "" };
+            new PerOrgSys().Add(ref wang, null);
+            Owner owner = new Owner();
+            using (FrmAddDebt frm = new FrmAddDebt(owner))
+            {
+                frm.Show();
+                Ctl<TextBox>(frm, "txtName").Text = "房贷";
+                Ctl<Selvetix.Tally.WinUI.Admin.PerOrg.ComboBoxPerOrg>(frm, "cbxPerOther").SelectedID = wang.Id;
+                Ctl<CalcEdit>(frm, "ctxtMoney").NumText = Ctl<CalcEdit>(frm, "ctxtBalance").NumText = "1000";
+                Ctl<Button>(frm, "btnSave").PerformClick();
+            }
+            Assert.Equal("房贷小王", owner.Saved.Name);
         }
 
         // Cash accounts added on the account screen take their opening money from the source

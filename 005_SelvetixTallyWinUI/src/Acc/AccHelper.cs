@@ -93,8 +93,8 @@ namespace Selvetix.Tally.WinUI.Acc
         /// <summary>
         /// A negative insertIndex replaces every occurrence of oldStr with newStr. Otherwise newStr
         /// is inserted at that index and oldStr is ignored, e.g. "Card" with index 0 and "My "
-        /// gives "My Card". An index past the name's length throws, and so does an empty oldStr in
-        /// replace mode.
+        /// gives "My Card". An index past the name's length puts newStr at its end; an empty oldStr
+        /// in replace mode throws.
         /// </summary>
         public string GetAccName(string oldName, string oldStr, string newStr, int insertIndex)
         {
@@ -105,7 +105,7 @@ namespace Selvetix.Tally.WinUI.Acc
             }
             else
             {
-                name = oldName.Insert(insertIndex, newStr);
+                name = oldName.Insert(Math.Min(insertIndex, oldName.Length), newStr);
             }
 
             // Both branches end here, so every new name goes through AccSys.GetValidName.
