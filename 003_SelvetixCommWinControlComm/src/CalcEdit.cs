@@ -50,12 +50,14 @@ namespace Selvetix.Comm.WinControlComm
         #endregion
 
         /// <summary>
-        /// 文本是否为一个数（算式未算出前不是）
+        /// 文本是否为一个数（算式未算出前不是）；不是时选中内容并弹出计算键盘
         /// </summary>
         public bool ValidNumText()
         {
             decimal val;
-            return IsNum(NumText, out val);
+            if (IsNum(NumText, out val)) return true;
+            ShowNumBar();
+            return false;
         }
 
         /// <summary>

@@ -268,7 +268,12 @@ namespace Selvetix.Tests
         [Fact]
         public void FormsRefuseAnEmptyAmountAndATransferToTheSameAccount()
         {
-            Ok(InOut("Out", _cash, CateIDSys.其它支出, ""));
+            FrmTallyBase frm = InOut("Out", _cash, CateIDSys.其它支出, "");
+            Ok(frm);
+            // The empty amount box is shown to the user: focused, with its calculator open.
+            CalcEdit money = Ctl<CalcEdit>(frm, "ceMoney");
+            Assert.True(money.Focused);
+            Assert.True(((ToolStripDropDown)typeof(CalcEdit).GetField("_numBar", Any).GetValue(money)).Visible);
             Assert.Equal("转账账户不能相同，请重新选择！", Ok(Tran(_cash, _cash, "10")));
             Assert.Equal(500m, Balance(_cash));
             Assert.Equal(1000m, Balance(_card));
