@@ -265,6 +265,146 @@ namespace Selvetix.Tests
             }
         }
 
+        static T F<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
+
+        // Runs what opens a modal add dialog; the dialog is filled in and its 确定 pressed as a person would.
+        static void Answer<T>(Action open, Action<T> fill) where T : Form
+        {
+            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                t.Tick += delegate
+                {
+                    T d = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                    if (d == null) return;
+                    t.Stop();
+                    fill(d);
+                    ((Button)d.AcceptButton).PerformClick();
+                    if (d.Visible) d.Close();
+                };
+                t.Start();
+                open();
+            }
+            Application.DoEvents();
+        }
+
+        static void ClickAdd(Control popup)
+        {
+            LinkLabel l = Ctl<LinkLabel>(popup, "lnkAdd");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", Any).Invoke(l, new object[] { new LinkLabelLinkClickedEventArgs(l.Links[0]) });
+        }
+
+        // A foreign-currency account holding USD 500 and EUR 720, brought in from outside.
+        static AccInvInfo ForCurrAcc()
+        {
+            string msg;
+            foreach (MoneyInfo m in new[] { new MoneyInfo("美元", "USD", 700, false, 0, DateTime.Now), new MoneyInfo("欧元", "EUR", 780, false, 0, DateTime.Now) })
+            {
+                MoneyInfo add = m;
+                new MoneySys().Add(ref add);
+            }
+            AccInvInfo acc = new AccInvInfo { Name = "外汇账户", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10), AccType = emAccType.ForeignCurrency, InvType = emAccInvType.ForeignCurrency };
+            Assert.Equal(1, new AccInvSys().Add(ref acc, null, "外汇账户 开户", null, out msg));
+            foreach (var h in new[] { Tuple.Create("美元", 500m), Tuple.Create("欧元", 720m) })
+                Assert.True(new ForCurrSys().ForCurrIn(null, new RecForCurrInfo { AccId = acc.Id, OccuDate = DateTime.Today, Remark = "", OccuPerId = "", OccuPerName = "", In = h.Item2, InMoney = h.Item1 }, null, out msg), msg);
+            return acc;
+        }
+
+        [Fact]
+        public void AddCurrencyInForeignExchangeOpensTheAddDialog()
+        {
+            AccInvInfo acc = ForCurrAcc();
+            FrmTallyBase frm = Open("ForCurrSale");
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), acc);
+            Ctl<ComboBox>(frm, "cbxMoneyOut").SelectedItem = "美元";
+            ComboBox moneyIn = Ctl<ComboBox>(frm, "cbxMoneyIn");
+            Answer<Selvetix.Tally.WinUI.Admin.Money.FrmAdd>(() => moneyIn.SelectedItem = "添加货币", d =>
+            {
+                Ctl<TextBox>(d, "txtName").Text = "日元";
+                Ctl<CalcEdit>(d, "ctxtRate").NumText = "7";
+            });
+            Assert.Equal("日元", moneyIn.Text);
+            Assert.Equal(100m, Ctl<CalcEdit>(frm, "ctxtRate").Value);
+        }
+
+        [Fact]
+        public void ForeignCurrencyAccountInfoListsItsHeldCurrencies()
+        {
+            AccInvInfo acc = ForCurrAcc();
+            using (Form host = new Form())
+            using (FrmAccInfoForCurr info = new FrmAccInfoForCurr { Acc = AccSys.AccBriefCache[acc.Id], TopLevel = false, Parent = host })
+            {
+                host.Show();
+                info.Show();
+                Application.DoEvents();
+                Assert.Equal(new object[] { "欧元", "美元" }, Ctl<DataGridView>(info, "dvPro").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            }
+        }
+
+        [Fact]
+        public void GoldSaleOffersTheHeldGoldWithItsQuantity()
+        {
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
+            AccInvInfo acc = new AccInvInfo { Name = "黄金账户", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10), AccType = emAccType.Gold, InvType = emAccInvType.Gold, MoneyAccId = _card.Id };
+            string msg;
+            Assert.Equal(1, new AccInvSys().Add(ref acc, null, "黄金账户 开户", null, out msg));
+            FinanceInfo au = new FinanceInfo { Code = "AU9999", Name = "黄金", PyCode = "hj", Price = 30, ProType = emFinanceProType.贵金属, ProClass = emFinanceProClass.Gold };
+            FinanceInfo ag = new FinanceInfo { Code = "AG9999", Name = "白银", PyCode = "by", Price = 5, ProType = emFinanceProType.贵金属, ProClass = emFinanceProClass.Gold };
+            new FinanceInfoSys().Add(ref au);
+            new FinanceInfoSys().Add(ref ag);
+            FrmTallyBase frm = Open("GoldBuyIn");
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), acc);
+            Ctl<ComboBoxStock>(frm, "cbxStock").SelectFinance = FinanceInfoSys.GetGoldFormCache(au.ProId);
+            Ctl<CalcEdit>(frm, "ctxtNum").NumText = "10";
+            Assert.StartsWith("添加成功", Ok(frm));
+
+            frm = Open("GoldBuyOut");
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), acc);
+            ComboBoxStock cb = Ctl<ComboBoxStock>(frm, "cbxStock");
+            cb.ShowDropDown();
+            UcStockPopup pop = F<UcStockPopup>(cb, "_ucStock");
+            DataGridView dv = Ctl<DataGridView>(pop, "dvUser");
+            Assert.Equal(new object[] { "AU9999" }, dv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            pop.SetSelect();
+            Assert.Equal(10m, Ctl<CalcEdit>(frm, "ctxtNum").Value);
+        }
+
+        [Fact]
+        public void StockAddedFromTheListIsListedForTheNextEntry()
+        {
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
+            FrmTallyBase frm = Open("StockIn");
+            ComboBoxStock cb = Ctl<ComboBoxStock>(frm, "cbxStock");
+            cb.ShowDropDown();
+            UcStockPopup pop = F<UcStockPopup>(cb, "_ucStock");
+            Answer<Selvetix.Tally.WinUI.Admin.Finance.FrmInfoAdd>(() => ClickAdd(pop), d =>
+            {
+                F<TextBox>(d, "txtCode").Text = "000001";
+                F<TextBox>(d, "txtName").Text = "平安银行";
+                F<CalcEdit>(d, "ctxtPrice").NumText = "12";
+            });
+            Assert.Equal("000001 | 平安银行", cb.Text);
+            cb.SelectFinance = null;   // as the saved entry's ClearInput leaves it
+            cb.ShowDropDown();
+            Assert.Equal(new object[] { "000001" }, Ctl<DataGridView>(pop, "dvUser").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            cb.Close();
+        }
+
+        [Fact]
+        public void BondAddedFromTheListIsListed()
+        {
+            FrmTallyBase frm = Open("BondsIn");
+            ComboBoxBonds cb = F<ComboBoxBonds>(frm, "cbxFinance");
+            cb.ShowDropDown();
+            Control pop = F<Control>(cb, "_ucBonds");
+            Answer<Selvetix.Tally.WinUI.Admin.Finance.FrmBondsAdd>(() => ClickAdd(pop), d =>
+            {
+                F<TextBox>(d, "txtName").Text = "国债2027";
+                F<CalcEdit>(d, "ctxtRates").NumText = "3";
+            });
+            Assert.Equal("国债2027", cb.Text);
+            Assert.Equal(new object[] { "国债2027" }, Ctl<DataGridView>(pop, "dvUser").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+        }
+
         [Fact]
         public void FormsRefuseAnEmptyAmountAndATransferToTheSameAccount()
         {

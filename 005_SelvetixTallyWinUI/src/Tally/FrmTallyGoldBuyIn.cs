@@ -51,6 +51,8 @@ namespace Selvetix.Tally.WinUI.Tally {
                ctxtPrice.TabIndex = 0;
                 }
             if (_isIn) return;
+            cbxStock.AllowAdd = false;
+            cbxStock.BindData();
             picArrow.Image=global::Selvetix.Tally.WinUI.Properties.Resources.r3;
             lblMoneyCount.Text="收回金额";
         }

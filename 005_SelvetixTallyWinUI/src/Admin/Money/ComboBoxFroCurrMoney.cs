@@ -66,8 +66,6 @@ namespace Selvetix.Tally.WinUI.Admin.Money
         /// <param name="e"></param>
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            base.OnSelectedIndexChanged(e);
-
             switch (this.Text)
             {
                 case "":
@@ -83,6 +81,7 @@ namespace Selvetix.Tally.WinUI.Admin.Money
                     }
                     break;
             }
+            base.OnSelectedIndexChanged(e);
             //如果选中的值是空，或者选中的值与上次相同则直接返回
             if (this.Text == string.Empty
                 || _oldMoneyName == this.Text)

@@ -192,6 +192,7 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
         public void ReSet(FinanceInfo i)
         {
             SelectFinance= i;
+            ReData();
         }
 
         public void ReData()

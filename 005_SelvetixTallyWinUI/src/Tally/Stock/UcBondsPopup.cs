@@ -164,7 +164,7 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
                 new Admin.Finance.FrmBankFinanceAdd(_hostControl, SelectedAcc == null ? "" : SelectedAcc.MoneyName, false).ShowDialog();
             else
                 new Admin.Finance.FrmBondsAdd(_hostControl, "", false).ShowDialog();
-            GetDate();
+            _hostControl.ReDate();
         }
 
         private void lnkWeb_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
