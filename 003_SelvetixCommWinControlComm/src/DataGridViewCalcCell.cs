@@ -53,8 +53,8 @@ namespace Selvetix.Comm.WinControlComm
         {
             get
             {
-                // Use zero as the default value.
-                return 0;
+                // Use zero as the default value, of the cell's value type.
+                return 0m;
             }
         }
     }

@@ -168,13 +168,14 @@ namespace Selvetix.Tests
             ((ComboBoxAcc)dv.EditingControl).SelectedAcc = AccSys.AccBriefCache[_cash.Id];
             dv.CurrentCell = dv.Rows[0].Cells["colCate"];
             ((ComboBoxCate)dv.EditingControl).SelectedCate = CateSys.GetCateCache(CateIDSys.其它支出);
+            // An amount with decimals, typed into the cell that begins its edit with the new-row value.
             dv.CurrentCell = dv.Rows[0].Cells["colMoney"];
-            dv.EditingControl.Text = "45";
+            dv.EditingControl.Text = "25.5";
             dv.NotifyCurrentCellDirty(true);
             dv.CurrentCell = dv.Rows[0].Cells["colRemark"];
             Assert.Equal("添加成功 1 笔", Ok(frm));
-            Assert.Equal(455m, Balance(_cash));
-            Assert.Equal(45m, new RecSys().GetFlowRecByAcc(new[] { DateTime.Today, DateTime.Today }, "all", _cash.Id, emRecType.General).Single().Out);
+            Assert.Equal(474.5m, Balance(_cash));
+            Assert.Equal(25.5m, new RecSys().GetFlowRecByAcc(new[] { DateTime.Today, DateTime.Today }, "all", _cash.Id, emRecType.General).Single().Out);
         }
 
         [Theory]
