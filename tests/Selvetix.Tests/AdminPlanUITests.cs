@@ -224,6 +224,28 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void FundPlanDescriptionNamesItsFund()
+        {
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
+            FinanceInfo fund = new FinanceInfo { Code = "110011", Name = "易方达", PyCode = "yfd", Price = 1.5m, ProType = emFinanceProType.开放基金, ProClass = emFinanceProClass.Fund };
+            Assert.Equal(1, new FinanceInfoSys().Add(ref fund));
+            PlanSys ps = new PlanSys();
+            PlanInfo plan = ps.BuildAwake("定投", "", "M1.1", DateTime.Today.ToString("yyyy-MM-dd") + "|C|1", "", false);
+            // FrmAddFundRegularIn keeps the fund it buys in CateId.
+            plan.PlanType = emPlanType.FundRegularIn;
+            plan.CateId = fund.ProId;
+            Assert.True(ps.Add(ref plan));
+            using (Form f = new Form())
+            {
+                UcPlanOne one = new UcPlanOne { PlanId = plan.Id };
+                f.Controls.Add(one);
+                f.Show();
+                one.BindData();
+                Assert.Contains("易方达", Ctl<Panel>(one, "panDesc").Controls[0].Controls.Cast<Control>().Select(c => c.Text));
+            }
+        }
+
+        [Fact]
         public void BudgetClearRowEmptiesTheMonthBeingEdited()
         {
             int year = DateTime.Now.Year;

@@ -15,8 +15,14 @@ namespace Selvetix.Tally.WinUI.Plan
 
         protected override void AddTypeLines()
         {
-            // The main account is the card, the debt or the fund account; AccOutId pays.
+            // The main account is the card, the debt or the fund account; AccOutId pays. A fund
+            // plan keeps the fund it buys in CateId.
             AddLine("账    户：", AccName(_plan.AccMainId));
+            if (_plan.PlanType == emPlanType.FundRegularIn)
+            {
+                FinanceInfo f = FinanceInfoSys.GetFundFormCache(_plan.CateId);
+                AddLine("基    金：", f == null ? "" : f.Name);
+            }
             AddLine("付款账户：", AccName(_plan.AccOutId));
             if (_plan.Amount != 0) AddLine("每次金额：", _plan.Amount.ToString("N2"));
         }
