@@ -12,6 +12,11 @@ namespace Selvetix.Comm.UpdateOneFile
     public sealed class UpdateOneFile
     {
         /// <summary>
+        /// 服务端没有更新的文件时，消息以此结尾（未替换文件）
+        /// </summary>
+        public const string NoUpdateMsg = "目前无需更新。";
+
+        /// <summary>
         /// 更新文件事件代
         /// </summary>
         /// <param name="sender"></param>
@@ -77,7 +82,7 @@ namespace Selvetix.Comm.UpdateOneFile
                     DateTime lastUpdateSer = DateTime.Parse(docserCon.SelectSingleNode("//ServerLastUpdateTime").InnerText);
                     if (lastUpdateSer <= lastUpdate)
                     {
-                        msg = name + "目前无需更新。";
+                        msg = name + NoUpdateMsg;
                         return true;
                     }
                     int fileSize =int.Parse(docserCon.SelectSingleNode("//FileSize").InnerText);

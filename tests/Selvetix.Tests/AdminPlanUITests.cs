@@ -516,6 +516,56 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void RateUpdateWithNothingNewerShowsTheServersWordAndNoSuccess()
+        {
+            // The rate page reads rate\Rate.xml and the update its client config under the program
+            // folder (here the test host's); the stand-in's Rate.xml is older than the last update.
+            string app = Application.StartupPath, dir = Path.Combine(Path.GetTempPath(), "rateup" + Guid.NewGuid().ToString("N"));
+            string conf = Path.Combine(app, "config"), rate = Path.Combine(app, "rate"), bin = AppDomain.CurrentDomain.BaseDirectory;
+            bool madeConf = !Directory.Exists(conf), madeRate = !Directory.Exists(rate);
+            Directory.CreateDirectory(conf);
+            Directory.CreateDirectory(rate);
+            Directory.CreateDirectory(Path.Combine(dir, "update"));
+            File.Copy(Path.Combine(bin, "rate", "Rate.xml"), Path.Combine(rate, "Rate.xml"), true);
+            File.Copy(Path.Combine(bin, "rate", "Rate.xml"), Path.Combine(dir, "update", "Rate.xml"));
+            File.SetLastWriteTime(Path.Combine(dir, "update", "Rate.xml"), DateTime.Now.AddDays(-1));
+            File.WriteAllText(Path.Combine(conf, "RateUpdateClientConfig.xml"), File.ReadAllText(Path.Combine(bin, "config", "RateUpdateClientConfig.xml"))
+                .Replace(":18702/", ":18902/").Replace("2000-01-01 00:00:00", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
+            string said = null;
+            try
+            {
+                using (NetHosts.Start(dir, 18900))
+                using (Selvetix.Tally.WinUI.Admin.Rate.FrmAdmin f = new Selvetix.Tally.WinUI.Admin.Rate.FrmAdmin())
+                using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    f.Show();
+                    // The update dialog is closed with its 关闭 button once it has its answer.
+                    answer.Tick += (s, e) =>
+                    {
+                        FrmUpdateOneFile u = Application.OpenForms.OfType<FrmUpdateOneFile>().FirstOrDefault(x => x.Visible);
+                        if (u == null || !u.Controls.OfType<Button>().Single().Enabled) return;
+                        answer.Stop();
+                        said = u.Controls.OfType<Label>().Single().Text;
+                        u.Controls.OfType<Button>().Single().PerformClick();
+                    };
+                    answer.Start();
+                    LinkLabel lnk = Ctl<LinkLabel>(f, "lnkUpdate");
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lnk, new object[] { new LinkLabelLinkClickedEventArgs(lnk.Links[0]) });
+                    Assert.Equal("存贷款利率目前无需更新。", said);
+                    Assert.NotEqual("更新成功", Ctl<LabelMsg>(f, "lblMsg").Text);
+                }
+            }
+            finally
+            {
+                File.Delete(Path.Combine(conf, "RateUpdateClientConfig.xml"));
+                File.Delete(Path.Combine(rate, "Rate.xml"));
+                if (madeConf) Directory.Delete(conf);
+                if (madeRate) Directory.Delete(rate);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void NetworkScreensShowTheStandInsAnswers()
         {
             string dir = Path.Combine(Path.GetTempPath(), "adminplan" + Guid.NewGuid().ToString("N"));

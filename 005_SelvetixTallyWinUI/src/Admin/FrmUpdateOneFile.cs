@@ -7,7 +7,7 @@ using Selvetix.Tally.WinUI.Comm;
 namespace Selvetix.Tally.WinUI.Admin
 {
     /// <summary>
-    /// 联网更新一项（利率、理财产品），更新成功返回OK
+    /// 联网更新一项（利率、理财产品），替换了文件才返回OK
     /// </summary>
     public sealed class FrmUpdateOneFile : Form
     {
@@ -36,13 +36,14 @@ namespace Selvetix.Tally.WinUI.Admin
                 return;
             }
             pbarMain.Visible = false;
-            if (e.IsOk)
+            // OK only when the file was replaced; with nothing newer the server's word is shown.
+            if (e.IsOk && !e.Msg.EndsWith(UpdateOneFile.NoUpdateMsg))
             {
                 DialogResult = DialogResult.OK;
                 Close();
                 return;
             }
-            lblMsg.Text = "更新失败！" + e.Msg;
+            lblMsg.Text = e.IsOk ? e.Msg : "更新失败！" + e.Msg;
             btnClose.Enabled = true;
         }
 
