@@ -7,6 +7,7 @@ using System.Xml;
 using Selvetix.Stubs.NetHosts;
 using Selvetix.Tally.TallyNet;
 using Xunit;
+using AutoUpdate = Selvetix.Tally.AutoUpdateTally.Program;
 
 namespace Selvetix.Tests
 {
@@ -89,6 +90,49 @@ namespace Selvetix.Tests
                     Directory.Delete(temp, true);
                 else
                     foreach (var f in new[] { "nethostsClient.xml", "nethostsRate.xml", "updateFileOne.tmp" })
+                        File.Delete(Path.Combine(temp, f));
+            }
+        }
+
+        [Fact]
+        public void AutoUpdateTallyReplacesTheProgramFileOnlyWithANewerOne()
+        {
+            // The updater works beside the program (Application.StartupPath, here the test host's
+            // folder) with the shipped client config; the files made there are removed at the end.
+            string start = Application.StartupPath, conf = Path.Combine(start, "config"), temp = Path.Combine(start, "temp");
+            string program = Path.Combine(start, AutoUpdate.ProgramFile), served = Path.Combine(_dir, "update", AutoUpdate.ProgramFile);
+            bool madeConf = !Directory.Exists(conf), madeTemp = !Directory.Exists(temp);
+            Directory.CreateDirectory(conf);
+            Directory.CreateDirectory(temp);
+            var said = new System.Collections.Generic.List<string>();
+            try
+            {
+                File.WriteAllText(program, "old");
+                File.WriteAllText(served, "new");
+                File.WriteAllText(Path.Combine(conf, "SysUpdateClientConfig.xml"), File.ReadAllText(Path.Combine(
+                    AppDomain.CurrentDomain.BaseDirectory, "config", "SysUpdateClientConfig.xml")).Replace(":18702/", ":18802/"));
+                AutoUpdate.Update(false, said.Add);
+                Assert.Equal("new", File.ReadAllText(program));
+                Assert.Equal("更新成功，请重新启动记账程序。", said.Last());
+
+                // A file no newer than the last update changes nothing, and is told of only when asked.
+                File.WriteAllText(served, "other");
+                File.SetLastWriteTime(served, DateTime.Now.AddDays(-1));
+                said.Clear();
+                AutoUpdate.Update(false, said.Add);
+                AutoUpdate.Update(true, said.Add);
+                Assert.Equal("new", File.ReadAllText(program));
+                Assert.Equal(new[] { "系统程序目前无需更新。" }, said);
+            }
+            finally
+            {
+                File.Delete(program);
+                File.Delete(Path.Combine(conf, "SysUpdateClientConfig.xml"));
+                if (madeConf) Directory.Delete(conf);
+                if (madeTemp)
+                    Directory.Delete(temp, true);
+                else
+                    foreach (var f in new[] { AutoUpdate.ProgramFile, "updateFileOne.tmp" })
                         File.Delete(Path.Combine(temp, f));
             }
         }
