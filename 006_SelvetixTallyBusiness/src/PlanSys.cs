@@ -673,10 +673,10 @@ namespace Selvetix.Tally.Business
                 case emDebtIOMode.不定:
                     return false;
                 case emDebtIOMode.一次性:
-                    re.Out = acc.Balance;
+                    re.Out = acc.AccType == emAccType.Debt ? -acc.Balance : acc.Balance;
                     // A promissory note is settled in full at its balance, with interest equal to
                     // balance times Rates percent. Example: balance 1000 at Rates 5 gives 50. The
-                    // sign is flipped for 借款单 accounts.
+                    // sign of a 借款单 balance, kept negative, is flipped for both.
                     re.Interest = (acc.AccType == emAccType.Debt ? -acc.Balance : acc.Balance) * acc.Rates / 100; 
                     break;
                 default:

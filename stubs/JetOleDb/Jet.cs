@@ -5,9 +5,10 @@
 // ships with the program. The workgroup file, user and password parts of the connection string are not
 // used. Sql() rewrites the Jet dialect that the program sends, and only that: #date# literals, TOP n,
 // DELETE and UPDATE over a join, Jet's "alias.column" names for a column that two joined sources share,
-// the Jet types of count/sum/max/min and CLng results, MSysObjects, text + 'text', byte columns and
-// ALTER COLUMN in DDL, Yes/No columns in ORDER BY (Jet's True is -1), and the functions Now(), Year(),
-// Month(), CStr(), CLng(), Len() and Format(date, 'yyyymm').
+// the Jet types of count/sum/max/min and CLng results, MSysObjects, text + 'text', byte columns, text
+// columns (compared and sorted without case, as Jet's) and ALTER COLUMN in DDL, Yes/No columns in ORDER
+// BY (Jet's True is -1), and the functions Now(), Year(), Month(), CStr(), CLng(), Len() and
+// Format(date, 'yyyymm').
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -87,7 +88,9 @@ namespace Selvetix.Stubs.JetOleDb
                 t = Regex.Replace(t, @"\bMSysObjects\b", "(select name collate nocase as Name, 1 as Type, 0 as Flags from sqlite_master where type='table')", I);
                 t = Regex.Replace(t, @"\+\s*$", "||");
                 t = t.Replace("--", "- -"); // Jet has no comments: Balance--5 subtracts a negative amount
-                return ddl ? Regex.Replace(t, @"\bbyte\b", "tinyint", I) : t;
+                // Jet compares and sorts text without regard to case; SQLite does so on a NOCASE column.
+                return ddl ? Regex.Replace(Regex.Replace(t, @"\bbyte\b", "tinyint", I),
+                    @"(?<=[\w\]]\s+)(?:varchar|char|text|memo)\b(?:\s*\(\s*\d+\s*\))?", "$0 collate nocase", I) : t;
             });
             if (Regex.IsMatch(s, @"^alter\s+table\s+\S+\s+alter\s+column\s", I))
                 return "select 0"; // a SQLite column takes text of any length

@@ -404,6 +404,26 @@ namespace Selvetix.Tests
             Assert.Equal("Y1.5.17", plan.FreqCode);
         }
 
+        // 用户管理's add form (User.FrmAdd) refuses a log-on name in use in another case: Jet
+        // compares text without case.
+        [Fact]
+        public void UserAddFormRefusesALogonNameInUseInAnotherCase()
+        {
+            string[] ids = new[] { "安娜", "李四" }.Select(n => { PerOrgInfo p = new PerOrgInfo { Name = n, TheType = emPerOrgType.Finance,
+                Contact = "", Web = "", Remark = "" }; new PerOrgSys().Add(ref p, null); return p.Id; }).ToArray();
+            Assert.Equal(1, new UserSys().Add(new UserInfo { PerId = ids[0], LogonName = "anna", Pw = "pw" }, AdminHelper.CryptKey));
+            using (Selvetix.Tally.WinUI.Admin.User.FrmAdd f = new Selvetix.Tally.WinUI.Admin.User.FrmAdd("", true))
+            {
+                f.Show();
+                Ctl<ComboBoxPerOrg>(f, "cbxFinance").SelectedID = ids[1];
+                Ctl<TextBox>(f, "txtLogName").Text = "ANNA";
+                Ctl<TextBox>(f, "txtPw1").Text = Ctl<TextBox>(f, "txtPw2").Text = "pw";
+                Ctl<Button>(f, "btnSave").PerformClick();
+                Assert.Null(new UserSys().GetOne(ids[1], AdminHelper.CryptKey));
+                Assert.Equal("此登录名已使用,请更换", Ctl<LabelMsg>(f, "lblMsg").Text);
+            }
+        }
+
         // Backup and restore (FrmDataBak) read and write the database in the program folder
         // (Application.StartupPath, here the test host's), so the book is made there. The restore
         // asks for the password of an encrypted backup (FrmBakPw): pw is typed there.

@@ -107,6 +107,24 @@ namespace Selvetix.Tests
             Assert.Equal(emPlanState.End, ps.GetOne(p.Id).State);
         }
 
+        // A 债务 repaid 一次性 with 自动记账 (FrmAddDebt.GetPlan), due date passed: the next start
+        // pays principal plus interest from the paying account and clears the debt.
+        [Fact]
+        public void DueLumpSumDebtIsRepaidByItsAutoTallyPlan()
+        {
+            AccInfo cash = AddAcc("现金", 10000, D(1, 1));
+            AccDebtInfo debt = new AccDebtInfo { Name = "借款", MoneyName = "人民币", Balance = 6000, PrnpCount = 6000, Rates = 5,
+                BeginDate = D(1, 1), FirstDate = DateTime.Today.AddDays(-1), IoMode = emDebtIOMode.一次性, PeriodTotle = 1, OwnerId = "", OrganId = "" };
+            PlanInfo p = new PlanInfo { Name = "借款到期还款自动记账", AccOutId = cash.Id, PlanType = emPlanType.DebtTally, AutoDo = true,
+                FreqCode = "Acc", IsSys = true, BeginDate = D(1, 1) };
+            string msg;
+            Assert.Equal(1, new AccDebtSys().AddDebt(ref debt, null, "借款 开户", new System.Collections.Generic.List<PlanInfo> { p }, out msg));
+
+            Assert.True(new PlanSys().BuildDuePlanItem());
+            Assert.Equal(0m, Balance(debt));
+            Assert.Equal(3700m, Balance(cash));
+        }
+
         [Fact]
         public void MonthlyStatSumsInAndOutPerMonth()
         {
