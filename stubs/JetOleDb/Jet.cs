@@ -7,8 +7,8 @@
 // DELETE and UPDATE over a join, Jet's "alias.column" names for a column that two joined sources share,
 // the Jet types of count/sum/max/min and CLng results, MSysObjects, text + 'text', byte columns, text
 // columns (compared and sorted without case, as Jet's) and ALTER COLUMN in DDL, Yes/No columns in ORDER
-// BY (Jet's True is -1), and the functions Now(), Year(), Month(), CStr(), CLng(), Len() and
-// Format(date, 'yyyymm').
+// BY (Jet's True is -1), a date inserted as text in the current culture, and the functions Now(), Year(),
+// Month(), CStr(), CLng(), Len() and Format(date, 'yyyymm').
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -101,6 +101,9 @@ namespace Selvetix.Stubs.JetOleDb
             if (m.Success)
                 return "update " + m.Groups[1] + " set " + m.Groups[4] + " where rowid in (select " + m.Groups[2] + ".rowid from "
                     + m.Groups[1] + " as " + m.Groups[2] + " " + m.Groups[3] + " where " + m.Groups[5] + ")";
+            m = Regex.Match(s, @"^insert\s+into\s+(\w+)\s*\(([^)]*)\)\s*values\s*\((.*)\)$", I);
+            if (m.Success)
+                return s.Substring(0, m.Groups[3].Index) + TextDates(c, m.Groups[1].Value, m.Groups[2].Value.Split(','), m.Groups[3].Value) + ")";
             if (!Regex.IsMatch(s, @"^select\s", I))
                 return s;
             // Jet's True is -1, so ordered by a Yes/No column its True rows come first; SQLite's 1 sorts them last.
@@ -172,11 +175,29 @@ namespace Selvetix.Stubs.JetOleDb
             return ColType(c, m.Groups[2].Value);
         }
 
-        static string ColType(SqliteConnection c, string column)
+        // Jet takes a date written as text in the current culture (as the old-data import writes it, or as
+        // yyyy-MM-dd) into a date column; the stand-in keeps a date as yyyy-MM-dd HH:mm:ss text, the form
+        // that Mono.Data.Sqlite reads and that compares as the dates do.
+        static string TextDates(SqliteConnection c, string table, string[] cols, string values)
+        {
+            string[] parts = Regex.Split(values, "('(?:[^']|'')*')");
+            DateTime d;
+            for (int i = 0, n = 0; i < parts.Length; i++)
+                if (i % 2 == 0)
+                    n += parts[i].Count(ch => ch == ',');
+                else if (!Regex.IsMatch(parts[i], @"^'\d{4}-\d\d-\d\d \d\d:\d\d:\d\d'$") && n < cols.Length
+                    && DateTime.TryParse(parts[i].Trim('\''), CultureInfo.CurrentCulture, DateTimeStyles.None, out d)
+                    && string.Equals(ColType(c, cols[n].Trim(), table), "datetime", StringComparison.OrdinalIgnoreCase))
+                    parts[i] = "'" + d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
+            return string.Concat(parts);
+        }
+
+        static string ColType(SqliteConnection c, string column, string table = "%")
         {
             using (SqliteCommand cmd = new SqliteCommand("select p.type from sqlite_master m join pragma_table_info(m.name) p"
-                + " where m.type='table' and p.name=? collate nocase", c))
+                + " where m.type='table' and m.name like ? and p.name=? collate nocase", c))
             {
+                cmd.Parameters.Add(new SqliteParameter { Value = table });
                 cmd.Parameters.Add(new SqliteParameter { Value = column });
                 return Regex.Replace(Convert.ToString(cmd.ExecuteScalar()), @"\(.*", "");
             }

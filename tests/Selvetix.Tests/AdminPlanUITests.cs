@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Selvetix.Comm.DBAccessComm;
 using Selvetix.Comm.WinControlComm;
 using Selvetix.Stubs.NetHosts;
 using Selvetix.Tally.Business;
@@ -425,24 +426,32 @@ namespace Selvetix.Tests
         }
 
         // Backup and restore (FrmDataBak) read and write the database in the program folder
-        // (Application.StartupPath, here the test host's), so the book is made there. The restore
-        // asks for the password of an encrypted backup (FrmBakPw): pw is typed there.
-        [Theory]
-        [InlineData("bak-pw", true)]
-        [InlineData("wrong", false)]
-        public void EncryptedBackupRestoresOnlyWithItsPassword(string pw, bool restored)
+        // (Application.StartupPath, here the test host's), so the book is made there; returns its
+        // data folder. Backups go to bakDir, made new.
+        static string AppBook(string bakDir)
         {
-            string app = Application.StartupPath, data = Path.Combine(app, "data"), temp = Path.Combine(app, "temp");
-            string bakDir = Path.Combine(Path.GetTempPath(), "bak" + Guid.NewGuid().ToString("N")), bak = Path.Combine(bakDir, "Finance.bak");
-            bool madeTemp = !Directory.Exists(temp);
+            string app = Application.StartupPath, data = Path.Combine(app, "data");
             if (Directory.Exists(data)) Directory.Delete(data, true);
-            Directory.CreateDirectory(temp);
             Directory.CreateDirectory(bakDir);
             DBAccessTests.ShipScript(app, "PearlBase.sql");
             SysConfigInfo.InitConfigInfo(app);
             new DALHelper().InitDAL();
             AccSys.BuildAccBriefCache();
             WinUIConfig.BakPath = bakDir;
+            return data;
+        }
+
+        // The restore asks for the password of an encrypted backup (FrmBakPw): pw is typed there.
+        [Theory]
+        [InlineData("bak-pw", true)]
+        [InlineData("wrong", false)]
+        public void EncryptedBackupRestoresOnlyWithItsPassword(string pw, bool restored)
+        {
+            string temp = Path.Combine(Application.StartupPath, "temp");
+            string bakDir = Path.Combine(Path.GetTempPath(), "bak" + Guid.NewGuid().ToString("N")), bak = Path.Combine(bakDir, "Finance.bak");
+            bool madeTemp = !Directory.Exists(temp);
+            Directory.CreateDirectory(temp);
+            string data = AppBook(bakDir);
             string said = null;
             try
             {
@@ -484,6 +493,77 @@ namespace Selvetix.Tests
                 Directory.Delete(data, true);
                 if (madeTemp) Directory.Delete(temp, true);
                 Directory.Delete(bakDir, true);
+            }
+        }
+
+        // 导入2.0以前版本数据 (FrmUpdata2_0) of an old-version file (no tbAccInvExt table), made by the
+        // Jet stand-in from a script: an account in each currency and a record, with dates. The book
+        // is backed up first; a file without its log table fails the import, which the form says.
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void OldVersionImportBacksUpTheBookAndItsDatesReadBack(bool withLog)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "old" + Guid.NewGuid().ToString("N")), old = Path.Combine(dir, "old.mdb");
+            string data = AppBook(dir), t = "'2009-03-05 09:00:00'";
+            WinUIConfig.BakSaveSum = 10; // as the program's config has it
+            AddAcc("工资卡", 50, DateTime.Today);
+            File.WriteAllText(Path.Combine(dir, "old.sql"), string.Join(";\n",
+                "create table tbCateInOut (cateId text, cateName text, parentId text, cateType byte, cateLevel byte, remark memo, sortNO int, isHide bit, isSys bit)",
+                "insert into tbCateInOut values ('c1','工资','0',1,1,'',1,0,0)",
+                "create table tbPerOrg (perOrgId text, perOrgName text, perOrgType byte, sortNO int, remark memo)",
+                "create table tbMoneyType (moneyName text, rate money, updateTime datetime, isDef bit, sortNO int, ab text)",
+                "insert into tbMoneyType values ('美元',700," + t + ",0,1,'USD')",
+                "create table tbAccount (accId text, accName text, accType byte, accNO text, ownerID text, organID text, moneyName text,"
+                    + " remark memo, balance money, beginDate datetime, accFlag byte, sortNO int, createTime datetime, updateTime datetime)",
+                "insert into tbAccount values ('a1','现金',0,'','','','人民币','',100," + t + ",0,1," + t + "," + t + ")",
+                "insert into tbAccount values ('a2','美元卡',11,'','','','美元','',10," + t + ",0,2," + t + "," + t + ")",
+                "create table tbRecord (recordId text, accId text, cateId text, recIn money, recOut money, recInDef money, recOutDef money, occuDate datetime,"
+                    + " occuPerID text, remark memo, accBalance money, doType byte, doID text, isMain bit, recType byte, createTime datetime, updateTime datetime)",
+                "insert into tbRecord values ('r1','a1','c1',100,null,100,null,'2009-03-05','','工资',100,11,'',1,0," + t + "," + t + ")",
+                "create table tbPlan (planId text, lastBuildTime datetime)",
+                "create table tbNote (noteDate datetime, body memo, awoke bit, noteText text)",
+                "create table tbBudget (bCateId text)",
+                withLog ? "create table tbLog (logID text, content memo, doTime datetime, userName text)" : "",
+                "create table tbCommWord (commWord text, wordID text, createTime datetime)", ""));
+            new DAHelperOther("Data Source=" + old, DAHelperOther.emDBType.Access).ExecScalar("select 1");
+            int asked = 0;
+            try
+            {
+                using (FrmUpdata2_0 f = new FrmUpdata2_0(false))
+                using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    // The confirmation, then the message of the outcome.
+                    answer.Tick += (s, e) =>
+                    {
+                        foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal).ToList()) { asked++; d.DialogResult = DialogResult.OK; }
+                    };
+                    answer.Start();
+                    // The form's controls have no names: its fields are read.
+                    Func<string, object> c = n => typeof(FrmUpdata2_0).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    f.Show();
+                    ((TextBox)c("txtPath")).Text = old;
+                    ((Button)c("btnOk")).PerformClick();
+                    Assert.Equal(2, asked);
+                    Assert.Equal(withLog, f.DialogResult == DialogResult.OK);
+                    Assert.Equal(!withLog, ((Button)c("btnOk")).Enabled && ((TextBox)c("txtMsg")).Text.Contains("导入失败！"));
+                }
+                string bak = Assert.Single(Directory.GetFiles(dir, "Finance*.bak"));
+                Assert.Equal(1, Convert.ToInt32(new DAHelperOther("Data Source=" + bak, DAHelperOther.emDBType.Access)
+                    .ExecScalar("select count(*) from tbAccount where AccName='工资卡'")));
+                if (!withLog) return;
+                using (Selvetix.Tally.WinUI.Acc.FrmAdmin a = new Selvetix.Tally.WinUI.Acc.FrmAdmin())
+                {
+                    a.Show();
+                    Assert.Equal("余额合计：170.00", Ctl<Label>(a, "lblBalan").Text);
+                }
+                RecInfoExt r = Assert.Single(new RecSys().GetFlowRecByAcc(new[] { new DateTime(2009, 3, 5), new DateTime(2009, 3, 31) }, "all", "all", "a1", emRecType.All));
+                Assert.Equal(100m, r.In);
+            }
+            finally
+            {
+                Directory.Delete(data, true);
+                Directory.Delete(dir, true);
             }
         }
 

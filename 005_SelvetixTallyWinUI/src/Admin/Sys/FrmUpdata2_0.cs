@@ -54,13 +54,25 @@ namespace Selvetix.Tally.WinUI.Admin.Sys
 
             btnOk.Enabled = btnFile.Enabled = false;
             Cursor = Cursors.WaitCursor;
+            // As the backup page says: the data is first backed up to the backup folder.
+            new AdminHelper().AutoBak();
             string msg;
-            bool ok = new AdminSys().Update(this, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path + ";", SysConfigInfo.FirstDay, out msg);
+            bool ok;
+            try
+            {
+                ok = new AdminSys().Update(this, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path + ";", SysConfigInfo.FirstDay, out msg);
+            }
+            catch (Exception ex)
+            {
+                ok = false;
+                msg = ex.Message;
+            }
             Cursor = Cursors.Default;
             btnOk.Enabled = btnFile.Enabled = true;
             if (!ok)
             {
                 AddMsg("导入失败！" + msg);
+                MessageBoxMy.WinMsg(this, "导入失败！" + msg, MessageBoxIcon.Error);
                 return;
             }
             LogSys.Add("导入2.0以前版本数据：" + Path.GetFileName(path), WinUIConfig.UserName);
