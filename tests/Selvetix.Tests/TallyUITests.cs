@@ -342,6 +342,25 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void GoodsAccountInfoListsItsGoods()
+        {
+            AccInfo acc = new AccInfo { Name = "家具", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10) };
+            string msg;
+            Assert.Equal(1, new AccMoneySys().Add(ref acc, null, "家具 开户", null, emAccType.GoodsAssets, out msg));
+            // As FrmTallyGoodsAdd saves a new item bought with no paying account.
+            GoodsInfo g = new GoodsInfo { AccId = acc.Id, ProId = "", Name = "沙发", Classify = "", Unit = "件", Sum = 1, Cost = 3000, Valuation = 3000, Remark = "" };
+            Assert.True(new GoodsSys().Add(null, g, new RecGoodsInfo { RecType = emRecType.General, OccuDate = DateTime.Today, OccuPerId = "", OccuPerName = "", AddCutType = "购入" }, null, out msg), msg);
+            using (Form host = new Form())
+            using (FrmAccInfoGoods info = new FrmAccInfoGoods { Acc = AccSys.AccBriefCache[acc.Id], TopLevel = false, Parent = host })
+            {
+                host.Show();
+                info.Show();
+                Application.DoEvents();
+                Assert.Equal(new object[] { "沙发" }, Ctl<DataGridView>(info, "dvPro").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            }
+        }
+
+        [Fact]
         public void GoldSaleOffersTheHeldGoldWithItsQuantity()
         {
             DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");

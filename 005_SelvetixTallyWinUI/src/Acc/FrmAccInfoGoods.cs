@@ -19,12 +19,13 @@ namespace Selvetix.Tally.WinUI.Acc
             AddTab("资金流动明细", ucRec);
             AddTab("相关计划、提醒", ucAccPlan);
             this.Name = this.Text = "FrmAccInfoGoods";
-            this.Load += new EventHandler(FrmAccInfoGoods_Load);
+            this.HandleCreated += new EventHandler(FrmAccInfoGoods_Load);
         }
 
         private void FrmAccInfoGoods_Load(object sender, EventArgs e)
         {
-            // The controls read their account when they load, so Acc is set on all of them first.
+            // The controls read their account when they load, which the first tab does before the
+            // form's Load; the form's handle is made before any of them, so Acc is set there.
             ucGoodsList.Acc = ucGoodsCostValColumn.Acc = ucRec.Acc = ucAccPlan.Acc = Acc;
         }
     }
