@@ -674,10 +674,10 @@ namespace Selvetix.Tally.Business
                     return false;
                 case emDebtIOMode.一次性:
                     re.Out = acc.AccType == emAccType.Debt ? -acc.Balance : acc.Balance;
-                    // A promissory note is settled in full at its balance, with interest equal to
-                    // balance times Rates percent. Example: balance 1000 at Rates 5 gives 50. The
-                    // sign of a 借款单 balance, kept negative, is flipped for both.
-                    re.Interest = (acc.AccType == emAccType.Debt ? -acc.Balance : acc.Balance) * acc.Rates / 100; 
+                    // A promissory note is settled in full at its balance (a 借款单's, kept
+                    // negative, with its sign flipped), with interest equal to that amount times
+                    // Rates percent. Example: balance 1000 at Rates 5 gives 50.
+                    re.Interest = re.Out * acc.Rates / 100;
                     break;
                 default:
                     IList<DebtInOutInfo> l = DebtSys.GetDebtInOut(acc.Id);
