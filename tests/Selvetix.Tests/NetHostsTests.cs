@@ -1,11 +1,15 @@
 using System;
 using System.Collections.Specialized;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Selvetix.Stubs.NetHosts;
 using Selvetix.Tally.TallyNet;
+using Selvetix.Tally.WinUI.Comm;
 using Xunit;
 using AutoUpdate = Selvetix.Tally.AutoUpdateTally.Program;
 
@@ -97,21 +101,15 @@ namespace Selvetix.Tests
         [Fact]
         public void AutoUpdateTallyReplacesTheProgramFileOnlyWithANewerOne()
         {
-            // The updater works beside the program (Application.StartupPath, here the test host's
-            // folder) with the shipped client config; the files made there are removed at the end.
-            string start = Application.StartupPath, conf = Path.Combine(start, "config"), temp = Path.Combine(start, "temp");
-            string program = Path.Combine(start, AutoUpdate.ProgramFile), served = Path.Combine(_dir, "update", AutoUpdate.ProgramFile);
-            bool madeConf = !Directory.Exists(conf), madeTemp = !Directory.Exists(temp);
-            Directory.CreateDirectory(conf);
-            Directory.CreateDirectory(temp);
-            var said = new System.Collections.Generic.List<string>();
-            try
+            InUpdaterFolder((start, served) =>
             {
+                string program = Path.Combine(start, AutoUpdate.ProgramFile);
+                var said = new System.Collections.Generic.List<string>();
                 File.WriteAllText(program, "old");
                 File.WriteAllText(served, "new");
-                File.WriteAllText(Path.Combine(conf, "SysUpdateClientConfig.xml"), File.ReadAllText(Path.Combine(
-                    AppDomain.CurrentDomain.BaseDirectory, "config", "SysUpdateClientConfig.xml")).Replace(":18702/", ":18802/"));
-                AutoUpdate.Update(false, said.Add);
+                // The user closes the program when asked; closed on a Sunday, it empties temp first.
+                AutoUpdate.Update(false, m => { said.Add(m); if (m.StartsWith("已下载")) typeof(AdminHelper).GetMethod(
+                    "DelTempFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new AdminHelper(), null); });
                 Assert.Equal("new", File.ReadAllText(program));
                 Assert.Equal("更新成功，请重新启动记账程序。", said.Last());
 
@@ -123,17 +121,64 @@ namespace Selvetix.Tests
                 AutoUpdate.Update(true, said.Add);
                 Assert.Equal("new", File.ReadAllText(program));
                 Assert.Equal(new[] { "系统程序目前无需更新。" }, said);
+            });
+        }
+
+        [Fact]
+        public void SysUpdateStartsTheUpdaterBesideTheProgram()
+        {
+            // 现在更新 and the check on open start AutoUpdateTally.exe beside the program, copied here with the
+            // UpdateOneFile it loads; it downloads the newer program file, then waits for the user and is stopped.
+            var before = Process.GetProcesses().Select(p => p.Id).ToList();
+            InUpdaterFolder((start, served) =>
+            {
+                string down = Path.Combine(start, AutoUpdate.ProgramFile + ".new");
+                string[] files = { "AutoUpdateTally.exe", "Selvetix.Comm.UpdateOneFile.dll" };
+                try
+                {
+                    foreach (var f in files)
+                        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, f), Path.Combine(start, f), true);
+                    File.WriteAllText(served, "new");
+                    new UpdateSys().RunAutoUpdata(false);
+                    for (int i = 0; i < 600 && !(File.Exists(down) && new FileInfo(down).Length == 3); i++)
+                        Thread.Sleep(100);
+                    Assert.Equal("new", File.ReadAllText(down));
+                }
+                finally
+                {
+                    foreach (var p in Process.GetProcesses())
+                        if (!before.Contains(p.Id) && (p.ProcessName.StartsWith("mono") || p.ProcessName == "AutoUpdateTally"))
+                            p.Kill();
+                    Thread.Sleep(500);
+                    foreach (var f in files)
+                        File.Delete(Path.Combine(start, f));
+                }
+            });
+        }
+
+        // The updater works beside the program (Application.StartupPath, here the test host's folder) with
+        // the shipped client config, asking the stand-in; the files made there are removed at the end.
+        void InUpdaterFolder(Action<string, string> test)
+        {
+            string start = Application.StartupPath, conf = Path.Combine(start, "config"), temp = Path.Combine(start, "temp");
+            bool madeConf = !Directory.Exists(conf), madeTemp = !Directory.Exists(temp);
+            Directory.CreateDirectory(conf);
+            Directory.CreateDirectory(temp);
+            try
+            {
+                File.WriteAllText(Path.Combine(conf, "SysUpdateClientConfig.xml"), File.ReadAllText(Path.Combine(
+                    AppDomain.CurrentDomain.BaseDirectory, "config", "SysUpdateClientConfig.xml")).Replace(":18702/", ":18802/"));
+                test(start, Path.Combine(_dir, "update", AutoUpdate.ProgramFile));
             }
             finally
             {
-                File.Delete(program);
-                File.Delete(Path.Combine(conf, "SysUpdateClientConfig.xml"));
+                foreach (var f in new[] { AutoUpdate.ProgramFile, AutoUpdate.ProgramFile + ".new", "config/SysUpdateClientConfig.xml" })
+                    File.Delete(Path.Combine(start, f));
                 if (madeConf) Directory.Delete(conf);
                 if (madeTemp)
                     Directory.Delete(temp, true);
                 else
-                    foreach (var f in new[] { AutoUpdate.ProgramFile, "updateFileOne.tmp" })
-                        File.Delete(Path.Combine(temp, f));
+                    File.Delete(Path.Combine(temp, "updateFileOne.tmp"));
             }
         }
 
