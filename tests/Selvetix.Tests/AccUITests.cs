@@ -87,6 +87,25 @@ namespace Selvetix.Tests
             Assert.Equal("房贷小王", owner.Saved.Name);
         }
 
+        // The account screen's first list (全部账户, FrmAccListAll) shows each account's 开户机构.
+        [Fact]
+        public void AllAccountsListShowsTheAccountsOrganisation()
+        {
+            PerOrgInfo bank = new PerOrgInfo { Name = "工商银行", TheType = emPerOrgType.Org, Contact = "", Web = "", Remark = "" };
+            new PerOrgSys().Add(ref bank, null);
+            AccInfo acc = new AccInfo { Name = "工资卡", MoneyName = "人民币", Balance = 100, BeginDate = DateTime.Today, OrganId = bank.Id };
+            string msg;
+            Assert.Equal(1, new AccDepositCurrSys().Add(ref acc, null, "开户", null, out msg));
+            Selvetix.Tally.WinUI.Comm.WinUIConfig.MainForm = new Selvetix.Tally.WinUI.FrmMain();
+            using (FrmAdmin admin = new FrmAdmin())
+            {
+                admin.Show();
+                DataGridViewRow row = Ctl<DataGridView>(Ctl<FrmAccListAll>(admin, "FrmAccListAll"), "dvUser").Rows[0];
+                Assert.Equal("工资卡", row.Cells["colName"].Value);
+                Assert.Equal("工商银行", row.Cells["colOrg"].Value);
+            }
+        }
+
         // Cash accounts added on the account screen take their opening money from the source
         // account, and merging two cash accounts adds their balances.
         [Fact]

@@ -46,8 +46,8 @@ namespace Selvetix.Tally.WinUI.Acc
                 // added: adding may select it, and the selection handler reads its colId.
                 DataGridViewRow row = new DataGridViewRow();
                 row.CreateCells(DvMain, GetStateImg(info.State), info.Name, info.BeginDate, info.MoneyName,
-                    PerOrgSys.GetFinanceName(info.OwnerId), info.OrgName, t == null ? "" : t.Name, info.Balance,
-                    info.Id, info.SortNO);
+                    PerOrgSys.GetFinanceName(info.OwnerId), info.OrganId == "" ? "" : new PerOrgSys().GetOne(info.OrganId).Name,
+                    t == null ? "" : t.Name, info.Balance, info.Id, info.SortNO);
                 rowindex = DvMain.Rows.Add(row);
                 if (info.State == emAccState.Logout)
                 {
