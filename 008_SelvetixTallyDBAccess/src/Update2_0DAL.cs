@@ -441,7 +441,7 @@ namespace Selvetix.Tally.DBAccess
         {
             // Maps old system category ids to new system category ids. Several old ids collapse
             // onto one new id, for example -206, -205 and -201 all become -22.
-            _cateDic["71ea8370-6eee-4bb9-b49d-1c4104794637"] = "-23";    //'初始化余额
+            _cateDic["71ea8370-6eee-4bb9-b49d-1c4104794637"] = "-11";    //'初始化余额
             _cateDic["-51"] = "-153";       //'借入返款
             _cateDic["-57"] = "-154";       //'债权罚款
             _cateDic["-56"] = "-154";       //'债权返款

@@ -497,8 +497,9 @@ namespace Selvetix.Tests
         }
 
         // 导入2.0以前版本数据 (FrmUpdata2_0) of an old-version file (no tbAccInvExt table), made by the
-        // Jet stand-in from a script: an account in each currency and a record, with dates. The book
-        // is backed up first; a file without its log table fails the import, which the form says.
+        // Jet stand-in from a script: an account in each currency, a record and an opening balance,
+        // with dates. The book is backed up first; a file without its log table fails the import,
+        // which the form says.
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
@@ -521,6 +522,7 @@ namespace Selvetix.Tests
                 "create table tbRecord (recordId text, accId text, cateId text, recIn money, recOut money, recInDef money, recOutDef money, occuDate datetime,"
                     + " occuPerID text, remark memo, accBalance money, doType byte, doID text, isMain bit, recType byte, createTime datetime, updateTime datetime)",
                 "insert into tbRecord values ('r1','a1','c1',100,null,100,null,'2009-03-05','','工资',100,11,'',1,0," + t + "," + t + ")",
+                "insert into tbRecord values ('r0','a2','71ea8370-6eee-4bb9-b49d-1c4104794637',10,null,70,null,'2009-03-05','','',10,5,'',1,0," + t + "," + t + ")",
                 "create table tbPlan (planId text, lastBuildTime datetime)",
                 "create table tbNote (noteDate datetime, body memo, awoke bit, noteText text)",
                 "create table tbBudget (bCateId text)",
@@ -559,6 +561,8 @@ namespace Selvetix.Tests
                 }
                 RecInfoExt r = Assert.Single(new RecSys().GetFlowRecByAcc(new[] { new DateTime(2009, 3, 5), new DateTime(2009, 3, 31) }, "all", "all", "a1", emRecType.All));
                 Assert.Equal(100m, r.In);
+                // The old opening balance (初始化余额) is filed as the program's own 开户, not as 利息收入.
+                Assert.Equal(CateIDSys.开户, new RecSys().GetOne("r0").CateId);
             }
             finally
             {
