@@ -24,14 +24,14 @@ namespace Selvetix.Tally.AutoUpdateTally
         }
 
         /// <summary>
-        /// 检查更新：服务端有新的程序文件时下载到 temp，程序退出后用它替换程序文件
+        /// 检查更新：服务端有新的程序文件时下载到程序文件旁（.new，程序退出时不清理），程序退出后用它替换程序文件
         /// （上次下载了而未替换的，这次替换）
         /// </summary>
         /// <param name="isDisNoUpMsg">如果没有更新，是否提示</param>
         /// <param name="say">告诉用户</param>
         public static void Update(bool isDisNoUpMsg, Action<string> say)
         {
-            string msg, path = Application.StartupPath + "\\", down = path + "temp\\" + ProgramFile;
+            string msg, path = Application.StartupPath + "\\", down = path + ProgramFile + ".new";
             if (!new UpdateOneFile().UpdateFile("\\config\\SysUpdateClientConfig.xml", out msg))
             {
                 say("更新失败！" + msg);

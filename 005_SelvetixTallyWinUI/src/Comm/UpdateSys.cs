@@ -77,7 +77,7 @@ namespace Selvetix.Tally.WinUI.Comm
         /// <param name="isDisNoUpMsg">如果没有更新，是否提示</param>
         public void RunAutoUpdata(Boolean isDisNoUpMsg)
         {
-            Process.Start(Application.StartupPath+"\\AutoUpdateTally.exe",isDisNoUpMsg.ToString());
+            Process.Start(Path.Combine(Application.StartupPath, "AutoUpdateTally.exe"),isDisNoUpMsg.ToString());
         }
         #endregion
 
