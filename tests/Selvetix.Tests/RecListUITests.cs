@@ -52,5 +52,32 @@ namespace Selvetix.Tests
                 Assert.Equal("家具 开户", Assert.Single(dv.Rows.Cast<DataGridViewRow>()).Cells["colRemark"].Value);
             }
         }
+
+        [Fact]
+        public void RefusedShareDialogIsDisposedWhenItCloses()
+        {
+            AccInfo a = AddAcc("现金", 100, DateTime.Today), b = AddAcc("银行卡", 50, DateTime.Today);
+            string msg;
+            Assert.True(TallySys.Trans(null, AccSys.AccBriefCache[b.Id], AccSys.AccBriefCache[a.Id], 40, 100, DateTime.Today, emRecType.General, "", out msg), msg);
+            WinUIConfig.MainForm = new FrmMain();
+            FrmSharePay share = null;
+            using (FrmRecList f = new FrmRecList(a.Id))
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                // "只能分摊收入、支出记录！" is answered; the dialog that refused is kept to look at.
+                answer.Tick += delegate
+                {
+                    share = share ?? Application.OpenForms.OfType<FrmSharePay>().FirstOrDefault();
+                    foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal).ToList()) d.DialogResult = DialogResult.OK;
+                };
+                f.Show();
+                DataGridView dv = Ctl<DataGridView>(f, "dvUser");
+                dv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colCate"].Value != "开户").Selected = true;
+                answer.Start();
+                Ctl<Panel>(f, "panList").ContextMenuStrip.Items["分摊收支ToolStripMenuItem1"].PerformClick();
+                // Left undisposed, Mono's finalizer later lays it out with finalized fonts and the program dies.
+                Assert.True(share.IsDisposed);
+            }
+        }
     }
 }

@@ -214,13 +214,15 @@ namespace Selvetix.Tally.WinUI.Tally
             {
                 return;
             }
-            FrmSplitPay frm = new FrmSplitPay(this._dvMain.SelectedRows[0].Cells["colId"].Value.ToString());
-            frm.ShowDialog();
-            if (frm.DialogResult != System.Windows.Forms.DialogResult.OK)
+            using (FrmSplitPay frm = new FrmSplitPay(this._dvMain.SelectedRows[0].Cells["colId"].Value.ToString()))
             {
-                return;
+                frm.ShowDialog();
+                if (frm.DialogResult != System.Windows.Forms.DialogResult.OK)
+                {
+                    return;
+                }
+                this.SetDgvRowSelect();
             }
-            this.SetDgvRowSelect();
         }
 
         /// <summary>
@@ -232,13 +234,15 @@ namespace Selvetix.Tally.WinUI.Tally
             {
                 return;
             }
-            FrmSharePay frm = new FrmSharePay(this._dvMain.SelectedRows[0].Cells["colId"].Value.ToString());
-            frm.ShowDialog();
-            if (frm.DialogResult != System.Windows.Forms.DialogResult.OK)
+            using (FrmSharePay frm = new FrmSharePay(this._dvMain.SelectedRows[0].Cells["colId"].Value.ToString()))
             {
-                return;
+                frm.ShowDialog();
+                if (frm.DialogResult != System.Windows.Forms.DialogResult.OK)
+                {
+                    return;
+                }
+                this.SetDgvRowSelect();
             }
-            this.SetDgvRowSelect();
         }
          private void SetDgvRowSelect()
             {
