@@ -46,7 +46,16 @@ namespace Selvetix.Comm.UpdateOneFile
         {
             UpdateAsyncDg obj = ((UpdateAsyncDg)ar.AsyncState);
             string msg;
-            bool isOk= obj.EndInvoke(out msg, ar);
+            bool isOk;
+            try
+            {
+                isOk = obj.EndInvoke(out msg, ar);
+            }
+            catch (Exception ex)
+            {
+                isOk = false;
+                msg = ex.Message;
+            }
             if (OnUpdateFileAsyncComp != null)
                 OnUpdateFileAsyncComp(obj, new UpdateFileAges(isOk, msg));
         }

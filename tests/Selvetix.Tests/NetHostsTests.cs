@@ -99,6 +99,18 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void AsyncUpdateWithoutClientConfigReportsFailure()
+        {
+            var up = new Selvetix.Comm.UpdateOneFile.UpdateOneFile();
+            var done = new ManualResetEvent(false);
+            Selvetix.Comm.UpdateOneFile.UpdateFileAges got = null;
+            up.OnUpdateFileAsyncComp += (s, e) => { got = e; done.Set(); };
+            up.BeginUpdateFile("\\temp\\nethostsNone" + Guid.NewGuid().ToString("N") + ".xml");
+            Assert.True(done.WaitOne(10000));
+            Assert.False(got.IsOk);
+        }
+
+        [Fact]
         public void AutoUpdateTallyReplacesTheProgramFileOnlyWithANewerOne()
         {
             InUpdaterFolder((start, served) =>
