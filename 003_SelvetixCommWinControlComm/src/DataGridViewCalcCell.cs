@@ -23,8 +23,8 @@ namespace Selvetix.Comm.WinControlComm
             DataGridViewCalcEditingControl ctl = DataGridView.EditingControl
                 as DataGridViewCalcEditingControl;
             ctl.ApplyCellStyleToEditingControl(dataGridViewCellStyle);
-            // Requires a non-null Value; new rows get 0 from DefaultNewRowValue.
-            ctl.NumText = Value.ToString();
+            // A null Value gives empty text; new rows get 0 from DefaultNewRowValue.
+            ctl.NumText = Convert.ToString(Value);
         }
 
 

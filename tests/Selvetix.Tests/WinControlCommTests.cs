@@ -105,6 +105,22 @@ namespace Selvetix.Tests
                 Assert.Equal(7m, dv.Rows[0].Cells[0].Value);
             }
         }
+
+        [Fact]
+        public void GridCalcCellWithNullValueCanBeEdited()
+        {
+            using (var f = new Form())
+            {
+                var dv = new DataGridView { Dock = DockStyle.Fill };
+                dv.Columns.Add(new DataGridViewCalcColumn { Name = "m" });
+                f.Controls.Add(dv);
+                f.Show();
+                dv.Rows.Add();
+                dv.CurrentCell = dv.Rows[0].Cells[0];
+                Assert.True(dv.BeginEdit(true));
+                Assert.Equal("", ((DataGridViewCalcEditingControl)dv.EditingControl).NumText);
+            }
+        }
     }
 
     [Collection("WinForms")]
