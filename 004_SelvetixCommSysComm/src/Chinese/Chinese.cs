@@ -30,6 +30,7 @@ namespace Selvetix.Comm.SysComm.Chinese
             for (i = 0; i <= ChineseStr.Length - 1; i++)
             {
                 strCheck = ChineseStr.Substring(i, 1).ToString();
+                strTemp = "";
                 // get chinese chararctor bytes value 
                 arrCN = System.Text.Encoding.Default.GetBytes(strCheck);
                 // Only a two-byte result from the system default code page is treated as a Chinese
@@ -122,7 +123,7 @@ namespace Selvetix.Comm.SysComm.Chinese
                     {
                         strTemp = "W";
                     }
-                    else if ((iCN >= 52980) && (iCN <= 53640))
+                    else if ((iCN >= 52980) && (iCN <= 53688))
                     {
                         strTemp = "X";
                     }
@@ -142,8 +143,7 @@ namespace Selvetix.Comm.SysComm.Chinese
                     strResult = ChineseStr;
                     break;
                 }
-                // A two-byte character outside every range repeats the previous letter, or adds
-                // nothing if no letter has been chosen yet.
+                // A two-byte character outside every range adds nothing.
                 strResult = strResult + strTemp;
             }
             // The letters are chosen in upper case and lowered only here.
