@@ -68,6 +68,24 @@ namespace Selvetix.Tests
             Assert.Single(new AccSys().GetList(emAccType.DepositCurr, "all", "using"));
         }
 
+        // A balance reminder box holding text that is no number (pasted in) is refused with the
+        // form's message rather than failing the save.
+        [Fact]
+        public void AddDepositCurrFormRefusesAReminderThatIsNoNumber()
+        {
+            Owner owner = new Owner();
+            using (FrmAddDepositCurr frm = new FrmAddDepositCurr(owner))
+            {
+                frm.Show();
+                Ctl<TextBox>(frm, "txtName").Text = "工资卡";
+                Ctl<CalcEdit>(frm, "ctxtMoney").NumText = "250";
+                Ctl<TextBoxNum>(frm, "txtLess").Text = "abc";
+                Ctl<Button>(frm, "btnSave").PerformClick();
+                Assert.Equal("请填写正确的金额。", Ctl<LabelMsg>(frm, "lblMsg").Text);
+            }
+            Assert.Null(owner.Saved);
+        }
+
         // A name typed before the creditor is chosen gets the creditor's name at its end.
         [Fact]
         public void AddDebtFormTakesTheCreditorAfterAShortTypedName()

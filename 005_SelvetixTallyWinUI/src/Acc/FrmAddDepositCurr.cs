@@ -120,6 +120,9 @@ namespace Selvetix.Tally.WinUI.Acc
             {
                 lblMsg.DisMsg("请填写账户名称。"); txtName.Select(); return;
             }
+            decimal alertAmt;
+            if (txtLess.Text.Trim() != string.Empty && !decimal.TryParse(txtLess.Text.Trim(), out alertAmt)) { lblMsg.DisMsg("请填写正确的金额。"); txtLess.Select(); return; }
+            if (txtThan.Text.Trim() != string.Empty && !decimal.TryParse(txtThan.Text.Trim(), out alertAmt)) { lblMsg.DisMsg("请填写正确的金额。"); txtThan.Select(); return; }
             if (_isEdit)
             {
                 Edit(accName); return;
