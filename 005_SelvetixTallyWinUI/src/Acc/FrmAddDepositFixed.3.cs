@@ -196,9 +196,9 @@ namespace Selvetix.Tally.WinUI.Acc
                 txtName.Select();
                 return;
             }
-            // A name is checked for duplicates only when it differs from the name of the account
-            // being edited or converted.
-            if ((_isEdit && name != ((AccInfo)_oldAcc).Name) || (_isTran && name != _tranAcc.Name))
+            // When editing or converting, a name is checked for duplicates only when it differs
+            // from the name of that account; a new account's name is always checked.
+            if ((!_isEdit && !_isTran) || (_isEdit && name != ((AccInfo)_oldAcc).Name) || (_isTran && name != _tranAcc.Name))
             {
                 if (new AccSys().HaveName(name))
                 {
