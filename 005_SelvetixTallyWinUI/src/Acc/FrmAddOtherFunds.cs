@@ -141,6 +141,13 @@ namespace Selvetix.Tally.WinUI.Acc
                 this.txtName.Select();
                 return;
             }
+            decimal planAmount;
+            if ((txtLess.Text.Trim() != string.Empty && !decimal.TryParse(txtLess.Text.Trim(), out planAmount))
+                || (txtThan.Text.Trim() != string.Empty && !decimal.TryParse(txtThan.Text.Trim(), out planAmount)))
+            {
+                this.lblMsg.DisMsg("请填写正确的金额。");
+                return;
+            }
             if (_isTran)
             {
                 this.Tran(name);
