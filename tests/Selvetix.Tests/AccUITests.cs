@@ -86,6 +86,25 @@ namespace Selvetix.Tests
             Assert.Null(owner.Saved);
         }
 
+        // FrmInsureSocialOne (editing an insurance part account): a name refused as taken stays
+        // refused when 保存 is pressed again.
+        [Fact]
+        public void InsureEditFormRefusesATakenNameOnTheSecondSave()
+        {
+            AddAcc("工资卡", 100, DateTime.Today);
+            AccInsureInfo ise = new AccInsureInfo { Name = "养老保险", MoneyName = "人民币", IseType = emInsureType.养老, BeginDate = DateTime.Today };
+            string msg;
+            Assert.Equal(1, new AccInsureSys().Add(ref ise, new RecInsureInfo(), null, null, out msg));
+            using (FrmInsureSocialOne frm = new FrmInsureSocialOne(new Owner(), new AccInsureSys().GetOne(ise.Id)))
+            {
+                frm.Show();
+                Ctl<TextBox>(frm, "txtName").Text = "工资卡";
+                Ctl<Button>(frm, "btnSave").PerformClick();
+                Ctl<Button>(frm, "btnSave").PerformClick();
+            }
+            Assert.Equal("养老保险", new AccSys().GetOne(ise.Id).Name);
+        }
+
         // A name typed before the creditor is chosen gets the creditor's name at its end.
         [Fact]
         public void AddDebtFormTakesTheCreditorAfterAShortTypedName()

@@ -51,6 +51,7 @@ namespace Selvetix.Tally.WinUI.Acc
         private IAccAddOrEdit _fromFrm;
         private AccInsureInfo _acc;
         private IList<PlanInfo> _oldPlanLs;
+        private string _loadedAccName;
 
         protected override void Dispose(bool disposing)
         {
@@ -498,6 +499,7 @@ namespace Selvetix.Tally.WinUI.Acc
         private void FrmMoneyAdd_Load(object sender, EventArgs e)
         {
             this.lblRemark.Text = "编辑社保账户。缴费计划将重新生成。";
+            this._loadedAccName = this._acc.Name;
             this.txtName.Text = this._acc.Name;
             this.txtRemark.Text = this._acc.Remark;
             this.txtNO.Text = this._acc.AccNO;
@@ -529,10 +531,10 @@ namespace Selvetix.Tally.WinUI.Acc
                 // Roll to next month when today's day is on or past the plan's day. Then back up
                 // to the previous month's last day and add the plan's day. Example: on 20 March
                 // with plan day 15, 20 April minus 20 days is 31 March, plus 15 is 15 April. A
-                // plan day past the month's length spills over: on 5 February with day 31, 31
-                // January plus 31 is 3 March.
+                // plan day past the month's length is held to the month's last day: on 5 February
+                // with day 31, 31 January plus 28 is 28 February.
                 this.dtpPlanStart.Value = (DateTime.Now.Day >= info.BeginDate.Day) ? DateTime.Now.AddMonths(1) : DateTime.Now;
-                this.dtpPlanStart.Value = this.dtpPlanStart.Value.AddDays((double) -this.dtpPlanStart.Value.Day).AddDays((double) info.BeginDate.Day);
+                this.dtpPlanStart.Value = this.dtpPlanStart.Value.AddDays((double) -this.dtpPlanStart.Value.Day).AddDays((double) Math.Min(info.BeginDate.Day, DateTime.DaysInMonth(this.dtpPlanStart.Value.Year, this.dtpPlanStart.Value.Month)));
                 this.dtpPlanEnd.Value = info.EndDate.Value;
                 // Amount holds the employer amount and Amount1 the personal amount, matching how
                 // btnSave_Click fills a new plan.
@@ -557,8 +559,8 @@ namespace Selvetix.Tally.WinUI.Acc
             string str2;
             if (this.Valid())
             {
-                // Kept before the overwrite so Edit receives both the old and the new name.
-                string oldAccName = this._acc.Name;
+                // The name as loaded, so Edit receives both the old and the new name.
+                string oldAccName = this._loadedAccName;
                 // Fields are written to _acc before Edit runs, so after a failed save this object
                 // already holds the edited values.
                 this._acc.Name = this.txtName.Text.Trim();
