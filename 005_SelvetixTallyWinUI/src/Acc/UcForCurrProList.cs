@@ -118,7 +118,7 @@ namespace Selvetix.Tally.WinUI.Acc
             string name = r.Cells[0].Value.ToString();
             // EditedFormattedValue also picks up a remark still being typed. The remark is saved
             // each time a row is validated from another column, even when unchanged.
-            if (new ForCurrSys().SetRemark(this.Acc.Id, name, r.Cells[4].EditedFormattedValue.ToString()))
+            if (new ForCurrSys().SetRemark(this.Acc.Id, name, Convert.ToString(r.Cells[4].EditedFormattedValue)))
             {
                 LogSys.Add("设置外汇产品备注:"+name,WinUIConfig.UserName);
             }
