@@ -54,6 +54,7 @@ namespace Selvetix.Tally.WinUI.Acc
                     case "inv"://其他投资账户
                         //由于界面设计为：[折旧]列只显示在物品账户，相反则隐藏该列
                         dvPro.Columns[12].Visible = false;
+                        dvPro.Columns[10].Visible = dvPro.Columns[11].Visible = true;
                         break;
                     case "tally"://记账
                         // Hides columns 1 to 12 except quantity (2), cost (4), valuation (5) and
@@ -66,9 +67,10 @@ namespace Selvetix.Tally.WinUI.Acc
                         }
                         break;
                     default:
-                        // The setter only hides columns and never shows them again, so assigning
-                        // another mode later keeps earlier hidden columns hidden.
+                        // Goods mode hides the gain and yield columns and shows the depreciation
+                        // link again.
                         dvPro.Columns[10].Visible = dvPro.Columns[11].Visible = false;
+                        dvPro.Columns[12].Visible = true;
                         break;
                 }
             }
