@@ -92,6 +92,7 @@ namespace Selvetix.Tally.WinUI.Acc
         {
             // Both radio buttons sit in the same panel, so this handler fires whenever the choice
             // changes in either direction.
+            if (proLs == null) return;
             IEnumerable<InvProInfo> lsIe = rbtnAll.Checked ? proLs : proLs.Where(a => a.Quantity != 0);
 
             decimal proTotal = 0;
