@@ -374,6 +374,23 @@ namespace Selvetix.Tests
             Assert.Equal(emCateType.Out, c.CateType);
         }
 
+        // Editing a subcategory whose category is hidden (so not in the parent list) keeps it there.
+        [Fact]
+        public void CategoryEditFormKeepsASubcategoryUnderItsHiddenCategory()
+        {
+            CateInfo car = new CateInfo { Name = "汽车", ParentId = "0", CateType = emCateType.Out, Level = 1, Remark = "" };
+            Assert.Equal(1, new CateSys().Add(ref car));
+            CateInfo fuel = new CateInfo { Name = "油费", ParentId = car.Id, CateType = emCateType.Out, Level = 2, Remark = "" };
+            Assert.Equal(1, new CateSys().Add(ref fuel));
+            Assert.True(new CateSys().SetUserHide(car.Id, true));
+            using (Selvetix.Tally.WinUI.Admin.CateInOut.FrmAdd f = new Selvetix.Tally.WinUI.Admin.CateInOut.FrmAdd(new Owner(), fuel.Id))
+            {
+                f.Show();
+                Ctl<Button>(f, "btnOk").PerformClick();
+            }
+            Assert.Equal(car.Id, CateSys.GetCateCache(fuel.Id).ParentId);
+        }
+
         [Theory]
         [InlineData("李四", null)]
         [InlineData("王五", "已有此名称人员或单位，请更换！")]

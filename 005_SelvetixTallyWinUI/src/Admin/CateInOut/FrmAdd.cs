@@ -57,7 +57,7 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             if (this._editCate == null)
             {
                 MessageBoxMy.WinMsg(this, "未能取得分类资料！", MessageBoxIcon.Error);
-                this.Close();
+                this.Load += (s, e) => this.Close();
                 return;
             }
             SetTitle();
@@ -216,6 +216,12 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             this.chkIsChild.Checked = _editCate.Level>1;            
             // Selects the parent entry by its display name.
             this.cbxCate.Text = _editCate.Level == 1 ? "" : _editCate.Parent.Name;
+            if (_editCate.Level > 1)
+            {
+                var p = new KeyValuePair<string, string>(_editCate.Parent.Id, _editCate.Parent.Name);
+                if (!this.cbxCate.Items.Contains(p)) this.cbxCate.Items.Add(p);
+                this.cbxCate.SelectedItem = p;
+            }
             this.lblBot.Text ="添加："+_editCate.CreateTime.ToString()+"  最后编辑："+_editCate.UpdateTime.ToString();
             this.rdobIn.Enabled = this.rdobOut.Enabled = false;
             this.chkIsChild.Checked = this._editCate.Level > 1;            
@@ -297,9 +303,8 @@ namespace Selvetix.Tally.WinUI.Admin.CateInOut
             }
             this.cbxCate.DisplayMember = "Value";
             this.cbxCate.ValueMember = "Key";
-            // This assumes at least one top-level category passes the filters. On an empty list,
-            // setting index 0 throws.
-            this.cbxCate.SelectedIndex = 0;
+            // The first entry is selected only when at least one top-level category passes the filters.
+            if (this.cbxCate.Items.Count > 0) this.cbxCate.SelectedIndex = 0;
         }
 
       
