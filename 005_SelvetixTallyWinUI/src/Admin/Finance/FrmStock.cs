@@ -85,17 +85,15 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             // and in the grid.
             tsbtnType.Text = (int) t == 255 ? "显示全部" : t == emFinanceProType.深沪债卷 ? "深沪债券" : t.ToString();
 
-            // Clearing the search text raises TextChanged, which rebinds the list, so BindDate is
-            // called directly only when the text is already empty. This keeps the list from being
-            // loaded twice.
+            // Clearing the search text would raise TextChanged, which resets the chosen type, so
+            // the handler is detached while the text is cleared and the list is bound here once.
             if (tsTxtSearch.Text.Trim() != string.Empty)
             {
+                tsTxtSearch.TextChanged -= tsTxtSearch_TextChanged;
                 tsTxtSearch.Text = "";
+                tsTxtSearch.TextChanged += tsTxtSearch_TextChanged;
             }
-            else
-            {
-                BindDate();
-            }
+            BindDate();
         }
         #endregion
         #region 绑定数据
