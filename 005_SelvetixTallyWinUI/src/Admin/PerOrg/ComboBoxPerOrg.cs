@@ -139,7 +139,7 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
 
                 // With items present, SelectedValue is the Id of the bound entry; separators and
                 // "none" give an empty string.
-                return this.SelectedValue.ToString();
+                return this.SelectedValue == null ? "" : this.SelectedValue.ToString();
             }
             set
             {
@@ -259,6 +259,9 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
             // 添加人员、机构
             if (this.SelectedValue != null && this.SelectedValue.ToString() == "add")
             {
+                // The text is restored to the last reported entry before the dialog opens, so the "add"
+                // entry never remains the displayed choice; a created entry is selected afterwards
+                // through ReBindPerOrg.
                 this.Text = _oldName;
                 emPerOrgType pot = emPerOrgType.Finance;
                 emPerOrgSelectType est = emPerOrgSelectType.Finance;
@@ -280,11 +283,6 @@ namespace Selvetix.Tally.WinUI.Admin.PerOrg
                         est = emPerOrgSelectType.All;
                         break;
                 }
-
-                // The text is reset to the "none" entry before the dialog opens, so the "add"
-                // entry never remains the displayed choice; a created entry is selected afterwards
-                // through ReBindPerOrg.
-                this.Text = selectNone;
 
                 // 显示添加窗口
                 FrmAdd f = new FrmAdd(this, pot, est);
