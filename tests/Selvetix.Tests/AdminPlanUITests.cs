@@ -686,6 +686,38 @@ namespace Selvetix.Tests
             }
         }
 
+        // A rate typed as no number is refused on the rate page: the cell and Rate.xml keep the old rate.
+        [Fact]
+        public void RatePageRefusesARateThatIsNoNumber()
+        {
+            string rate = Path.Combine(Application.StartupPath, "rate"), file = Path.Combine(rate, "Rate.xml");
+            bool madeRate = !Directory.Exists(rate);
+            Directory.CreateDirectory(rate);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rate", "Rate.xml"), file, true);
+            string before = File.ReadAllText(file);
+            try
+            {
+                using (Selvetix.Tally.WinUI.Admin.Rate.FrmAdmin f = new Selvetix.Tally.WinUI.Admin.Rate.FrmAdmin())
+                {
+                    f.Show();
+                    DataGridView dv = Ctl<DataGridView>(f, "dvUser");
+                    DataGridViewCell cell = dv.Rows[0].Cells[3];
+                    object old = cell.Value;
+                    dv.CurrentCell = cell;
+                    dv.BeginEdit(true);
+                    dv.EditingControl.Text = "abc";
+                    dv.EndEdit();
+                    Assert.Equal(old, cell.Value);
+                }
+                Assert.Equal(before, File.ReadAllText(file));
+            }
+            finally
+            {
+                File.Delete(file);
+                if (madeRate) Directory.Delete(rate);
+            }
+        }
+
         [Fact]
         public void NetworkScreensShowTheStandInsAnswers()
         {

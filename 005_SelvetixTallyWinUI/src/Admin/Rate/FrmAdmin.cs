@@ -199,7 +199,9 @@ namespace Selvetix.Tally.WinUI.Admin.Rate
             var ele = root.Element(rbtnDefDe.Checked ? "Deposit" : "Loan").Element("Money").Elements("Type").Descendants("Period").Where(p => p.Attribute("ID").Value == id);
             // "N" uses the culture's decimal digits and group separator; with two digits, 1234.5
             // is stored as "1,234.50".
-            ele.First().Value = decimal.Parse(nString).ToString("N");
+            decimal rate;
+            if (!decimal.TryParse(nString, out rate)) { dvUser.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _dvUserOldValue; return; }
+            ele.First().Value = rate.ToString("N");
             _dvUserOldValue = nString;
             try
             {
@@ -233,11 +235,13 @@ namespace Selvetix.Tally.WinUI.Admin.Rate
         {
             string nString = dvOut.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
             if (nString == _dvOutOldValue) return;
+            decimal rate;
+            if (!decimal.TryParse(nString, out rate)) { dvOut.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _dvOutOldValue; return; }
             // The raw text is kept, not the formatted one, so a later end-edit is compared against
             // what the cell holds.
             _dvOutOldValue = nString;
             // "N4" keeps four decimals, so 1.5 is stored as "1.5000".
-            nString = decimal.Parse(nString).ToString("N4");
+            nString = rate.ToString("N4");
             string ab = dvOut.Rows[e.RowIndex].Cells[0].Value.ToString();
             // The hidden column 0 holds the currency's "ab" attribute. Single requires exactly one
             // Deposit/Money with that value.
