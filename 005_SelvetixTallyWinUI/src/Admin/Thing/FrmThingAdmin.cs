@@ -84,7 +84,7 @@ namespace Selvetix.Tally.WinUI.Admin.Thing
         private void dgThing_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only a click in the delete link column (index 1) acts.
-            if (e.ColumnIndex != 1)
+            if (e.ColumnIndex != 1 || e.RowIndex < 0)
                 return;
             DataGridViewCell dgCellThing = dgThing.Rows[e.RowIndex].Cells[0];
             string thing = dgCellThing.FormattedValue.ToString().Trim();
