@@ -3,9 +3,12 @@ using System.Collections.Specialized;
 using System.Configuration;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using Selvetix.Comm.SysComm;
 using Selvetix.Comm.SysComm.Security;
+using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Comm;
+using Selvetix.Tally.WinUI.Module;
 using Xunit;
 
 namespace Selvetix.Tests
@@ -38,6 +41,21 @@ namespace Selvetix.Tests
             {
                 WinUIComm.fnPath = old;
                 File.Delete(path);
+            }
+        }
+
+        // A period type set before the box is shown, as FrmAddDebt's designer and edit set it, stays set.
+        [Fact]
+        public void PeriodTypeSetBeforeTheBoxIsShownStays()
+        {
+            using (Form f = new Form())
+            {
+                ComboBoxPeriodType c = new ComboBoxPeriodType();
+                c.SelectPerType = emPeriodType.Year;
+                f.Controls.Add(c);
+                f.Show();
+                Assert.Equal(emPeriodType.Year, c.SelectPerType);
+                Assert.Equal("年", c.Text);
             }
         }
 

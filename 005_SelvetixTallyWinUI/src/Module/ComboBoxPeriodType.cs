@@ -31,9 +31,9 @@ namespace Selvetix.Tally.WinUI.Module
                 this.Items.Add("季度");
                 this.Items.Add("年");
             }
-            // Text is reset to the month item on every creation, which also fires the selection
+            // Text is set to the chosen period type on every creation, which also fires the selection
             // change and updates the field.
-            this.Text = "月";
+            this.Text = FinanceHelper.GetPeriodTypeName(_selectPerType);
             this.ResumeLayout(false);
         }
 
