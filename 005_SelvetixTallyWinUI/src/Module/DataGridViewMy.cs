@@ -120,8 +120,8 @@ namespace Selvetix.Tally.WinUI.Module
                 {
                     if (d.Visible && d.GetType().Name != "DataGridViewImageCell")
                     {
-                        // Exports the displayed text as-is, without HTML escaping.
-                        string celStr = d.FormattedValue.ToString();
+                        // Exports the displayed text HTML-encoded.
+                        string celStr = System.Net.WebUtility.HtmlEncode(d.FormattedValue.ToString());
                         htmlstr.Append("<td");
                         string alignment = Columns[d.ColumnIndex].DefaultCellStyle.Alignment.ToString();
                         // Centre and right alignments both map to one text-align rule each; left
