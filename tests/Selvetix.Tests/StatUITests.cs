@@ -109,5 +109,26 @@ namespace Selvetix.Tests
             Assert.Equal("账户", title.Text);
             Assert.Equal(0, title.LinkArea.Length);
         }
+
+        // 投资统计 (Net.FrmFinance) shows a foreign-currency account's cost on the account's row.
+        [Fact]
+        public void InvestStatShowsAForeignCurrencyAccountsCost()
+        {
+            string msg;
+            MoneyInfo usd = new MoneyInfo("美元", "USD", 700, false, 0, DateTime.Now);
+            new MoneySys().Add(ref usd);
+            AccInvInfo acc = new AccInvInfo { Name = "外汇账户", MoneyName = "人民币", BeginDate = new DateTime(2024, 1, 1), AccType = emAccType.ForeignCurrency, InvType = emAccInvType.ForeignCurrency };
+            Assert.Equal(1, new AccInvSys().Add(ref acc, null, "外汇账户 开户", null, out msg));
+            Assert.True(new ForCurrSys().ForCurrIn(null, new RecForCurrInfo { AccId = acc.Id, OccuDate = new DateTime(2024, 3, 5), Remark = "", OccuPerId = "", OccuPerName = "", In = 500, InMoney = "美元" }, null, out msg), msg);
+            using (Selvetix.Tally.WinUI.Net.FrmFinance f = new Selvetix.Tally.WinUI.Net.FrmFinance())
+            {
+                f.Show();
+                f.BindStat("all");
+                DataGridView dv = f.Controls.Find("dvUser", true).OfType<DataGridView>().Single();
+                DataGridViewRow row = dv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value is string && ((string)r.Cells[0].Value).StartsWith("外汇账户("));
+                // USD 500 bought at 700 per 100.
+                Assert.Equal(3500m, row.Cells[2].Value);
+            }
+        }
     }
 }

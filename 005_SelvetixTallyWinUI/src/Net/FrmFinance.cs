@@ -691,7 +691,7 @@ namespace Selvetix.Tally.WinUI.Net
                 fcp[2] = fcp[1] - costftp;
                 //账户行
                 DataGridViewRow row = dvUser.Rows[accRowId];
-                row.Cells[2].Value = fcp[0];
+                row.Cells[2].Value = costftp;
                 row.Cells[3].Value = fcp[1];
                 row.Cells[6].Value = fcp[2];
                 if (fcp[2] < decimal.Zero)
