@@ -338,6 +338,40 @@ namespace Selvetix.Tests
             }
         }
 
+        // The delete image of a note row in the month list deletes that row's note, whatever other
+        // rows are selected.
+        [Fact]
+        public void NoteListDeletesTheNoteWhoseImageIsClicked()
+        {
+            DateTime[] days = { new DateTime(2024, 3, 5), new DateTime(2024, 3, 6), new DateTime(2024, 3, 7) };
+            foreach (DateTime d in days) NoteSys.Save(d, "记事", "记事", false);
+            using (FrmNote f = new FrmNote())
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                f.Show();
+                Application.DoEvents();
+                typeof(FrmNote).GetMethod("BindNotesByMonth", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { days[0] });
+                DataGridView dv = Ctl<DataGridView>(f, "dvUser");
+                int row = dv.Rows.Cast<DataGridViewRow>().Single(r => (DateTime)r.Cells[0].Value == days[2]).Index;
+                dv.CurrentCell = dv.Rows[row].Cells[1];
+                dv.ClearSelection();
+                dv.Rows.Cast<DataGridViewRow>().First(r => r.Index != row).Selected = true;
+                // The question is answered with its 确 定 button.
+                answer.Tick += (s, e) =>
+                {
+                    Form q = Application.OpenForms.OfType<Selvetix.Comm.WinControlComm.FrmMessage>().FirstOrDefault(x => x.Visible);
+                    if (q == null) return;
+                    answer.Stop();
+                    ((Button)q.AcceptButton).PerformClick();
+                };
+                answer.Start();
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dv, new object[] { new DataGridViewCellEventArgs(3, row) });
+            }
+            Assert.Null(NoteSys.GetOne(days[2]));
+            Assert.NotNull(NoteSys.GetOne(days[0]));
+            Assert.NotNull(NoteSys.GetOne(days[1]));
+        }
+
         // Types a name into the category add form (CateInOut.FrmAdd) and presses 确定; returns
         // the message the form shows, or null when 确定 can't be pressed.
         static string AddCate(Owner owner, string name)

@@ -552,10 +552,9 @@ namespace Selvetix.Tally.WinUI.Note
         /// </summary>
         private void SetAwoke()
         {
-            if (dvUser.SelectedRows.Count < 1) return;
+            if (dvUser.CurrentRow == null) return;
 
-            // With several rows selected, only the first selected row is toggled.
-            int mRow = dvUser.SelectedRows[0].Index;
+            int mRow = dvUser.CurrentRow.Index;
             DateTime date=(DateTime)dvUser.Rows[mRow].Cells[0].Value;
             // During CellContentClick the checkbox cell still holds its value from before the
             // click, so the store gets its inverse.
@@ -646,9 +645,9 @@ namespace Selvetix.Tally.WinUI.Note
 
         private void DelOne()
         {
-            if (dvUser.SelectedRows.Count < 1) return;
+            if (dvUser.CurrentRow == null) return;
 
-            int mRow = dvUser.SelectedRows[0].Index;
+            int mRow = dvUser.CurrentRow.Index;
             DateTime date = (DateTime)dvUser.Rows[mRow].Cells[0].Value;
 
             if (MessageBoxMy.MsgBoxMy(this, "确定删除 " + date.ToString("yyyy-MM-dd") + " 记事？", "提醒") != System.Windows.Forms.DialogResult.OK)
