@@ -112,6 +112,29 @@ namespace Selvetix.Tests
             Assert.Empty(new PlanSys().Get(emPlanType.OutPlan, "all"));
         }
 
+        // A depreciation plan's years taken down to the periods already run leave nothing per period.
+        [Fact]
+        public void DeprecEditFormTakesTheYearsDownToThePeriodsRun()
+        {
+            AccInfo acc = new AccInfo { Name = "家具", MoneyName = "人民币", BeginDate = DateTime.Today.AddYears(-2) };
+            string msg;
+            Assert.Equal(1, new AccMoneySys().Add(ref acc, null, "家具 开户", null, emAccType.GoodsAssets, out msg));
+            GoodsInfo g = new GoodsInfo { AccId = acc.Id, ProId = "", Name = "沙发", Classify = "", Unit = "件", Sum = 1, Cost = 3000, Valuation = 3000, Remark = "" };
+            Assert.True(new GoodsSys().Add(null, g, new RecGoodsInfo { RecType = emRecType.General, OccuDate = DateTime.Today.AddYears(-2), OccuPerId = "", OccuPerName = "", AddCutType = "购入" }, null, out msg), msg);
+            PlanInfo p = new PlanInfo { Name = "沙发 折旧计划", Remark = "", AccMainId = acc.Id, OccuPerId = "", CateId = g.ProId, PlanType = emPlanType.GoodsSetDeprec, Amount = 25, FreqCode = "M1.1" };
+            new PlanSys().SetInfoByDateCode(DateTime.Today.AddYears(-1).ToString("yyyy-MM-01") + "|C|120", ref p);
+            Assert.True(new PlanSys().Add(ref p));
+            // Twelve monthly periods have run.
+            p.BuildSum = 12;
+            Assert.True(new PlanSys().Edit(p, false));
+            using (FrmAddGoodsSetDeprec f = new FrmAddGoodsSetDeprec(p.Id) { AdminFrm = new Owner(), PlanType = emPlanType.GoodsSetDeprec })
+            {
+                f.Show();
+                Ctl<Selvetix.Comm.WinControlComm.TextBox.NumericUpDownMy>(f, "numYear").Value = 1;
+                Assert.Equal("0.00", Ctl<Label>(f, "lblEveryOne").Text);
+            }
+        }
+
         // Opens a plan item in FrmDo as the plan screen's item list does (UcPlanOne, canStop false).
         static FrmDo OpenDo(PlanItemInfo item)
         {

@@ -717,7 +717,13 @@ namespace Selvetix.Tally.WinUI.Plan
             // divisor is reduced by the plan's BuildSum. Example: valuation 12,000, residual 0, 10
             // years monthly gives 120 periods and 100.00; with BuildSum 20 it gives 12,000 / 100 =
             // 120.00.
-            lblEveryOne.Text = ((goodsValu - ctxtMoney.Value) / (_isAdd ? sum : sum - _planInfoEdit.BuildSum)).ToString("N2");
+            var periods = _isAdd ? sum : sum - _planInfoEdit.BuildSum;
+            if (periods <= 0)
+            {
+                lblEveryOne.Text = 0m.ToString("N2");
+                return;
+            }
+            lblEveryOne.Text = ((goodsValu - ctxtMoney.Value) / periods).ToString("N2");
         }
 
         private void SetYear(int sum, string freq)
