@@ -112,6 +112,33 @@ namespace Selvetix.Tests
             Assert.Empty(new PlanSys().Get(emPlanType.OutPlan, "all"));
         }
 
+        // A rent plan moved to another property in its edit form is saved on that property.
+        [Fact]
+        public void RentPlanEditedOntoAnotherPropertyIsSavedOnIt()
+        {
+            string msg;
+            AccInvInfo[] houses = new[] { "房产A", "房产B" }.Select(n =>
+            {
+                AccInvInfo h = new AccInvInfo { Name = n, MoneyName = "人民币", BeginDate = DateTime.Today, AccType = emAccType.House, InvType = emAccInvType.House };
+                Assert.Equal(1, new AccInvSys().Add(ref h, null, n + " 开户", null, out msg));
+                return h;
+            }).ToArray();
+            AccInfo card = AddAcc("工资卡", 100, DateTime.Today);
+            PlanInfo p = new PlanInfo { Name = "房产A出租计划", Remark = "", AccMainId = houses[0].Id, AccOutId = card.Id, OccuPerId = "", CateId = "-204", PlanType = emPlanType.HouseRent, Amount = 2000, FreqCode = "M1." + DateTime.Today.Day };
+            new PlanSys().SetInfoByDateCode(DateTime.Today.ToString("yyyy-MM-dd") + "|E|" + DateTime.Today.AddYears(1).ToString("yyyy-MM-dd"), ref p);
+            Assert.True(new PlanSys().Add(ref p));
+            using (FrmAddHouseRent f = new FrmAddHouseRent(p.Id) { AdminFrm = new Owner(), PlanType = emPlanType.HouseRent })
+            {
+                f.Show();
+                Ctl<Selvetix.Tally.WinUI.Acc.ComboBoxAcc>(f, "cbxAccHouse").SelectedAcc = AccSys.AccBriefCache[houses[1].Id];
+                Ctl<Selvetix.Tally.WinUI.Acc.ComboBoxAcc>(f, "cbxAccIn").SelectedAcc = AccSys.AccBriefCache[card.Id];
+                Ctl<Button>(f, "btnSave").PerformClick();
+            }
+            p = new PlanSys().GetOne(p.Id);
+            Assert.Equal("房产B出租计划", p.Name);
+            Assert.Equal(houses[1].Id, p.AccMainId);
+        }
+
         // A depreciation plan's years taken down to the periods already run leave nothing per period.
         [Fact]
         public void DeprecEditFormTakesTheYearsDownToThePeriodsRun()

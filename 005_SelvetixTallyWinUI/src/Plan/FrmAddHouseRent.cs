@@ -132,7 +132,8 @@ namespace Selvetix.Tally.WinUI.Plan
         {
             var ps = new PlanSys();
 
-            // AccMainId is not rewritten here.
+            // AccMainId follows the selected property.
+            _planInfoEdit.AccMainId = cbxAccHouse.SelectedAcc.Id;
             _planInfoEdit.Name = txtName.Text.Trim();
             _planInfoEdit.Remark = txtRemark.Text.Trim();
             _planInfoEdit.Amount = ctxtMoney.Value;
