@@ -112,6 +112,22 @@ namespace Selvetix.Tests
             Assert.Empty(new PlanSys().Get(emPlanType.OutPlan, "all"));
         }
 
+        // A category picked after the name was cut shorter than the account's name goes at its end.
+        [Fact]
+        public void PlanAddFormTakesACategoryAfterTheNameWasShortened()
+        {
+            AccInfo acc = AddAcc("工资卡", 100, DateTime.Today);
+            using (FrmAddIn f = new FrmAddIn { AdminFrm = new Owner(), PlanType = emPlanType.OutPlan })
+            {
+                f.Show();
+                Ctl<Selvetix.Tally.WinUI.Acc.ComboBoxAcc>(f, "cbxAcc").SelectedAcc = AccSys.AccBriefCache[acc.Id];
+                TextBox name = Ctl<TextBox>(f, "txtName");
+                name.Text = "房租";
+                Ctl<ComboBoxCate>(f, "cbxCate").SelectedCate = CateSys.GetCateCache(CateIDSys.其它支出);
+                Assert.Equal("房租(其它支出)", name.Text);
+            }
+        }
+
         // A rent plan moved to another property in its edit form is saved on that property.
         [Fact]
         public void RentPlanEditedOntoAnotherPropertyIsSavedOnIt()

@@ -193,11 +193,11 @@ namespace Selvetix.Tally.WinUI.Plan
         {
             var newName = (cbxCate.SelectedCate == null) ? "" : "(" + cbxCate.SelectedCate.Name + ")";
             
-            // The category fragment goes right after the account name, so it relies on the account
-            // name still leading the text. For example, "现金支出计划" with category 餐饮 becomes
+            // The category fragment goes right after the account name, or at the end of a text
+            // shorter than that name. For example, "现金支出计划" with category 餐饮 becomes
             // "现金(餐饮)支出计划".
             if (_oldCateName == "")
-                txtName.Text = txtName.Text.Insert(_oldAccName.Length, newName);
+                txtName.Text = txtName.Text.Insert(Math.Min(_oldAccName.Length, txtName.Text.Length), newName);
             else
                 txtName.Text = txtName.Text.Replace(_oldCateName, newName);
             _oldCateName = newName;
