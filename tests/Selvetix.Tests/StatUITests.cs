@@ -130,5 +130,24 @@ namespace Selvetix.Tests
                 Assert.Equal(3500m, row.Cells[2].Value);
             }
         }
+        // A form's own control, where a list it holds has one of the same name.
+        static T Field<T>(Form f, string name) { return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); }
+
+        // 资产负债表 leaves out an off-sheet foreign-currency account while 表外 is unticked.
+        [Fact]
+        public void BalanceSheetLeavesOutAnOffSheetForeignCurrencyAccount()
+        {
+            AccInvInfo fx = new AccInvInfo { Name = "外汇账户", MoneyName = "人民币", BeginDate = new DateTime(2024, 1, 1), AccType = emAccType.ForeignCurrency, InvType = emAccInvType.ForeignCurrency };
+            string msg;
+            Assert.Equal(1, new AccInvSys().Add(ref fx, null, "外汇账户 开户", null, out msg));
+            Assert.True(new AccSys().SetStat(fx.Id, emAccStat.StatOut));
+            using (FrmBalanceStat f = new FrmBalanceStat())
+            {
+                f.Show();
+                DataGridView dv = BusinessTests.Ctl<DataGridView>(f, "dvUser");
+                Assert.DoesNotContain("    外汇账户", dv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            }
+        }
+
     }
 }

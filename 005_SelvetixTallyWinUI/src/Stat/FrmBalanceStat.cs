@@ -455,7 +455,7 @@ namespace Selvetix.Tally.WinUI.Stat
             foreach (AccInfo acc in ls)
             {
                 if (acc.AccType != t) continue;
-               
+                if (chkAccOut.Checked == false && acc.StatBit == emAccStat.StatOut) continue;
                 // The balance is summed without GetDefConvert, and the original-amount column is
                 // left empty.
                 dAmt = dAmt + acc.Balance;
