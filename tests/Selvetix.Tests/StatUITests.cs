@@ -149,5 +149,19 @@ namespace Selvetix.Tests
             }
         }
 
+        // 收支预算对比表 over November to February takes January's and February's budgets from the later year.
+        [Fact]
+        public void BudgetComparisonAcrossNewYearTakesEachMonthsOwnYear()
+        {
+            Assert.True(BudgetSys.Save(new BudgetInfo(CateIDSys.其它支出) { BYear = 2024, M1 = 1000, M2 = 1000, M11 = 100, M12 = 100 }));
+            Assert.True(BudgetSys.Save(new BudgetInfo(CateIDSys.其它支出) { BYear = 2025, M1 = 300, M2 = 300 }));
+            using (FrmBudgetInOut f = new FrmBudgetInOut())
+            {
+                f.Show();
+                Field<ContextMenuStripDate>(f, "cmsDate").SelectDateCallBack(new[] { new DateTime(2024, 11, 1), new DateTime(2025, 2, 28).ToDayEnd() });
+                TreeGridView dv = Field<TreeGridView>(f, "dvUser");
+                Assert.Equal(800m, dv.Nodes.Single(n => (string)n.Cells[0].Value == "支出(合计)").Cells[2].Value);
+            }
+        }
     }
 }

@@ -272,11 +272,12 @@ namespace Selvetix.Tally.WinUI.Stat
         {
             decimal sum = 0;
             // One pass per month from the start date up to, not including, the end date; a range
-            // from Jan 1 to Mar 31 adds Jan, Feb and Mar. Only the month number is passed, so
-            // every month is looked up in the list loaded for the start year.
+            // from Jan 1 to Mar 31 adds Jan, Feb and Mar. Months outside the start year are looked
+            // up in the list loaded for their own year.
             for (DateTime dt = cmsDate.SelectDate[0]; dt < cmsDate.SelectDate[1]; dt = dt.AddMonths(1))
             {
-                sum+= GetBudgCateChildSum(lsBud, cate, dt.Month);
+                IList<BudgetInfo> lsYear = dt.Year == cmsDate.SelectDate[0].Year ? lsBud : BudgetSys.GetByYear(dt.Year);
+                sum+= GetBudgCateChildSum(lsYear, cate, dt.Month);
             }
             return sum;
         }
