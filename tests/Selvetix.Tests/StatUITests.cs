@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AdvancedDataGridView;
 using Selvetix.Comm.SysComm;
+using Selvetix.Comm.WinControlComm;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI;
@@ -132,6 +134,26 @@ namespace Selvetix.Tests
         }
         // A form's own control, where a list it holds has one of the same name.
         static T Field<T>(Form f, string name) { return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); }
+
+        // 收支明细表's 删除 takes the record out and lists the rest (its log line reads the category column).
+        [Fact]
+        public void InOutListDeletesTheSelectedRecord()
+        {
+            Rec(CateIDSys.其它支出, 40, false, DateTime.Today);
+            Rec(CateIDSys.其它支出, 15, false, DateTime.Today);
+            using (FrmInOutList f = new FrmInOutList())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                answer.Tick += delegate { foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal).ToList()) d.DialogResult = DialogResult.OK; };
+                f.Show();
+                DataGridView dv = BusinessTests.Ctl<DataGridView>(f, "dvUser");
+                Assert.Equal(2, dv.Rows.Count);
+                dv.Rows[0].Selected = true;
+                answer.Start();
+                BusinessTests.Ctl<Panel>(f, "panMain").ContextMenuStrip.Items["删除ToolStripMenuItem"].PerformClick();
+                Assert.Equal(1, dv.Rows.Count);
+            }
+        }
 
         // 资产负债表 leaves out an off-sheet foreign-currency account while 表外 is unticked.
         [Fact]

@@ -306,7 +306,7 @@ namespace Selvetix.Tally.WinUI.Stat
                 case 1:
                     // The row's cells are read here, before BindData, because the reload clears
                     // all rows and this row leaves the grid.
-                    LogSys.Add("删除财务记录:：" + dr.Cells["colDate"].Value.ToString() + dr.Cells["colCate"].Value.ToString() + " " + dr.Cells["colRemark"].Value.ToString(), WinUIConfig.UserName);
+                    LogSys.Add("删除财务记录:：" + dr.Cells["colDate"].Value.ToString() + dr.Cells["dataGridViewTextBoxColumn1"].Value.ToString() + " " + dr.Cells["colRemark"].Value.ToString(), WinUIConfig.UserName);
                     // The row index and scroll position are taken before the reload for the same
                     // reason; they are restored by position, not by record id.
                     int iCurRowIndex = dr.Index;
