@@ -105,8 +105,9 @@ namespace Selvetix.Tally.WinUI.Stat {
             // The leading backslash joins the name onto SelectedPath, giving a path of the form
             // folder\name plus a timestamp plus the extension.
             string nn = "\\" + name + DateTime.Now.ToString("yyyyMMdd-HHmms") + "." + ex;
-            // Only IOException is reported to the user. DirectoryNotFoundException and
-            // PathTooLongException derive from it, so they are reported too.
+            // IOException and UnauthorizedAccessException are reported to the user.
+            // DirectoryNotFoundException and PathTooLongException derive from IOException, so they
+            // are reported too.
             try
             {
                 File.WriteAllText(_fdDag.SelectedPath + nn, GetHtml(dv, title, bottomStr), Encoding.UTF8);
@@ -115,6 +116,10 @@ namespace Selvetix.Tally.WinUI.Stat {
             catch (IOException ex2)
             {
                 DisMsg("导出失败：" + ex2.Message);
+            }
+            catch (UnauthorizedAccessException ex3)
+            {
+                DisMsg("导出失败：" + ex3.Message);
             }
         }
 
