@@ -155,6 +155,28 @@ namespace Selvetix.Tests
             }
         }
 
+        // Unticking the selected project takes its row out of 项目收支.
+        [Fact]
+        public void ThingUntickedOnTheSelectedEntryLeavesTheTable()
+        {
+            Assert.Equal(1, new ThingSys().Add("装修"));
+            string msg;
+            Assert.True(TallySys.Out(new RecInfo { AccId = _acc.Id, CateId = CateIDSys.其它支出, Out = 40, OccuDate = DateTime.Today, RecType = emRecType.General, Remark = "", Thing = "装修" }, out msg), msg);
+            using (FrmThingInOut f = new FrmThingInOut())
+            {
+                f.Show();
+                Application.DoEvents();
+                DataGridView dv = Field<DataGridView>(f, "dvUser");
+                CheckedListBox things = BusinessTests.Ctl<CheckedListBox>(f, "chkLsThing");
+                int i = things.Items.IndexOf("装修");
+                things.SelectedIndex = i;
+                Assert.Equal(1, dv.Rows.Count);
+                things.SetItemChecked(i, false);
+                Application.DoEvents();
+                Assert.Equal(0, dv.Rows.Count);
+            }
+        }
+
         // 资产负债表 leaves out an off-sheet foreign-currency account while 表外 is unticked.
         [Fact]
         public void BalanceSheetLeavesOutAnOffSheetForeignCurrencyAccount()

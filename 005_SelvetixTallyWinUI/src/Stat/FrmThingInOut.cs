@@ -35,6 +35,9 @@ namespace Selvetix.Tally.WinUI.Stat
             // Must run before BindData, because isStat hides every row whose project is not in the
             // list yet.
             BindThing();
+            // ItemCheck fires before the new tick state is stored, so the rebind is deferred. It is
+            // hooked after BindThing, whose ticked items would each raise it.
+            chkLsThing.ItemCheck += (s, ev) => BeginInvoke(new MethodInvoker(BindData));
             BindData();
         }
 
