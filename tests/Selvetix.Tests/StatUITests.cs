@@ -155,6 +155,22 @@ namespace Selvetix.Tests
             }
         }
 
+        // An investment account's flow chart counts its inflows, as it does its outflows.
+        [Fact]
+        public void InvestmentAccountFlowChartCountsItsInflows()
+        {
+            AccInvInfo gold = new AccInvInfo { Name = "黄金账户", MoneyName = "人民币", Balance = 500, BeginDate = new DateTime(2024, 3, 5), AccType = emAccType.Gold, InvType = emAccInvType.Gold, MoneyAccId = _acc.Id };
+            string msg;
+            Assert.Equal(1, new AccInvSys().Add(ref gold, null, "黄金账户 开户", null, out msg));
+            UcAccFlowStatLine uc = new UcAccFlowStatLine { Acc = AccSys.AccBriefCache[gold.Id], StatDate = March };
+            uc.BindData();
+            // The chart's type is not referenced here: its series are read by reflection.
+            object chart = typeof(UcAccFlowStatLine).GetProperty("StatChart").GetValue(uc);
+            object series = chart.GetType().GetProperty("Series").GetValue(chart);
+            object serIn = series.GetType().GetProperty("Item", new[] { typeof(int) }).GetValue(series, new object[] { 0 });
+            Assert.Equal("流入：500.00", serIn.GetType().GetProperty("LegendText").GetValue(serIn));
+        }
+
         // Unticking the selected project takes its row out of 项目收支.
         [Fact]
         public void ThingUntickedOnTheSelectedEntryLeavesTheTable()

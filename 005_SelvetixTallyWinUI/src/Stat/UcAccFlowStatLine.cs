@@ -151,9 +151,8 @@ namespace Selvetix.Tally.WinUI.Stat
                 if (i.In != null)
                 {
                     decimal inAmt = i.In.Value;
-                    // When IsInv is set, the inflow series stays empty and the outflow series
-                    // keeps only nonzero days.
-                    if (inAmt != 0 && !this.Acc.IsInv)
+                    // When IsInv is set, the inflow and outflow series keep only nonzero days.
+                    if (inAmt != 0 || !this.Acc.IsInv)
                     {
                         int j = chartUser.Series[0].Points.AddXY(i.OccuDate, inAmt);
                         chartUser.Series[0].Points[j].Tag = i.OccuDate;
