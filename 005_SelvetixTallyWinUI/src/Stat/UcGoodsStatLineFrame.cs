@@ -122,16 +122,15 @@ namespace Selvetix.Tally.WinUI.Stat
             // An item that is not found leaves the chart and labels as they were.
             if (proOne == null) return;
             // Fixed-asset accounts omit the bracketed quantity, so a name A with Sum 3 and Unit 件
-            // reads "A [3件] 统计" elsewhere and "A 统计" for them. In the enlarged view the label's
-            // current text is read before being overwritten, so a fresh instance embeds "物品" ahead
-            // of the date range.
+            // reads "A [3件] 统计" elsewhere and "A 统计" for them. In the enlarged view the date
+            // range follows the name.
             lblGoodsTitle.TextTitle = proOne.Name +
                                       (AccSys.AccBriefCache[Goods.AccId].AccType != emAccType.House
                                            ? " [" +
                                              proOne.Sum.ToString() + proOne.Unit + "]"
                                            : "")
                                       + (IsBig
-                                             ? " " + lblGoodsTitle.TextTitle + " " +
+                                             ? " " +
                                                StatDate[0].ToString("yyyy-MM-dd") + " - " +
                                                StatDate[1].ToString("yyyy-MM-dd")
                                              : "") + " 统计";
