@@ -438,5 +438,32 @@ namespace Selvetix.Tests
             Assert.Equal(500m, Balance(_cash));
             Assert.Equal(1000m, Balance(_card));
         }
+
+        [Fact]
+        public void EditingACardRepaymentKeepsItsInterestAndRemark()
+        {
+            AccCreditCardInfo card = new AccCreditCardInfo { Name = "信用卡", MoneyName = "人民币", Balance = -500, BeginDate = DateTime.Today.AddDays(-10) };
+            string msg;
+            Assert.Equal(1, new AccCreditCardSys().Add(ref card, "信用卡 开户", null, out msg));
+            Assert.True(new TallySys().CreditCardRepay(null, AccSys.AccBriefCache[card.Id], AccSys.AccBriefCache[_card.Id], 300, 15, DateTime.Today,
+                emRecType.General, "还款备注", "信用卡 还款利息", out msg), msg);
+            RecInfo rec = new RecSys().GetOne(new RecSys().GetFlowRecByAcc(new[] { DateTime.Today, DateTime.Today }, "all", "all", card.Id, emRecType.All).Single().Id);
+            // The record list's 修改 opens the entry in FrmEdit; it is saved unchanged.
+            using (FrmEdit edit = new FrmEdit(_tally, rec))
+            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                edit.Show();
+                Application.DoEvents();
+                FrmTallyBase frm = F<FrmTallyBase>(edit, "_frm");
+                Assert.Equal("还款备注", Ctl<UcTxtRemark>(frm, "txtRemark").TextRemark);
+                Assert.Equal(15m, Ctl<CalcEdit>(frm, "ctxtOther").Value);
+                t.Tick += delegate { foreach (Form f in Application.OpenForms.OfType<FrmReg>().ToList()) f.Close(); };
+                t.Start();
+                Ctl<Button>(frm, "btnOk").PerformClick();
+                Application.DoEvents();
+            }
+            Assert.Equal(-200m, Balance(card));
+            Assert.Equal(685m, Balance(_card));
+        }
     }
 }

@@ -83,13 +83,14 @@ namespace Selvetix.Tally.WinUI.Tally
             // leftover value.
             ctxtOther.NumText = "0";
             _oldRecLs = new RecSys().GetAboutByID(_oldRec.Id);
+            string mainRemark = null;
             foreach (RecInfo r in _oldRecLs)
             {
                 if (r.IsMain)
                 {
                     this.cbxAccCard.SelectedAcc = AccSys.AccBriefCache[r.AccId];
 
-                    txtRemark.TextRemark = r.Remark;
+                    txtRemark.TextRemark = mainRemark = r.Remark;
 
                     // The two modes are mirror images: a withdrawal reads the main record's Out
                     // and the other record's In, while a repayment reads the main record's In and
@@ -115,8 +116,9 @@ namespace Selvetix.Tally.WinUI.Tally
                 if (this.cbxAccCard.SelectedAcc != null)
                 {
                     // Once the main record has set the card, its remark and amount are kept, and
-                    // the method ends at the first non-main, non-fee record.
-                    return;
+                    // the remaining records are still read.
+                    txtRemark.TextRemark = mainRemark;
+                    continue;
                 }
 
                 txtRemark.TextRemark = r.Remark;
