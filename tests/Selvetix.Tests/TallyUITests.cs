@@ -465,5 +465,15 @@ namespace Selvetix.Tests
             Assert.Equal(-200m, Balance(card));
             Assert.Equal(685m, Balance(_card));
         }
+
+        [Fact]
+        public void ZeroNetValueLeavesTheFundReinvestmentSharesAtZero()
+        {
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
+            FrmTallyBase frm = Open("FundBonusInv");
+            Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "0";
+            Ctl<CalcEdit>(frm, "ctxtMoney").NumText = "100";
+            Assert.Equal("0", Ctl<CalcEdit>(frm, "ctxtNum").NumText);
+        }
     }
 }

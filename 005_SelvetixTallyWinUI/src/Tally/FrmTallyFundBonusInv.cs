@@ -159,7 +159,7 @@ namespace Selvetix.Tally.WinUI.Tally
         /// </summary>
         private void SetNum()
         {
-            if (ctxtMoney.NumText == string.Empty || ctxtPrice.NumText == string.Empty)
+            if (ctxtMoney.NumText == string.Empty || ctxtPrice.NumText == string.Empty || ctxtPrice.Value == 0)
             {
                 ctxtNum.NumText = "0";
                 return;
