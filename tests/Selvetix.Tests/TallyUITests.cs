@@ -475,5 +475,20 @@ namespace Selvetix.Tests
             Ctl<CalcEdit>(frm, "ctxtMoney").NumText = "100";
             Assert.Equal("0", Ctl<CalcEdit>(frm, "ctxtNum").NumText);
         }
+
+        [Fact]
+        public void ZeroNetValueOnAFundConversionLeavesTheOtherSharesAlone()
+        {
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
+            FrmTallyBase frm = Open("FundConver");
+            Ctl<CalcEdit>(frm, "ctxtNumOut").NumText = "1000";
+            Ctl<CalcEdit>(frm, "ctxtPriceIn").NumText = "0";
+            Ctl<CalcEdit>(frm, "ctxtPriceOut").NumText = "1.2";
+            Assert.Equal("", Ctl<CalcEdit>(frm, "ctxtNumIn").NumText);
+            Ctl<CalcEdit>(frm, "ctxtPriceIn").NumText = "1.5";
+            Assert.Equal(800m, Ctl<CalcEdit>(frm, "ctxtNumIn").Value);
+            Ctl<CalcEdit>(frm, "ctxtPriceOut").NumText = "0";
+            Assert.Equal(0m, Ctl<CalcEdit>(frm, "ctxtNumIn").Value);
+        }
     }
 }

@@ -859,7 +859,7 @@ namespace Selvetix.Tally.WinUI.Tally
         /// </summary>
         private void SetOut()
         {
-            if (ctxtNumIn.NumText == string.Empty || ctxtPriceIn.NumText == string.Empty || ctxtPriceOut.NumText == string.Empty) return;
+            if (ctxtNumIn.NumText == string.Empty || ctxtPriceIn.NumText == string.Empty || ctxtPriceOut.NumText == string.Empty || ctxtPriceOut.Value == 0) return;
             // Both amount boxes always show the same figure. Fees are not part of it.
             ctxtMoneyIn.NumText = ctxtMoneyOut.NumText = (ctxtNumIn.Value * ctxtPriceIn.Value).ToString("N2");
             ctxtNumOut.NumText = Math.Round(ctxtPriceIn.Value * ctxtNumIn.Value / ctxtPriceOut.Value, 2).ToString();
@@ -879,7 +879,7 @@ namespace Selvetix.Tally.WinUI.Tally
 
         private void SetIn()
         {
-            if (ctxtNumOut.NumText == string.Empty || ctxtPriceOut.NumText == string.Empty || ctxtPriceIn.NumText == string.Empty)
+            if (ctxtNumOut.NumText == string.Empty || ctxtPriceOut.NumText == string.Empty || ctxtPriceIn.NumText == string.Empty || ctxtPriceIn.Value == 0)
             {
                 ctxtNumIn.NumText = "";
                 return;
