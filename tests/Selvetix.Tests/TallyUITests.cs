@@ -490,5 +490,17 @@ namespace Selvetix.Tests
             Ctl<CalcEdit>(frm, "ctxtPriceOut").NumText = "0";
             Assert.Equal(0m, Ctl<CalcEdit>(frm, "ctxtNumIn").Value);
         }
+
+        [Fact]
+        public void ClearingTheNetValueOfAFundPurchaseSetsNoShares()
+        {
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
+            FrmTallyBase frm = Open("FundPurchase");
+            Ctl<CalcEdit>(frm, "ctxtMoney").NumText = "1000";
+            Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "2";
+            Assert.Equal(500m, Ctl<CalcEdit>(frm, "ctxtNum").Value);
+            Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "";
+            Assert.Equal("0", Ctl<CalcEdit>(frm, "ctxtNum").NumText);
+        }
     }
 }

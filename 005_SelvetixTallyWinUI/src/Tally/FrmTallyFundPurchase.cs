@@ -320,7 +320,7 @@ namespace Selvetix.Tally.WinUI.Tally
         private void ctxtNum_ValueChanged(object sender, EventArgs e)
         {
             // The price is left unchanged until both units and amount have been entered.
-            if (ctxtNum.NumText == string.Empty)
+            if (ctxtNum.NumText == string.Empty || ctxtNum.Value == 0)
             {
                 return;
             }
