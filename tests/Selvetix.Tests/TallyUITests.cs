@@ -502,5 +502,21 @@ namespace Selvetix.Tests
             Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "";
             Assert.Equal("0", Ctl<CalcEdit>(frm, "ctxtNum").NumText);
         }
+
+        [Fact]
+        public void TypedRedemptionProceedsStay()
+        {
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
+            FrmTallyBase frm = Open("FundRedeem");
+            Ctl<CalcEdit>(frm, "ctxtNum").NumText = "1000";
+            Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "1";
+            Ctl<CalcEdit>(frm, "ctxtFeeLv").NumText = "0.5";
+            Assert.Equal(995m, Ctl<CalcEdit>(frm, "ctxtMoney").Value);
+            // The proceeds typed in give the net value; the fee stays as it is.
+            Ctl<CalcEdit>(frm, "ctxtMoney").NumText = "1228.33";
+            Assert.Equal(1228.33m, Ctl<CalcEdit>(frm, "ctxtMoney").Value);
+            Assert.Equal(1.2333m, Ctl<CalcEdit>(frm, "ctxtPrice").Value);
+            Assert.Equal(5m, Ctl<CalcEdit>(frm, "ctxtFees").Value);
+        }
     }
 }

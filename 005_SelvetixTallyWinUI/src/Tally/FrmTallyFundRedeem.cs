@@ -785,7 +785,9 @@ namespace Selvetix.Tally.WinUI.Tally
 
             // Works back from typed proceeds to the NAV: (proceeds + fee) ÷ shares, rounded to 4
             // places. Example: (1228.33 + 6.17) ÷ 1000 = 1.2345. The fee is not recalculated here.
+            this.ctxtPrice.ValueChanged -= this.ctxtPrice_ValueChanged;
             this.ctxtPrice.NumText = Math.Round((ctxtMoney.Value + ctxtFees.Value) / ctxtNum.Value, 4).ToString("N4");
+            this.ctxtPrice.ValueChanged += this.ctxtPrice_ValueChanged;
             this.SetRemark();
         }
         private void btnOk_Click(object sender, EventArgs e)
