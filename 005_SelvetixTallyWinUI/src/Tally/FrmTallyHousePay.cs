@@ -231,6 +231,11 @@ namespace Selvetix.Tally.WinUI.Tally
             {
                 return false;
             }
+            if (cbxGoods.SelectGoods == null)
+            {
+                SetMsg(lblTitle, "资产/项目不能为空，请添加！", true);
+                return false;
+            }
             // A category is required only when a paying account is chosen; its list is opened to
             // prompt for it.
             if (cbxAccOut.SelectedAcc != null && cbxCate.SelectedCate == null)
