@@ -518,5 +518,21 @@ namespace Selvetix.Tests
             Assert.Equal(1.2333m, Ctl<CalcEdit>(frm, "ctxtPrice").Value);
             Assert.Equal(5m, Ctl<CalcEdit>(frm, "ctxtFees").Value);
         }
+
+        [Theory]
+        [InlineData("HousePay")]
+        [InlineData("HouseRent")]
+        public void HouseFormsRefuseAnAccountWithNoItem(string tag)
+        {
+            AccInvInfo acc = new AccInvInfo { Name = "住房", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10), Remark = "", AccNO = "" };
+            GoodsInfo g = new GoodsInfo { ProId = "", Classify = "", Cost = 0, Valuation = 0 };
+            string msg;
+            Assert.Equal(1, new AccInvSys().HouseAccAdd(ref acc, g, null, out msg));
+            // Its only item deleted, as the account's goods list does.
+            Assert.True(new GoodsSys().GoodsDel(acc.Id, g.ProId));
+            FrmTallyBase frm = Open(tag);
+            Ctl<ComboBoxAcc>(frm, "cbxAccGoods").SelectedAcc = AccSys.AccBriefCache[acc.Id];
+            Assert.Equal("资产/项目不能为空，请添加！", Ok(frm));
+        }
     }
 }

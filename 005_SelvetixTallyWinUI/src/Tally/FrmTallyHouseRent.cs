@@ -275,6 +275,12 @@ namespace Selvetix.Tally.WinUI.Tally
 
             if (cbxAccGoods.ValidIsNull()) return false;
 
+            if (cbxGoods.SelectGoods == null)
+            {
+                SetMsg(lblTitle, "资产/项目不能为空，请添加！", true);
+                return false;
+            }
+
             // A deposit account needs a category, so the list opens and saving stops.
             if (cbxAccOut.SelectedAcc != null && cbxCate.SelectedCate == null)
             {
