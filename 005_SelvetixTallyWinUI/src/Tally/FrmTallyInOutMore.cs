@@ -106,8 +106,10 @@ namespace Selvetix.Tally.WinUI.Tally
             // A failed save leaves column 8 empty, so the row is tried again on the next press.
             if (!re)
             {
+                row.Cells[0].ErrorText = tmp;
                 return;
             }
+            row.Cells[0].ErrorText = string.Empty;
 
             Selvetix.Tally.Business.LogSys.Add("添加" + (isOut ? "支出" : "收入") + "：" + cate.Name + "，从 " + acc.Name + "。金额：" + money.ToString(), Selvetix.Tally.WinUI.Comm.WinUIConfig.UserName);
             row.Cells[7].Value = Selvetix.Tally.WinUI.Properties.Resources.dui;
