@@ -130,6 +130,20 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void PersonChosenForAnIncomeIsKeptForTheNextOne()
+        {
+            PerOrgInfo wang = new PerOrgInfo { Name = "王五", TheType = emPerOrgType.Finance, Contact = "", Web = "", Remark = "" };
+            Assert.Equal(1, new PerOrgSys().Add(ref wang, null));
+            // The income form is opened anew, so its person list holds the new person.
+            FrmTallyBase frm = InOut("In", _cash, CateIDSys.其它收入, "30");
+            Ctl<Selvetix.Tally.WinUI.Admin.PerOrg.ComboBoxPerOrg>(frm, "cbxFinance").SelectedID = wang.Id;
+            Assert.Equal("添加成功 1 笔", Ok(frm));
+            Ctl<CalcEdit>(frm, "ceMoney").NumText = "20";
+            Assert.Equal("添加成功 2 笔", Ok(frm));
+            Assert.Equal(new[] { "王五", "王五" }, new RecSys().GetFlowRecByAcc(new[] { DateTime.Today, DateTime.Today }, CateIDSys.其它收入, "all", _cash.Id, emRecType.General).Select(r => r.OccuPerName));
+        }
+
+        [Fact]
         public void DeletingADebtTopUpTakesItsAmountBack()
         {
             PerOrgInfo wang = new PerOrgInfo { Name = "王五", TheType = emPerOrgType.OtherPer, Contact = "", Web = "", Remark = "" };

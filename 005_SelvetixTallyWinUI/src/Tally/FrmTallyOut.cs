@@ -133,7 +133,9 @@ namespace Selvetix.Tally.WinUI.Tally
 
             // The handlers are called directly to refresh the budget and side statistics with the
             // new record, since the selections did not change.
+            string perId = cbxFinance.SelectedID;
             cbxAcc_SelectedChange(this, EventArgs.Empty);
+            cbxFinance.SelectedID = perId;
             cbxFinance_SelectedChange(this, EventArgs.Empty);
             cbxCate_SelectedChange(this, EventArgs.Empty);
             // Account, category, person and date are kept for the next entry; only amount and
