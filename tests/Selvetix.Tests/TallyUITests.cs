@@ -207,6 +207,15 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void ShareBudgetFollowsTheDateToAnotherMonth()
+        {
+            FrmTallyBase frm = InOut("ShareOut", _cash, CateIDSys.其它支出, "120");
+            DateTime d = DateTime.Today.AddMonths(-1);
+            Ctl<DateTimePicker>(frm, "dtpDateCurr").Value = d;
+            Assert.Equal(Selvetix.Comm.SysComm.DateTimeExt.GetFinanceYearMonthStr(d) + "财月 " + CateSys.GetCateCache(CateIDSys.其它支出).Name, Ctl<Label>(frm, "lblBudgetName").Text);
+        }
+
+        [Fact]
         public void StockPurchaseThroughFrmTallyStockIn()
         {
             // The securities and tax database the program ships beside the account book.

@@ -219,6 +219,7 @@ namespace Selvetix.Tally.WinUI.Tally
         private void dtpDateCurr_ValueChanged(object sender, EventArgs e)
         {
             SetDate();
+            SetBudgetMsg();
             FormTally.OccuDateChange(dtpDateCurr.Value);
             ucAccFlowStatFrame.DateChange(dtpDateCurr.Value);
             ucCate.DateChange(dtpDateCurr.Value);
