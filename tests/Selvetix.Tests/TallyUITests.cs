@@ -243,6 +243,29 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void StockWithoutFeeSettingsAfterOneWithThemIsBoughtWithoutFees()
+        {
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
+            AccInvInfo inv = new AccInvInfo { Name = "证券账户", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10),
+                AccType = emAccType.Stock, InvType = emAccInvType.Stock_A, MoneyAccId = _card.Id };
+            string msg;
+            Assert.Equal(1, new AccInvSys().Add(ref inv, null, "证券账户 开户", null, out msg));
+            // The shipped fee settings cover 沪A股 but not 沪B股.
+            FinanceInfo a = new FinanceInfo { Code = "600000", Name = "浦发银行", PyCode = "pfyh", Price = 10, ProType = emFinanceProType.沪A股, ProClass = emFinanceProClass.Stock };
+            FinanceInfo b = new FinanceInfo { Code = "900901", Name = "云赛B股", PyCode = "ysbg", Price = 10, ProType = emFinanceProType.沪B股, ProClass = emFinanceProClass.Stock };
+            new FinanceInfoSys().Add(ref a);
+            new FinanceInfoSys().Add(ref b);
+            FrmTallyBase frm = Open("StockIn");
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), inv);
+            Ctl<ComboBoxStock>(frm, "cbxStock").SelectFinance = FinanceInfoSys.GetStackFormCache(a.ProId);
+            Ctl<ComboBoxStock>(frm, "cbxStock").SelectFinance = FinanceInfoSys.GetStackFormCache(b.ProId);
+            Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "10";
+            Ctl<CalcEdit>(frm, "ctxtNum").NumText = "50";
+            Assert.StartsWith("添加成功", Ok(frm));
+            Assert.Equal(500m, Balance(_card));
+        }
+
+        [Fact]
         public void FundPlanOffersFundsNotStocks()
         {
             DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");

@@ -175,10 +175,10 @@ namespace Selvetix.Tally.WinUI.Tally
             try
             {
                 // First throws when no setting matches this security type, or when no list is
-                // loaded yet. The catch swallows it, so no new setting is taken.
+                // loaded yet. The catch clears the setting, so no earlier one is used.
                 _taxFeesInfo = _lsAccTaxFee.First(a => a.ProType == cbxStock.SelectFinance.ProType);
             }
-            catch { }//没有设置，不计算
+            catch { _taxFeesInfo = null; }//没有设置，不计算
             SetTaxFess();
             SetRemark();
             ctxtPrice.Focus();
