@@ -146,7 +146,12 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
         protected override void OnLeave(EventArgs e)
         {
             if (this.SelectFinance == null)
+            {
+                if (Text.Length > 0)
+                    _isSetFinance = true;
                 Text = "";
+                BindData();
+            }
             else
                 this.Text = SelectFinance.Code + " | " + SelectFinance.Name;
             Close();
