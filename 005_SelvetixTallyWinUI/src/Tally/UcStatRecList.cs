@@ -181,10 +181,10 @@ namespace Selvetix.Tally.WinUI.Tally
             switch (CateId)
             {
                 case "in":
-                    html.Append(isAcc ? "流出" : "收入");
+                    html.Append(isAcc ? "流入" : "收入");
                     break;
                 case "out":
-                    html.Append(isAcc ? "流入" : "支出");
+                    html.Append(isAcc ? "流出" : "支出");
                     break;
                 case "all":
                 case "":
