@@ -306,12 +306,16 @@ namespace Selvetix.Tally.WinUI.Tally
 
             try
             {
-                // Only IOException is reported to the user; any other exception from the write
-                // leaves this handler.
+                // IOException and UnauthorizedAccessException are reported to the user; any other
+                // exception from the write leaves this handler.
                 File.WriteAllText(fdDlg.SelectedPath + fileName, GetHtml(), Encoding.UTF8);
                 FrmStat.DisMsg("导出成功");
             }
             catch (IOException ex)
+            {
+                FrmStat.DisMsg("导出失败：" + ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
             {
                 FrmStat.DisMsg("导出失败：" + ex.Message);
             }
