@@ -166,6 +166,8 @@ namespace Selvetix.Tally.Business
         public int HouseAccEdit(AccInvInfo a,string oldName)
         {
             int re= new AccInvDAL().HouseAccEdit(a,oldName);
+            if (re == 1)
+                BuildAccBriefCache();
             return re;
         }
         #endregion
