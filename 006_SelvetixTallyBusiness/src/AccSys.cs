@@ -446,12 +446,29 @@ namespace Selvetix.Tally.Business
                 {
                     // Nested directories contribute their own comma-joined list. An empty
                     // sub-result adds nothing, so no double commas appear.
-                    string s = GetAccTypeStrByClass(t, item2);
+                    string s = GetAccTypeStrOfDir(item2);
                     if (s != string.Empty) strB.Append(s + ",");
                 }
             }
             // If nothing was collected the result is an empty string. Otherwise the last comma is
             // removed.
+            if (strB.Length <= 1) return "";
+            return strB.Remove(strB.Length - 1, 1).ToString();
+        }
+
+        private static string GetAccTypeStrOfDir(AccTypeItem a)
+        {
+            StringBuilder strB = new StringBuilder();
+            foreach (AccTypeItem item2 in a.Items)
+            {
+                if (!item2.IsDir)
+                    strB.Append(item2.AccType.ToString("D") + ",");
+                else
+                {
+                    string s = GetAccTypeStrOfDir(item2);
+                    if (s != string.Empty) strB.Append(s + ",");
+                }
+            }
             if (strB.Length <= 1) return "";
             return strB.Remove(strB.Length - 1, 1).ToString();
         }
