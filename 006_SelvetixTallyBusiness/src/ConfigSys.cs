@@ -49,7 +49,7 @@ namespace Selvetix.Tally.Business
                 config.Save(ConfigurationSaveMode.Modified);
                 // Refreshing the section makes later ConfigurationManager reads see the saved
                 // values rather than the cached ones.
-                ConfigurationManager.RefreshSection("AppSettings");
+                ConfigurationManager.RefreshSection("appSettings");
             }
         }
         
@@ -70,7 +70,7 @@ namespace Selvetix.Tally.Business
                 }
 
                 config.Save(ConfigurationSaveMode.Modified);
-                ConfigurationManager.RefreshSection("AppSettings");
+                ConfigurationManager.RefreshSection("appSettings");
             }
         }
 
