@@ -269,11 +269,8 @@ namespace Selvetix.Tally.Business
                 m = ls[j].Rates;
                 if (j == i - 1)
                     break;
-                if (d >= ls[j].UpdateDate.Date)
-                {
-                    if (d < ls[j + 1].UpdateDate.Date)
-                        break;
-                }
+                if (d < ls[j + 1].UpdateDate.Date)
+                    break;
             }
 
             return m;
