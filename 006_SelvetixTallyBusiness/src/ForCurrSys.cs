@@ -68,11 +68,13 @@ namespace Selvetix.Tally.Business
         /// </summary>
         public bool ForCurrSale(RecInfo oldRec, RecForCurrInfo forRec, out string msg)
         {
+            RecForCurrInfo oldForRec = null;
             if (oldRec != null)           //修改删除原记录
             {
                 RecSys recSys = new RecSys();
+                oldForRec = this.GetOne(oldRec);
                 // The old record is deleted before the new one is written. If the later save
-                // fails, the old entry stays deleted.
+                // fails, the old entry is written back.
                 if (!recSys.DelOne(oldRec, out msg))
                     return false;
 
@@ -96,10 +98,16 @@ namespace Selvetix.Tally.Business
 
             ForCurrDAL forCurrDal = new ForCurrDAL();
             bool ret = forCurrDal.ForCurrSale(forRec, out msg);
-            // The balance is recalculated only after a successful save, because it is derived from
-            // the saved currency entries.
+            // The balance is recalculated after a successful save or after the old entry is
+            // written back, because it is derived from the saved currency entries.
             if (ret)
                 this.SetCurrAccBalance(forRec.AccId);
+            else if (oldForRec != null)
+            {
+                string restoreMsg;
+                forCurrDal.ForCurrSale(oldForRec, out restoreMsg);
+                this.SetCurrAccBalance(oldForRec.AccId);
+            }
 
             return ret;
         }
