@@ -187,9 +187,8 @@ namespace Selvetix.Tally.Business
         /// </summary>
         public RecInsureInfo GetRecOne(string recId)
         {
-            // This overload calls itself with the same string argument and so recurses without
-            // end.
-            return this.GetRecOne(recId);
+            InsureDAL iseDal = new InsureDAL();
+            return iseDal.GetRecOne(recId);
         }
 
         public RecInsureInfo GetRecOne(RecInfo rec)
