@@ -899,9 +899,9 @@ namespace Selvetix.Tally.Business
                 recInfo.In = recInfo.InDef = 0;
             else
                 recInfo.Out = recInfo.OutDef = 0;
-            // Unlike HeldAdjust, the signed difference is stored, so a reduction records a
-            // negative quantity.
-            recInfo.Quantity = quanDiff;
+            // As in HeldAdjust, Quantity stores only the size of the difference; the direction
+            // is given by In or Out.
+            recInfo.Quantity = Math.Abs(quanDiff);
             recInfo.Price = 1; // 逆回购价格为1 在回购方式下
 
             bool ret = new InvDAL().InvInOut(recInfo, proInfo.GetFinanceInfo(), out msg);

@@ -125,6 +125,24 @@ namespace Selvetix.Tests
             Assert.Equal(3700m, Balance(cash));
         }
 
+        // 回购保持值调整 to fewer bonds than held lowers the holding.
+        [Fact]
+        public void BondHeldAdjustDownLowersTheHolding()
+        {
+            AccInfo card = AddAcc("银行卡", 20000, D(3, 1));
+            AccInvInfo acc = new AccInvInfo { Name = "债券账户", MoneyName = "人民币", BeginDate = D(3, 1), AccType = emAccType.Bonds, InvType = emAccInvType.Bonds, MoneyAccId = card.Id };
+            string msg;
+            Assert.Equal(1, new AccInvSys().Add(ref acc, null, "债券账户 开户", null, out msg));
+            FinanceBondsInfo bonds = new FinanceBondsInfo { ProName = "国债2026", ProType = emFinanceProType.债卷, MoneyName = "人民币", BeginDate = D(3, 1), EndDate = D(12, 31), Period = 1, Rates = 3 };
+            Assert.True(new FinanceBondsInfoSys().Add(ref bonds));
+            InvSys inv = new InvSys();
+            RecInvInfo buy = new RecInvInfo { AccId = acc.Id, ProId = bonds.ProId, Quantity = 100, Ratio = 100, OccuDate = D(3, 2), OccuPerId = "", Remark = "" };
+            Assert.True(inv.BondsIn(null, buy, AccSys.AccBriefCache[card.Id], bonds, out msg), msg);
+
+            Assert.True(inv.BondsHeldAdjust(AccSys.AccBriefCache[acc.Id], inv.GetBondsOne(acc.Id, bonds.ProId), 60, "", out msg), msg);
+            Assert.Equal(60m, inv.GetBondsOne(acc.Id, bonds.ProId).Quantity);
+        }
+
         [Fact]
         public void MonthlyStatSumsInAndOutPerMonth()
         {
