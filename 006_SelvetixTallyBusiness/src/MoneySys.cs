@@ -38,11 +38,12 @@ namespace Selvetix.Tally.Business
             {
                 // A new dictionary is built on every call, so old rates are replaced entirely.
                 // Duplicate currency names would throw here.
-                _rate = new Dictionary<string, decimal>();
+                Dictionary<string, decimal> dic = new Dictionary<string, decimal>();
                 foreach (MoneyInfo i in ls)
                 {
-                    _rate.Add(i.Name, i.Rate);
+                    dic.Add(i.Name, i.Rate);
                 }
+                _rate = dic;
             }
         }
         /// <summary>获取币种转化率（返回值是：第一个币种兑换第二个币种的兑换比率）</summary>
