@@ -66,19 +66,27 @@ namespace Selvetix.Tally.Business
             #endregion
 
             // The old records are deleted before the new ones are written; if writing fails, the
-            // old records stay deleted.
+            // old records are written back.
             if (!new RecDAL().Del(oldRecLs, out msg)) return false;
 
             if (outAcc != null)
             {
-                if (!TallyDAL.Trans(inRec, outRec, out msg)) return false;
+                if (!TallyDAL.Trans(inRec, outRec, out msg)) { RestoreOldRecs(oldRecLs); return false; }
             }
             else
             {
-                if (!TallyDAL.In(inRec, out msg)) return false;
+                if (!TallyDAL.In(inRec, out msg)) { RestoreOldRecs(oldRecLs); return false; }
             }
             return true;
         } 
+
+        /// <summary>重新写入已删除的原记录</summary>
+        private static void RestoreOldRecs(IList<RecInfo> oldRecLs)
+        {
+            string restoreMsg;
+            if (oldRecLs.Count > 1) TallyDAL.Trans(oldRecLs[0], oldRecLs[1], out restoreMsg);
+            else TallyDAL.In(oldRecLs[0], out restoreMsg);
+        }
         #endregion
 
         #region Del...
