@@ -121,7 +121,7 @@ namespace Selvetix.Tally.DBAccess
             // The columns are read back by name, so any column added here must also be mapped in
             // the loop. The card-limit and date columns come from the extension table through the
             // inner join, which leaves out accounts that have no extension row.
-            string strSql = "select [a.AccID],[AccName],[MoneyName],[Balance],[State],[StatBit],[SortNO],[BillDate],[IsFixBillDate],[PaymentDate],[IsFixPaymentDate],[LimitMoney],[IsAutoTran] from TBAccount a inner join TBAccCreditCardExt e on a.AccID=e.AccID " + GetWhereStr(ownerId, stateStr) + " order by SortNO desc;";
+            string strSql = "select [a.AccID],[AccName],[MoneyName],[OwnerID],[Balance],[State],[StatBit],[SortNO],[BillDate],[IsFixBillDate],[PaymentDate],[IsFixPaymentDate],[LimitMoney],[IsAutoTran] from TBAccount a inner join TBAccCreditCardExt e on a.AccID=e.AccID " + GetWhereStr(ownerId, stateStr) + " order by SortNO desc;";
             List<AccCreditCardInfo> lst = new List<AccCreditCardInfo>();
 
             DbDataReader dr = DAHelper.GetDataReader(strSql);
@@ -131,6 +131,7 @@ namespace Selvetix.Tally.DBAccess
                 acc.Id = dr["a.AccID"].ToString() ;
                 acc.Name = dr[NAME_FD].ToString();
                 acc.MoneyName = dr[MONEY_FD].ToString();
+                acc.OwnerId = dr[OWNER_ID_FD].ToString();
                 // These direct casts require the column types to match exactly (byte, bool,
                 // decimal, int). A NULL value or a different numeric type throws an
                 // InvalidCastException.

@@ -80,6 +80,22 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void CreditCardListReadsTheOwner()
+        {
+            AccCreditCardInfo card = new AccCreditCardInfo { Name = "信用卡", AccType = emAccType.CreditCard, MoneyName = "人民币", OwnerId = "per1",
+                OrganId = "", ParentId = "", AccNO = "", Remark = "", BeginDate = D(3, 1), State = emAccState.Normol, StatBit = emAccStat.Normol,
+                BillDate = 5, PaymentDate = 25, LimitMoney = 5000, AccDeopsitId = "" };
+            RecInfo open = new RecInfo { CateId = "-11", In = 0, InDef = 0, OccuDate = card.BeginDate, OccuPerId = "per1", OccuPerName = "",
+                Remark = "", RecType = emRecType.General, IsMain = true, DoType = emTallyType.CreateAcc };
+            string msg;
+            Assert.Equal(1, new AccCreditCardDAL().Add(ref card, open, null, out msg));
+
+            AccCreditCardInfo read = Assert.Single(new AccCreditCardDAL().GetList("per1", "using"));
+            Assert.Equal(card.Id, read.Id);
+            Assert.Equal("per1", read.OwnerId); // FrmMoneyStat shows its holder by it
+        }
+
+        [Fact]
         public void JetDialectOfTheDal()
         {
             AccInfo acc;
