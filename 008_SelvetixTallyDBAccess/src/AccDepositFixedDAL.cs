@@ -126,10 +126,10 @@ namespace Selvetix.Tally.DBAccess
         /// </summary>
         IList<string> GetAddPlanSqlSetOutAcc(IList<PlanInfo> ls, string depFixAccId)
         {
-            // A null list gives back null, not an empty list.
+            // A null list gives back an empty list.
             if (ls==null)
             {
-                return null;
+                return new List<string>();
             }
             foreach (PlanInfo p in ls)
             {
