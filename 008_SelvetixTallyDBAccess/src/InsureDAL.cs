@@ -3,6 +3,7 @@ using Selvetix.Comm.DBAccessComm;
 using Selvetix.Tally.DataInfo;
 using System.Collections.Specialized;
 using System.Data;
+using System.Globalization;
 
 namespace Selvetix.Tally.DBAccess
 {
@@ -49,7 +50,7 @@ namespace Selvetix.Tally.DBAccess
             sl.Add(new AccInsureDAL().GetUpdateIseAccSql(acc));
         
             // The balance is written as given by the caller; it is not recalculated here.
-            sl.Add("update TBAccount set Balance="+acc.Balance.ToString()+" where AccID='"+DAHelper.FilterStr(acc.Id)+"';");
+            sl.Add("update TBAccount set Balance="+acc.Balance.ToString(CultureInfo.InvariantCulture)+" where AccID='"+DAHelper.FilterStr(acc.Id)+"';");
 
             return DAHelper.ExecTranBySql(sl,out msg)==1;
 
@@ -87,7 +88,7 @@ namespace Selvetix.Tally.DBAccess
 
             sl.Add(new AccInsureDAL().GetUpdateIseAccSql(acc));
 
-            sl.Add("update TBAccount set Balance=" + acc.Balance.ToString() + " where AccID='" + DAHelper.FilterStr(acc.Id) + "';");
+            sl.Add("update TBAccount set Balance=" + acc.Balance.ToString(CultureInfo.InvariantCulture) + " where AccID='" + DAHelper.FilterStr(acc.Id) + "';");
 
             return DAHelper.ExecTranBySql(sl, out msg) == 1;
         }
@@ -100,8 +101,8 @@ namespace Selvetix.Tally.DBAccess
         {
             NameValueCollection nv = new NameValueCollection();
             nv.Add(R_RecID_FD, "'" + DAHelper.FilterStr(i.Id) + "'");
-            nv.Add(R_OrgIn_FD, i.OrgIn.ToString());
-            nv.Add(R_PerIn_FD, i.PerIn.ToString());
+            nv.Add(R_OrgIn_FD, i.OrgIn.ToString(CultureInfo.InvariantCulture));
+            nv.Add(R_PerIn_FD, i.PerIn.ToString(CultureInfo.InvariantCulture));
 
 
             return DALHelper.GetInsertSql(R_Insure_TB, nv);       

@@ -96,6 +96,31 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void InsurancePaymentWithCentsUnderACommaCulture()
+        {
+            AccInsureInfo acc = new AccInsureInfo { Name = "保险", AccType = emAccType.Insure, MoneyName = "人民币", OwnerId = "", OrganId = "",
+                ParentId = "", AccNO = "", Remark = "", Balance = 100, BeginDate = D(3, 1), State = emAccState.Normol, StatBit = emAccStat.Normol,
+                IseType = emInsureType.人身保险, StartDate = D(3, 1), PaidMoney = 100 };
+            RecInsureInfo open = new RecInsureInfo { CateId = CateIDSys.开户, In = 100, InDef = 100, OccuDate = acc.BeginDate, OccuPerId = "",
+                OccuPerName = "", Remark = "", RecType = emRecType.General, IsMain = true, DoType = emTallyType.CreateAcc };
+            string msg;
+            Assert.Equal(1, new AccInsureDAL().Add(ref acc, open, null, null, out msg));
+
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                acc.Balance = acc.PaidMoney = 112.5m;
+                RecInsureInfo pay = new RecInsureInfo { AccId = acc.Id, CateId = "-161", In = 12.5m, InDef = 12.5m, OrgIn = 5.25m, PerIn = 7.25m,
+                    OccuDate = D(3, 15), OccuPerId = "", OccuPerName = "", Remark = "", RecType = emRecType.General, IsMain = true, DoType = emTallyType.InsurePay };
+                Assert.True(new InsureDAL().InsurePay(acc, pay, null, out msg), msg);
+                Assert.Equal(112.5m, new AccDAL().GetOne(acc.Id).Balance);
+                Assert.Equal(5.25m, new InsureDAL().GetRecOne(pay.Id).OrgIn);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
         public void JetDialectOfTheDal()
         {
             AccInfo acc;
