@@ -64,9 +64,9 @@ namespace Selvetix.Tally.DBAccess
           
             //sort
             
-            int max = (int)DAHelper.ExecScalar("select max(SortNO) from tbMoneyType;");
-            // ExecScalar is cast straight to int, so an empty table, where max returns DBNull,
-            // throws here instead of starting at 1.
+            object maxObj = DAHelper.ExecScalar("select max(SortNO) from tbMoneyType;");
+            int max = (maxObj == null || maxObj == DBNull.Value) ? 0 : Convert.ToInt32(maxObj);
+            // An empty table, where max returns DBNull, counts as 0 so numbering starts at 1.
             max++;
            
 
