@@ -394,6 +394,10 @@ namespace Selvetix.Tally.DBAccess
             // target's name.
             sl.Add("update tbRecord set [OccuPerID]='" + toId + "',OccuPerName='" + DAHelper.FilterStr(to.Name) + "' where [OccuPerID]='" + fromId + "';");
             sl.Add("update tbPlan set [OccuPerID]='" + toId + "' where [OccuPerID]='" + fromId + "';");
+            // The source's birthday reminder goes with its entry, as on delete: the birthday is kept
+            // on the entry's own row, and the target keeps its own.
+            sl.Add("delete from tbPlanItem where PlanID in(select PlanID from tbPlan where PlanType=" + ((int)emPlanType.AwakeBirth).ToString("D") + " and AccMainID='" + fromId + "');");
+            sl.Add("delete from tbPlan where PlanType=" + ((int)emPlanType.AwakeBirth).ToString("D") + " and AccMainID='" + fromId + "';");
 
             sl.Add("update TBAccInsureExt set [IsePerId]='" + toId + "' where [IsePerId]='" + fromId + "';");
             sl.Add("update TBAccInsureExt set [WasIsePerId]='" + toId + "' where [WasIsePerId]='" + fromId + "';");
