@@ -66,26 +66,20 @@ namespace Selvetix.Tally.DBAccess
             // The shared DoId ties the repayment and the withdrawal together as one operation.
             inTranRec.DoId = outTranRec.DoId =guid;
             List<string> tranItem = new List<string>(RecDAL.GetTranInSql(inTranRec));
-            tranItem.AddRange(RecDAL.GetTranOutSql(outTranRec));
-            if (DAHelper.ExecTranBySql(tranItem, out msg) != 1)
+            if (outOtherRec != null)
             {
-                return false;
-            }
-            if (outOtherRec == null)
-            {
-                return true;
-            }
-            else
-            {
-                // This second batch runs in its own transaction, so a failure here returns false
-                // after the repayment and withdrawal above have already been committed.
-                tranItem.Clear();
+                // The extra record joins the same transaction as the repayment and withdrawal, so
+                // either all three rows are committed or none is.
                 // The extra record reuses the repayment's DoId, so all three rows share one group
                 // id.
                 outOtherRec.DoId = guid;
+                // It is a tick later on the withdrawal's account, and its balance is read before
+                // the withdrawal is stored: it goes in first, so that the withdrawal's update of
+                // the later balances takes it in.
                 tranItem.AddRange(RecDAL.GetTranOutSql(outOtherRec));
-                return DAHelper.ExecTranBySql(tranItem, out msg) == 1;
             }
+            tranItem.AddRange(RecDAL.GetTranOutSql(outTranRec));
+            return DAHelper.ExecTranBySql(tranItem, out msg) == 1;
         }
         #endregion
 

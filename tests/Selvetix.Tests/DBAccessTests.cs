@@ -95,6 +95,38 @@ namespace Selvetix.Tests
             Assert.Equal("per1", read.OwnerId); // FrmMoneyStat shows its holder by it
         }
 
+        // As TallySys.CreditCardRepay builds them: the card's repayment, the withdrawal from the
+        // other account and, a tick later, the interest paid from that account.
+        static RecInfo RepayRec(string accId, string cateId, decimal money, bool isIn, DateTime createTime)
+        {
+            return new RecInfo { AccId = accId, CateId = cateId, In = isIn ? money : (decimal?)null, InDef = isIn ? money : (decimal?)null,
+                Out = isIn ? (decimal?)null : money, OutDef = isIn ? (decimal?)null : money, OccuDate = D(3, 10), CreateTime = createTime,
+                OccuPerId = "", OccuPerName = "", Remark = "", RecType = emRecType.General, IsMain = isIn, DoType = emTallyType.CreditCardRepay };
+        }
+
+        [Fact]
+        public void CreditCardRepaymentWithInterestIsOneTransaction()
+        {
+            AccInfo card, bank;
+            string msg;
+            AddAccount("信用卡", null, out card, out msg);
+            AddAccount("储蓄卡", null, out bank, out msg);
+            DateTime now = DateTime.Now;
+            RecInfo pay = RepayRec(bank.Id, "-53", 30, false, now), interest = RepayRec(bank.Id, "-51", 2, false, now.AddTicks(1));
+            Assert.True(new TallyDAL().CreditCardRepayGetMoney(RepayRec(card.Id, "-53", 30, true, now), pay, interest, out msg), msg);
+            IList<RecInfoExt> ls = new RecDAL().GetFlowRecByAcc(new[] { D(3, 10), D(3, 10) }, "all", bank.Id, emRecType.All);
+            Assert.Equal(70m, Assert.Single(ls, r => r.Id == pay.Id).AccBalance);
+            Assert.Equal(68m, Assert.Single(ls, r => r.Id == interest.Id).AccBalance);
+            Assert.Equal(68m, new AccDAL().GetOne(bank.Id).Balance);
+
+            // The interest record takes an id already stored: nothing of the repayment stays.
+            RecInfo failing = RepayRec(bank.Id, "-51", 2, false, now.AddTicks(1));
+            failing.Id = interest.Id;
+            Assert.False(new TallyDAL().CreditCardRepayGetMoney(RepayRec(card.Id, "-53", 30, true, now), RepayRec(bank.Id, "-53", 30, false, now), failing, out msg));
+            Assert.Equal(130m, new AccDAL().GetOne(card.Id).Balance);
+            Assert.Equal(68m, new AccDAL().GetOne(bank.Id).Balance);
+        }
+
         [Fact]
         public void InsurancePaymentWithCentsUnderACommaCulture()
         {
