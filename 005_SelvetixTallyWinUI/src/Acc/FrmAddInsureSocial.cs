@@ -77,8 +77,8 @@ namespace Selvetix.Tally.WinUI.Acc
             // Moving back by the picker's own day lands on the last day of the previous month, and
             // adding the stored pay day gives that day in the target month. For example, with
             // today the 20th and a pay day of 15, 20 Mar becomes 20 Apr, then 31 Mar, then 15 Apr.
-            // A pay day past the month's end rolls into the following month.
-            dtpPlanStart.Value = dtpPlanStart.Value.AddDays(-dtpPlanStart.Value.Day).AddDays(_acc.PayDateStart.Day);
+            // A pay day past the month's end is held to its last day.
+            dtpPlanStart.Value = dtpPlanStart.Value.AddDays(-dtpPlanStart.Value.Day).AddDays(Math.Min(_acc.PayDateStart.Day, DateTime.DaysInMonth(dtpPlanStart.Value.Year, dtpPlanStart.Value.Month)));
             // Currency and owner cannot change once the account exists.
             cbxMoney.Enabled = cbxFinance.Enabled = false;
             chkPlanAwake.Checked = chkPlanTally.Checked = false;
