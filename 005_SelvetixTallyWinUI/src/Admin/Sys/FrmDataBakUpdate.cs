@@ -108,6 +108,11 @@ namespace Selvetix.Tally.WinUI.Admin.Sys
                 this.lblMsg.DisMsg("备份失败！" + iex.Message);
                 SetMsg("状态：备份失败", true, false);
             }
+            catch (UnauthorizedAccessException uex)
+            {
+                this.lblMsg.DisMsg("备份失败！" + uex.Message);
+                SetMsg("状态：备份失败", true, false);
+            }
 
         }
 
