@@ -99,11 +99,16 @@ namespace Selvetix.Tally.WinUI.Tally
 
         private bool Vaild()
         {
-            // Clears any earlier message first; only the account selection is checked here.
+            // Clears any earlier message first; the account and its item are checked here.
             SetMsg(this.lblTitle, "" , false);
 
             if (cbxAccGoods.ValidIsNull())
             {
+                return false;
+            }
+            if (cbxGoods.SelectGoods == null)
+            {
+                SetMsg(this.lblTitle, "资产/项目不能为空，请添加！", true);
                 return false;
             }
 
