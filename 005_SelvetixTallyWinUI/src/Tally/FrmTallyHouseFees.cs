@@ -826,6 +826,11 @@ namespace Selvetix.Tally.WinUI.Tally
       {
         return false;
       }
+      if (cbxGoods.SelectGoods == null)
+      {
+        SetMsg(lblTitle, "资产/项目不能为空，请添加！", true);
+        return false;
+      }
 
       // A paying account needs a category, so the category list is opened for the user instead of
       // saving.
