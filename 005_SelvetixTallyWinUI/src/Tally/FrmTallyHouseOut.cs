@@ -193,6 +193,7 @@ namespace Selvetix.Tally.WinUI.Tally {
         private bool Vaild() {
             SetMsg(lblTitle, "", false);
             if (cbxAccGoods.ValidIsNull()) return false;
+            if (cbxGoods.SelectGoods == null) { SetMsg(lblTitle, "资产/项目不能为空，请添加！", true); return false; }
 
             // The category is required only with a deposit account, because btnOk_Click reads
             // SelectedCate.Id in that case.
