@@ -568,6 +568,10 @@ namespace Selvetix.Tests
         [Theory]
         [InlineData("HousePay")]
         [InlineData("HouseRent")]
+        [InlineData("HouseFees")]
+        [InlineData("HouseOut")]
+        [InlineData("HouseCost")]
+        [InlineData("HouseValuation")]
         public void HouseFormsRefuseAnAccountWithNoItem(string tag)
         {
             AccInvInfo acc = new AccInvInfo { Name = "住房", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10), Remark = "", AccNO = "" };

@@ -117,6 +117,11 @@ namespace Selvetix.Tally.WinUI.Tally
             {
                 return false;
             }
+            if (this.cbxGoods.SelectGoods == null)
+            {
+                this.SetMsg(this.lblTitle, "资产/项目不能为空，请添加！", true);
+                return false;
+            }
 
             return true;
         }
