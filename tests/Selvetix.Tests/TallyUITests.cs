@@ -547,6 +547,9 @@ namespace Selvetix.Tests
             Assert.Equal(500m, Ctl<CalcEdit>(frm, "ctxtNum").Value);
             Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "";
             Assert.Equal("0", Ctl<CalcEdit>(frm, "ctxtNum").NumText);
+            Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "0";
+            Ctl<CalcEdit>(frm, "ctxtMoney").NumText = "800";
+            Assert.Equal("0", Ctl<CalcEdit>(frm, "ctxtNum").NumText);
         }
 
         [Fact]

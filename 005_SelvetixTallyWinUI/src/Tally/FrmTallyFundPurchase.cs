@@ -355,8 +355,8 @@ namespace Selvetix.Tally.WinUI.Tally
 
         private void SetNum()
         {
-            // An empty amount or an empty price resets units to 0 rather than dividing.
-            if (ctxtMoney.NumText == string.Empty || ctxtPrice.NumText == string.Empty)
+            // An empty amount or an empty or zero price resets units to 0 rather than dividing.
+            if (ctxtMoney.NumText == string.Empty || ctxtPrice.NumText == string.Empty || ctxtPrice.Value == 0)
             {
                 ctxtNum.NumText = "0";
                 return;
