@@ -106,7 +106,9 @@ namespace Selvetix.Tally.WinUI.Tally
             SetMsg(lblTitle, "添加成功 " + ++FrmAdmin.TallyCount + " 笔", false);
             // Called directly with EventArgs.Empty because the selections did not change. This
             // makes the three stat panels reread data and include the records just saved.
+            string perId = cbxFinance.SelectedID;
             cbxAcc_SelectedChange(this, EventArgs.Empty);
+            cbxFinance.SelectedID = perId;
             cbxFinance_SelectedChange(this, EventArgs.Empty);
             cbxCate_SelectedChange(this, EventArgs.Empty);
             ClearInput();
