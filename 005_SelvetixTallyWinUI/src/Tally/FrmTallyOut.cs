@@ -249,6 +249,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             SetDate();
             if (_isEdit) return;
+            SetBudgetMsg();
             FormTally.OccuDateChange(dtpDateCurr.Value);
             ucAccFlowStatFm.DateChange(dtpDateCurr.Value);
             ucCate.DateChange(dtpDateCurr.Value);
