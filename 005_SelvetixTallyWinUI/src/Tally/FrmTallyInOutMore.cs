@@ -240,6 +240,7 @@ namespace Selvetix.Tally.WinUI.Tally
         {
             // Updates the range and month label that SetBudgetMsg reads.
             SetDate(d);
+            this.SetBudgetMsg();
             FormTally.OccuDateChange(d);
             this.ucAccFlowStatFrame.DateChange(d);
             this.ucCate.DateChange(d);
