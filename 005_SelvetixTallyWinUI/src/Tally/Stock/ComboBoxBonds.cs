@@ -132,7 +132,12 @@ namespace Selvetix.Tally.WinUI.Tally.Stock
             // Leaving the control throws away unmatched typed text and shows the selected
             // product's name, or empty.
             if (SelectFinance == null)
+            {
+                if (Text.Length > 0)
+                    _isSetFinance = true;
                 Text = "";
+                BindData();
+            }
             else
                 Text = SelectFinance.ProName;
             Close();
