@@ -407,8 +407,8 @@ namespace Selvetix.Tally.WinUI.Comm
 		}
 
 		/// <summary>
-		/// Only IOException becomes false with a message; other errors, such as access denied,
-		/// still throw.
+		/// IOException and UnauthorizedAccessException (access denied) become false with a message;
+		/// other errors still throw.
 		/// </summary>
 		public static bool OutFile(string filePath, string content, out string msg)
 		{
@@ -421,6 +421,11 @@ namespace Selvetix.Tally.WinUI.Comm
 			catch (IOException ioe)
 			{
 				msg = ioe.Message;
+				return false;
+			}
+			catch (UnauthorizedAccessException uae)
+			{
+				msg = uae.Message;
 				return false;
 			}
 		}
