@@ -76,10 +76,10 @@ namespace Selvetix.Tally.DBAccess
             nvc.Add(ID_FD, "'" + r.Id + "'");
             nvc.Add(ACC_ID_FD, "'" + r.AccId + "'");
             nvc.Add(CATE_ID_FD, "'" + r.CateId + "'");
-            nvc.Add(IN_FD, isOut ? "null" : r.In.ToString());
-            nvc.Add(IN_DEF_FD, isOut ? "null" : r.InDef.ToString());
-            nvc.Add(OUT_FD, isOut ? r.Out.ToString() : "null");
-            nvc.Add(OUT_DEF_FD, isOut ? r.OutDef.ToString() : "null");
+            nvc.Add(IN_FD, isOut ? "null" : Convert.ToString(r.In, CultureInfo.InvariantCulture));
+            nvc.Add(IN_DEF_FD, isOut ? "null" : Convert.ToString(r.InDef, CultureInfo.InvariantCulture));
+            nvc.Add(OUT_FD, isOut ? Convert.ToString(r.Out, CultureInfo.InvariantCulture) : "null");
+            nvc.Add(OUT_DEF_FD, isOut ? Convert.ToString(r.OutDef, CultureInfo.InvariantCulture) : "null");
             nvc.Add(OCCU_DATE_FD, "'" + r.OccuDate.Date.ToStringAccessDB() + "'");
             nvc.Add(OCCU_PER_ID_FD, "'" + r.OccuPerId + "'");
             nvc.Add(OCCU_PER_NANE_FD, "'" + EscapeQuote(r.OccuPerName) + "'");
@@ -87,7 +87,7 @@ namespace Selvetix.Tally.DBAccess
             nvc.Add(DO_ID_FD, "'" + r.DoId + "'");
             nvc.Add(IS_MAIN_FD, r.IsMain.ToString());
             nvc.Add(REMARK_FD, "'" + DAHelper.FilterStr(r.Remark) + "'");
-            nvc.Add(BALANCE_FD, balance.ToString());
+            nvc.Add(BALANCE_FD, balance.ToString(CultureInfo.InvariantCulture));
             nvc.Add(REC_TYPE_FD, r.RecType.ToString("D"));
             nvc.Add(C_TIME_FD, "'" + r.CreateTime.ToStringAccessDB() + "'");
             nvc.Add(U_TIME_FD, "'" + DateTime.Now.ToStringAccessDB() + "'");
@@ -144,7 +144,7 @@ namespace Selvetix.Tally.DBAccess
         {
             List<string> ls = new List<string>();
             ls.AddRange(GetInsertRecSql(inRec));
-            ls.Add("update TBAccount set Balance=Balance+" + inRec.In.ToString()
+            ls.Add("update TBAccount set Balance=Balance+" + Convert.ToString(inRec.In, CultureInfo.InvariantCulture)
                 + ",UpdateTime=now() where AccID='"
                 + inRec.AccId + "';");
             return ls;
@@ -153,7 +153,7 @@ namespace Selvetix.Tally.DBAccess
         {
             List<string> ls = new List<string>();
             ls.AddRange(GetInsertRecSql(outRec));
-            ls.Add("update TBAccount set Balance=Balance-" + outRec.Out.ToString()
+            ls.Add("update TBAccount set Balance=Balance-" + Convert.ToString(outRec.Out, CultureInfo.InvariantCulture)
                 + ",UpdateTime=now() where AccID='"
                 + outRec.AccId + "';");
             return ls;
@@ -1125,7 +1125,7 @@ namespace Selvetix.Tally.DBAccess
                 return "";
             string occuDate = r.OccuDate.ToStringAccessDB();
             return "update " + REC_TB + " set " + BALANCE_FD
-                + "=" + BALANCE_FD + (!r.Out.HasValue ? ((isDel ? "-" : "+") + r.In.ToString()) : ((isDel ? "+" : "-") + r.Out.ToString())) + " where " + ACC_ID_FD + "='" + r.AccId + "' and ("
+                + "=" + BALANCE_FD + (!r.Out.HasValue ? ((isDel ? "-" : "+") + Convert.ToString(r.In, CultureInfo.InvariantCulture)) : ((isDel ? "+" : "-") + Convert.ToString(r.Out, CultureInfo.InvariantCulture))) + " where " + ACC_ID_FD + "='" + r.AccId + "' and ("
                 + OCCU_DATE_FD + ">#" + occuDate + "# or (" + OCCU_DATE_FD + "=#" + occuDate + "#  and " + UTC_TIME_FD + ">"
                 + r.UtcCreateTime.ToString() + "));";
         }
