@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 using Selvetix.Comm.DBAccessComm;
 using Selvetix.Tally.DataInfo;
 
@@ -162,26 +163,26 @@ namespace Selvetix.Tally.DBAccess
             // they find DBNull.
             if (acc.EndDate.HasValue) nvcoll.Add(A_EndDate_FD, "'" + acc.EndDate.Value.ToStringAccessDB() + "'");
             else nvcoll.Add(A_EndDate_FD, "NULL");
-            nvcoll.Add(A_EveryMoney_FD, acc.EveryMoney.ToString());
-            nvcoll.Add(A_IseAmount_FD, acc.IseAmount.ToString());
+            nvcoll.Add(A_EveryMoney_FD, acc.EveryMoney.ToString(CultureInfo.InvariantCulture));
+            nvcoll.Add(A_IseAmount_FD, acc.IseAmount.ToString(CultureInfo.InvariantCulture));
             nvcoll.Add(A_IsePerId_FD, "'" + DAHelper.FilterStr(acc.IsePerId) + "'");
             nvcoll.Add(A_IsePerName_FD, "'" + DAHelper.FilterStr(acc.IsePerName) + "'");
             // The type is stored as its byte value, which matches the (byte) cast used when it is
             // read back.
             nvcoll.Add(A_IseType_FD, ((byte)acc.IseType).ToString("D"));
             nvcoll.Add(A_IsInv_FD, acc.IsInv.ToString());
-            nvcoll.Add(A_MoneyValue_FD, acc.MoneyValue.ToString());
+            nvcoll.Add(A_MoneyValue_FD, acc.MoneyValue.ToString(CultureInfo.InvariantCulture));
             nvcoll.Add(A_MoneyValueDate_FD, "'" + acc.MoneyValueDate.ToStringAccessDB() + "'");
             nvcoll.Add(A_MoneyValueRemark_FD, "'" + DAHelper.FilterStr(acc.MoneyValueRemark) + "'");
-            nvcoll.Add(A_PaidMoney_FD, acc.PaidMoney.ToString());
-            nvcoll.Add(A_PaidMoneyOrg_FD, acc.PaidMoneyOrg.ToString());
-            nvcoll.Add(A_PaidMoneyPer_FD, acc.PaidMoneyPer.ToString());
+            nvcoll.Add(A_PaidMoney_FD, acc.PaidMoney.ToString(CultureInfo.InvariantCulture));
+            nvcoll.Add(A_PaidMoneyOrg_FD, acc.PaidMoneyOrg.ToString(CultureInfo.InvariantCulture));
+            nvcoll.Add(A_PaidMoneyPer_FD, acc.PaidMoneyPer.ToString(CultureInfo.InvariantCulture));
             nvcoll.Add(A_PayMode_FD, "'" + DAHelper.FilterStr(acc.PayMode) + "'");
             nvcoll.Add(A_PayAccId_FD, "'" + DAHelper.FilterStr(acc.PayAccId) + "'");
             nvcoll.Add(A_PayDateEnd_FD, "'" + acc.PayDateEnd.ToStringAccessDB() + "'");
             nvcoll.Add(A_PayDateStart_FD, "'" + acc.PayDateStart.ToStringAccessDB() + "'");
             nvcoll.Add(A_PayYear_FD, acc.PayYear.ToString());
-            nvcoll.Add(A_ReturnMoney_FD, acc.ReturnMoney.ToString());
+            nvcoll.Add(A_ReturnMoney_FD, acc.ReturnMoney.ToString(CultureInfo.InvariantCulture));
             nvcoll.Add(A_StartDate_FD, "'" + acc.StartDate.ToStringAccessDB() + "'");
             nvcoll.Add(A_WasIsePerId_FD, "'" + DAHelper.FilterStr(acc.WasIsePerId) + "'");
             nvcoll.Add(A_WasIsePerName_FD, "'" + DAHelper.FilterStr(acc.WasIsePerName) + "'");
