@@ -117,9 +117,11 @@ namespace Selvetix.Tally.Business
         /// </summary>
         public bool ForCurrInterest(RecInfo oldRec, RecForCurrInfo forRec, out string msg)
         {
+            RecForCurrInfo oldForRec = null;
             if (oldRec != null)           //修改删除原记录
             {
                 RecSys recSys = new RecSys();
+                oldForRec = this.GetOne(oldRec);
                 if (!recSys.DelOne(oldRec, out msg))
                     return false;
 
@@ -143,6 +145,12 @@ namespace Selvetix.Tally.Business
             bool ret = forCurrDal.ForCurrInterest(forRec, out msg);
             if (ret)
                 this.SetCurrAccBalance(forRec.AccId);
+            else if (oldForRec != null)
+            {
+                string restoreMsg;
+                forCurrDal.ForCurrInterest(oldForRec, out restoreMsg);
+                this.SetCurrAccBalance(oldForRec.AccId);
+            }
 
             return ret;
         }
