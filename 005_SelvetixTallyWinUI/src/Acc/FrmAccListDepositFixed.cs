@@ -48,23 +48,23 @@ namespace Selvetix.Tally.WinUI.Acc
             foreach (AccDepositFixedInfo info in list)
             {
                 decimal bx = AccDepositFixedSys.GetBx(info);
-                int num2;
+                int rowIndex;
                 // Values map to the grid's columns by position, so this order must match the order
                 // of the Columns.AddRange call.
                 // Filled before it is added: adding may select it (Mono), and the selection handler
                 // reads its colId.
                 DataGridViewRow row = new DataGridViewRow();
                 row.CreateCells(this.dvUser, new object[] { base.GetStateImg(info.State), info.Name, info.AccFixType, info.MoneyName, info.Balance, AccDepositFixedSys.GetToDate(info), bx, info.Id, info.SortNO });
-                num2 = this.dvUser.Rows.Add(row);
-                if ((int) info.State == 0xc9)
+                rowIndex = this.dvUser.Rows.Add(row);
+                if (info.State == emAccState.Logout)
                 {
-                    this.dvUser.Rows[num2].Cells[0].ToolTipText = this.dvUser.Rows[num2].Cells[1].ToolTipText = "已销户";
+                    this.dvUser.Rows[rowIndex].Cells[0].ToolTipText = this.dvUser.Rows[rowIndex].Cells[1].ToolTipText = "已销户";
                 }
                 if (info.Balance < 0M)
                 {
                     // Index 4 is colBalance. Users can reorder columns, but that changes only the
                     // display order, not the index.
-                    base.SetDvMainCellFontColorRed(num2, 4);
+                    base.SetDvMainCellFontColorRed(rowIndex, 4);
                 }
                 // Both totals are kept in the default currency. For example, if GetDefConvert
                 // gives 7 per unit, a foreign balance of 100 adds 700.
