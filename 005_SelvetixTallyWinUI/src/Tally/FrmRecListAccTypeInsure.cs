@@ -220,38 +220,37 @@ namespace Selvetix.Tally.WinUI.Tally
 		{
 			base.BindList();
 			WinUIComm.SetStatus("正在读取数据....");
-			decimal num = 0m;
-			decimal num2 = 0m;
+			decimal totalIn = 0m;
+			decimal totalOut = 0m;
 			// Tag holds either an account type number, or a second part after '*' used as a child
 			// account key; a null Tag throws here.
 			string[] array = base.Tag.ToString().Split(new char[]
 			{
 				'*'
 			});
-			bool flag = array.Length > 1;
-			IList<RecInfoExt> flowRecChildAcc;
-			if (flag)
+			bool isChildAcc = array.Length > 1;
+			IList<RecInfoExt> recs;
+			if (isChildAcc)
 			{
-				flowRecChildAcc = new RecSys().GetFlowRecChildAcc(this.SelectDate, this.DisPerId, array[1], this.RecType);
+				recs = new RecSys().GetFlowRecChildAcc(this.SelectDate, this.DisPerId, array[1], this.RecType);
 			}
 			else
 			{
-				flowRecChildAcc = new RecSys().GetFlowRecDefMoney(this.SelectDate, this.DisPerId, (Selvetix.Tally.DataInfo.emAccType)((int)byte.Parse(array[0])), this.RecType);
+				recs = new RecSys().GetFlowRecDefMoney(this.SelectDate, this.DisPerId, (Selvetix.Tally.DataInfo.emAccType)byte.Parse(array[0]), this.RecType);
 			}
 			this.dvUser.SuspendLayout();
 			this.dvUser.Rows.Clear();
-			foreach (RecInfoExt current in flowRecChildAcc)
+			foreach (RecInfoExt current in recs)
 			{
 				// Each record counts toward exactly one total: a null InDef is treated as an
 				// outflow, so a record with both sides null throws on OutDef.Value.
-				bool flag2 = current.InDef != null;
-				if (flag2)
+				if (current.InDef != null)
 				{
-					num += current.InDef.Value;
+					totalIn += current.InDef.Value;
 				}
 				else
 				{
-					num2 += current.OutDef.Value;
+					totalOut += current.OutDef.Value;
 				}
 				// Values must follow the column order set in InitializeComponent, from colFlag
 				// through to the hidden colId.
@@ -271,9 +270,9 @@ namespace Selvetix.Tally.WinUI.Tally
 			this.dvUser.ResumeLayout();
 			// Child account totals are in that account's currency; otherwise they are in the
 			// default currency.
-			this.lblMoney.Text = "合计（按" + (flag ? Selvetix.Tally.Business.AccSys.AccBriefCache[array[1]].MoneyName : Selvetix.Tally.Business.MoneySys.MoneyDef.Name) + ")";
-			this.lblIn.Text = "缴费/流入合计：" + num.ToString("N");
-			this.lblOut.Text = "返还/流出合计：" + num2.ToString("N");
+			this.lblMoney.Text = "合计（按" + (isChildAcc ? Selvetix.Tally.Business.AccSys.AccBriefCache[array[1]].MoneyName : Selvetix.Tally.Business.MoneySys.MoneyDef.Name) + ")";
+			this.lblIn.Text = "缴费/流入合计：" + totalIn.ToString("N");
+			this.lblOut.Text = "返还/流出合计：" + totalOut.ToString("N");
 			WinUIComm.SetStatus("就绪");
 			// Leaves no row selected after a rebind.
 			this.dvUser.CurrentCell = null;
