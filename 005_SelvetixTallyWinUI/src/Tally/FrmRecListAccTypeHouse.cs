@@ -154,8 +154,8 @@ namespace Selvetix.Tally.WinUI.Tally
             // Collapsed means the splitter sits 22 px above the bottom, leaving about the 18 px
             // link bar of Panel2. With a height of 364 that is 342, and expanding sets 364 * 2 / 3
             // = 242.
-            var flag = spcMain.Height - 22;
-            if (spcMain.SplitterDistance == flag)
+            var collapsedDistance = spcMain.Height - 22;
+            if (spcMain.SplitterDistance == collapsedDistance)
             {
                 picBot.BackgroundImage = Resources.down95;
                 spcMain.SplitterDistance = spcMain.Height * 2 / 3;
@@ -163,7 +163,7 @@ namespace Selvetix.Tally.WinUI.Tally
             else
             {
                 picBot.BackgroundImage = Resources.Up95;
-                spcMain.SplitterDistance = flag;
+                spcMain.SplitterDistance = collapsedDistance;
             }
         }
         #endregion
