@@ -534,7 +534,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 // plan day past the month's length is held to the month's last day: on 5 February
                 // with day 31, 31 January plus 28 is 28 February.
                 this.dtpPlanStart.Value = (DateTime.Now.Day >= info.BeginDate.Day) ? DateTime.Now.AddMonths(1) : DateTime.Now;
-                this.dtpPlanStart.Value = this.dtpPlanStart.Value.AddDays((double) -this.dtpPlanStart.Value.Day).AddDays((double) Math.Min(info.BeginDate.Day, DateTime.DaysInMonth(this.dtpPlanStart.Value.Year, this.dtpPlanStart.Value.Month)));
+                this.dtpPlanStart.Value = this.dtpPlanStart.Value.AddDays(-this.dtpPlanStart.Value.Day).AddDays(Math.Min(info.BeginDate.Day, DateTime.DaysInMonth(this.dtpPlanStart.Value.Year, this.dtpPlanStart.Value.Month)));
                 this.dtpPlanEnd.Value = info.EndDate.Value;
                 // Amount holds the employer amount and Amount1 the personal amount, matching how
                 // btnSave_Click fills a new plan.
@@ -556,7 +556,7 @@ namespace Selvetix.Tally.WinUI.Acc
         private void btnSave_Click(object sender, EventArgs e)
         {
             List<PlanInfo> addPlanLs;
-            string str2;
+            string msg;
             if (this.Valid())
             {
                 // The name as loaded, so Edit receives both the old and the new name.
@@ -603,8 +603,8 @@ namespace Selvetix.Tally.WinUI.Acc
                 }
                 // The old plans go in together with the new list; an unchecked box sends an empty
                 // list. Result -2 means the name is taken, 1 means success, and any other value
-                // shows str2.
-                switch (new AccInsureSys().Edit(this._oldPlanLs, this._acc, oldAccName, addPlanLs, out str2))
+                // shows msg.
+                switch (new AccInsureSys().Edit(this._oldPlanLs, this._acc, oldAccName, addPlanLs, out msg))
                 {
                     case -2:
                         this.SetHaveNameMsg();
@@ -617,7 +617,7 @@ namespace Selvetix.Tally.WinUI.Acc
                         break;
 
                     default:
-                        this.lblMsg.DisMsg("保存失败" + str2);
+                        this.lblMsg.DisMsg("保存失败" + msg);
                         return;
                 }
             }
