@@ -83,7 +83,7 @@ namespace Selvetix.Tally.WinUI.Admin.Finance
             tsbtnType.Tag = t;
             // A tag whose value is 255 shows as "显示全部". 深沪 is shown as "深沪债券" here, in the menu
             // and in the grid.
-            tsbtnType.Text = (int) t == 255 ? "显示全部" : t == emFinanceProType.深沪债卷 ? "深沪债券" : t.ToString();
+            tsbtnType.Text = t == emFinanceProType.All ? "显示全部" : t == emFinanceProType.深沪债卷 ? "深沪债券" : t.ToString();
 
             // Clearing the search text would raise TextChanged, which resets the chosen type, so
             // the handler is detached while the text is cleared and the list is bound here once.
