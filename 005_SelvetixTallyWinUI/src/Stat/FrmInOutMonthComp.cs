@@ -121,7 +121,7 @@ namespace Selvetix.Tally.WinUI.Stat {
             Application.DoEvents();
             SetTitel();
             WinUIComm.InitProbar(
-                _cateDic.Values.Count(a => a.Level == 1 && (int) a.CateType != 201));
+                _cateDic.Values.Count(a => a.Level == 1 && a.CateType != emCateType.System));
             // Both series get six new points from BindSum, so they are cleared first or points
             // from the previous period would remain.
             catMian.Series[0].Points.Clear();
