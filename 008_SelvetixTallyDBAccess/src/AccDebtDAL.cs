@@ -197,10 +197,10 @@ namespace Selvetix.Tally.DBAccess
             // credit-card GetOne does not.
             if (dr == null) return null;
 
-            AccInfo info1 = this.SetAccInfo(dr,accId);
-            if (info1 == null) 
+            AccInfo acc = this.SetAccInfo(dr,accId);
+            if (acc == null) 
                 return null;
-            AccDebtInfo item = new AccDebtInfo(info1);
+            AccDebtInfo item = new AccDebtInfo(acc);
             item.DebtType = (emDebtType)(byte)dr[DebtType_FD];
 
             item.FirstDate = (DateTime)dr[FirstDate_FD];
