@@ -313,21 +313,21 @@ namespace Selvetix.Comm.SysComm
             // month.
             var items = val.Split('.');
 
-            var num2 = int.Parse(items[0]);//x个月
+            var months = int.Parse(items[0]);//x个月
 
             var dt2 = _beginDate.AddDays(-(_beginDate.Day - 1));//开始月
             var beginDt2 = beginDay.AddDays(-(beginDay.Day - 1));//当前月
 
             while (dt2.Date < beginDt2.Date)//到现在月价格才停止
             {
-                dt2 = dt2.AddMonths(num2);
+                dt2 = dt2.AddMonths(months);
             }
 
             // The day is added on top of the first of the month.
             dt2 = dt2.AddDays(int.Parse(items[1]) - 1);
 
             if (dt2 < beginDay)
-                dt2 = dt2.AddMonths(num2);
+                dt2 = dt2.AddMonths(months);
 
             int ii = 1;
             while (dt2 <= endDay)
@@ -336,7 +336,7 @@ namespace Selvetix.Comm.SysComm
                     return;
                 _items.Add(dt2);
                 ii++;
-                dt2 = (dt2.AddDays(-(dt2.Day - 1))).AddMonths(num2).AddDays(int.Parse(items[1]) - 1);
+                dt2 = (dt2.AddDays(-(dt2.Day - 1))).AddMonths(months).AddDays(int.Parse(items[1]) - 1);
             }
         }
         /// <summary>
@@ -399,14 +399,14 @@ namespace Selvetix.Comm.SysComm
             // Y1.3.15: every year on 15 March.
             var items = val.Split('.');
 
-            var num2 = int.Parse(items[0]);             //x个年
+            var years = int.Parse(items[0]);             //x个年
 
             var dt2 = DateTime.Parse(_beginDate.Year + "-1-1");//开始年
             var beginDt2 = DateTime.Parse(beginDay.Year + "-1-1");//当前年
 
             while (dt2 < beginDt2)//到现在年价格才停止
             {
-                dt2 = dt2.AddYears(num2);
+                dt2 = dt2.AddYears(years);
             }
 
             int i2 = 1;
@@ -414,7 +414,7 @@ namespace Selvetix.Comm.SysComm
             dt2 = dt2.AddMonths(int.Parse(items[1]) - 1).AddDays(int.Parse(items[2]) - 1);//重新给值
 
             if (dt2 < beginDay)//最初的年不再适用,后移一个周期
-                dt2 = dt2.AddYears(num2);
+                dt2 = dt2.AddYears(years);
 
             while (dt2 <= endDay)
             {
@@ -422,7 +422,7 @@ namespace Selvetix.Comm.SysComm
                     return;
                 _items.Add(dt2);
                 i2++;
-                dt2 = (DateTime.Parse(dt2.Year + "-1-1")).AddYears(num2).AddMonths(int.Parse(items[1]) - 1).AddDays(int.Parse(items[2]) - 1);
+                dt2 = (DateTime.Parse(dt2.Year + "-1-1")).AddYears(years).AddMonths(int.Parse(items[1]) - 1).AddDays(int.Parse(items[2]) - 1);
             }
         }
         /// <summary>
