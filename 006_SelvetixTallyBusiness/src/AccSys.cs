@@ -437,16 +437,16 @@ namespace Selvetix.Tally.Business
             AccTypeItem item = GetAccTypeByClass(t, a);
             if (item == null) return "";
             StringBuilder strB = new StringBuilder();
-            foreach (AccTypeItem item2 in item.Items)
+            foreach (AccTypeItem child in item.Items)
             {
                 // Leaf types are written as their numeric value ("D" format), not their enum name.
-                if (!item2.IsDir) 
-                    strB.Append(item2.AccType.ToString("D") + ",");
+                if (!child.IsDir) 
+                    strB.Append(child.AccType.ToString("D") + ",");
                 else
                 {
                     // Nested directories contribute their own comma-joined list. An empty
                     // sub-result adds nothing, so no double commas appear.
-                    string s = GetAccTypeStrOfDir(item2);
+                    string s = GetAccTypeStrOfDir(child);
                     if (s != string.Empty) strB.Append(s + ",");
                 }
             }
@@ -459,13 +459,13 @@ namespace Selvetix.Tally.Business
         private static string GetAccTypeStrOfDir(AccTypeItem a)
         {
             StringBuilder strB = new StringBuilder();
-            foreach (AccTypeItem item2 in a.Items)
+            foreach (AccTypeItem child in a.Items)
             {
-                if (!item2.IsDir)
-                    strB.Append(item2.AccType.ToString("D") + ",");
+                if (!child.IsDir)
+                    strB.Append(child.AccType.ToString("D") + ",");
                 else
                 {
-                    string s = GetAccTypeStrOfDir(item2);
+                    string s = GetAccTypeStrOfDir(child);
                     if (s != string.Empty) strB.Append(s + ",");
                 }
             }
