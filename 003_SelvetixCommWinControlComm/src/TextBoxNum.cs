@@ -86,12 +86,12 @@ namespace Selvetix.Comm.WinControlComm {
 
         protected override void OnLeave(EventArgs e) {
             base.OnLeave(e);
-            string str1 = Text.Trim();
+            string text = Text.Trim();
             // A lone sign or point is not a number, so it is cleared first; for example "-."
             // becomes empty.
-            if ((str1 == ".") || (str1 == "-") || (str1 == "-.")) {
+            if ((text == ".") || (text == "-") || (text == "-.")) {
                 Text = "";
-                str1 = "";
+                text = "";
             }
             // With NullSet0, empty or unparsable text becomes "0"; otherwise the trimmed text is
             // written back.
@@ -99,7 +99,7 @@ namespace Selvetix.Comm.WinControlComm {
                 Text = "0";
                 return;
             }
-            Text = str1;
+            Text = text;
         }
 
 
