@@ -475,7 +475,7 @@ namespace Selvetix.Tally.DBAccess
             {
                 sqlList.Add("delete from TBAccDepositFixedExt where AccID='" + acc.Id + "'");
             }
-            if ((byte)acc.AccType == 161)
+            if (acc.AccType == emAccType.CreditCard)
             {
                 sqlList.Add("delete from TBAccCreditCardExt where AccID='" + acc.Id + "'");
             }

@@ -222,7 +222,7 @@ namespace Selvetix.Tally.DBAccess
             string strWhere = GetWhereStr(ownerId, stateStr);
             string strSql =
                 "select a.*,p.PerOrgName from (select a.*,InOutMode,PeriodAlready from TBAccount a inner join TBAccDebtExt i on a.AccID=i.AccID "
-                + ((int)t != 255 ? ( (strWhere == string.Empty ? " where " : (strWhere + " and "))
+                + (t != emAccType.All ? ( (strWhere == string.Empty ? " where " : (strWhere + " and "))
                     + @"a.AccType=" + t.ToString("D")) : strWhere) +
                 ") as a inner join tbPerOrg as p on a.OrganID=p.PerOrgID order by a.SortNO desc;";
             
