@@ -209,19 +209,19 @@ namespace Selvetix.Tally.WinUI.Stat {
                 IEnumerable<RecInfo> k;
                 k = ls.Where(a => a.Remark == _arrDateStr[(i - 1)] &&
                                   (isIn? a.InDef!=null: a.OutDef!=null));
-                var item = new decimal(0);
+                var monthSum = new decimal(0);
                 foreach (RecInfo info in k) {
                     // Value cannot be null here because the filter above requires the matching
                     // amount to be present.
-                    item = item + (isIn ? info.InDef : info.OutDef).Value;
+                    monthSum = monthSum + (isIn ? info.InDef : info.OutDef).Value;
                 }
-                objs[i] = item;
-                sum += item;
+                objs[i] = monthSum;
+                sum += monthSum;
                 // The X labels are the same "yyyy_MM" keys as the column headers. Values are
                 // rounded to 2 decimals for the data labels.
                 catMian.Series[isIn ? 0 : 1].Points.AddXY(
                     _arrDateStr[i - 1],
-                    Math.Round(item, 2));
+                    Math.Round(monthSum, 2));
             }
             objs[7] = sum;
             objs[8] = sum/6;
@@ -260,12 +260,12 @@ namespace Selvetix.Tally.WinUI.Stat {
                 if (k.Count() < 1) {
                     continue;
                 }
-                var item = new decimal(0);
+                var monthSum = new decimal(0);
                 foreach (RecInfo info in k) {
-                    item = item + (isIn ? info.InDef : info.OutDef).Value;
+                    monthSum = monthSum + (isIn ? info.InDef : info.OutDef).Value;
                 }
-                objs[i] = item;
-                sum += item;
+                objs[i] = monthSum;
+                sum += monthSum;
             }
             objs[7] = sum;
             objs[8] = sum/6;
@@ -300,12 +300,12 @@ namespace Selvetix.Tally.WinUI.Stat {
                 if (k.Count() < 1) {
                     continue;
                 }
-                var item = new decimal(0);
+                var monthSum = new decimal(0);
                 foreach (RecInfo info in k) {
-                    item = item + (isIn ? info.InDef : info.OutDef).Value;
+                    monthSum = monthSum + (isIn ? info.InDef : info.OutDef).Value;
                 }
-                objs[i] = item;
-                sum += item;
+                objs[i] = monthSum;
+                sum += monthSum;
             }
             objs[7] = sum;
             objs[8] = sum/6;
