@@ -128,7 +128,16 @@ namespace Selvetix.Tally.WinUI.Comm
                 // restore the user's own securities after the file is replaced.
                 FinanceInfoSys.BuildUserAddCache();//建立信息缓存
             }
-            bool fn = new UpdateOneFile().UpdateFile(GetClientConfigPath(upType), out msg);            
+            bool fn;
+            try
+            {
+                fn = new UpdateOneFile().UpdateFile(GetClientConfigPath(upType), out msg);
+            }
+            catch (Exception ex)
+            {
+                fn = false;
+                msg = ex.Message;
+            }
             UpdateFileOneAfterDo(upType, fn);
             return fn;
         }
