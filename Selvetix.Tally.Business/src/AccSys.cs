@@ -436,8 +436,13 @@ namespace Selvetix.Tally.Business
         {
             AccTypeItem item = GetAccTypeByClass(t, a);
             if (item == null) return "";
+            return GetAccTypeStrOfDir(item);
+        }
+
+        private static string GetAccTypeStrOfDir(AccTypeItem a)
+        {
             StringBuilder strB = new StringBuilder();
-            foreach (AccTypeItem child in item.Items)
+            foreach (AccTypeItem child in a.Items)
             {
                 // Leaf types are written as their numeric value ("D" format), not their enum name.
                 if (!child.IsDir) 
@@ -452,23 +457,6 @@ namespace Selvetix.Tally.Business
             }
             // If nothing was collected the result is an empty string. Otherwise the last comma is
             // removed.
-            if (strB.Length <= 1) return "";
-            return strB.Remove(strB.Length - 1, 1).ToString();
-        }
-
-        private static string GetAccTypeStrOfDir(AccTypeItem a)
-        {
-            StringBuilder strB = new StringBuilder();
-            foreach (AccTypeItem child in a.Items)
-            {
-                if (!child.IsDir)
-                    strB.Append(child.AccType.ToString("D") + ",");
-                else
-                {
-                    string s = GetAccTypeStrOfDir(child);
-                    if (s != string.Empty) strB.Append(s + ",");
-                }
-            }
             if (strB.Length <= 1) return "";
             return strB.Remove(strB.Length - 1, 1).ToString();
         }
