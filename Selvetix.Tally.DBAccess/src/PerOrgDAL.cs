@@ -142,6 +142,18 @@ namespace Selvetix.Tally.DBAccess
         #endregion
         #region Delete
         /// <summary>
+        /// 删除人员生日提醒计划及其计划项
+        /// </summary>
+        static string[] GetDelAwakeBirthSql(string id)
+        {
+            // Plan items go before their plans because the item delete selects PlanIDs from
+            // tbPlan; reversing the order would leave the items behind.
+            return new[] {
+                "delete from tbPlanItem where PlanID in(select PlanID from tbPlan where PlanType="+((int)emPlanType.AwakeBirth).ToString("D")+" and AccMainID='"+id+"');",
+                "delete from tbPlan where PlanType=" + ((int)emPlanType.AwakeBirth).ToString("D") + " and AccMainID='" + id + "';" };
+        }
+
+        /// <summary>
         /// 删除成功返回1, 被引用返回-2, 其他返回0
         /// </summary>
         /// <param name="ID"></param>
@@ -155,10 +167,7 @@ namespace Selvetix.Tally.DBAccess
 
             string id = DAHelper.FilterStr(ID);
             List<string> sqls = new List<string>();
-            // Plan items go before their plans because the item delete selects PlanIDs from
-            // tbPlan; reversing the order would leave the items behind.
-            sqls.Add("delete from tbPlanItem where PlanID in(select PlanID from tbPlan where PlanType="+((int)emPlanType.AwakeBirth).ToString("D")+" and AccMainID='"+id+"');" );
-            sqls.Add("delete from tbPlan where PlanType=" + ((int)emPlanType.AwakeBirth).ToString("D") + " and AccMainID='" + id + "';" );
+            sqls.AddRange(GetDelAwakeBirthSql(id));
             sqls.Add("delete from tbPerOrg where PerOrgID='" + id + "';");
             // The user row linked to this person is removed in the same transaction.
             sqls.Add("delete from tbUser where PerID='" + id + "';");
@@ -396,8 +405,7 @@ namespace Selvetix.Tally.DBAccess
             sl.Add("update tbPlan set [OccuPerID]='" + toId + "' where [OccuPerID]='" + fromId + "';");
             // The source's birthday reminder goes with its entry, as on delete: the birthday is kept
             // on the entry's own row, and the target keeps its own.
-            sl.Add("delete from tbPlanItem where PlanID in(select PlanID from tbPlan where PlanType=" + ((int)emPlanType.AwakeBirth).ToString("D") + " and AccMainID='" + fromId + "');");
-            sl.Add("delete from tbPlan where PlanType=" + ((int)emPlanType.AwakeBirth).ToString("D") + " and AccMainID='" + fromId + "';");
+            sl.AddRange(GetDelAwakeBirthSql(fromId));
 
             sl.Add("update TBAccInsureExt set [IsePerId]='" + toId + "' where [IsePerId]='" + fromId + "';");
             sl.Add("update TBAccInsureExt set [WasIsePerId]='" + toId + "' where [WasIsePerId]='" + fromId + "';");

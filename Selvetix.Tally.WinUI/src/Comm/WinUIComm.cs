@@ -481,7 +481,8 @@ namespace Selvetix.Tally.WinUI.Comm
 					if (!cell.Visible) continue;
 					// Spaces in the first column become two non-breaking spaces, keeping
 					// tree-style indentation that HTML would collapse.
-					string val = cell.ColumnIndex > 0 ? System.Net.WebUtility.HtmlEncode(cell.FormattedValue.ToString()) : System.Net.WebUtility.HtmlEncode(cell.FormattedValue.ToString()).Replace(" ", "&nbsp;&nbsp;");
+					string val = System.Net.WebUtility.HtmlEncode(cell.FormattedValue.ToString());
+					if (cell.ColumnIndex == 0) val = val.Replace(" ", "&nbsp;&nbsp;");
 
 					sb.Append("<td");
 					string alig = dv.Columns[cell.ColumnIndex].DefaultCellStyle.Alignment.ToString();
