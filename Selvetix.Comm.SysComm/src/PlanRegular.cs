@@ -309,8 +309,8 @@ namespace Selvetix.Comm.SysComm
                 return;
             }
 
-            // M1.15: every month on day 15. A day past the month length overflows into the next
-            // month.
+            // M1.15: every month on day 15. A day past the month length falls on the month's last
+            // day.
             var items = val.Split('.');
 
             var months = int.Parse(items[0]);//x个月
@@ -324,7 +324,7 @@ namespace Selvetix.Comm.SysComm
             }
 
             // The day is added on top of the first of the month.
-            dt2 = dt2.AddDays(int.Parse(items[1]) - 1);
+            dt2 = dt2.AddDays(Math.Min(int.Parse(items[1]), DateTime.DaysInMonth(dt2.Year, dt2.Month)) - 1);
 
             if (dt2 < beginDay)
                 dt2 = dt2.AddMonths(months);
@@ -336,7 +336,8 @@ namespace Selvetix.Comm.SysComm
                     return;
                 _items.Add(dt2);
                 ii++;
-                dt2 = (dt2.AddDays(-(dt2.Day - 1))).AddMonths(months).AddDays(int.Parse(items[1]) - 1);
+                dt2 = (dt2.AddDays(-(dt2.Day - 1))).AddMonths(months);
+                dt2 = dt2.AddDays(Math.Min(int.Parse(items[1]), DateTime.DaysInMonth(dt2.Year, dt2.Month)) - 1);
             }
         }
         /// <summary>
