@@ -68,6 +68,26 @@ namespace Selvetix.Tests
             Assert.Single(new AccSys().GetList(emAccType.DepositCurr, "all", "using"));
         }
 
+        // FrmAddDepositFixed's pages work the interest out as amount, rate and tax are typed; a
+        // tax box the user empties counts as no tax rather than failing the form.
+        [Theory]
+        [InlineData("ctxtZcLqMoney", "ctxtZcLqRate", "ctxtZcLqTax", "txtZcLqRate")]
+        [InlineData("ctxtLcZqMonthMoney", "ctxtLcZqRate", "ctxtLcZqTax", "txtLcZqBx")]
+        [InlineData("ctxtZcZqMoney", "ctxtZcZqRate", "ctxtZcZqTax", "txtZcZqSumBx")]
+        public void DepositFixedPagesTakeAnEmptiedTaxAsNoTax(string money, string rate, string tax, string result)
+        {
+            using (FrmAddDepositFixed frm = new FrmAddDepositFixed(new Owner()))
+            {
+                Ctl<CalcEdit>(frm, rate).NumText = "3";
+                Ctl<CalcEdit>(frm, money).NumText = "10000";
+                string noTax = Ctl<TextBox>(frm, result).Text;
+                Ctl<CalcEdit>(frm, tax).NumText = "20";
+                Assert.NotEqual(noTax, Ctl<TextBox>(frm, result).Text);
+                Ctl<CalcEdit>(frm, tax).NumText = "";
+                Assert.Equal(noTax, Ctl<TextBox>(frm, result).Text);
+            }
+        }
+
         // A balance reminder box holding text that is no number (pasted in) is refused with the
         // form's message rather than failing the save.
         [Fact]

@@ -84,10 +84,9 @@ namespace Selvetix.Tally.WinUI.Acc
             if (cbxZcLqZqFreq.Text == "六个月")
                 freq = 6;
             decimal result = AccDepositFixedSys.ComputeInterestZcLq(money, freq, rate, period);
-            decimal tax = decimal.Parse(ctxtZcLqTax.NumText);
+            decimal tax = ctxtZcLqTax.Value;
             // The tax field holds a percentage, so only the share left after tax is kept. 200 of
-            // interest at 20 leaves 200 - 40 = 160. The tax text is parsed without a check, so an
-            // empty or non-numeric tax field throws here.
+            // interest at 20 leaves 200 - 40 = 160. An empty or unfinished tax field counts as 0.
             result = result - (result * tax / 100);
             txtZcLqRate.Text = result.ToString();
         }
@@ -318,7 +317,7 @@ namespace Selvetix.Tally.WinUI.Acc
             }
             int period = (int)numLcZqPeroid.Value;
             decimal result = AccDepositFixedSys.ComputeInterestLcZq(moneyMonth, rate, period);
-            decimal tax = decimal.Parse(ctxtLcZqTax.NumText);
+            decimal tax = ctxtLcZqTax.Value;
             result = result - (result * tax / 100);
             // Principal at maturity is the monthly deposit times 12 per year times the years. At
             // 500 a month for 3 years, that is 18,000 plus the interest after tax. The amount
@@ -523,7 +522,7 @@ namespace Selvetix.Tally.WinUI.Acc
             }
             // The last argument tells the interest routine whether the term is in years or months.
             decimal result = AccDepositFixedSys.ComputeInterest(money, rate, (int)numZcZqPeroid.Value, cbxZcZqPeroidType.Text == "年");
-            decimal tax = decimal.Parse(ctxtZcZqTax.NumText);
+            decimal tax = ctxtZcZqTax.Value;
             result = result - (result * tax / 100);
             txtZcZqSumBx.Text = (money + result).ToString();
         }
