@@ -69,22 +69,27 @@ namespace Selvetix.Tests
         }
 
         // FrmAddDepositFixed's pages work the interest out as amount, rate and tax are typed; a
-        // tax box the user empties counts as no tax rather than failing the form.
+        // tax or rate box the user empties counts as 0 rather than failing the form.
         [Theory]
         [InlineData("ctxtZcLqMoney", "ctxtZcLqRate", "ctxtZcLqTax", "txtZcLqRate")]
         [InlineData("ctxtLcZqMonthMoney", "ctxtLcZqRate", "ctxtLcZqTax", "txtLcZqBx")]
         [InlineData("ctxtZcZqMoney", "ctxtZcZqRate", "ctxtZcZqTax", "txtZcZqSumBx")]
-        public void DepositFixedPagesTakeAnEmptiedTaxAsNoTax(string money, string rate, string tax, string result)
+        [InlineData("ctxtCbQxMoney", "ctxtCbQxRate", "ctxtCbQxTax", "txtCbQxLxCount")]
+        [InlineData("ctxtDhLbMoney", "ctxtDhLbRate", "ctxtDhLbTax", "txtDhLbBx")]
+        [InlineData("ctxtCbQxMoney", null, "ctxtCbQxRate", "txtCbQxLxCount")]
+        [InlineData("ctxtJyCxMonthMoney", null, "ctxtJyCxRate", "txtJyCxBx")]
+        [InlineData("ctxtDhLbMoney", null, "ctxtDhLbRate", "txtDhLbBx")]
+        public void DepositFixedPagesTakeAnEmptiedBoxAsZero(string money, string rate, string box, string result)
         {
             using (FrmAddDepositFixed frm = new FrmAddDepositFixed(new Owner()))
             {
-                Ctl<CalcEdit>(frm, rate).NumText = "3";
+                if (rate != null) Ctl<CalcEdit>(frm, rate).NumText = "3";
                 Ctl<CalcEdit>(frm, money).NumText = "10000";
-                string noTax = Ctl<TextBox>(frm, result).Text;
-                Ctl<CalcEdit>(frm, tax).NumText = "20";
-                Assert.NotEqual(noTax, Ctl<TextBox>(frm, result).Text);
-                Ctl<CalcEdit>(frm, tax).NumText = "";
-                Assert.Equal(noTax, Ctl<TextBox>(frm, result).Text);
+                string zero = Ctl<TextBox>(frm, result).Text;
+                Ctl<CalcEdit>(frm, box).NumText = "20";
+                Assert.NotEqual(zero, Ctl<TextBox>(frm, result).Text);
+                Ctl<CalcEdit>(frm, box).NumText = "";
+                Assert.Equal(zero, Ctl<TextBox>(frm, result).Text);
             }
         }
 

@@ -271,18 +271,15 @@ namespace Selvetix.Tally.WinUI.Acc
             {
                 return;
             }
-            // Only the amount is guarded by TryParse; the rate and tax boxes go straight to
-            // decimal.Parse, so an empty or non-numeric rate throws instead of leaving the result
-            // blank.
-            decimal _rate = decimal.Parse(ctxtCbQxRate.NumText);
+            // An empty or unfinished rate or tax box counts as 0.
+            decimal _rate = ctxtCbQxRate.Value;
             int _month = (int)numCbQxPeroid.Value;
             // The numCbQxPeroid value is in years, and the true flag passes that unit to
             // ComputeInterest. SetDhLbLx passes false when the unit is not years.
             decimal _lx = AccDepositFixedSys.ComputeInterest(_money, _rate, _month, true);
-            decimal _tax = decimal.Parse(ctxtCbQxTax.NumText);
+            decimal _tax = ctxtCbQxTax.Value;
             // Tax is a percentage taken off gross interest. For example, 100 of interest at a tax
-            // of 5 gives 100 - 100 * 5 / 100 = 95. The tax box is parsed without TryParse, so a
-            // non-numeric value there throws.
+            // of 5 gives 100 - 100 * 5 / 100 = 95.
             _lx -= (_lx * _tax / new decimal(100));
             txtCbQxLxCount.Text = _lx.ToString("N2");
 
@@ -605,7 +602,7 @@ namespace Selvetix.Tally.WinUI.Acc
                 txtJyCxMoney.Text = txtJyCxBx.Text = "";
                 return;
             }
-            decimal _rate = decimal.Parse(ctxtJyCxRate.NumText);
+            decimal _rate = ctxtJyCxRate.Value;
             int _month = (int)numJyCxPeroid.Value;
 
             decimal _lx = AccDepositFixedSys.ComputeInterestLcZq(_money, _rate, _month);
@@ -784,11 +781,11 @@ namespace Selvetix.Tally.WinUI.Acc
             {
                 return;
             }
-            decimal _rate = decimal.Parse(ctxtDhLbRate.NumText);
+            decimal _rate = ctxtDhLbRate.Value;
             int _month = (int)numDhLbPeroid.Value;
             //不同的期限单位，存款期限的计算方式不一样
             decimal _lx = AccDepositFixedSys.ComputeInterest(_money, _rate, _month, cbxDhLbPeroidType.Text == "年");
-            decimal _tax = decimal.Parse(ctxtDhLbTax.NumText);
+            decimal _tax = ctxtDhLbTax.Value;
             _lx -= (_lx * _tax / new decimal(100));
             txtDhLbBx.Text = _lx.ToString("N2");
         }
