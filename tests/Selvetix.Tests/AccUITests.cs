@@ -111,6 +111,30 @@ namespace Selvetix.Tests
             Assert.Null(owner.Saved);
         }
 
+        // FrmAddInsureSocial's paid-in grid: a balance typed after the two paid amounts is kept
+        // when the row is left from the balance column, and the total is their sum.
+        [Fact]
+        public void InsureSocialAddFormKeepsATypedBalance()
+        {
+            using (FrmAddInsureSocial frm = new FrmAddInsureSocial(new Owner()))
+            {
+                frm.Show();
+                DataGridView dv = Ctl<DataGridView>(frm, "dvAll");
+                foreach (var c in new[] { Tuple.Create(2, "100"), Tuple.Create(3, "200"), Tuple.Create(5, "250") })
+                {
+                    dv.CurrentCell = dv.Rows[0].Cells[c.Item1];
+                    dv.BeginEdit(true);
+                    dv.EditingControl.Text = c.Item2;
+                    dv.EndEdit();
+                }
+                // Leaving the row (Mono's grid never raises RowValidated itself).
+                typeof(DataGridView).GetMethod("OnRowValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(dv, new object[] { new DataGridViewCellEventArgs(5, 0) });
+                Assert.Equal(300m, Convert.ToDecimal(dv.Rows[0].Cells[4].Value));
+                Assert.Equal(250m, Convert.ToDecimal(dv.Rows[0].Cells[5].Value));
+            }
+        }
+
         // FrmInsureSocialOne (editing an insurance part account): a name refused as taken stays
         // refused when 保存 is pressed again.
         [Fact]

@@ -384,10 +384,10 @@ namespace Selvetix.Tally.WinUI.Acc
         {
             if (e.ColumnIndex < 2 || e.ColumnIndex == 4) return;
             DataGridViewRow r = dvAll.Rows[e.RowIndex];
-            // Total and balance are both reset to personal plus organisation. For example, 100 and
-            // 200 give 300 in each.
-            r.Cells[5].Value = r.Cells[4].Value = Convert.ToDecimal(r.Cells[3].Value)
-                                                  + Convert.ToDecimal(r.Cells[2].Value);
+            // The total is personal plus organisation, for example 100 and 200 give 300. The balance
+            // takes the same sum, unless the row is left from the balance column the user typed in.
+            r.Cells[4].Value = Convert.ToDecimal(r.Cells[3].Value) + Convert.ToDecimal(r.Cells[2].Value);
+            if (e.ColumnIndex != 5) r.Cells[5].Value = r.Cells[4].Value;
         }
 
         private void dvPlan_RowValidated(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
