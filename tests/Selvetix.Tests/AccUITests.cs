@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Selvetix.Comm.WinControlComm;
+using Selvetix.Comm.WinControlComm.Wizard;
 using Selvetix.Tally.Business;
 using Selvetix.Tally.DataInfo;
 using Selvetix.Tally.WinUI.Acc;
@@ -90,6 +91,32 @@ namespace Selvetix.Tests
                 Assert.NotEqual(zero, Ctl<TextBox>(frm, result).Text);
                 Ctl<CalcEdit>(frm, box).NumText = "";
                 Assert.Equal(zero, Ctl<TextBox>(frm, result).Text);
+            }
+        }
+
+        // Pressing 下一步 with an unfinished sum (5+) in a page's rate or tax box keeps the wizard on
+        // that page, as for the amount; saving would fail on it.
+        [Theory]
+        [InlineData("wzpZcLq", "ctxtZcLqMoney", "ctxtZcLqRate")]
+        [InlineData("wzpZcLq", "ctxtZcLqMoney", "ctxtZcLqTax")]
+        [InlineData("wzpLcZq", "ctxtLcZqMonthMoney", "ctxtLcZqRate")]
+        [InlineData("wzpLcZq", "ctxtLcZqMonthMoney", "ctxtLcZqTax")]
+        [InlineData("wzpZcZq", "ctxtZcZqMoney", "ctxtZcZqRate")]
+        [InlineData("wzpZcZq", "ctxtZcZqMoney", "ctxtZcZqTax")]
+        [InlineData("wzpCbQx", "ctxtCbQxMoney", "ctxtCbQxRate")]
+        [InlineData("wzpCbQx", "ctxtCbQxMoney", "ctxtCbQxTax")]
+        [InlineData("wzpTzCk", "ctxtTzCkMoney", "ctxtTzCkRate")]
+        [InlineData("wzpJyCx", "ctxtJyCxMonthMoney", "ctxtJyCxRate")]
+        public void DepositFixedPagesStayWhileARateOrTaxIsNoNumber(string page, string money, string box)
+        {
+            using (FrmAddDepositFixed frm = new FrmAddDepositFixed(new Owner()))
+            {
+                Ctl<CalcEdit>(frm, money).NumText = "10000";
+                Ctl<CalcEdit>(frm, box).NumText = "5+";
+                WizardPage wzp = Ctl<WizardPage>(frm, page);
+                PageEventArgs e = new PageEventArgs(wzp);
+                typeof(WizardPage).GetMethod("OnCloseFromNext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(wzp, new object[] { e });
+                Assert.Same(wzp, e.Page);
             }
         }
 

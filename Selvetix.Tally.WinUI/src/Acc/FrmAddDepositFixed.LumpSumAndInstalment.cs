@@ -151,10 +151,10 @@ namespace Selvetix.Tally.WinUI.Acc
         #region 下一页确认
         private void wzpZcLq_CloseFromNext(object sender, PageEventArgs e)
         {
-            if (!this.ctxtZcLqMoney.ValidNumText())
+            if (!this.ctxtZcLqMoney.ValidNumText() || !ctxtZcLqRate.ValidNumText() || !ctxtZcLqTax.ValidNumText())
             {
-                // Pointing the page back at itself keeps the wizard here until the principal is a
-                // valid number.
+                // Pointing the page back at itself keeps the wizard here until the principal, rate
+                // and tax are valid numbers; ZcLqSave parses all three.
                 e.Page = wzpZcLq;
                 return;
             }
@@ -349,7 +349,7 @@ namespace Selvetix.Tally.WinUI.Acc
         #region 下一页确认
         private void wzpLcZq_CloseFromNext(object sender, PageEventArgs e)
         {
-            if (!this.ctxtLcZqMonthMoney.ValidNumText())
+            if (!this.ctxtLcZqMonthMoney.ValidNumText() || !ctxtLcZqRate.ValidNumText() || !ctxtLcZqTax.ValidNumText())
             {
                 e.Page = wzpLcZq;
                 return;
@@ -549,7 +549,7 @@ namespace Selvetix.Tally.WinUI.Acc
 
         private void wzpZcZq_CloseFromNext(object sender, PageEventArgs e)
         {
-            if (!this.ctxtZcZqMoney.ValidNumText())
+            if (!this.ctxtZcZqMoney.ValidNumText() || !ctxtZcZqRate.ValidNumText() || !ctxtZcZqTax.ValidNumText())
             {
                 e.Page = wzpZcZq;
                 return;

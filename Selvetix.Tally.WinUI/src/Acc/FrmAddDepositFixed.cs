@@ -319,10 +319,10 @@ namespace Selvetix.Tally.WinUI.Acc
         /// </summary>
         private void wzpCbQx_CloseFromNext(object sender, Selvetix.Comm.WinControlComm.Wizard.PageEventArgs e)
         {
-            if (!ctxtCbQxMoney.ValidNumText())
+            if (!ctxtCbQxMoney.ValidNumText() || !ctxtCbQxRate.ValidNumText() || !ctxtCbQxTax.ValidNumText())
             {
-                // An invalid amount keeps the wizard on this page; only a valid amount moves on to
-                // the confirmation page.
+                // An invalid amount, rate or tax keeps the wizard on this page; only valid numbers
+                // move on to the confirmation page.
                 e.Page = wzpCbQx; return;
             }
             e.Page = wzpConfirm;
@@ -472,7 +472,7 @@ namespace Selvetix.Tally.WinUI.Acc
         /// </summary>
         private void wzpTzCk_CloseFromNext(object sender, Selvetix.Comm.WinControlComm.Wizard.PageEventArgs e)
         {
-            if (!ctxtTzCkMoney.ValidNumText())
+            if (!ctxtTzCkMoney.ValidNumText() || !ctxtTzCkRate.ValidNumText())
             {
                 e.Page = wzpTzCk; return;
             }
@@ -644,7 +644,7 @@ namespace Selvetix.Tally.WinUI.Acc
         /// </summary>
         private void wzpJyCx_CloseFromNext(object sender, Selvetix.Comm.WinControlComm.Wizard.PageEventArgs e)
         {
-            if (!ctxtJyCxMonthMoney.ValidNumText())
+            if (!ctxtJyCxMonthMoney.ValidNumText() || !ctxtJyCxRate.ValidNumText())
             {
                 e.Page = wzpJyCx; return;
             }
