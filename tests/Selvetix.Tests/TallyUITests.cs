@@ -243,6 +243,41 @@ namespace Selvetix.Tests
         }
 
         [Fact]
+        public void SavedStockAllotmentLeavesItsQuantityAndRemarkEmpty()
+        {
+            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
+            AccInvInfo inv = new AccInvInfo { Name = "证券账户", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10),
+                AccType = emAccType.Stock, InvType = emAccInvType.Stock_A, MoneyAccId = _card.Id };
+            string msg;
+            Assert.Equal(1, new AccInvSys().Add(ref inv, null, "证券账户 开户", null, out msg));
+            FinanceInfo stock = new FinanceInfo { Code = "600000", Name = "浦发银行", PyCode = "pfyh", Price = 10, ProType = emFinanceProType.沪A股, ProClass = emFinanceProClass.Stock };
+            Assert.Equal(1, new FinanceInfoSys().Add(ref stock));
+            FrmTallyBase frm = Open("StockIn");
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), inv);
+            Ctl<ComboBoxStock>(frm, "cbxStock").SelectFinance = FinanceInfoSys.GetStackFormCache(stock.ProId);
+            Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "1";
+            Ctl<CalcEdit>(frm, "ctxtNum").NumText = "100";
+            Assert.StartsWith("添加成功", Ok(frm));
+
+            // 3 per ten on the 100 held gives 30 at 5; after the save the form is ready for the next one.
+            frm = Open("StockAllot");
+            Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), inv);
+            ComboBoxStock cb = Ctl<ComboBoxStock>(frm, "cbxStock");
+            cb.ShowDropDown();
+            F<UcStockPopup>(cb, "_ucStock").SetSelect();
+            // Picking the stock puts the cursor in the ratio box; its value counts once the box is left.
+            Ctl<CalcEdit>(frm, "ctxtRatio").NumText = "3";
+            Ctl<CalcEdit>(frm, "ctxtPrice").Focus();
+            Assert.Equal("30", Ctl<CalcEdit>(frm, "ctxtNum").NumText);
+            Ctl<CalcEdit>(frm, "ctxtPrice").NumText = "5";
+            Assert.StartsWith("添加成功", Ok(frm));
+            Assert.Equal(130m, StatSys.GetInvProStat(inv.Id, stock.ProId).Quantity);
+            Assert.Null(cb.SelectFinance);
+            Assert.Equal("", Ctl<CalcEdit>(frm, "ctxtNum").NumText);
+            Assert.Equal("", Ctl<UcTxtRemark>(frm, "txtRemark").TextRemark);
+        }
+
+        [Fact]
         public void StockWithoutFeeSettingsAfterOneWithThemIsBoughtWithoutFees()
         {
             DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");

@@ -837,11 +837,13 @@ namespace Selvetix.Tally.WinUI.Tally
         /// </summary>
         private void ClearInput()
         {
-            this.ctxtPrice.NumText = this.ctxtNum.NumText = this.txtRemark.TextRemark = this.lblMoneyCount.Text = "";
             // These match the designer defaults of ratio 1 and fee 0.
             this.ctxtRatio.NumText = "1";
             this.ctxtOtherFee.NumText = "0";
             this.cbxStock.SelectFinance = null;
+            // Cleared after the stock, which the ratio box reads to refill the quantity; the remark goes
+            // last, since the price and quantity boxes rewrite it as they change.
+            this.txtRemark.TextRemark = this.lblMoneyCount.Text = this.ctxtPrice.NumText = this.ctxtNum.NumText = "";
             this.ucToolStripTally.Focus();
         }
 
