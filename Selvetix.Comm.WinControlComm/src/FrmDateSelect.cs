@@ -36,10 +36,12 @@ namespace Selvetix.Comm.WinControlComm
 
             this.InitYear();
             // Must be set before the pickers below, because assigning their Value can raise
-            // ValueChanged, which writes into this array.
+            // ValueChanged, which writes into this array; the start's change writes the end
+            // picker's old date, so the end is kept aside first.
             selectDate = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Now);
+            DateTime end = selectDate[1];
             dtpStart.Value = selectDate[0];
-            dtpEnd.Value = selectDate[1];
+            dtpEnd.Value = end;
 
             // Checking the month button runs rbtn_CheckedChanged, which refills the month list;
             // custom dates are then locked out.

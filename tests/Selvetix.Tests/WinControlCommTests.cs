@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Selvetix.Comm.SysComm;
 using Selvetix.Comm.WinControlComm;
 using Selvetix.Comm.WinControlComm.Net;
 using Selvetix.Comm.WinControlComm.Plan;
@@ -229,6 +230,34 @@ namespace Selvetix.Tests
             c.Items.AddRange(new object[] { "每四天", "每两周", "每季度", "每年" });
             c.SelectedItem = item;
             Assert.Equal(code, c.GetFreq(new DateTime(2024, 5, 15)));
+        }
+    }
+
+    [Collection("WinForms")]
+    public class WinControlCommDateSelectTests : ICustomizeDate
+    {
+        DateTime[] _got;
+        public void SelectDateCallBack(DateTime[] t) { _got = t; }
+
+        [Fact]
+        public void DefaultRangeIsTheWholeFinancialMonth()
+        {
+            // A first day that puts neither end of the financial month on today.
+            DateTimeExt.FirstDayMonth = DateTime.Now.Day < 15 ? 20 : 5;
+            try
+            {
+                var want = DateTimeExt.GetStart_End(emDateRange.ThisFnMonth, DateTime.Now);
+                using (var f = new FrmDateSelect(this))
+                {
+                    f.Show();
+                    ((Button)f.Controls.Find("btnOk", true)[0]).PerformClick();
+                }
+                Assert.Equal(want, _got);
+            }
+            finally
+            {
+                DateTimeExt.FirstDayMonth = 1;
+            }
         }
     }
 
