@@ -49,6 +49,11 @@ namespace Selvetix.Tally.Business
         /// </returns>
         public int Edit(ref AccInfo acc, List<PlanInfo> planList, IList<PlanInfo> oldPlan,string oldName)
         {
+            // A name clash returns -2 before the old plans are deleted.
+            if (HaveName(acc.Name, oldName))
+            {
+                return -2;
+            }
             //删除计划
             PlanSys planSys = new PlanSys();
             // The caller supplies the old plans. They are deleted before the edit, and a null list
@@ -58,8 +63,6 @@ namespace Selvetix.Tally.Business
                 planSys.Del(item.Id);
             }
 
-            // No name check is made here. The old name goes to the DAL, which decides the result
-            // code.
             int result = new AccDAL().EditDepositCurr(acc,planList, oldName);
             if (result == 1)
             {

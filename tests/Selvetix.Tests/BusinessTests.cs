@@ -182,5 +182,25 @@ namespace Selvetix.Tests
             Assert.False(new AccSys().Unite(from, usd, out msg));
             Assert.Equal(80m, Balance(acc));
         }
+
+        // FrmAddDepositCurr edits a current account to the name of another one: refused, and the
+        // account's balance reminder stays.
+        [Fact]
+        public void EditRefusedForANameInUseKeepsTheAccountPlans()
+        {
+            AddAcc("现金", 100, D(3, 1));
+            PlanSys ps = new PlanSys();
+            AccInfo acc = new AccInfo { Name = "工资卡", MoneyName = "人民币", Balance = 100, BeginDate = D(3, 1) };
+            string msg;
+            Assert.Equal(1, new AccDepositCurrSys().Add(ref acc, null, "", new System.Collections.Generic.List<PlanInfo> {
+                ps.BuildAccBalanInfo("工资卡余额低于：10 提醒", "", 10, emPlanType.AccMinBalaAwake, "", true) }, out msg));
+            System.Collections.Generic.IList<PlanInfo> old = ps.GetAccPlan(acc.Id, true);
+            Assert.Single(old);
+
+            acc.Name = "现金";
+            Assert.Equal(-2, new AccDepositCurrSys().Edit(ref acc, new System.Collections.Generic.List<PlanInfo> {
+                ps.BuildAccBalanInfo("现金余额低于：10 提醒", "", 10, emPlanType.AccMinBalaAwake, "", true) }, old, "工资卡"));
+            Assert.Equal(old[0].Id, Assert.Single(ps.GetAccPlan(acc.Id, true)).Id);
+        }
     }
 }
