@@ -52,6 +52,9 @@ namespace Selvetix.Tally.Business
         /// <returns></returns>
         public int Edit(AccCreditCardInfo a, List<PlanInfo> planList, string oldName)
         {
+            // A name clash returns -2 before the old plans are deleted.
+            if (HaveName(a.Name, oldName))
+                return -2;
             //直接删除以前的计划，然后重新插入
             PlanSys ps = new PlanSys();
             IList<PlanInfo> oldPlanLs = ps.GetAccPlan(a.Id, true);

@@ -141,6 +141,10 @@ namespace Selvetix.Tally.Business
         /// <returns></returns>
         public int Edit(AccDebtInfo acc, string oldName, List<PlanInfo> planLs, out string msg)
         {
+            msg = "";
+            // A name clash returns -2 before the old plans are deleted.
+            if (HaveName(acc.Name, oldName))
+                return -2;
             //直接删除以前的计划，然后重新插入
             PlanSys ps = new PlanSys();
             // The plans to delete are read from storage by account Id, and are not passed in by

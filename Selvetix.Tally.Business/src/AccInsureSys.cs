@@ -69,6 +69,10 @@ namespace Selvetix.Tally.Business
         /// <returns></returns>
         public int Edit(IList<PlanInfo> oldPlanLs, AccInsureInfo acc, string oldName, IList<PlanInfo> planList, out string msg)
         {
+            msg = "";
+            // A name clash returns -2 before the old plans are deleted.
+            if (HaveName(acc.Name, oldName))
+                return -2;
             //直接删除以前的计划，然后重新插入
             PlanSys ps = new PlanSys();
             // Old plans are deleted one by one before the account update and outside its call, so
@@ -180,6 +184,10 @@ namespace Selvetix.Tally.Business
         /// <returns></returns>
         public int EditSocialMain(IList<PlanInfo> oldPlanLs, AccInsureInfo acc, string oldName, IList<AccInsureInfo> childLs, IList<RecInsureInfo> recLs, List<PlanInfo> planPayLs, PlanInfo awakePlan, out string msg)
         {
+            msg = "";
+            // A name clash returns -2 before the old payment plans are deleted.
+            if (HaveName(acc.Name, oldName))
+                return -2;
             //直接删除以前的缴费计划，然后重新插入
             PlanSys ps = new PlanSys();
             // Old payment plans are removed first and the full list is inserted again by the DAL

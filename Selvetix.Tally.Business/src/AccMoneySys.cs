@@ -25,6 +25,8 @@ namespace Selvetix.Tally.Business
         /// <summary>编辑账户——包含子账户</summary>
         public int Edit(ref AccInfo acc, List<PlanInfo> planList, IList<PlanInfo> oldPlan, string oldName)
         {
+            // A name clash returns -2 before the old plans are deleted.
+            if (HaveName(acc.Name, oldName)) return -2;
             // Old plans are deleted before the edit and are not restored if the edit fails.
             PlanSys plan = new PlanSys();
             if (oldPlan != null) foreach (var o in oldPlan) plan.Del(o.Id);

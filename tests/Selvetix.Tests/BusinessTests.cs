@@ -202,5 +202,31 @@ namespace Selvetix.Tests
                 ps.BuildAccBalanInfo("现金余额低于：10 提醒", "", 10, emPlanType.AccMinBalaAwake, "", true) }, old, "工资卡"));
             Assert.Equal(old[0].Id, Assert.Single(ps.GetAccPlan(acc.Id, true)).Id);
         }
+
+        // The other account kinds' edits, refused for a name in use, keep their plans too.
+        [Fact]
+        public void OtherAccountEditsRefusedForANameInUseKeepThePlans()
+        {
+            AddAcc("现金", 100, D(3, 1));
+            PlanSys ps = new PlanSys();
+            System.Func<System.Collections.Generic.List<PlanInfo>> plans = () => new System.Collections.Generic.List<PlanInfo> {
+                ps.BuildAccBalanInfo("余额低于：10 提醒", "", 10, emPlanType.AccMinBalaAwake, "", true) };
+            string msg;
+            AccInfo funds = new AccInfo { Name = "公积金", MoneyName = "人民币", Balance = 100, BeginDate = D(3, 1) };
+            Assert.Equal(1, new AccMoneySys().Add(ref funds, null, "", plans(), emAccType.OtherFunds, out msg));
+            AccCreditCardInfo card = new AccCreditCardInfo { Name = "信用卡", MoneyName = "人民币", BeginDate = D(3, 1), OwnerId = "", OrganId = "", AccDeopsitId = "" };
+            Assert.Equal(1, new AccCreditCardSys().Add(ref card, "", plans(), out msg));
+            AccDebtInfo debt = new AccDebtInfo { Name = "借款", MoneyName = "人民币", Balance = 600, PrnpCount = 600, BeginDate = D(3, 1), FirstDate = D(4, 1),
+                IoMode = emDebtIOMode.一次性, PeriodTotle = 1, OwnerId = "", OrganId = "" };
+            Assert.Equal(1, new AccDebtSys().AddDebt(ref debt, null, "", plans(), out msg));
+
+            funds.Name = card.Name = debt.Name = "现金";
+            Assert.Equal(-2, new AccMoneySys().Edit(ref funds, plans(), ps.GetAccPlan(funds.Id, true), "公积金"));
+            Assert.Equal(-2, new AccCreditCardSys().Edit(card, plans(), "信用卡"));
+            Assert.Equal(-2, new AccDebtSys().Edit(debt, "借款", plans(), out msg));
+            Assert.Single(ps.GetAccPlan(funds.Id, true));
+            Assert.Single(ps.GetAccPlan(card.Id, true));
+            Assert.Single(ps.GetAccPlan(debt.Id, true));
+        }
     }
 }
