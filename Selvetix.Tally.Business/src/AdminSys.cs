@@ -12,10 +12,6 @@ namespace Selvetix.Tally.Business
         /// <param name="msg">输出错误消息</param>
         public bool Update(IMsgForm frm, string connStr1_9, int firstDay, out string msg)
         {
-            // The database and budgets are emptied before the source file is checked, so a
-            // rejected file still leaves the current data cleared.
-            new AdminDAL().ClearDB();//清空数据库   
-            new BudgetSys().Clear("all");
             Update2_0DAL up = new Update2_0DAL(connStr1_9, firstDay);
             // OtherDBIs2_0 returns 0 for a file that needs importing, 1 for a file already in the
             // current format, and -1 when it cannot be read.
@@ -31,6 +27,10 @@ namespace Selvetix.Tally.Business
                     return false;
             }
             if (!up.DataSet1_9(out msg)) return false;
+            // The database and budgets are emptied only once the source file is checked and
+            // brought to the 1.9 layout, so a rejected file leaves the current data as it was.
+            new AdminDAL().ClearDB();//清空数据库   
+            new BudgetSys().Clear("all");
             // Each step stops at its first failure and returns its message; data imported by
             // earlier steps stays in the database.
             frm.AddMsg("正在导入收支分类...");

@@ -183,6 +183,21 @@ namespace Selvetix.Tests
             Assert.Equal(80m, Balance(acc));
         }
 
+        // FrmUpdata2_0 given a file that is no data file: the import is refused and the book keeps
+        // its data.
+        [Fact]
+        public void RefusedOldDataImportLeavesTheBookAsItWas()
+        {
+            AccInfo acc = AddAcc("现金", 100, D(3, 1));
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "no data file");
+            string msg;
+            try { Assert.False(new AdminSys().Update(null, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file + ";", 1, out msg)); }
+            finally { System.IO.File.Delete(file); }
+            Assert.Contains("数据文件异常", msg);
+            Assert.Equal(100m, new AccSys().GetOne(acc.Id)?.Balance);
+        }
+
         // FrmAddDepositCurr edits a current account to the name of another one: refused, and the
         // account's balance reminder stays.
         [Fact]
