@@ -518,12 +518,12 @@ namespace Selvetix.Tally.DBAccess
             {
                 sqlList.Add("update TBInvProduct set AccId='" + to.Id + "' where AccId='" + from.Id + "';");
                 sqlList.Add("delete from TBAccStockTaxFees where AccID='" + from.Id + "';");
-                sqlList.Add("update TBAccInvExt set AccID='" + to.Id + "' where AccID='" + from.Id + "';");
+                sqlList.Add("delete from TBAccInvExt where AccID='" + from.Id + "';");
             }
             if (from.IsGoods)
             {
                 sqlList.Add("update TBGoods set AccId='" + to.Id + "' where AccId='" + from.Id + "';");
-                sqlList.Add("update TBAccInvExt set AccID='" + to.Id + "' where AccID='" + from.Id + "';");
+                sqlList.Add("delete from TBAccInvExt where AccID='" + from.Id + "';");
             }
             if (type > 90 && type <= 160)
             {

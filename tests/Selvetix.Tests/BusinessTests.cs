@@ -243,5 +243,27 @@ namespace Selvetix.Tests
             Assert.Single(ps.GetAccPlan(card.Id, true));
             Assert.Single(ps.GetAccPlan(debt.Id, true));
         }
+
+        // FrmUnite merges a house account into another, and a bond account into another: each of
+        // them has its own TBAccInvExt row; the target keeps its own.
+        [Fact]
+        public void HouseAndInvestmentAccountsMergeIntoTheirKind()
+        {
+            string msg;
+            AccInvInfo a = new AccInvInfo { Name = "房一", MoneyName = "人民币", BeginDate = D(3, 1), AccNO = "", Remark = "", OwnerId = "", OrganId = "", MoneyAccId = "" };
+            AccInvInfo b = new AccInvInfo { Name = "房二", MoneyName = "人民币", BeginDate = D(3, 1), AccNO = "", Remark = "", OwnerId = "", OrganId = "", MoneyAccId = "" };
+            Assert.Equal(1, new AccInvSys().HouseAccAdd(ref a, new GoodsInfo { Classify = "" }, null, out msg));
+            Assert.Equal(1, new AccInvSys().HouseAccAdd(ref b, new GoodsInfo { Classify = "" }, null, out msg));
+            Assert.True(new AccSys().Unite(AccSys.AccBriefCache[a.Id], AccSys.AccBriefCache[b.Id], out msg));
+            Assert.Equal(2, new GoodsSys().GetGoodsByAcc(b.Id).Count);
+            Assert.False(AccSys.AccBriefCache.ContainsKey(a.Id));
+
+            AccInvInfo c = new AccInvInfo { Name = "债券一", MoneyName = "人民币", BeginDate = D(3, 1), AccType = emAccType.Bonds, InvType = emAccInvType.Bonds, MoneyAccId = "" };
+            AccInvInfo d = new AccInvInfo { Name = "债券二", MoneyName = "人民币", BeginDate = D(3, 1), AccType = emAccType.Bonds, InvType = emAccInvType.Bonds, MoneyAccId = "" };
+            Assert.Equal(1, new AccInvSys().Add(ref c, null, "", null, out msg));
+            Assert.Equal(1, new AccInvSys().Add(ref d, null, "", null, out msg));
+            Assert.True(new AccSys().Unite(AccSys.AccBriefCache[c.Id], AccSys.AccBriefCache[d.Id], out msg));
+            Assert.False(AccSys.AccBriefCache.ContainsKey(c.Id));
+        }
     }
 }
