@@ -491,6 +491,9 @@ namespace Selvetix.Tally.Business
             if (acc.IoMode == emDebtIOMode.不定 || acc.IoMode == emDebtIOMode.一次性)
                 return true;
             IList<DebtRateInfo> rt = GetAccRate(acc.Id);
+            // The stored rows of the opening and the instalments already repaid, numbered 0..n-1
+            // (BuildDebtInOutNew, ReSetDebtInOut).
+            List<DebtInOutInfo> paid = GetDebtInOut(acc.Id).Where(a => a.AlreadyInOut).ToList();
             List<DebtInOutInfo> ls = new List<DebtInOutInfo>();
 
             DebtInOutInfo begin = new DebtInOutInfo();
@@ -512,11 +515,17 @@ namespace Selvetix.Tally.Business
                 : CompDebxEveryPi(acc.PrnpCount, rateCurr, acc.PeriodTotle, acc.IoCycleType);
             for (int i = 1; i <= acc.PeriodTotle; i++)
             {
+                // An instalment already repaid keeps its row: the amounts, date and record actually
+                // paid. Only the rows after the repaid ones are rebuilt.
+                if (i < paid.Count)
+                {
+                    ls.Add(paid[i]);
+                    if (paid[i].Balance <= 0) break;
+                    continue;
+                }
                 DebtInOutInfo io = new DebtInOutInfo();
                 decimal prnBalance = ls[i - 1].Balance; //本金
                 io.AccId = acc.Id;
-                // Rows up to PeriodAlready are marked paid, but their amounts are recomputed from
-                // the schedule, not taken from actual repayments.
                 io.AlreadyInOut = i > acc.PeriodAlready ? false : true;
                 io.TimeNO = i;
                 io.IoDate = CompIoDate(acc.FirstDate, acc.IoCycle, acc.IoCycleType, i);

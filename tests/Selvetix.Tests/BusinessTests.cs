@@ -125,6 +125,32 @@ namespace Selvetix.Tests
             Assert.Equal(3700m, Balance(cash));
         }
 
+        // A 等额本息 loan with its first instalment repaid (FrmTallyDebtRepay) at other amounts than
+        // the schedule's, then a rate adjustment (FrmTallyDebtRateAdj): the repayment row stays as
+        // paid, with its record, and the unpaid rows go on from what is left.
+        [Fact]
+        public void RateAdjustmentKeepsTheRepaidInstalments()
+        {
+            AccDebtInfo debt = new AccDebtInfo { Name = "房贷", MoneyName = "人民币", Balance = 12000, PrnpCount = 12000, Rates = 12,
+                BeginDate = D(1, 1), FirstDate = D(2, 1), IoMode = emDebtIOMode.等额本息, IoCycle = 1, IoCycleType = emPeriodType.Month,
+                PeriodTotle = 12, OwnerId = "", OrganId = "" };
+            string msg;
+            Assert.Equal(1, new AccDebtSys().AddDebt(ref debt, null, "", null, out msg));
+            DebtSys ds = new DebtSys();
+            RecDebtInfo repay = new RecDebtInfo { Out = 2000, Interest = 100, OccuDate = D(2, 3), RecType = emRecType.General, Remark = "" };
+            Assert.True(ds.DebtRepay(null, new AccDebtSys().GetOne(debt.Id), null, repay, false, out msg), msg);
+
+            Assert.True(ds.RateAdj(new AccDebtSys().GetOne(debt.Id), 6, D(3, 1), out msg), msg);
+            System.Collections.Generic.IList<DebtInOutInfo> rows = DebtSys.GetDebtInOut(debt.Id);
+            DebtInOutInfo paid = Assert.Single(rows, r => r.RecId == repay.Id);
+            Assert.True(paid.AlreadyInOut);
+            Assert.Equal(new[] { 2000m, 100m, 10000m }, new[] { paid.Principal, paid.Interest, paid.Balance });
+            Assert.Equal(D(2, 3), paid.IoDate);
+            Assert.Equal(2, rows.Count(r => r.AlreadyInOut));
+            DebtInOutInfo next = rows.First(r => !r.AlreadyInOut);
+            Assert.Equal(50m, next.Interest); // 10000 at 6% for a month
+        }
+
         // 回购保持值调整 to fewer bonds than held lowers the holding.
         [Fact]
         public void BondHeldAdjustDownLowersTheHolding()
