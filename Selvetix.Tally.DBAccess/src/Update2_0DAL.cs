@@ -392,9 +392,10 @@ namespace Selvetix.Tally.DBAccess
             while (dr.Read())
             {
                 string cateId = dr["cateId"].ToString();
-                // Negative (system) ids and this one fixed id are not inserted. CateSysSet has
-                // already mapped them to system categories in the new format.
-                if (cateId.StartsWith("-") || cateId == "71ea8370-6eee-4bb9-b49d-1c4104794637")
+                // The system ids that CateSysSet has already mapped to system categories in the new
+                // format are not inserted. A system id it does not list, such as -35 and -36 of the
+                // 1.5 upgrade, is imported as the categories below are.
+                if (_cateDic.ContainsKey(cateId))
                     continue;
 
                 // A category whose id already exists in the target is not inserted again, but it

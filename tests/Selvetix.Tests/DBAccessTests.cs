@@ -170,5 +170,28 @@ namespace Selvetix.Tests
             StringInt month = Assert.Single(new NoteDAL().GetGroupMonth(1)); // top 1, CLng(format(NoteDate,'yyyymm'))
             Assert.Equal("202404", month.TheString);
         }
+
+        // A data file of an old version whose record uses -35, one of the debt categories its 1.5
+        // upgrade (DataSet1_5) marks and CateSysSet does not list: the record is imported with it.
+        [Fact]
+        public void OldRecordOfAnUnlistedSystemCategoryIsImported()
+        {
+            string old = Path.Combine(_dir, "old.dbk");
+            File.WriteAllText(Path.ChangeExtension(old, ".sql"),
+                "create table tbCateInOut (cateId varchar(50) primary key, cateName varchar(50), parentId varchar(50), cateType byte, cateLevel byte, sortNO int, remark memo);\n"
+                + "insert into tbCateInOut values ('-35', '债权借出', '0', 200, 1, -35, '系统分类');\n"
+                + "create table tbPerOrg (perOrgId varchar(50), perOrgName varchar(50));\n"
+                + "create table tbAccount (accId varchar(50), accType byte);\n"
+                + "create table tbRecord (recordId varchar(50), accId varchar(50), cateId varchar(50), recIn money, recOut money, recInDef money, recOutDef money,"
+                + " occuDate datetime, createTime datetime, updateTime datetime, occuPerId varchar(50), remark memo, accBalance money, doType byte, doId varchar(50), isMain bit, recType byte);\n"
+                + "insert into tbRecord values ('r1', 'a1', '-35', null, 50, null, 50, '2011-03-05', '2011-03-05 10:00:00', '2011-03-05 10:00:00', '', '', 50, 18, 'd1', 1, 21);\n");
+            Update2_0DAL up = new Update2_0DAL("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + old + ";", 1);
+            string msg;
+            Assert.True(up.CateSet(out msg), msg);
+            Assert.True(up.PerOrgSet(out msg), msg);
+            Assert.True(up.AccSet(out msg), msg);
+            Assert.True(up.RecSet(out msg), msg);
+            Assert.Equal("-35", new RecDAL().GetOne("r1").CateId);
+        }
     }
 }
