@@ -43,7 +43,7 @@ namespace Selvetix.Tally.WinUI.Stat
 			{
 				// Null is allowed and makes BindData clear the panel; any account of another type
 				// throws here.
-				if (value != null && value.AccType != emAccType.Insure) { throw new Exception("not is debt or claims acc!"); }
+				if (value != null && value.AccType != emAccType.Insure) { throw new Exception("not is insure acc!"); }
 				this._acc = value;
 			}
 		}
