@@ -314,6 +314,7 @@ namespace Selvetix.Comm.SysComm
             var items = val.Split('.');
 
             var months = int.Parse(items[0]);//x个月
+            var day = int.Parse(items[1]);//日
 
             var dt2 = _beginDate.AddDays(-(_beginDate.Day - 1));//开始月
             var beginDt2 = beginDay.AddDays(-(beginDay.Day - 1));//当前月
@@ -324,7 +325,7 @@ namespace Selvetix.Comm.SysComm
             }
 
             // The day is added on top of the first of the month.
-            dt2 = dt2.AddDays(Math.Min(int.Parse(items[1]), DateTime.DaysInMonth(dt2.Year, dt2.Month)) - 1);
+            dt2 = dt2.AddDays(Math.Min(day, DateTime.DaysInMonth(dt2.Year, dt2.Month)) - 1);
 
             if (dt2 < beginDay)
                 dt2 = dt2.AddMonths(months);
@@ -337,7 +338,7 @@ namespace Selvetix.Comm.SysComm
                 _items.Add(dt2);
                 ii++;
                 dt2 = (dt2.AddDays(-(dt2.Day - 1))).AddMonths(months);
-                dt2 = dt2.AddDays(Math.Min(int.Parse(items[1]), DateTime.DaysInMonth(dt2.Year, dt2.Month)) - 1);
+                dt2 = dt2.AddDays(Math.Min(day, DateTime.DaysInMonth(dt2.Year, dt2.Month)) - 1);
             }
         }
         /// <summary>

@@ -215,17 +215,25 @@ namespace Selvetix.Tests
             Assert.Equal(Selvetix.Comm.SysComm.DateTimeExt.GetFinanceYearMonthStr(d) + "财月 " + CateSys.GetCateCache(CateIDSys.其它支出).Name, Ctl<Label>(frm, "lblBudgetName").Text);
         }
 
-        [Fact]
-        public void StockPurchaseThroughFrmTallyStockIn()
+        // A stock account paid from _card, and 浦发银行 in the securities and tax database the program
+        // ships beside the account book.
+        private AccInvInfo AddStockAcc(out FinanceInfo stock)
         {
-            // The securities and tax database the program ships beside the account book.
             DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
             AccInvInfo inv = new AccInvInfo { Name = "证券账户", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10),
                 AccType = emAccType.Stock, InvType = emAccInvType.Stock_A, MoneyAccId = _card.Id };
             string msg;
             Assert.Equal(1, new AccInvSys().Add(ref inv, null, "证券账户 开户", null, out msg));
-            FinanceInfo stock = new FinanceInfo { Code = "600000", Name = "浦发银行", PyCode = "pfyh", Price = 10, ProType = emFinanceProType.沪A股, ProClass = emFinanceProClass.Stock };
+            stock = new FinanceInfo { Code = "600000", Name = "浦发银行", PyCode = "pfyh", Price = 10, ProType = emFinanceProType.沪A股, ProClass = emFinanceProClass.Stock };
             Assert.Equal(1, new FinanceInfoSys().Add(ref stock));
+            return inv;
+        }
+
+        [Fact]
+        public void StockPurchaseThroughFrmTallyStockIn()
+        {
+            FinanceInfo stock;
+            AccInvInfo inv = AddStockAcc(out stock);
 
             FrmTallyBase frm = Open("StockIn");
             Assert.IsType<FrmTallyStockIn>(frm);
@@ -245,13 +253,8 @@ namespace Selvetix.Tests
         [Fact]
         public void SavedStockAllotmentLeavesItsQuantityAndRemarkEmpty()
         {
-            DBAccessTests.ShipScript(SysConfigInfo.AppPath, "FinanceInfo.sql");
-            AccInvInfo inv = new AccInvInfo { Name = "证券账户", MoneyName = "人民币", BeginDate = DateTime.Today.AddDays(-10),
-                AccType = emAccType.Stock, InvType = emAccInvType.Stock_A, MoneyAccId = _card.Id };
-            string msg;
-            Assert.Equal(1, new AccInvSys().Add(ref inv, null, "证券账户 开户", null, out msg));
-            FinanceInfo stock = new FinanceInfo { Code = "600000", Name = "浦发银行", PyCode = "pfyh", Price = 10, ProType = emFinanceProType.沪A股, ProClass = emFinanceProClass.Stock };
-            Assert.Equal(1, new FinanceInfoSys().Add(ref stock));
+            FinanceInfo stock;
+            AccInvInfo inv = AddStockAcc(out stock);
             FrmTallyBase frm = Open("StockIn");
             Pick(Ctl<ComboBoxAcc>(frm, "cbxAcc"), inv);
             Ctl<ComboBoxStock>(frm, "cbxStock").SelectFinance = FinanceInfoSys.GetStackFormCache(stock.ProId);
