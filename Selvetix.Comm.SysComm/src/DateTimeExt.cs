@@ -207,34 +207,32 @@ namespace Selvetix.Comm.SysComm
                     case emDateRange.ThisWeek:
                     case emDateRange.LastWeek:
                     case emDateRange.OneWeek:
-                        // Week ranges move by one day per step, not by seven.
-                        ndate[0] = date[0].AddDays(isBack ? -1 : 1).Date;
+                        ndate[0] = date[0].AddDays(isBack ? -7 : 7).Date;
                         ndate[1] = ndate[0].AddDays(6).ToDayEnd();
                         break;
                     case emDateRange.ThisFnMonth:
                     case emDateRange.LastFnMonth:
                     case emDateRange.OneMonth:
                     case emDateRange.Customize:
-                        // Monthly and longer ranges move by one month per step, and yearly ranges
-                        // by three months, while the length of the range stays the same.
+                        // Each range moves by its own length, so successive periods are adjacent.
                         ndate[0] = date[0].AddMonths(isBack ? -1 : 1);
                         ndate[1] = ndate[0].AddMonths(1).AddDays(-1).ToDayEnd();
                         break;
                     case emDateRange.ThreeMonths:
                     case emDateRange.ThisFnQuarter:
                     case emDateRange.LastFnQuarter:
-                        ndate[0] = date[0].AddMonths(isBack ? -1 : 1);
+                        ndate[0] = date[0].AddMonths(isBack ? -3 : 3);
                         ndate[1] = ndate[0].AddMonths(3).AddDays(-1).ToDayEnd();
                         break;
                     case emDateRange.SixMonths:
                     case emDateRange.SemiFnYear:
-                        ndate[0] = date[0].AddMonths(isBack ? -1 : 1);
+                        ndate[0] = date[0].AddMonths(isBack ? -6 : 6);
                         ndate[1] = ndate[0].AddMonths(6).AddDays(-1).ToDayEnd();
                         break;
                     case emDateRange.ThisFnYear:
                     case emDateRange.LastFnYear:
                     case emDateRange.OneYear:
-                        ndate[0] = date[0].AddMonths(isBack ? -3 : 3);
+                        ndate[0] = date[0].AddYears(isBack ? -1 : 1);
                         ndate[1] = ndate[0].AddYears(1).AddDays(-1).ToDayEnd();
                         break;
                     case emDateRange.All:

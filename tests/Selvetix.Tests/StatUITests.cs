@@ -223,5 +223,16 @@ namespace Selvetix.Tests
                 Assert.Equal(800m, dv.Nodes.Single(n => (string)n.Cells[0].Value == "支出(合计)").Cells[2].Value);
             }
         }
+
+        // 月收支对比表's 后退一个月 moves its six financial months back by one month.
+        [Fact]
+        public void MonthComparisonStepsBackOneMonth()
+        {
+            using (FrmInOutMonthComp f = new FrmInOutMonthComp(new DateTime(2024, 6, 15), "all", emRecType.All, false, false))
+            {
+                f.GetType().GetMethod("tsbtnLeft_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { new DateTime(2023, 12, 1), new DateTime(2024, 5, 31).ToDayEnd() }, Field<DateTime[]>(f, "_selectDate"));
+            }
+        }
     }
 }

@@ -109,6 +109,10 @@ namespace Selvetix.Tests
         [InlineData(emDateRange.ThisFnMonth, "2024-01-31", false, "2024-02-29", "2024-03-28")]
         [InlineData(emDateRange.ThisDay, "2024-03-01", true, "2024-02-29", "2024-02-29")]
         [InlineData(emDateRange.ThisDay, "0001-01-01", true, "0001-01-01", "0001-01-01")]
+        [InlineData(emDateRange.ThisWeek, "2024-03-04", true, "2024-02-26", "2024-03-03")]
+        [InlineData(emDateRange.ThisFnQuarter, "2024-01-01", true, "2023-10-01", "2023-12-31")]
+        [InlineData(emDateRange.SixMonths, "2024-01-01", false, "2024-07-01", "2024-12-31")]
+        [InlineData(emDateRange.ThisFnYear, "2024-01-01", true, "2023-01-01", "2023-12-31")]
         public void BackForwardMovesRange(emDateRange r, string start, bool back, string nstart, string nend)
         {
             var d = DateTimeExt.GetBackForward(r, new[] { D(start), D(start).ToDayEnd() }, back);

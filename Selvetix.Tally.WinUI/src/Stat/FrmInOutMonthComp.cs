@@ -370,14 +370,14 @@ namespace Selvetix.Tally.WinUI.Stat {
         private void tsbtnLeft_Click(object sender, EventArgs e) {
             // The headers and month keys must be refreshed before BindData so the filters follow
             // the new period.
-            _selectDate = DateTimeExt.GetBackForward(emDateRange.SemiFnYear, _selectDate, true);
+            _selectDate = DateTimeExt.GetStart_End(emDateRange.SemiFnYear, _selectDate[1].AddMonths(-1));
             SetArrDateStr();
             BindData();
         }
 
         //下个月
         private void tsBtnRight_Click(object sender, EventArgs e) {
-            _selectDate = DateTimeExt.GetBackForward(emDateRange.SemiFnYear, _selectDate, false);
+            _selectDate = DateTimeExt.GetStart_End(emDateRange.SemiFnYear, _selectDate[1].AddMonths(1));
             SetArrDateStr();
             BindData();
         }
